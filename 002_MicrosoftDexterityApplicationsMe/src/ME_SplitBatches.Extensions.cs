@@ -1,0 +1,7 @@
+using Microsoft.Dexterity.Bridge;
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+	public partial class MeSplitBatchesForm
+	{
+	}
+}

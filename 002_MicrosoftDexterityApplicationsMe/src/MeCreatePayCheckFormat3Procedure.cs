@@ -1,0 +1,140 @@
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+  /// <summary>
+  /// Same shape as the other pay check format wrappers, but bound to ME_Create_Pay_Check_Format3.
+  /// </summary>
+  public class MeCreatePayCheckFormat3Procedure : ProcedureBase
+  {
+    #region Constructors
+    
+    /// <summary>
+    /// Single shared wrapper, created on first use by _Instance; the getter takes no lock.
+    /// </summary>
+    private static MeCreatePayCheckFormat3Procedure instance;
+    
+    private MeCreatePayCheckFormat3Procedure()
+    {
+    }
+    
+    protected override Script WrappedScript
+    {
+      get
+      {
+        // Resolved by name on each read, so the name must match the dictionary exactly.
+        return root.Dictionary.Procedures["ME_Create_Pay_Check_Format3"];
+      }
+    }
+    
+    [System.CLSCompliant(false)]
+    public static MeCreatePayCheckFormat3Procedure _Instance
+    {
+      get
+      {
+        if (instance == null)
+        {
+          instance = new MeCreatePayCheckFormat3Procedure();
+        }
+        return instance;
+      }
+    }
+    
+    #endregion // Constructors
+    #region User Data Items
+    
+    private Dictionary<string, string> userProperties;
+    public Dictionary<string, string> UserProperties
+    {
+      get
+      {
+        if (userProperties == null)
+        {
+          var __temp_userprops0 = new Dictionary<string, string>();
+          userProperties = __temp_userprops0;
+        }
+        return userProperties;
+      }
+    }
+    
+    private string documentation;
+    public string Documentation
+    {
+      get
+      {
+        if(documentation == null)
+        {
+          documentation = "";
+        }
+        return documentation;
+      }
+    }
+    
+    #endregion
+    #region Event-Related
+    
+    /// <summary>
+    /// Before-handlers run ahead of the procedure body; after-handlers run once it returns.
+    /// </summary>
+    public event InvokeEventHandler InvokeBeforeOriginal
+    {
+      add
+      {
+        AddEventHandler(value, AttachType.Before);
+      }
+      remove
+      {
+        RemoveEventHandler(value);
+      }
+    }
+    
+    public event InvokeEventHandler InvokeAfterOriginal
+    {
+      add
+      {
+        AddEventHandler(value, AttachType.After);
+      }
+      remove
+      {
+        RemoveEventHandler(value);
+      }
+    }
+    
+    public class InvokeEventArgs : ProcedureEventArgs
+    {
+      private string _Checkformatid;
+      internal InvokeEventArgs(Argument[] args) : base(args)
+      {
+        // The value is converted to a string once here; inParam1 has no setter, so handlers cannot
+        // change the id.
+        _Checkformatid = (string)System.Convert.ChangeType(args[0].Value, typeof(string));
+      }
+      
+      public virtual string inParam1
+      { get { return _Checkformatid; } }
+      
+    }
+    
+    public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    
+    protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
+    {
+      InvokeEventHandler typedDelegate = (InvokeEventHandler)handler;
+      typedDelegate(this, new InvokeEventArgs(args));
+    }
+    #endregion // Event-Related    
+    #region Invoke Methods
+    
+    /// <summary>
+    /// The id is passed in only; nothing is written back to the caller.
+    /// </summary>
+    public void Invoke(FieldReadOnly<string> Checkformatid)
+    {
+      Argument[] __args = new Argument[1];
+      __args[0] = PrimitiveToArgument(Checkformatid);
+      WrappedScript.Invoke(__args, InvokeOptions.None);
+    }
+    #endregion // Invoke Methods
+  }
+}

@@ -1,0 +1,8 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+    public partial class MeGlobalSecuritySetupForm : FormProxy, IDisposable
+    {
+}
+}

@@ -1,0 +1,136 @@
+using System;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    /// <summary>
+    /// Summary description for MeOutputGlDistributionCategory.
+    /// </summary>
+    public class MeOutputGlDistributionCategoryProcedure : Microsoft.Dexterity.Bridge.ProcedureBase{
+        private static MeOutputGlDistributionCategoryProcedure instance;
+        /// <summary>
+        /// Event that allows users to attach extensions before the <see cref="MeOutputGlDistributionCategoryProcedure"/> procedure is called.
+        /// </summary>
+        /// <seealso cref="ProcedureBase.AddEventHandler"/>
+        /// <seealso cref="ProcedureBase.RemoveEventHandler(Delegate delegateToRemove)"/>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        /// <summary>
+        /// Event that allows users to attach extensions after the <see cref="MeOutputGlDistributionCategoryProcedure"/> procedure is called.
+        /// </summary>
+        /// <seealso cref="ProcedureBase.AddEventHandler"/>
+        /// <seealso cref="ProcedureBase.RemoveEventHandler(Delegate delegateToRemove)"/>
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MeOutputGlDistributionCategoryProcedure"/> class.
+        /// </summary>
+        private MeOutputGlDistributionCategoryProcedure() {
+        }
+
+        /// <summary>
+        /// Gets wrapped script.
+        /// </summary>
+        /// <value>The wrapped script.</value>
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get { return root.Dictionary.Procedures["ME_Output_GL_Distribution_Category"]; }
+      }
+
+        /// <summary>
+        /// Represents the singleton instance of this procedure.
+        /// Do not store this instance, as it may change based on certain environment conditions.
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static MeOutputGlDistributionCategoryProcedure _Instance {
+            get {
+                if (instance == null) {
+                    instance = new MeOutputGlDistributionCategoryProcedure();
+                }
+                return instance;
+            }
+        }
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        /// <summary>
+        /// Returns a collection of all user-defined properties and their values.
+        /// Providing this functionality allows developers
+        /// to extend the functionality of already existing Dynamics GP code.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if (userProperties == null) {
+                    System.Collections.Generic.Dictionary<string, string> tempDictionary = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = tempDictionary;
+                }
+                return userProperties;
+            }
+        }
+
+        private string documentation;
+        /// <summary>
+        /// Allows developers to document the purpose for the procedure in Dynamics GP code.
+        /// </summary>
+        public string Documentation {
+            get {
+                if (documentation == null) {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+
+        /// <summary>
+        /// Fires a specific event.
+        /// </summary>
+        /// <param name="args">The arguments.</param>
+        /// <param name="handler">The handler.</param>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler strongTypeHandler = (InvokeEventHandler)handler;
+            strongTypeHandler(this, new InvokeEventArgs(args)     );
+        }
+
+
+        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> JobId)
+        {
+            Microsoft.Dexterity.Bridge.Argument[] args= new Microsoft.Dexterity.Bridge.Argument[1] ;
+            args[0] =  PrimitiveToArgument(JobId);
+            WrappedScript.Invoke(args);
+      }
+    
+
+        /// <summary>
+        /// Represents the Invoke event arguments passed to event handlers attached to the 
+        /// <see cref="MeOutputGlDistributionCategoryProcedure"/> procedure.
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            #region Local Variables
+            private string _JobId;
+            /// <summary>
+            /// Initializes a new instance of the <see cref="InvokeEventArgs"/> class.
+            /// </summary>
+            /// <param name="args">The args.</param>
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : base(args) {
+                _JobId = (string) Convert.ChangeType(args[0].Value, typeof(string));
+	  }
+            #endregion
+            #region Scripting Parameters and Return Value
+            /// <summary>
+            /// Gets the required input parameter for enumerated procedure variable: JobId
+            /// </summary>
+            /// <value>The JobId.</value>
+            public virtual string inParam1 {
+                get { return _JobId; }
+        }
+            #endregion
+        
+        }    
+        /// <summary>
+        /// Represents the delegate used for <see cref="MeOutputGlDistributionCategoryProcedure"/> procedure events.
+        /// </summary>
+        public delegate  void  InvokeEventHandler ( object sender, InvokeEventArgs e );
+    }
+}

@@ -1,0 +1,94 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+
+	/// <summary>
+	/// Wraps the account-number setup procedure, which takes no parameters; add-ins can call it or
+	/// hook before or after it.
+	/// </summary>
+	public class MmmConfiguratorSetAccountNumberProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+		private static MmmConfiguratorSetAccountNumberProcedure instance;
+
+		public event InvokeEventHandler InvokeBeforeOriginal {
+			add {
+				// Handlers added here run before the procedure's own script, and those added
+				// through InvokeAfterOriginal run after it.
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalLogic);
+			}
+			remove {
+				RemoveEventHandler(value);
+			}
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal {
+			add {
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalLogic);
+			}
+			remove {
+				RemoveEventHandler(value);
+			}
+		}
+
+		private MmmConfiguratorSetAccountNumberProcedure () : base() {
+		}
+
+		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+			get {
+				// The lookup is by exact procedure name on every access, so a renamed procedure
+				// breaks callers at run time.
+				return root.Dictionary.Procedures["MMM_Configurator_Set_AccountNumber"];
+			}
+		}
+		[System.CLSCompliant(false)]
+		public static MmmConfiguratorSetAccountNumberProcedure _Instance {
+			get {
+				// Lazy creation without a lock, so two threads reaching this at once can each
+				// build a wrapper.
+				if ((instance == null)) {
+					instance = new MmmConfiguratorSetAccountNumberProcedure();
+				}
+				return instance;
+			}
+		}
+
+		private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+		public System.Collections.Generic.Dictionary<string, string> UserProperties {
+			get {
+				if ((userProperties == null)) {
+					System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+					// Created on first read so the getter never returns null; the map is empty
+					// until a caller fills it.
+					userProperties = localUserProperties;
+				}
+				return userProperties;
+			}
+		}
+
+		private string documentation;
+
+		public string Documentation {
+			get {
+				if ((documentation == null)) {
+					documentation = "";
+				}
+				return documentation;
+			}
+		}
+
+		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+			InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+			typedHandler(this, new InvokeEventArgs(args));
+		}
+		public void Invoke() {
+			// The procedure takes no parameters, so an empty argument array is passed.
+			Microsoft.Dexterity.Bridge.Argument[] localArguments = new Microsoft.Dexterity.Bridge.Argument[0];
+			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+		}
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+			internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+					base(args) {
+			}
+		}
+	}
+}

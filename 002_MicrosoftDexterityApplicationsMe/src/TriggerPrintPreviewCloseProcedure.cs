@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+
+using Microsoft.Dexterity.Bridge;
+using Dict = Microsoft.Dexterity.Applications.MekormaMicrDictionary;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
+{
+  /// <summary>
+  /// Wraps TRIGGER_PrintPreviewClose so handlers can run before or after it; it takes no arguments.
+  /// </summary>
+  public class TriggerPrintPreviewCloseProcedure : ProcedureBase
+  {
+    public event InvokeEventHandler InvokeBeforeOriginal
+    {
+      add { AddEventHandler(value, AttachType.Before); }
+      remove { RemoveEventHandler(value); }
+    }
+
+    public event InvokeEventHandler InvokeAfterOriginal
+    {
+      add { AddEventHandler(value, AttachType.After); }
+      remove { RemoveEventHandler(value); }
+    }
+
+    private static TriggerPrintPreviewCloseProcedure instance;
+
+    private TriggerPrintPreviewCloseProcedure()
+    { }
+
+    protected override Script WrappedScript
+    {
+      // Looked up by name on every access, so a missing procedure fails only at call time.
+      get { return root.Dictionary.Procedures["TRIGGER_PrintPreviewClose"]; }
+    }
+
+    [CLSCompliant(false)]
+    public static TriggerPrintPreviewCloseProcedure _Instance
+    {
+      get
+      {
+        // Lazy creation without a lock; two threads could each create an instance.
+        if (instance == null)
+          instance = new TriggerPrintPreviewCloseProcedure();
+        return instance;
+      }
+    }
+
+    private Dictionary<string, string> userProperties;
+    public Dictionary<string, string> UserProperties
+    {
+      get
+      {
+        // Created on first read so callers never see null.
+        if (userProperties == null)
+        {
+          Dictionary<string, string> properties = new Dictionary<string, string>();
+          userProperties = properties;
+        }
+        return userProperties;
+      }
+    }
+
+    private string documentation;
+    public string Documentation
+    {
+      get
+      {
+        if (documentation == null)
+        {
+          documentation = @"";
+        }
+        return documentation;
+      }
+    }
+
+    public class InvokeEventArgs : ProcedureEventArgs
+    {
+      internal InvokeEventArgs(Argument[] args) : base(args) { }
+    }
+    public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    
+    protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+    {
+      InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+      typedHandler(this, new InvokeEventArgs(args));
+    }
+
+    /// <summary>
+    /// An empty argument array matches the procedure's lack of parameters.
+    /// </summary>
+    public void Invoke()
+    {
+      Argument[] args = new Argument[0];
+
+      WrappedScript.Invoke(args);
+    }
+  }
+}

@@ -1,0 +1,166 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
+    
+    /// <summary>
+    /// Wraps the dictionary procedure ME_Payroll_Output_Local_Taxes_Category so add-ins can call it
+    /// or attach handlers that run before or after it.
+    /// </summary>
+    public class MePayrollOutputLocalTaxesCategoryProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        
+        private static MePayrollOutputLocalTaxesCategoryProcedure instance;
+        
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        
+        private string documentation;
+
+        public event MePayrollOutputLocalTaxesCategoryProcedure.InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                // Handlers added here run before the wrapped procedure itself.
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+            }
+            remove {
+                // Removal does not take the attach type, so a handler is removed the same way
+                // whichever event it was added through.
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        public event MePayrollOutputLocalTaxesCategoryProcedure.InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Private so every caller shares the one instance from _Instance, which keeps handler
+        /// registrations in one place.
+        /// </summary>
+        private MePayrollOutputLocalTaxesCategoryProcedure() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                // The procedure is looked up by name on every access, so this string must match
+                // the dictionary exactly or the lookup fails at run time.
+                return root.Dictionary.Procedures["ME_Payroll_Output_Local_Taxes_Category"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static MePayrollOutputLocalTaxesCategoryProcedure _Instance {
+            get {
+                // Lazy singleton with no locking; two threads reaching this at once could each
+                // build an instance, so first use should happen on one thread.
+                if ((instance == null)) {
+                    instance = new MePayrollOutputLocalTaxesCategoryProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((this.userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> local = new System.Collections.Generic.Dictionary<string, string>();
+                    this.userProperties = local;
+                }
+                return userProperties;
+            }
+        }
+        
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            MePayrollOutputLocalTaxesCategoryProcedure.InvokeEventHandler convertedHandler = ((MePayrollOutputLocalTaxesCategoryProcedure.InvokeEventHandler)(handler));
+            // The cast assumes only handlers of this class's delegate type were registered, which
+            // the typed events guarantee.
+            convertedHandler(this, new MePayrollOutputLocalTaxesCategoryProcedure.InvokeEventArgs(args));
+        }
+        
+        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> JobId, UprWorkCheckTable UprWorkCheck, Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkDescTable UprWorkChkDesc, 
+                Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkYtdTable UprWorkChkYtd, CmCheckbookMstrTable CmCheckbookMstr) {
+            // Argument order must match the procedure's parameter order: job id, check work,
+            // description work, year-to-date work, checkbook master.
+            Microsoft.Dexterity.Bridge.Argument[] tmpArgs = new Microsoft.Dexterity.Bridge.Argument[5];
+            tmpArgs[0] = this.PrimitiveToArgument(JobId);
+            tmpArgs[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkCheck);
+            tmpArgs[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkChkDesc);
+            tmpArgs[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkChkYtd);
+            tmpArgs[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(CmCheckbookMstr);
+            // ExecuteOriginal runs the original procedure, so attached before and after handlers
+            // still fire around this call.
+            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.ExecuteOriginal);
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            
+            private string _JobId;
+            
+            private UprWorkCheckTable _UprWorkCheck;
+            
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkDescTable _UprWorkChkDesc;
+            
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkYtdTable _UprWorkChkYtd;
+            
+            private CmCheckbookMstrTable _CmCheckbookMstr;
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+                // Reads the job id back as a string; the slot indexes here must stay in step with
+                // the order built in Invoke.
+                this._JobId = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
+                // Each table argument is cloned from its reference so the handler gets its own
+                // table object over the procedure's table.
+                this._UprWorkCheck = UprWorkCheckTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                this._UprWorkChkDesc = Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkDescTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[2].Value)));
+                this._UprWorkChkYtd = Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkYtdTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[3].Value)));
+                this._CmCheckbookMstr = CmCheckbookMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
+            }
+            
+            public virtual string inParam1 {
+                get {
+                    return _JobId;
+                }
+            }
+            
+            /// <summary>
+            /// The inout names mark table parameters the procedure may read and change; the string
+            /// is passed in only.
+            /// </summary>
+            public virtual UprWorkCheckTable inoutParam2 {
+                get {
+                    return _UprWorkCheck;
+                }
+            }
+            
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkDescTable inoutParam3 {
+                get {
+                    return _UprWorkChkDesc;
+                }
+            }
+            
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.UprWorkChkYtdTable inoutParam4 {
+                get {
+                    return _UprWorkChkYtd;
+                }
+            }
+            
+            public virtual CmCheckbookMstrTable inoutParam5 {
+                get {
+                    return _CmCheckbookMstr;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Diagnostics.CodeAnalysis;
+using root = Microsoft.Dexterity.Applications.DynamicsDictionary;
+
+namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
+{
+    /// <summary>
+    /// Forms Script MSO_Integration_Setup
+    /// </summary>
+    public partial class MsoIntegrationSetupForm
+    {
+        /// <summary>
+        /// Function collection for Form MSO_Integration_Setup
+        /// </summary>
+        public class FormFunctions
+        {
+            /// <summary>
+            /// Prevents a default instance of the <see cref="FormFunctions"/> class from being created
+            /// </summary>
+            protected internal FormFunctions()
+            {
+            }
+        }
+    }
+}

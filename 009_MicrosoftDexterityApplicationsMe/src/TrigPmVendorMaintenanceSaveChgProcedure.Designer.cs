@@ -1,0 +1,99 @@
+namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
+{
+    
+    /// <summary>
+    /// Procedure Trig_PmVendorMaintenanceSaveChg
+    /// </summary>
+    public class TrigPmVendorMaintenanceSaveChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+    {
+        private static TrigPmVendorMaintenanceSaveChgProcedure instance;
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        private string documentation;
+        /// <summary>
+        /// event on Trig_PmVendorMaintenanceSaveChg
+        /// </summary>
+        public event TrigPmVendorMaintenanceSaveChgProcedure.InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        /// <summary>
+        /// event on Trig_PmVendorMaintenanceSaveChg
+        /// </summary>
+        public event TrigPmVendorMaintenanceSaveChgProcedure.InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        private TrigPmVendorMaintenanceSaveChgProcedure() { }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["Trig_PmVendorMaintenanceSaveChg"];
+            }
+        }
+        /// <summary>
+        /// Use this property to get the singleton instance for a type
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static TrigPmVendorMaintenanceSaveChgProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new TrigPmVendorMaintenanceSaveChgProcedure();
+                }
+                return instance;
+            }
+        }
+        /// <summary>
+        /// User properties on Trig_PmVendorMaintenanceSaveChg
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = tmp;
+                }
+                return userProperties;
+            }
+        }
+        /// <summary>
+        /// Documentation on Trig_PmVendorMaintenanceSaveChg
+        /// </summary>
+        public string Documentation {
+            get {
+                if ((documentation == null)) {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+        /// <summary>
+        /// Invoke Trig_PmVendorMaintenanceSaveChg on Vendor Maintenance
+        /// </summary>
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+        }
+        /// <summary>
+        /// EventArgs for Trig_PmVendorMaintenanceSaveChg
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        /// <summary>
+        /// Event handler for Trig_PmVendorMaintenanceSaveChg
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,99 @@
+namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
+{
+    
+    /// <summary>
+    /// Procedure Trigger_AboutBox
+    /// </summary>
+    public class TriggerAboutBoxProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+    {
+        private static TriggerAboutBoxProcedure instance;
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        private string documentation;
+        /// <summary>
+        /// event on Trigger_AboutBox
+        /// </summary>
+        public event TriggerAboutBoxProcedure.InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        /// <summary>
+        /// event on Trigger_AboutBox
+        /// </summary>
+        public event TriggerAboutBoxProcedure.InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        private TriggerAboutBoxProcedure() { }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["Trigger_AboutBox"];
+            }
+        }
+        /// <summary>
+        /// Use this property to get the singleton instance for a type
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static TriggerAboutBoxProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new TriggerAboutBoxProcedure();
+                }
+                return instance;
+            }
+        }
+        /// <summary>
+        /// User properties on Trigger_AboutBox
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = tmp;
+                }
+                return userProperties;
+            }
+        }
+        /// <summary>
+        /// Documentation on Trigger_AboutBox
+        /// </summary>
+        public string Documentation {
+            get {
+                if ((documentation == null)) {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+        /// <summary>
+        /// Invoke Trigger_AboutBox on Mekorma Menu - replaces the menu of Smart List
+        /// </summary>
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+        }
+        /// <summary>
+        /// EventArgs for Trigger_AboutBox
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        /// <summary>
+        /// Event handler for Trigger_AboutBox
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

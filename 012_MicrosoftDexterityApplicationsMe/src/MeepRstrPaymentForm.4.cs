@@ -1,0 +1,10 @@
+namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
+    using Microsoft.Dexterity.Bridge;
+
+    /// <summary>
+    /// Represents a form within a dictionary
+    /// </summary>
+    [OriginalName(@"MEEP_Rstr_Payment")]
+    public partial class MeepRstrPaymentForm : FormProxy, System.IDisposable {
+    }
+}
