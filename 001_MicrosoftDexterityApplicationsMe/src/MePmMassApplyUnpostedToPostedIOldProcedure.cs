@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.BeforeOriginalBody);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal takes only the delegate, with no attach type, so the same handler is
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.AfterOriginalBody);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["ME_PM_Mass_Apply_Unposted_To_Posted_I_Old"];
+                return root.Dictionary.Procedures["ME_PM_Mass_Apply_Unposted_To_Posted_I_Old"];
             }
         }
         

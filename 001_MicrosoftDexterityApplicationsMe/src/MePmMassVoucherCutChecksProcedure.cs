@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			// Removal does not take the attach type, so a handler is removed by the delegate
 			// alone.
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

@@ -23,12 +23,12 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 		private string documentation;
 		
 		/// <summary>
-		/// Handlers added here are attached with AttachType.Pre, so they run before the wrapped
+		/// Handlers added here are attached with AttachType.Before, so they run before the wrapped
 		/// procedure and can change the ref arguments it receives.
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -36,12 +36,12 @@ namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 		}
 		
 		/// <summary>
-		/// Handlers added here are attached with AttachType.Post and see the values the wrapped
+		/// Handlers added here are attached with AttachType.After and see the values the wrapped
 		/// procedure left in the arguments.
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);

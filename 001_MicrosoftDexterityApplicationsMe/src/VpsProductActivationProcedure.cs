@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics.Buffers;
-using Microsoft.Dexterity.Applications.Dynamics.Classes;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Shell;
-using ActiveX = Microsoft.Dexterity.Applications.ActiveXObjects;
 namespace Microsoft.Dexterity.Applications.MekormaAssignByCheckbookDictionary {
 	/// <summary>
 	/// Wraps the host procedure VPS_Product_Activation so the add-in can run it or hook before or

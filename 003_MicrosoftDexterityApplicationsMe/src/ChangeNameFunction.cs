@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         protected override Script WrappedScript
         {
             // Looked up by exact script name on each use.
-            get { return Dictionary.Dictionary.Functions["ChangeName"]; }
+            get { return root.Dictionary.Functions["ChangeName"]; }
         }
         [CLSCompliant(false)]
         public static ChangeNameFunction _Instance

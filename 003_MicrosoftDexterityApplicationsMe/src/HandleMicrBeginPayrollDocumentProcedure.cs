@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 
 			// Runs the procedure itself, so any attached Before and After handlers also fire for
 			// this call.
-			this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 

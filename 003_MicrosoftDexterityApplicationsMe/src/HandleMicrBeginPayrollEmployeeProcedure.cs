@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 
 			// Calling the procedure this way also fires any Before and After handlers attached to
 			// it.
-			this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 

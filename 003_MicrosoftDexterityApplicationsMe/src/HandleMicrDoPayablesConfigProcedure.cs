@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			args[1] = this.PrimitiveToArgument<string>(CheckbookId);
 
 			// Also fires any attached Before and After handlers.
-			this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 

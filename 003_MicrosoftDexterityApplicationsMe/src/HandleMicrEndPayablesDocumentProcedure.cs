@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			args[2] = this.PrimitiveToArgument<string>(DocumentNo);
 
 			// Also triggers attached Before and After handlers.
-			this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 

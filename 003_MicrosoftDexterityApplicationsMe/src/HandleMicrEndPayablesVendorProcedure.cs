@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			args[3] = this.PrimitiveToArgument<string>(VendorId);
 
 			// Also fires any attached Before and After handlers.
-			this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		{
 			// Looked up by name on each access, so the name must match the procedure in the
 			// dictionary exactly.
-			get { return this.root.Dictionary.Procedures["Handle_MICR_EndPayablesVoucherGLItem"]; }
+			get { return root.Dictionary.Procedures["Handle_MICR_EndPayablesVoucherGLItem"]; }
 		}
 
 		[System.CLSCompliant(false)]

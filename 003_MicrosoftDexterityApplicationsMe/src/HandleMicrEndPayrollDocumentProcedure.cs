@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		{
 			// The name must match the dictionary procedure exactly; it is looked up on every
 			// access.
-			get { return this.root.Dictionary.Procedures["Handle_MICR_EndPayrollDocument"]; }
+			get { return root.Dictionary.Procedures["Handle_MICR_EndPayrollDocument"]; }
 		}
 
 		[System.CLSCompliant(false)]

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			// Resolved by exact name on every access.
-			get { return this.root.Dictionary.Procedures["Handle_MICR_EndPayrollEmployee"]; }
+			get { return root.Dictionary.Procedures["Handle_MICR_EndPayrollEmployee"]; }
 		}
 
 		[System.CLSCompliant(false)]

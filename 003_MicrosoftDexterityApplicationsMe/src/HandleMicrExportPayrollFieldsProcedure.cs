@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			// Resolved by exact name on every access.
-			get { return this.root.Dictionary.Procedures["Handle_MICR_ExportPayrollFields"]; }
+			get { return root.Dictionary.Procedures["Handle_MICR_ExportPayrollFields"]; }
 		}
 
 		[System.CLSCompliant(false)]

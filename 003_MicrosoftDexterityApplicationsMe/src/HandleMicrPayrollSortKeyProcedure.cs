@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
 			// Resolved by exact name on every access.
-			get { return this.root.Dictionary.Procedures["Handle_MICR_PayrollSortKey"]; }
+			get { return root.Dictionary.Procedures["Handle_MICR_PayrollSortKey"]; }
 		}
 
 		[System.CLSCompliant(false)]

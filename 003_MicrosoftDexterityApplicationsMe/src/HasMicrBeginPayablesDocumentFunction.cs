@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using Microsoft.Dexterity.Applications.Dynamics.Attributes;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 {

@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["JOE_CPYCreateRegisterTempFiles_Deductions"];
+                return root.Dictionary.Procedures["JOE_CPYCreateRegisterTempFiles_Deductions"];
             }
         }
         
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

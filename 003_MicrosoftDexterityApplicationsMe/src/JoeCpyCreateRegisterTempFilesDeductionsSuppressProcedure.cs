@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["JOE_CPYCreateRegisterTempFiles_Deductions_Suppress"];
+                return root.Dictionary.Procedures["JOE_CPYCreateRegisterTempFiles_Deductions_Suppress"];
             }
         }
         
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

@@ -45,16 +45,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				_JobId = (string)Convert.ChangeType(args[0].Value, typeof(string)); //bsString
 
 				// Table parameters are not converted. Each one is handed to the matching table
-				// wrapper's Clone together with the runtime value.
-				_JoeChequeRegisterCalcTemp = JoeChequeRegisterCalcTempTable._Instance.Clone(args[1].Value);
+				// wrapper's Clone as the table reference the script passed.
+				_JoeChequeRegisterCalcTemp = JoeChequeRegisterCalcTempTable._Instance.Clone((Dex.TableReferenceValue)args[1].Value);
 
-				_JoeChequeRegisterTemp = JoeChequeRegisterTempTable._Instance.Clone(args[2].Value);
+				_JoeChequeRegisterTemp = JoeChequeRegisterTempTable._Instance.Clone((Dex.TableReferenceValue)args[2].Value);
 
 				// bool is a value type, so a null runtime value in this slot would make
 				// Convert.ChangeType throw.
 				_IPrintingTestCheck = (bool)Convert.ChangeType(args[3].Value, typeof(bool)); //bsBoolean
 
-				_McCurrencySetp = McCurrencySetpTable._Instance.Clone(args[4].Value);
+				_McCurrencySetp = McCurrencySetpTable._Instance.Clone((Dex.TableReferenceValue)args[4].Value);
 
 				// This slot is read even though the parameter is optional, so the runtime array
 				// must always hold six entries.

@@ -92,7 +92,7 @@ public void Invoke(FieldReadOnly<string /*STRING*/> JobId, [Optional] PCpySetpBa
             args[7] = PrimitiveToArgument(BBlankCheck);
             args[8] = PrimitiveToArgument(StrBlankCheckNum);
             args[9] = PrimitiveToArgument(BDd);
-            WrappedScript.Invoke(args, InvokeOptions.Normal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 public class InvokeEventArgs : ProcedureEventArgs
     {

@@ -83,7 +83,7 @@ public void Invoke(FieldReadOnly<string /*STRING*/> JobId, JoeChequeRegisterCalc
             // The checkbook ID is optional and always takes the last slot, so new parameters must
             // not be placed after it.
             args[5] = PrimitiveToArgument(ICheckbookId);
-            WrappedScript.Invoke(args, InvokeOptions.Normal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 public class InvokeEventArgs : ProcedureEventArgs
     {

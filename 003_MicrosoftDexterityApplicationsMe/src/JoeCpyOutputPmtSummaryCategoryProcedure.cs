@@ -87,7 +87,7 @@ public void Invoke(FieldReadOnly<string /*STRING*/> JobId, JoeChequeRegisterCalc
             args[6] = Table.ToArgument(McCurrencySetp);
             // The optional checkbook ID stays in the last slot to match the procedure signature.
             args[7] = PrimitiveToArgument(CheckbookId);
-            WrappedScript.Invoke(args, InvokeOptions.Normal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 public class InvokeEventArgs : ProcedureEventArgs
     {

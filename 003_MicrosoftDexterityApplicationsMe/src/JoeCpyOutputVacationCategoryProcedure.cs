@@ -78,7 +78,7 @@ public void Invoke(FieldReadOnly<string /*STRING*/> JobId, JoeChequeRegisterCalc
             args[1] = Table.ToArgument(JoeChequeRegisterCalcTemp);
             args[2] = PrimitiveToArgument(BTestCheck);
             args[3] = Table.ToArgument(McCurrencySetp);
-            WrappedScript.Invoke(args, InvokeOptions.Normal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 public class InvokeEventArgs : ProcedureEventArgs
     {

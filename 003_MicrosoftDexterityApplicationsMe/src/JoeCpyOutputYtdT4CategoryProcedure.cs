@@ -81,7 +81,7 @@ public void Invoke(FieldReadOnly<string /*STRING*/> JobId, JoeChequeRegisterCalc
             args[2] = PrimitiveToArgument(BTestCheck);
             args[3] = Table.ToArgument(McCurrencySetp);
             args[4] = PrimitiveToArgument(CheckbookId);
-            WrappedScript.Invoke(args, InvokeOptions.Normal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 public class InvokeEventArgs : ProcedureEventArgs
     {

@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             get {
                 // The name must match the procedure in the dictionary exactly; a mismatch only
                 // shows up when the script is first looked up.
-                return this.root.Dictionary.Procedures["JOE_CPYPrintChequeRangeCHGPRE"];
+                return root.Dictionary.Procedures["JOE_CPYPrintChequeRangeCHGPRE"];
             }
         }
         

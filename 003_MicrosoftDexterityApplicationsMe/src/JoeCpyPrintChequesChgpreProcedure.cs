@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             get {
                 // Name must match the dictionary procedure exactly or the lookup fails when the
                 // script is first used.
-                return this.root.Dictionary.Procedures["JOE_CPYPrintChequesCHGPRE"];
+                return root.Dictionary.Procedures["JOE_CPYPrintChequesCHGPRE"];
             }
         }
         

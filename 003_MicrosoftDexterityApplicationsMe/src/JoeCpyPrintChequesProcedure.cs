@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["JOE_CPYPrintCheques"];
+                return root.Dictionary.Procedures["JOE_CPYPrintCheques"];
             }
         }
         

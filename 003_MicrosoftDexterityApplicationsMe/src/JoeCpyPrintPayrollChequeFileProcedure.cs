@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Name must match the dictionary procedure exactly.
-                return this.root.Dictionary.Procedures["JOE_CPYPrintPayrollChequeFile"];
+                return root.Dictionary.Procedures["JOE_CPYPrintPayrollChequeFile"];
             }
         }
         

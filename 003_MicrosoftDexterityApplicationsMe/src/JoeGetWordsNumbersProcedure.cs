@@ -2,12 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 	using Microsoft.Dexterity.Bridge;
 	using System;
 	using System.Collections.Generic;
-	using BFieldReadOnly  = Microsoft.Dexterity.Bridge.FieldReadOnly;
-	using BFieldReadWrite = Microsoft.Dexterity.Bridge.FieldReadWrite;
-	using BCursor = Microsoft.Dexterity.Bridge.Cursor;
-	using BWindow = Microsoft.Dexterity.Bridge.Window;
-	using BController = Microsoft.Dexterity.Bridge.Controller;
-	using BExpression = Microsoft.Dexterity.Bridge.Expression;
 
 	/// <summary>
 	/// Class that invokes Dynamics.Script
@@ -157,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			args[0] = PrimitiveToArgument(LAmount);
 			args[1] = PrimitiveToArgument(LWords);
 			args[2] = PrimitiveToArgument(LWordsAndNumbers);
-			this.WrappedScript.Invoke(args, InvokeOptions.Wrapper);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored fields are bound to the procedure directly, so only unanchored ones are
 			// copied back by hand.
 			if (!LWordsAndNumbers.IsAnchored) {

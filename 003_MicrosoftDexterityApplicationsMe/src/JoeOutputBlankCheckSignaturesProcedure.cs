@@ -2,12 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 	using Microsoft.Dexterity.Bridge;
 	using System;
 	using System.Collections.Generic;
-	using BFieldReadOnly  = Microsoft.Dexterity.Bridge.FieldReadOnly;
-	using BFieldReadWrite = Microsoft.Dexterity.Bridge.FieldReadWrite;
-	using BCursor = Microsoft.Dexterity.Bridge.Cursor;
-	using BWindow = Microsoft.Dexterity.Bridge.Window;
-	using BController = Microsoft.Dexterity.Bridge.Controller;
-	using BExpression = Microsoft.Dexterity.Bridge.Expression;
 
 	/// <summary>
 	/// Class that invokes Dynamics.Script
@@ -148,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			args[1] = PrimitiveToArgument(SignatureId);
 			args[2] = PrimitiveToArgument(Checkamount);
 			args[3] = PrimitiveToArgument(BBlankCheck);
-			this.WrappedScript.Invoke(args, InvokeOptions.Wrapper);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -3,12 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using BFieldReadOnly  = Microsoft.Dexterity.Bridge.FieldReadOnly;
-	using BFieldReadWrite = Microsoft.Dexterity.Bridge.FieldReadWrite;
-	using BCursor = Microsoft.Dexterity.Bridge.Cursor;
-	using BWindow = Microsoft.Dexterity.Bridge.Window;
-	using BController = Microsoft.Dexterity.Bridge.Controller;
-	using BExpression = Microsoft.Dexterity.Bridge.Expression;
 
 	/// <summary>
 	/// Class that invokes Dynamics.Script
@@ -161,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			args[2] = PrimitiveToArgument(SessionId);
 			args[3] = PrimitiveToArgument(Amount);
 			args[4] = PrimitiveToArgument(BBlankCheck);
-			this.WrappedScript.Invoke(args, InvokeOptions.Wrapper);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

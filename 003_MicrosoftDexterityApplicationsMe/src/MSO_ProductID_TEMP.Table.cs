@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             get {
                 if ((this.wrappedTable == null)) {
 					if (this.formName == null){
-						this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicrCprDictionaryApplication._Instance.Dictionary.Tables["MSO_ProductID_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["MSO_ProductID_TEMP"];
 					}
 					else{
-						this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicrCprDictionaryApplication._Instance.Dictionary.Forms[this.formName].Tables["MSO_ProductID_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MSO_ProductID_TEMP"];
 					}
 				}
                 return this.wrappedTable;

@@ -106,8 +106,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             internal InvokeEventArgs(Argument[] args) : base (args) {
                 // Hooks get clones bound to the caller's table references, not the singleton table
                 // instances.
-                _PmPaymentWork = PmPaymentWorkTable._Instance.Clone<PmPaymentWorkTable>((TableReferenceValue) args[0].Value);
-                _MePinacleSetp = MePinacleSetpTable._Instance.Clone<MePinacleSetpTable>((TableReferenceValue) args[1].Value);
+                _PmPaymentWork = PmPaymentWorkTable._Instance.Clone((TableReferenceValue) args[0].Value);
+                _MePinacleSetp = MePinacleSetpTable._Instance.Clone((TableReferenceValue) args[1].Value);
                 _Reoccurind = (short) Convert.ChangeType(args[2].Value, typeof(short));
                 _Freeformind = (short) Convert.ChangeType(args[3].Value, typeof(short));
                 _Origcurr = (bool) Convert.ChangeType(args[4].Value, typeof(bool));

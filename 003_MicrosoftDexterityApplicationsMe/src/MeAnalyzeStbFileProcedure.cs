@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 _JobId = (string) Convert.ChangeType(args[1].Value, typeof(string));
                 // The clone refers to the same temp table as the call, so an after-hook sees the
                 // rows the script produced.
-                _MeStbFieldsTemp = MeStbFieldsTempTable._Instance.Clone<MeStbFieldsTempTable>((TableReferenceValue) args[2].Value);
+                _MeStbFieldsTemp = MeStbFieldsTempTable._Instance.Clone((TableReferenceValue) args[2].Value);
             }
 
             public virtual string inParam1 {

@@ -21,13 +21,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_BEFORE); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_AFTER); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             arguments[6] = PrimitiveToArgument<short>(MeCheckDigitDrOrDsr);
             arguments[7] = PrimitiveToArgument<bool>(MeCheckDigitUseZeros);
 
-            WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 
             // An anchored field is bound to the running script and already holds the result; only
             // an unanchored local gets the value copied back from slot 0.

@@ -16,13 +16,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_BEFORE); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_AFTER); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             arguments[0] = PrimitiveToArgument<short>(retVal);
             arguments[1] = PrimitiveToArgument<string>(Checkno);
 
-            WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 
             // Only an unanchored return field takes the value from slot 0; an anchored one was
             // written by the script itself.

@@ -88,8 +88,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 if ((this.Disposed_ == false)) {
                     // The form is looked up by its dictionary name at the moment of disposal, not
                     // taken from a cached reference.
-                    DictionaryForm dictionaryForm = MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"];
-                    MekormaMicrCprDictionary.Dictionary.Forms.Remove(dictionaryForm);
+                    DictionaryForm dictionaryForm = root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"];
+                    root.Dictionary.Forms.Remove(dictionaryForm);
                     // Mark this proxy disposed before dropping the static reference, so it is
                     // never treated as live again.
                     this.Disposed_ = true;
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// form looked up by name, and that lookup fails if the dictionary does not hold the form.
         /// </summary>
         protected MeCheckDigitCalculationMethodsOptionsForm() : 
-                base(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"]) {
+                base(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"]) {
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// through the CheckDigitCalculationSetup property.
             /// </summary>
             protected internal CheckDigitCalculationSetupWindow() : 
-                    base(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"]) {
+                    base(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"]) {
             }
             
             /// <summary>
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                     // Every field getter looks up the field by name on each read and keeps no
                     // cached reference. The cast throws InvalidCastException if the field's value
                     // type does not match the type declared here.
-                    return ((FieldWithEvents<string>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["Checkbook ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["Checkbook ID"]));
                 }
             }
             
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 get {
                     // Typed as short. Reading the digit count as a wider type needs a cast on the
                     // caller's side.
-                    return ((FieldWithEvents<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Number of Digits in Check Number"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Number of Digits in Check Number"]));
                 }
             }
             
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<int> LocalCheckNumber {
                 get {
                     // Typed as int, unlike most numeric fields in this window, which are short.
-                    return ((FieldWithEvents<int>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Check Number"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Check Number"]));
                 }
             }
             
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<short> MeCheckDigitDivisor {
                 get {
                     // Typed as short. Its counterpart among the procedure arguments is also short.
-                    return ((FieldWithEvents<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Divisor"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Divisor"]));
                 }
             }
             
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<bool> MeCheckDigitWeighted {
                 get {
                     // Boolean flag. It is separate from the int weighting value in the next field.
-                    return ((FieldWithEvents<bool>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Weighted"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Weighted"]));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<int> MeCheckDigitWeighting {
                 get {
                     // Typed as int to match the weighting argument of both procedures.
-                    return ((FieldWithEvents<int>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Weighting"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Weighting"]));
                 }
             }
             
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 get {
                     // Held as a string, not a number, so any arithmetic on it has to parse it
                     // first.
-                    return ((FieldWithEvents<string>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Weighted Digits"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Weighted Digits"]));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<string> LocalSumOfWeightedDigits {
                 get {
                     // Also a string. Code that reads this as a number has to convert it.
-                    return ((FieldWithEvents<string>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Sum of Weighted Digits"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Sum of Weighted Digits"]));
                 }
             }
             
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<short> LocalModulusRemainder {
                 get {
                     // Typed as short, the same as the divisor.
-                    return ((FieldWithEvents<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Modulus Remainder"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Modulus Remainder"]));
                 }
             }
             
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 get {
                     // A single-select list whose value is a short index, not a text item.
                     // Comparisons have to use the numeric value.
-                    return ((SingleSelectList<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_DR_or_DSR"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_DR_or_DSR"]));
                 }
             }
             
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<short> LocalModulusNumberLessModulusRemainder {
                 get {
                     // Typed as short.
-                    return ((FieldWithEvents<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Modulus Number less Modulus Remainder"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Modulus Number less Modulus Remainder"]));
                 }
             }
             
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<bool> MeCheckDigitUseZeros {
                 get {
                     // Boolean flag, passed to both procedures as the use-zeros argument.
-                    return ((FieldWithEvents<bool>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Use_Zeros"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["ME_Check_Digit_Use_Zeros"]));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<short> LocalCheckDigit {
                 get {
                     // Typed as short.
-                    return ((FieldWithEvents<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Check Digit"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Check Digit"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 get {
                     // Text result shown on the screen. It is a string, so it keeps any characters
                     // as entered.
-                    return ((FieldWithEvents<string>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Printed Field with Check Digit"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Printed Field with Check Digit"]));
                 }
             }
             
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 get {
                     // Buttons are read as PushButton, not as typed fields, so they expose no value
                     // of their own.
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["OK Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["OK Button"]));
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [OriginalNameAttribute("Cancel Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton CancelButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["Cancel Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["Cancel Button"]));
                 }
             }
             
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 get {
                     // Typed as short. It lines up with the OpenedFrom argument of the OPEN
                     // procedure.
-                    return ((FieldWithEvents<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Opened From"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Opened From"]));
                 }
             }
             
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [OriginalNameAttribute("(L) Set Defaults")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalSetDefaults {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Set Defaults"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Set Defaults"]));
                 }
             }
             
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public FieldWithEvents<short> LocalFillScreen {
                 get {
                     // Typed as short, although its name reads like an action.
-                    return ((FieldWithEvents<short>)(MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Fill Screen"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Windows["Check Digit Calculation Setup"].Fields["(L) Fill Screen"]));
                 }
             }
         }
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 get {
                     // Resolved by name on every access, so the script object is always the one the
                     // dictionary currently holds.
-                    return MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Procedures["INITIALIZE"];
+                    return root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Procedures["INITIALIZE"];
                 }
             }
             
@@ -475,7 +475,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal  {
                 add {
                     // Handlers added here run before the procedure's own body.
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal passes no attach type, so the same delegate is removed whether it
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public event InvokeEventHandler InvokeAfterOriginal  {
                 add {
                     // Handlers added here run after the procedure's own body.
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // Resolved by name on each access.
-                    return MekormaMicrCprDictionary.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["ME_Check_Digit_Calculation_Methods_Options"].Procedures["OPEN"];
                 }
             }
             
@@ -695,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal  {
                 add {
                     // Runs before the OPEN body.
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removes the delegate without regard to the attach type it was added with.
@@ -707,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public event InvokeEventHandler InvokeAfterOriginal  {
                 add {
                     // Runs after the OPEN body.
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -14,20 +14,20 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         private string documentation = null;
         
         /// <summary>
-        /// A handler added here is attached with AttachType.BeforeOriginal, so it can change the
+        /// A handler added here is attached with AttachType.Before, so it can change the
         /// in-out values through the event arguments before the procedure reads them.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         /// <summary>
-        /// A handler added here is attached with AttachType.AfterOriginal, so it sees the values
+        /// A handler added here is attached with AttachType.After, so it sees the values
         /// the procedure has just left in the arguments.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </summary>
         public void Invoke(Dict.MeSignatureSetupTable MeSignatureSetup, ref Field<string> Pwd1, ref Field<string> Pwd2, ref Field<bool> Sig1req, ref Field<bool> Sig2req, ref Field<bool> ShouldAbort) {
             Argument[] args = new Argument[6];
-            args[0] = Dict.MeSignatureSetupTable.ToArgument(MeSignatureSetup);
+            args[0] = Table.ToArgument(MeSignatureSetup);
             args[1] = this.PrimitiveToArgument(Pwd1);
             args[2] = this.PrimitiveToArgument(Pwd2);
             args[3] = this.PrimitiveToArgument(Sig1req);

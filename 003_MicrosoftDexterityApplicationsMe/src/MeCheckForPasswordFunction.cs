@@ -17,13 +17,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_BEFORE); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_AFTER); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             arguments[2] = PrimitiveToArgument<bool>(Sig1req);
             arguments[3] = PrimitiveToArgument<bool>(Sig2req);
 
-            WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 
             // The in/out flags are copied back only when unanchored, so callers see the script's
             // values; anchored fields were already updated in place.

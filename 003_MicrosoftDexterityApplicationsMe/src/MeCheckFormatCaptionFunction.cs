@@ -13,13 +13,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_BEFORE); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_AFTER); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             arguments[0] = PrimitiveToArgument<string>(retVal);
             arguments[1] = PrimitiveToArgument<short>(I);
 
-            WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 
             // The cast is a plain reference cast, so a null in slot 0 is passed through as null.
             if (!retVal.IsAnchored)

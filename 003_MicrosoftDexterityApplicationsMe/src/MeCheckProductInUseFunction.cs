@@ -16,13 +16,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_BEFORE); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.ATTACH_AFTER); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             Field<short> retVal = default(short);
             arguments[0] = PrimitiveToArgument<short>(retVal);
 
-            WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 
             // An anchored field was written by the script; an unanchored one is filled from slot
             // 0.

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         protected override Script WrappedScript
         {
             // The name must match the dictionary script exactly, including its lowercase part.
-            get { return Dictionary.Dictionary.Functions["ME_compute_checkdigit"]; }
+            get { return root.Dictionary.Functions["ME_compute_checkdigit"]; }
         }
         [CLSCompliant(false)]
         public static MeComputeCheckdigitFunction _Instance

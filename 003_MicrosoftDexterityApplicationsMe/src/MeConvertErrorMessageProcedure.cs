@@ -16,12 +16,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// Before-original handlers can read the table name and error codes but cannot change them.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         

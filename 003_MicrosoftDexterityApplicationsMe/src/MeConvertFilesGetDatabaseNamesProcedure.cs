@@ -16,12 +16,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// A before-original handler can preset either name through the in-out properties.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         

@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// The second argument is in-out: its value goes in, and the procedure's result is read
 		/// back from the argument after the call.
 		/// </summary>
-		public void Invoke(Dynamics.FieldReadOnly<string> ICompanyName, ref Field<string> IoErrorStr)
+		public void Invoke(FieldReadOnly<string> ICompanyName, ref Field<string> IoErrorStr)
 		{
 			Argument[] arguments = new Argument[2];
 			
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// </summary>
 		public void Invoke(string ICompanyName, ref string IoErrorStr)
 		{
-			Dynamics.FieldReadOnly<string> p1 = ICompanyName;
+			FieldReadOnly<string> p1 = ICompanyName;
 			 Field<string> p2 = IoErrorStr;
 			Invoke(p1, ref p2);
 			IoErrorStr = p2;

@@ -16,12 +16,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// A before handler can preset Status but cannot alter the company name or id.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         

@@ -15,12 +15,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// Before handlers can change AnyConverted but none of the read-only inputs.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         

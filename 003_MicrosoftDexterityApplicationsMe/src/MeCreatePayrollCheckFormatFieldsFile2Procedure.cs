@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// overload.
 		/// </summary>
 		public void Invoke(
-    Dynamics.FieldReadOnly<short> Fileno)
+    FieldReadOnly<short> Fileno)
 		{
 			Argument[] arguments = new Argument[1];
 			

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
 
 		#region typed invoke
-		public void Invoke(ref Field<string> Filename, Dynamics.FieldReadOnly<string> CheckbookId)
+		public void Invoke(ref Field<string> Filename, FieldReadOnly<string> CheckbookId)
 		{
 			Argument[] arguments = new Argument[2];
 			
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		public void Invoke(ref string Filename, string CheckbookId)
 		{
 			 Field<string> p1 = Filename;
-			Dynamics.FieldReadOnly<string> p2 = CheckbookId;
+			FieldReadOnly<string> p2 = CheckbookId;
 			Invoke(ref p1, p2);
 			Filename = p1;
 		}

@@ -108,14 +108,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		#region typed invoke
 		public void Invoke(
     MeUprWorkCheckTempTable MeUprWorkCheckTemp, 
-    Dynamics.FieldReadOnly<string> JobId, 
-    Dynamics.FieldReadOnly<string> Checkbookid)
+    FieldReadOnly<string> JobId, 
+    FieldReadOnly<string> Checkbookid)
 		{
 			Argument[] arguments = new Argument[3];
 			
 			// Tables are passed by reference through Table.ToArgument, so the procedure works on
 			// the caller's table buffer rather than a value copy.
-			arguments[0] = Dynamics.Table.ToArgument(MeUprWorkCheckTemp);
+			arguments[0] = Table.ToArgument(MeUprWorkCheckTemp);
 			arguments[1] = PrimitiveToArgument(JobId);
 			arguments[2] = PrimitiveToArgument(Checkbookid);
 			WrappedScript.Invoke(arguments);

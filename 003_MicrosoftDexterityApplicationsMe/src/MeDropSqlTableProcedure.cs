@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// <summary>
 		/// Both names are input only, so nothing is read back once the procedure returns.
 		/// </summary>
-		public void Invoke(Dynamics.FieldReadOnly<string> Tablename, Dynamics.FieldReadOnly<string> Databasename)
+		public void Invoke(FieldReadOnly<string> Tablename, FieldReadOnly<string> Databasename)
 		{
 			Argument[] arguments = new Argument[2];
 			

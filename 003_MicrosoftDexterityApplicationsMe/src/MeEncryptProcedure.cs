@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 
 
 		#region typed invoke
-		public void Invoke(Dynamics.FieldReadOnly<string> Normal, ref Dynamics.Field<string> Encrypted)
+		public void Invoke(FieldReadOnly<string> Normal, ref Field<string> Encrypted)
 		{
 			Argument[] arguments = new Argument[2];
 			
@@ -131,8 +131,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// </summary>
 		public void Invoke(string Normal, ref string Encrypted)
 		{
-			Dynamics.FieldReadOnly<string> p1 = Normal;
-			 Dynamics.Field<string> p2 = Encrypted;
+			FieldReadOnly<string> p1 = Normal;
+			 Field<string> p2 = Encrypted;
 			Invoke(p1, ref p2);
 			Encrypted = p2;
 		}

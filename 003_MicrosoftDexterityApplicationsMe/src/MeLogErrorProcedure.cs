@@ -107,13 +107,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		#region typed invoke
 		public void Invoke(
     MeErrorLogTable MeErrorLog, 
-    Dynamics.FieldReadOnly<string> Msg)
+    FieldReadOnly<string> Msg)
 		{
 			Argument[] arguments = new Argument[2];
 			
 			// The log table is passed by reference so the procedure writes into the caller's table
 			// buffer.
-			arguments[0] = Dynamics.Table.ToArgument(MeErrorLog);
+			arguments[0] = Table.ToArgument(MeErrorLog);
 			arguments[1] = PrimitiveToArgument(Msg);
 			WrappedScript.Invoke(arguments);
 

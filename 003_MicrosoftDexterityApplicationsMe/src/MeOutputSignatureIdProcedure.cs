@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 // takes no attach type, so it is the same for before-original and after-original
                 // handlers.
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 // Handlers added here run after the procedure's own script has finished.
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 args[3] = this.PrimitiveToArgument(ITestLines);
                 // Default invoke options are used, and the call returns no value. Any result has
                 // to come back through the form or through its tables.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 // name that is already gone.
                 if (!this.Disposed_) {
                     // dispose code for form
-                    ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms).Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"]);
+                    ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms).Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"]);
                     this.Disposed_ = true;
                     // Clearing the shared reference makes the next Instance read build a fresh
                     // proxy instead of returning this disposed one.
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                     // Every field getter walks form, window and field by name on each read;
                     // nothing is cached. A renamed dictionary field only fails when its getter is
                     // read.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Checkbook ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Checkbook ID"]));
                 }
             }
             
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[1]"]));
                 }
             }
             
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[2]"]));
                 }
             }
             
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[3]"]));
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[4]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[4]"]));
                 }
             }
             
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[5]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[5]"]));
                 }
             }
             
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[6]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[6]"]));
                 }
             }
             
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[7]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[7]"]));
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[8]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[8]"]));
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[9]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[9]"]));
                 }
             }
             
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[10]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr10 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[10]"]));
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[11]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr11 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[11]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[11]"]));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[12]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr12 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[12]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[12]"]));
                 }
             }
             
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[13]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr13 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[13]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[13]"]));
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[14]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr14 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[14]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[14]"]));
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[15]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr15 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[15]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[15]"]));
                 }
             }
             
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[16]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr16 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[16]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[16]"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[17]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr17 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[17]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[17]"]));
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[18]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr18 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[18]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[18]"]));
                 }
             }
             
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[19]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr19 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[19]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[19]"]));
                 }
             }
             
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[20]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr20 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[20]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[20]"]));
                 }
             }
             
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[21]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr21 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[21]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[21]"]));
                 }
             }
             
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[22]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr22 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[22]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[22]"]));
                 }
             }
             
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[23]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr23 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[23]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[23]"]));
                 }
             }
             
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[24]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr24 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[24]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[24]"]));
                 }
             }
             
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[25]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr25 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[25]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[25]"]));
                 }
             }
             
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[26]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr26 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[26]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[26]"]));
                 }
             }
             
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[27]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr27 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[27]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[27]"]));
                 }
             }
             
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[28]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr28 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[28]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[28]"]));
                 }
             }
             
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[29]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr29 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[29]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[29]"]));
                 }
             }
             
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[30]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr30 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[30]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[30]"]));
                 }
             }
             
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[31]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr31 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[31]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[31]"]));
                 }
             }
             
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[32]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr32 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[32]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[32]"]));
                 }
             }
             
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[33]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr33 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[33]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[33]"]));
                 }
             }
             
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[34]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr34 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[34]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[34]"]));
                 }
             }
             
@@ -510,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[35]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr35 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[35]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[35]"]));
                 }
             }
             
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[36]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr36 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[36]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[36]"]));
                 }
             }
             
@@ -530,7 +530,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[37]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr37 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[37]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[37]"]));
                 }
             }
             
@@ -540,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[38]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr38 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[38]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[38]"]));
                 }
             }
             
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[39]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr39 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[39]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[39]"]));
                 }
             }
             
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[40]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr40 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[40]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[40]"]));
                 }
             }
             
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[41]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr41 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[41]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[41]"]));
                 }
             }
             
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[42]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr42 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[42]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[42]"]));
                 }
             }
             
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[43]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr43 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[43]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[43]"]));
                 }
             }
             
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[44]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr44 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[44]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[44]"]));
                 }
             }
             
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_MICR[45]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeMicr45 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[45]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_MICR[45]"]));
                 }
             }
             
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Signature_ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeSignatureId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Signature_ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Signature_ID"]));
                 }
             }
             
@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Transit_Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeTransitNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Transit_Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Transit_Number"]));
                 }
             }
             
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_STB_File")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeCheckStbFile {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_STB_File"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_STB_File"]));
                 }
             }
             
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_Copy_STB")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeCheckCopyStb {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Copy_STB"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Copy_STB"]));
                 }
             }
             
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_STB_File_OLD")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeCheckStbFileOld {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_STB_File_OLD"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_STB_File_OLD"]));
                 }
             }
             
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_NonNegotiableWord")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeNonNegotiableWord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_NonNegotiableWord"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_NonNegotiableWord"]));
                 }
             }
             
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Overflow_STB_File")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeOverflowStbFile {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Overflow_STB_File"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Overflow_STB_File"]));
                 }
             }
             
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Overflow_Copy_STB")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeOverflowCopyStb {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Overflow_Copy_STB"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Overflow_Copy_STB"]));
                 }
             }
             
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_CheckComment1")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeCheckComment1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_CheckComment1"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_CheckComment1"]));
                 }
             }
             
@@ -710,7 +710,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_CheckComment2")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeCheckComment2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_CheckComment2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_CheckComment2"]));
                 }
             }
             
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_CheckComment3")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeCheckComment3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_CheckComment3"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_CheckComment3"]));
                 }
             }
             
@@ -730,7 +730,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Num_Multi_Lines_On_Test_Check")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> MeNumMultiLinesOnTestCheck {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Num_Multi_Lines_On_Test_Check"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Num_Multi_Lines_On_Test_Check"]));
                 }
             }
             
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Test_Check_Currency_Amount")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> MeTestCheckCurrencyAmount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Test_Check_Currency_Amount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Test_Check_Currency_Amount"]));
                 }
             }
             
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Button")]
             public Microsoft.Dexterity.Bridge.PushButton SaveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Save Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Save Button"]));
                 }
             }
             
@@ -760,7 +760,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Clear Button"]));
                 }
             }
             
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Button")]
             public Microsoft.Dexterity.Bridge.PushButton DeleteButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Delete Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Delete Button"]));
                 }
             }
             
@@ -780,7 +780,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) IntegrateButton")]
             public Microsoft.Dexterity.Bridge.PushButton LocalIntegrateButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) IntegrateButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) IntegrateButton"]));
                 }
             }
             
@@ -790,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("BrowseBox")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["BrowseBox"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["BrowseBox"]));
                 }
             }
             
@@ -800,7 +800,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Top of File Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Top of File Button - Toolbar"]));
                 }
             }
             
@@ -810,7 +810,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Previous Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Previous Button - Toolbar"]));
                 }
             }
             
@@ -820,7 +820,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Next Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Next Button - Toolbar"]));
                 }
             }
             
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["End of File Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["End of File Button - Toolbar"]));
                 }
             }
             
@@ -840,7 +840,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 1"]));
                 }
             }
             
@@ -850,7 +850,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Temp Control Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalTempControlNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Temp Control Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Temp Control Number"]));
                 }
             }
             
@@ -860,7 +860,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Display Existing Record"]));
                 }
             }
             
@@ -870,7 +870,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) checkbookcopy")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalCheckbookcopy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) checkbookcopy"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) checkbookcopy"]));
                 }
             }
             
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[1]"]));
                 }
             }
             
@@ -890,7 +890,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 6")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 6"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 6"]));
                 }
             }
             
@@ -900,7 +900,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[5]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[5]"]));
                 }
             }
             
@@ -910,7 +910,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) test")]
             public Microsoft.Dexterity.Bridge.PushButton LocalTest {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) test"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) test"]));
                 }
             }
             
@@ -920,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Version")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeVersion {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Version"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Version"]));
                 }
             }
             
@@ -930,7 +930,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) changed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalChanged {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) changed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) changed"]));
                 }
             }
             
@@ -940,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["WindowHelp"]));
                 }
             }
             
@@ -951,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalPrintReports {
                 get {
                     // A list field exposes its selection as a short index, not as the item text.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Print_Reports"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Print_Reports"]));
                 }
             }
             
@@ -961,7 +961,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dummy Check Comment")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalDummyCheckComment {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Check Comment"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Check Comment"]));
                 }
             }
             
@@ -971,7 +971,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dummy Test Check Amount")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalDummyTestCheckAmount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Test Check Amount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Test Check Amount"]));
                 }
             }
             
@@ -981,7 +981,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_Digit_Divisor")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> MeCheckDigitDivisor {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Divisor"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Divisor"]));
                 }
             }
             
@@ -991,7 +991,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_Digit_DR_or_DSR")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> MeCheckDigitDrOrDsr {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_DR_or_DSR"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_DR_or_DSR"]));
                 }
             }
             
@@ -1001,7 +1001,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_Digit_Use_Zeros")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MeCheckDigitUseZeros {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Use_Zeros"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Use_Zeros"]));
                 }
             }
             
@@ -1011,7 +1011,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_Digit_Weighted")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MeCheckDigitWeighted {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Weighted"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Weighted"]));
                 }
             }
             
@@ -1021,7 +1021,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Check_Digit_Weighting")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> MeCheckDigitWeighting {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Weighting"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Check_Digit_Weighting"]));
                 }
             }
             
@@ -1031,7 +1031,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[2]"]));
                 }
             }
             
@@ -1041,7 +1041,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
             public Microsoft.Dexterity.Bridge.PushButton OkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["OK Button"]));
                 }
             }
             
@@ -1051,7 +1051,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_Overflow_STB_File_OLD")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeOverflowStbFileOld {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Overflow_STB_File_OLD"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["ME_Overflow_STB_File_OLD"]));
                 }
             }
             
@@ -1061,7 +1061,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 3"]));
                 }
             }
             
@@ -1071,7 +1071,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[3]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[3]"]));
                 }
             }
             
@@ -1081,7 +1081,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dummy Delete")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDummyDelete {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Delete"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Delete"]));
                 }
             }
             
@@ -1091,7 +1091,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dummy Signature Change")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDummySignatureChange {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Signature Change"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Signature Change"]));
                 }
             }
             
@@ -1101,7 +1101,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Signature Holder")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSignatureHolder {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Signature Holder"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Signature Holder"]));
                 }
             }
             
@@ -1111,7 +1111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dummy Signature ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalDummySignatureId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Signature ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) Dummy Signature ID"]));
                 }
             }
             
@@ -1121,7 +1121,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) FilePath")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalFilePath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) FilePath"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["(L) FilePath"]));
                 }
             }
             
@@ -1131,7 +1131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[4]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[4]"]));
                 }
             }
             
@@ -1141,7 +1141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[6]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Zoom Buttons[6]"]));
                 }
             }
             
@@ -1151,7 +1151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 2"]));
                 }
             }
             
@@ -1161,7 +1161,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 4"]));
                 }
             }
             
@@ -1171,7 +1171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 5")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 5"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["Lookup Button 5"]));
                 }
             }
             
@@ -1181,7 +1181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("CustomLinks Zoom Button[1]")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> CustomLinksZoomButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[1]"]));
                 }
             }
             
@@ -1191,7 +1191,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("CustomLinks Zoom Button[2]")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> CustomLinksZoomButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[2]"]));
                 }
             }
             
@@ -1201,7 +1201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("CustomLinks Zoom Button[3]")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> CustomLinksZoomButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[3]"]));
                 }
             }
             
@@ -1211,7 +1211,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("CustomLinks Zoom Button[4]")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> CustomLinksZoomButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Windows)["ME_Pay_Check_Setup"].Fields)["CustomLinks Zoom Button[4]"]));
                 }
             }
         }
@@ -1263,7 +1263,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Display_Existing_Record"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Display_Existing_Record"]));
                 }
             }
             
@@ -1331,7 +1331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(MePayCheckSetup);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeCfgStubsPayrollCheckbookSetup);
                 args[2] = PrimitiveToArgument(OutExisting);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to live data and is updated directly. Only an
                 // unanchored field needs the result copied back from the argument.
                 if ((OutExisting.IsAnchored == false)) {
@@ -1456,7 +1456,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["GetSignatureID"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["GetSignatureID"]));
                 }
             }
             
@@ -1516,7 +1516,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 // The optional database name is still passed in its slot, so the script always
                 // receives three arguments.
                 args[2] = PrimitiveToArgument(IDbName);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only the signature ID is copied back. The checkbook ID and database name are
                 // inputs only.
                 if ((IoSignatureId.IsAnchored == false)) {
@@ -1636,7 +1636,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["GetStubs"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["GetStubs"]));
                 }
             }
             
@@ -1694,7 +1694,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 args[0] = PrimitiveToArgument(ICheckbookId);
                 args[1] = PrimitiveToArgument(OStub);
                 args[2] = PrimitiveToArgument(OOverflow);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The two outputs are copied back independently, so their order does not matter.
                 if ((OOverflow.IsAnchored == false)) {
                     OOverflow.Value = ((string)(args[2].Value));
@@ -1821,7 +1821,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Handle_Changes"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Handle_Changes"]));
                 }
             }
             
@@ -1879,7 +1879,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(MePayCheckSetup);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeCfgStubsPayrollCheckbookSetup);
                 args[2] = PrimitiveToArgument(OutHandled);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutHandled.IsAnchored == false)) {
                     OutHandled.Value = ((bool)(args[2].Value));
                 }
@@ -1995,7 +1995,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Load_Fields_From_Payables"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Load_Fields_From_Payables"]));
                 }
             }
             
@@ -2049,7 +2049,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> StrCheckbook) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(StrCheckbook);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -2120,7 +2120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Load_Fields_From_USPayroll"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Load_Fields_From_USPayroll"]));
                 }
             }
             
@@ -2174,7 +2174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> StrCheckbook) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(StrCheckbook);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -2245,7 +2245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Open_Check_Digit_Options"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Open_Check_Digit_Options"]));
                 }
             }
             
@@ -2299,7 +2299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 // This procedure takes no parameters, but an empty array is still passed to the
                 // script.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -2358,7 +2358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Save_Record"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["Save_Record"]));
                 }
             }
             
@@ -2420,7 +2420,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 // ChangeRecAfterSave goes last, after the out flag, to match the script's
                 // signature.
                 args[3] = PrimitiveToArgument(ChangeRecAfterSave);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutSaved.IsAnchored == false)) {
                     OutSaved.Value = ((bool)(args[2].Value));
                 }
@@ -2551,7 +2551,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["UpdateCheckSetup"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["UpdateCheckSetup"]));
                 }
             }
             
@@ -2607,7 +2607,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(ICheckbookId);
                 args[1] = PrimitiveToArgument(ISignatureId);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -2690,7 +2690,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["setdash"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["setdash"]));
                 }
             }
             
@@ -2746,7 +2746,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(C);
                 args[1] = PrimitiveToArgument(Checkx);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Both parameters are in/out. Each one not anchored gets the script's value copied
                 // back.
                 if ((Checkx.IsAnchored == false)) {
@@ -2860,7 +2860,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["UpdateSystemOptionsForCPR"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["UpdateSystemOptionsForCPR"]));
                 }
             }
             
@@ -2914,7 +2914,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<short> TotalRecords) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(TotalRecords);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((TotalRecords.IsAnchored == false)) {
                     // TotalRecords is passed in and may come back changed by the script.
                     TotalRecords.Value = ((short)(args[0].Value));
@@ -3003,7 +3003,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["PreviewCheckStub"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Procedures)["PreviewCheckStub"]));
                 }
             }
             
@@ -3059,7 +3059,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(ICheckbookId);
                 args[1] = PrimitiveToArgument(ICheckStubFile);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -3271,7 +3271,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["CheckbookBelongToPayables"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["CheckbookBelongToPayables"]));
                 }
             }
             
@@ -3331,7 +3331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> temp = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = PrimitiveToArgument(temp);
                 args[1] = PrimitiveToArgument(StrCheckbook);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((temp.IsAnchored == false)) {
                     temp.Value = ((bool)(args[0].Value));
                 }
@@ -3424,7 +3424,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["CheckbookBelongToUSPayroll"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["CheckbookBelongToUSPayroll"]));
                 }
             }
             
@@ -3480,7 +3480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> temp = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = PrimitiveToArgument(temp);
                 args[1] = PrimitiveToArgument(StrCheckbook);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((temp.IsAnchored == false)) {
                     temp.Value = ((bool)(args[0].Value));
                 }
@@ -3571,7 +3571,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["ME_Path_Exists"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["ME_Path_Exists"]));
                 }
             }
             
@@ -3628,7 +3628,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> temp = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = PrimitiveToArgument(temp);
                 args[1] = PrimitiveToArgument(InPath);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((temp.IsAnchored == false)) {
                     temp.Value = ((bool)(args[0].Value));
                 }
@@ -3719,7 +3719,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)base.root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["StubFileExists"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["ME_Pay_Check_Setup"].Functions)["StubFileExists"]));
                 }
             }
             
@@ -3776,7 +3776,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 // Slot 0 is the result slot and the file name follows in slot 1.
                 args[0] = PrimitiveToArgument(temp);
                 args[1] = PrimitiveToArgument(IFileName);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((temp.IsAnchored == false)) {
                     temp.Value = ((bool)(args[0].Value));
                 }

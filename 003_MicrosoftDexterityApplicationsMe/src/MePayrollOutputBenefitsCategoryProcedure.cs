@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         public event MePayrollOutputLocalTaxesCategoryProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Handlers added here run before the wrapped procedure itself.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal does not take the attach type, so a handler is removed the same way
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         
         public event MePayrollOutputLocalTaxesCategoryProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -96,9 +96,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             tmpArgs[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkChkDesc);
             tmpArgs[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkChkYtd);
             tmpArgs[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(CmCheckbookMstr);
-            // ExecuteOriginal runs the original procedure, so attached before and after handlers
+            // InvokeOptions.None runs the original procedure, so attached before and after handlers
             // still fire around this call.
-            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.ExecuteOriginal);
+            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 
         public event MePayrollOutputPayStubInformationCategoryProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal ignores the attach type, so one remove serves either event.
@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         
         public event MePayrollOutputPayStubInformationCategoryProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -91,8 +91,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             tmpArgs[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkCheck);
             tmpArgs[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkChkYtd);
             tmpArgs[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(CmCheckbookMstr);
-            // ExecuteOriginal runs the original procedure with attached handlers around it.
-            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.ExecuteOriginal);
+            // InvokeOptions.None runs the original procedure with attached handlers around it.
+            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

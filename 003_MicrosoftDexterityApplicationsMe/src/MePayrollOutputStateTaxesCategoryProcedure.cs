@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         public event MePayrollOutputStateTaxesCategoryProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Handlers added here run before the wrapped procedure itself.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal ignores the attach type, so one remove serves either event.
@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         
         public event MePayrollOutputStateTaxesCategoryProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -93,8 +93,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             tmpArgs[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkChkDesc);
             tmpArgs[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkChkYtd);
             tmpArgs[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(CmCheckbookMstr);
-            // ExecuteOriginal runs the original procedure with attached handlers around it.
-            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.ExecuteOriginal);
+            // InvokeOptions.None runs the original procedure with attached handlers around it.
+            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 
         public event MePrintRemitToAddressProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         
         public event MePrintRemitToAddressProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -91,8 +91,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             tmpArgs[0] = this.PrimitiveToArgument(Fileno);
             tmpArgs[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(PmPaymentWork);
             tmpArgs[2] = this.PrimitiveToArgument(SessionId);
-            // ExecuteOriginal runs the original procedure with attached handlers around it.
-            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.ExecuteOriginal);
+            // InvokeOptions.None runs the original procedure with attached handlers around it.
+            this.WrappedScript.Invoke(tmpArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

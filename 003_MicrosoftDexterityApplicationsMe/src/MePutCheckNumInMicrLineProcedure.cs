@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			arguments[0] = base.PrimitiveToArgument<string>(InCheckbookId);
 			arguments[1] = base.PrimitiveToArgument<string>(Strhold);
 			arguments[2] = base.PrimitiveToArgument<string>(CheckNo);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to a live field and is not overwritten from the returned
 			// argument.
 			if ((Strhold.IsAnchored == false)) {

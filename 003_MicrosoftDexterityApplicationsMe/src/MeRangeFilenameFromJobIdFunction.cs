@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             // The lookup is by script name on each access, so the name must match the dictionary
             // exactly or the lookup fails when the script is needed.
-            get { return Dictionary.Dictionary.Functions["ME_Range_Filename_From_JobID"]; }
+            get { return root.Dictionary.Functions["ME_Range_Filename_From_JobID"]; }
         }
         [CLSCompliant(false)]
         public static MeRangeFilenameFromJobIdFunction _Instance

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         {
             // The name must match the dictionary script exactly. It is resolved again on every
             // access.
-            get { return Dictionary.Dictionary.Functions["ME_Registered"]; }
+            get { return root.Dictionary.Functions["ME_Registered"]; }
         }
         [CLSCompliant(false)]
         public static MeRegisteredFunction _Instance

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		public void Invoke(FieldReadOnly<short> ProductId) {
 			Argument[] arguments = new Argument[1];
 			arguments[0] = base.PrimitiveToArgument<short>(ProductId);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs {

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			arguments[1] = base.PrimitiveToArgument<string>(Columname);
 			arguments[2] = base.PrimitiveToArgument<string>(Newcolumname);
 			arguments[3] = base.PrimitiveToArgument<string>(Databasename);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs {

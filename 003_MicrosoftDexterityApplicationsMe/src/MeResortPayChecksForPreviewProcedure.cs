@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			arguments[0] = Table.ToArgument(MeUprWorkCheckTemp);
 			arguments[1] = Table.ToArgument(MeSignatureSetup);
 			arguments[2] = base.PrimitiveToArgument<decimal>(Highamount);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is left as the procedure set it; only an unanchored one takes the
 			// returned value.
 			if ((Highamount.IsAnchored == false)) {

@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		public void Invoke() {
 			// An empty array, not null, matches a procedure that takes no arguments.
 			Argument[] arguments = new Argument[0];
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs {

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			arguments[1] = Table.ToArgument(MeSignatureSetup);
 			arguments[2] = base.PrimitiveToArgument<string>(Userid);
 			arguments[3] = base.PrimitiveToArgument<decimal>(Highamount);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Only an unanchored field takes the value the procedure left in the fourth argument.
 			if ((Highamount.IsAnchored == false)) {
 				Highamount.Value = ((decimal)(arguments[3].Value));

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         protected override Script WrappedScript
         {
             // Resolved by exact script name on each access.
-            get { return Dictionary.Dictionary.Functions["ME_Stub_Format"]; }
+            get { return root.Dictionary.Functions["ME_Stub_Format"]; }
         }
         [CLSCompliant(false)]
         public static MeStubFormatFunction _Instance

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         protected override Script WrappedScript
         {
             // The script name must match the dictionary entry exactly.
-            get { return Dictionary.Dictionary.Functions["ME_Suppress_String"]; }
+            get { return root.Dictionary.Functions["ME_Suppress_String"]; }
         }
         [CLSCompliant(false)]
         public static MeSuppressStringFunction _Instance

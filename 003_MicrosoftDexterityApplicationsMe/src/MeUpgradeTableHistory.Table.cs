@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             get {
                 if ((this.wrappedTable == null)) {
 					if (this.formName == null){
-						this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicrCprDictionaryApplication._Instance.Dictionary.Tables["ME_UpgradeTableHistory"];
+						this.wrappedTable = root.Dictionary.Tables["ME_UpgradeTableHistory"];
 					}
 					else{
-						this.wrappedTable = Microsoft.Dexterity.Applications.MekormaMicrCprDictionaryApplication._Instance.Dictionary.Forms[this.formName].Tables["ME_UpgradeTableHistory"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UpgradeTableHistory"];
 					}
 				}
                 return this.wrappedTable;

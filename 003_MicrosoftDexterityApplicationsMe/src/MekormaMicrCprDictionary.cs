@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			Argument[] _args = new Argument[1];
 
 			_args[0] = base.PrimitiveToArgument(Ok);
-			this.WrappedScript.Invoke(_args, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 
 			// Restore values of any unanchored reference parameters
 			if (!Ok.IsAnchored) {
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			Argument[] _args = new Argument[1];
 
 			_args[0] = base.PrimitiveToArgument(Ok);
-			this.WrappedScript.Invoke(_args, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 
 			// Restore values of any unanchored reference parameters
 			if (!Ok.IsAnchored) {
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			Argument[] _args = new Argument[1];
 
 			_args[0] = base.PrimitiveToArgument(Ok);
-			this.WrappedScript.Invoke(_args, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 
 			// Restore values of any unanchored reference parameters
 			if (!Ok.IsAnchored) {
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 
 			_args[0] = base.PrimitiveToArgument(SprocStatus);
 			_args[1] = base.PrimitiveToArgument(LFile);
-			this.WrappedScript.Invoke(_args, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 
 			// Restore values of any unanchored reference parameters
 			if (!SprocStatus.IsAnchored) {
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 
 			_args[0] = base.PrimitiveToArgument(SprocStatus);
 			_args[1] = base.PrimitiveToArgument(LFile);
-			this.WrappedScript.Invoke(_args, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 
 			// Restore values of any unanchored reference parameters
 			if (!SprocStatus.IsAnchored) {
@@ -686,7 +686,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			_args[3] = base.PrimitiveToArgument(IPrintingTestCheck);
 			_args[4] = Table.ToArgument(McCurrencySetp);
 			_args[5] = base.PrimitiveToArgument(ICheckbookId);
-			this.WrappedScript.Invoke(_args, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(_args, InvokeOptions.None);
 
 		}
 	}

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using root = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 {

@@ -7,7 +7,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Security.Permissions;
 
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 {

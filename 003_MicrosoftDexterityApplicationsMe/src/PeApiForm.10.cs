@@ -3,7 +3,6 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 {
-	[OriginalName("PE_API")]
 	public partial class PeApiForm : FormProxy, IDisposable
 	{
 		public partial class UserCanAuthorizeBatchesPayrollFunction : FunctionBase

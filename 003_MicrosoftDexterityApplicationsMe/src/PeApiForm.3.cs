@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            arguments_[2] = PrimitiveToArgument<System.Int32>(IQueueId);
            arguments_[3] = PrimitiveToArgument<string>(ICheckbookId);
            arguments_[4] = PrimitiveToArgument<bool>(IoAbort);
-           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.NormalInvoke);
+           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.None);
            // An anchored field is left alone. Only an unanchored field receives the value the
            // script left in slot 4.
            if (!IoAbort.IsAnchored)
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            arguments_[1] = PrimitiveToArgument<System.Int32>(IQueueId);
            arguments_[2] = PrimitiveToArgument<string>(ICheckbookId);
            arguments_[3] = PrimitiveToArgument<System.Int32>(ICheckCount);
-           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.NormalInvoke);
+           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
            public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            arguments_[1] = PrimitiveToArgument<System.Int32>(IQueueId);
            arguments_[2] = PrimitiveToArgument<string>(ICheckbookId);
            arguments_[3] = PrimitiveToArgument<System.Int32>(ICheckCount);
-           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.NormalInvoke);
+           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
            public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            arguments_[2] = PrimitiveToArgument<string>(ICheckbookId);
            arguments_[3] = PrimitiveToArgument<bool>(IoSuccess);
            arguments_[4] = PrimitiveToArgument<bool>(IoReplied);
-           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.NormalInvoke);
+           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.None);
            // The two in/out results are copied back independently. An anchored field keeps its own
            // value, while the other one still updates.
            if (!IoReplied.IsAnchored)
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         public void Invoke()
         {
            Microsoft.Dexterity.Bridge.Argument[] arguments_ = new Microsoft.Dexterity.Bridge.Argument[0];
-           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.NormalInvoke);
+           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
            public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
         public void Invoke()
         {
            Microsoft.Dexterity.Bridge.Argument[] arguments_ = new Microsoft.Dexterity.Bridge.Argument[0];
-           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.NormalInvoke);
+           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
            public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -955,7 +955,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            Microsoft.Dexterity.Bridge.Argument[] arguments_ = new Microsoft.Dexterity.Bridge.Argument[2];
            arguments_[0] = PrimitiveToArgument<bool>(IDirectDeposit);
            arguments_[1] = PrimitiveToArgument<System.Int16>(IoCheckCounter);
-           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.NormalInvoke);
+           WrappedScript.Invoke(arguments_,Microsoft.Dexterity.Bridge.InvokeOptions.None);
            if (!IoCheckCounter.IsAnchored)
            {
               // Unboxing cast: the script must leave an Int16 in slot 1, or the cast throws.

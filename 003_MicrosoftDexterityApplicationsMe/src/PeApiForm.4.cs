@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -749,7 +749,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -761,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -861,7 +861,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -873,7 +873,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -966,7 +966,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -978,7 +978,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

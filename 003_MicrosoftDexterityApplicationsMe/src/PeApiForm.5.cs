@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
-    [OriginalName("PE_API")]
     public partial class PeApiForm : FormProxy, IDisposable {
         
         public partial class ProgressUpdateProcedure : ProcedureBase {

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				tempArgs[8] = this.PrimitiveToArgument(IVoidString);
 				// Every input must be placed in its slot before this call. The function's result
 				// is written back into slot 0.
-				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The result is copied back from slot 0 only when the return field is not
 				// anchored. Otherwise the field already holds the value.
 				if ((RReturnField.IsAnchored == false)) {
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			/// </summary>
 			public event PeApiForm.PrintCopyFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			/// </summary>
 			public event PeApiForm.PrintCopyFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["PE_API"].Functions["PrintCopy"];
+					return root.Dictionary.Forms["PE_API"].Functions["PrintCopy"];
 				}
 			}
 			
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				tempArgs[9] = this.PrimitiveToArgument(IOverflowCopyStub);
 				tempArgs[10] = this.PrimitiveToArgument(INumOfCopies);
 				tempArgs[11] = this.PrimitiveToArgument(IVoidString);
-				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RReturnField.IsAnchored == false)) {
 					RReturnField.Value = ((bool)(tempArgs[0].Value));
 				}
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			public event PeApiForm.PrintCopyToPdfFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			public event PeApiForm.PrintCopyToPdfFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				get {
 					// The function name here is PrintCopyToPDF, with PDF in capitals, and it must
 					// keep that exact spelling.
-					return this.root.Dictionary.Forms["PE_API"].Functions["PrintCopyToPDF"];
+					return root.Dictionary.Forms["PE_API"].Functions["PrintCopyToPDF"];
 				}
 			}
 			
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				tempArgs[6] = this.PrimitiveToArgument(ICheckStub);
 				tempArgs[7] = this.PrimitiveToArgument(IOverflowStub);
 				tempArgs[8] = this.PrimitiveToArgument(IVoidString);
-				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RReturnField.IsAnchored == false)) {
 					RReturnField.Value = ((bool)(tempArgs[0].Value));
 				}
@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			public event PeApiForm.PrintPdfFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			public event PeApiForm.PrintPdfFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["PE_API"].Functions["PrintPDF"];
+					return root.Dictionary.Forms["PE_API"].Functions["PrintPDF"];
 				}
 			}
 			
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				tempArgs[2] = this.PrimitiveToArgument(IVoucherId);
 				tempArgs[3] = this.PrimitiveToArgument(IPdfCheckPrinter);
 				tempArgs[4] = this.PrimitiveToArgument(IPdfCheckPrinterBin);
-				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RReturnField.IsAnchored == false)) {
 					RReturnField.Value = ((bool)(tempArgs[0].Value));
 				}
@@ -803,7 +803,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			public event PeApiForm.SendCategoryFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			public event PeApiForm.SendCategoryFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -821,7 +821,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["PE_API"].Functions["SendCategory"];
+					return root.Dictionary.Forms["PE_API"].Functions["SendCategory"];
 				}
 			}
 			
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 				Field<System.Boolean> RReturnField = new Field<System.Boolean>(((bool)(false)));
 				tempArgs[0] = this.PrimitiveToArgument(RReturnField);
 				tempArgs[1] = this.PrimitiveToArgument(ICategory);
-				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+				this.WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RReturnField.IsAnchored == false)) {
 					RReturnField.Value = ((bool)(tempArgs[0].Value));
 				}
@@ -935,7 +935,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			/// </summary>
 			public event PeApiForm.SendCurrencyFormatFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -944,7 +944,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 			
 			public event PeApiForm.SendCurrencyFormatFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);

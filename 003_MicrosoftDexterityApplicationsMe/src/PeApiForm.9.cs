@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -892,7 +892,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1033,7 +1033,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {

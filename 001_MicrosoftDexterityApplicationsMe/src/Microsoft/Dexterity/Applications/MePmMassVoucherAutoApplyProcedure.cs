@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace SolteNixDictionary {
+	namespace MekormaAssignByCheckbookDictionary {
 		/// <summary>
 		/// Wraps the ME_PM_Mass_Voucher_Auto_Apply procedure.
 		/// </summary>
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace EldaLorDictionary {
+    namespace MekormaMicrCprDictionary {
 
         /// <summary>
         /// Wraps the dictionary procedure ME_Match_Checkface so add-in code can call it or hook
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The lookup is by script name on every access, so this name must match the
                 // procedure name in the dictionary exactly.
-                get { return base.root.Dictionary.Procedures["ME_Match_Checkface"]; }
+                get { return root.Dictionary.Procedures["ME_Match_Checkface"]; }
             }
             #endregion Script
 
@@ -127,8 +127,8 @@ namespace Microsoft.Dexterity.Applications {
                 args[0] = PrimitiveToArgument<string>(Payrollformat);
                 args[1] = PrimitiveToArgument<string>(Payablesformat);
 
-                // NoDisplayOrRefresh runs the script without redrawing any window.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoDisplayOrRefresh);
+                // InvokeOptions.None runs the script with no extra options.
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
            }
             #endregion Invoke Methods

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace EldaLorDictionary {
+    namespace MekormaMicrCprDictionary {
 
         /// <summary>
         /// Wraps ME_Match_STB_Fields_To_Types. It takes two strings plus a temp table that is
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The lookup is by script name on every access, so this name must match the
                 // procedure name in the dictionary exactly.
-                get { return base.root.Dictionary.Procedures["ME_Match_STB_Fields_To_Types"]; }
+                get { return root.Dictionary.Procedures["ME_Match_STB_Fields_To_Types"]; }
             }
             #endregion Script
 
@@ -129,8 +129,8 @@ namespace Microsoft.Dexterity.Applications {
                 // writes are visible to the caller's MeStbFieldsTemp object after the call.
                 args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeStbFieldsTemp);
 
-                // NoDisplayOrRefresh runs the script without redrawing any window.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoDisplayOrRefresh);
+                // InvokeOptions.None runs the script with no extra options.
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
            }
             #endregion Invoke Methods

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace EldaLorDictionary {
+    namespace MekormaMicrCprDictionary {
 
         /// <summary>
         /// Wraps ME_New_Convert_Files_Get_Database_Names. Every argument except the company ID is
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The lookup is by script name on every access, so this name must match the
                 // procedure name in the dictionary exactly.
-                get { return base.root.Dictionary.Procedures["ME_New_Convert_Files_Get_Database_Names"]; }
+                get { return root.Dictionary.Procedures["ME_New_Convert_Files_Get_Database_Names"]; }
             }
             #endregion Script
 
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 // The script updates the in/out entries of args in place, and the Field wrappers
                 // are refreshed from args after the call returns.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoDisplayOrRefresh);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // Anchored fields are skipped. They presumably track dictionary data already, and
                 // only unanchored fields need the result copied back by hand. The index used for

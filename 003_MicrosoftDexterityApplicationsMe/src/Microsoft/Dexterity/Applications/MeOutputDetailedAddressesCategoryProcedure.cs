@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 
-    namespace EldaLorDictionary {
+    namespace MekormaMicrCprDictionary {
 
         /// <summary>
         /// Wraps ME_Output_Detailed_Addresses_Category. It takes a job ID and six tables passed by
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The lookup is by script name on every access, so this name must match the
                 // procedure name in the dictionary exactly.
-                get { return base.root.Dictionary.Procedures["ME_Output_Detailed_Addresses_Category"]; }
+                get { return root.Dictionary.Procedures["ME_Output_Detailed_Addresses_Category"]; }
             }
             #endregion Script
 
@@ -165,9 +165,9 @@ namespace Microsoft.Dexterity.Applications {
                 args[5] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprWorkCheck);
                 args[6] = Microsoft.Dexterity.Bridge.Table.ToArgument(UprMstrAddress);
 
-                // NoDisplayOrRefresh runs the script without redrawing any window. Whatever the
+                // InvokeOptions.None runs the script with no extra options. Whatever the
                 // procedure writes lands in the referenced tables, and no value is copied back.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoDisplayOrRefresh);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
            }
             #endregion Invoke Methods

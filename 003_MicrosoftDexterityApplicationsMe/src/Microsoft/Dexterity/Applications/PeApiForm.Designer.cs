@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
     
-    namespace EldaLorDictionary {
+    namespace MekormaMicrCprDictionary {
         
         
         public partial class PeApiForm : FormProxy, System.IDisposable {
@@ -16,7 +16,6 @@ namespace Microsoft.Dexterity.Applications {
 
                 #region Proxy members
 
-                protected override Script WrappedScript => root.Dictionary.Forms["PE_API"].Functions["ValidateStubFile"];
 
 
                 public bool Invoke(FieldReadOnly<string> IFileName) 
