@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				// array even for no parameters.
 				Argument[] args = new Argument[0];
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 	}

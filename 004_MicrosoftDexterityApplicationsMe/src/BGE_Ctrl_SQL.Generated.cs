@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     /// <summary>
     /// Dynamics GP code for "BGE_Ctrl_SQL" form
     /// </summary>
-    [OriginalNameAttribute("BGE_Ctrl_SQL")]
     public partial class BgeCtrlSqlForm : FormProxy, System.IDisposable {
         
         /// <summary>

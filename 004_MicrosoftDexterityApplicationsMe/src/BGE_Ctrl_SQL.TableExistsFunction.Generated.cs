@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 args[0] = this.PrimitiveToArgument<bool>(returnValue);
                 args[1] = this.PrimitiveToArgument<string>(InSTableName);
                 args[2] = this.PrimitiveToArgument<string>(InSDatabase);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is already bound to the script's storage; only an unanchored
                 // one needs the value copied back from args[0].
                 if ((returnValue.IsAnchored == false)) {

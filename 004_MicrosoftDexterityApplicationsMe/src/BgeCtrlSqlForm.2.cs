@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove
                     {
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove
                     {
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove
                     {
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove
                     {
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove
                     {
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove
                     {
@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove
                     {
@@ -745,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove
                     {
@@ -906,7 +906,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove
                     {
@@ -918,7 +918,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove
                     {
@@ -1023,7 +1023,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove
                     {
@@ -1038,7 +1038,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     add
                     {
-                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove
                     {

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalName("BGE_Ctrl_SQL")]
     public partial class BgeCtrlSqlForm : FormProxy, IDisposable
     {
         
@@ -153,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -168,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -297,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -309,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -426,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -438,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -559,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -571,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -601,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -613,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -831,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -843,7 +842,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -984,7 +983,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -996,7 +995,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 Argument[] arguments = new Argument[0];
 
                 // Invoke procedure.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 arguments[3] = this.PrimitiveToArgument<System.Boolean>(InBCancellable);
 
                 // Invoke procedure.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 Argument[] arguments = new Argument[0];
 
                 // Invoke procedure.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 arguments[1] = this.PrimitiveToArgument<System.Boolean>(OutBDone);
 
                 // Invoke procedure.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                 // An anchored field is bound to a live window field, and the script writes to it
                 // in place, so the value is copied back from the argument only for unanchored
@@ -725,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -958,7 +958,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 arguments[1] = this.PrimitiveToArgument<System.String>(InSActivity);
 
                 // Invoke function.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                 // The result field is created locally and is never anchored, so this copy-back
                 // runs on every call; it is how the return value reaches the caller.
@@ -979,7 +979,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -991,7 +991,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1117,7 +1117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 arguments[2] = this.PrimitiveToArgument<System.String>(InSStepName);
 
                 // Invoke function.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                 // The step is in/out: the script may change it (for example, advance it), and the
                 // new value is copied back only when the caller's field is not anchored to a
@@ -1162,7 +1162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1174,7 +1174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1317,7 +1317,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 arguments[2] = this.PrimitiveToArgument<System.Int32>(InLRecordCount);
 
                 // Invoke function.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                 if (!wrappedRBDone.IsAnchored)
                 {
@@ -1334,7 +1334,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1346,7 +1346,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1475,7 +1475,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 arguments[1] = this.PrimitiveToArgument<System.Int32>(InLTotalRecords);
 
                 // Invoke function.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                 if (!wrappedRBDone.IsAnchored)
                 {
@@ -1492,7 +1492,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1504,7 +1504,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1622,7 +1622,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 arguments[1] = this.PrimitiveToArgument<System.String>(InSRecordName);
 
                 // Invoke function.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                 if (!wrappedRBDone.IsAnchored)
                 {
@@ -1639,7 +1639,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1651,7 +1651,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -8,12 +8,12 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
     /// <summary>
     /// Table Maintenance Form Class
     /// </summary>
-    public partial class CyveviaTableMaintenanceForm : FormProxy, IDisposable
+    public partial class MepTableMaintenanceForm : FormProxy, IDisposable
     {
         /// <summary>
         /// Table Upgrade History Window Class
         /// </summary>
-        public partial class CyveviaUpgradeHistoryWindow : WindowProxy
+        public partial class MepUpgradeHistoryWindow : WindowProxy
         {
             /// <summary>
             /// Get field: Table Upgrade History Scrolling Window
@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // new composite object, so two reads return different wrapper instances.
                 get
                 {
-                    return new MeCtrlUpgradeHistoryCompositeWithEvents(((CompositeField)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Windows))["CYVEVIA_UpgradeHistory"].Fields))["ME_Ctrl_UpgradeHistory"])));
+                    return new MeCtrlUpgradeHistoryCompositeWithEvents(((CompositeField)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Windows))["MEP_UpgradeHistory"].Fields))["ME_Ctrl_UpgradeHistory"])));
                 }
             }
             
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // The cast assumes the dictionary field holds strings; a field of another type
                     // fails this cast at run time.
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Windows))["CYVEVIA_UpgradeHistory"].Fields))["ME_UpgradeError"]));
+                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Windows))["MEP_UpgradeHistory"].Fields))["ME_UpgradeError"]));
                 }
             }
             
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                     // Same lookup path as the other history field, only ending at a different
                     // field name; a renamed form, window or field makes this lookup fail at run
                     // time.
-                    return new MeCtrlUpgradeTableHistoryCompositeWithEvents(((CompositeField)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Windows))["CYVEVIA_UpgradeHistory"].Fields))["ME_Ctrl_UpgradeTableHistory"])));
+                    return new MeCtrlUpgradeTableHistoryCompositeWithEvents(((CompositeField)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Windows))["MEP_UpgradeHistory"].Fields))["ME_Ctrl_UpgradeTableHistory"])));
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["OpenWindow"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["OpenWindow"];
                 }
             }
             
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["BindColumns"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["BindColumns"];
                 }
             }
             
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["CheckAndCreatePrimaryTables"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["CheckAndCreatePrimaryTables"];
                 }
             }
             
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["CompanyView_Initialize"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["CompanyView_Initialize"];
                 }
             }
             
@@ -751,7 +751,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["CompanyView_UpdateItemState"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["CompanyView_UpdateItemState"];
                 }
             }
             
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["CompaynView_ResizeColumns"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["CompaynView_ResizeColumns"];
                 }
             }
             
@@ -1012,7 +1012,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["ContinueTableUpgrade"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["ContinueTableUpgrade"];
                 }
             }
             
@@ -1123,7 +1123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["CYVEVIA_TableMaintenance"].Procedures))["CreateCompanyUpgrade"];
+                    return ((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["MEP_TableMaintenance"].Procedures))["CreateCompanyUpgrade"];
                 }
             }
             

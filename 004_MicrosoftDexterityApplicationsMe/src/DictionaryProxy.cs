@@ -65,13 +65,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                     {
                         // A null formName selects the global table. This applies to the _Instance
                         // proxy and to clones, although clones never reach this line.
-                        wrappedTable = root.Dictionary.Tables[((object)("ME_Promotions"))];
+                        wrappedTable = root.Dictionary.Tables["ME_Promotions"];
                     }
                     else
                     {
                         // A form-scoped proxy reaches the table through the form, so the form name
                         // and the table name must both exist in the dictionary.
-                        wrappedTable = root.Dictionary.Forms[formName].Tables[((object)("ME_Promotions"))];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_Promotions"];
                     }
                 }
                 return wrappedTable;
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("Product ID"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Product ID"]));
             }
         }
 
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("User ID"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["User ID"]));
             }
         }
 
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("Intercompany ID"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Intercompany ID"]));
             }
         }
 
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("MePromoName"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["MePromoName"]));
             }
         }
 
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<bool>)(WrappedTable.Fields[((object)("MeNever"))]));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["MeNever"]));
             }
         }
 
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<bool>)(WrappedTable.Fields[((object)("Marked"))]));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Marked"]));
             }
         }
 
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<int>)(WrappedTable.Fields[((object)("ViewID"))]));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["ViewID"]));
             }
         }
 
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("versionMajor"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["versionMajor"]));
             }
         }
 
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("versionMinor"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["versionMinor"]));
             }
         }
 
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<System.DateTime>)(WrappedTable.Fields[((object)("Modified Date"))]));
+                return ((FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Modified Date"]));
             }
         }
 
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<global::System.DateTime>)(WrappedTable.Fields[((object)("Date Overdue"))]));
+                return ((FieldReadWrite<global::System.DateTime>)(WrappedTable.Fields["Date Overdue"]));
             }
         }
     }
@@ -256,11 +256,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = root.Dictionary.Tables[((object)("sySecurityAssignUserModAlt"))];
+                        wrappedTable = root.Dictionary.Tables["sySecurityAssignUserModAlt"];
                     }
                     else
                     {
-                        wrappedTable = root.Dictionary.Forms[formName].Tables[((object)("sySecurityAssignUserModAlt"))];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityAssignUserModAlt"];
                     }
                 }
                 return wrappedTable;
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("User ID"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["User ID"]));
             }
         }
 
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("Company ID"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Company ID"]));
             }
         }
 
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("Security ModAlt Forms ID"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Security ModAlt Forms ID"]));
             }
         }
 
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("Workflow Status"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Workflow Status"]));
             }
         }
 
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("Security ModAlt Forms ID Modified"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Security ModAlt Forms ID Modified"]));
             }
         }
 
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("Workflow Origin Company"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Workflow Origin Company"]));
             }
         }
     }
@@ -387,11 +387,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = root.Dictionary.Tables[((object)("sySecurityAssignModAltOperations"))];
+                        wrappedTable = root.Dictionary.Tables["sySecurityAssignModAltOperations"];
                     }
                     else
                     {
-                        wrappedTable = root.Dictionary.Forms[formName].Tables[((object)("sySecurityAssignModAltOperations"))];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityAssignModAltOperations"];
                     }
                 }
                 return wrappedTable;
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("Security ModAlt Forms ID"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Security ModAlt Forms ID"]));
             }
         }
 
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("DictID"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["DictID"]));
             }
         }
 
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<int>)(WrappedTable.Fields[((object)("Security ID"))]));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Security ID"]));
             }
         }
 
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("Security Resource Type"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Security Resource Type"]));
             }
         }
 
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("AltDictID"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["AltDictID"]));
             }
         }
 
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<bool>)(WrappedTable.Fields[((object)("Modified"))]));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Modified"]));
             }
         }
     }
@@ -518,11 +518,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = root.Dictionary.Tables[((object)("sySecurityView"))];
+                        wrappedTable = root.Dictionary.Tables["sySecurityView"];
                     }
                     else
                     {
-                        wrappedTable = root.Dictionary.Forms[formName].Tables[((object)("sySecurityView"))];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityView"];
                     }
                 }
                 return wrappedTable;
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<string>)(WrappedTable.Fields[((object)("User ID"))]));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["User ID"]));
             }
         }
 
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("Company ID"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Company ID"]));
             }
         }
 
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("DictID"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["DictID"]));
             }
         }
 
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<int>)(WrappedTable.Fields[((object)("Security ID"))]));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Security ID"]));
             }
         }
 
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("Security Resource Type"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Security Resource Type"]));
             }
         }
 
@@ -599,7 +599,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<short>)(WrappedTable.Fields[((object)("AltDictID"))]));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["AltDictID"]));
             }
         }
 
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             get
             {
-                return ((FieldReadWrite<bool>)(WrappedTable.Fields[((object)("Modified"))]));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Modified"]));
             }
         }
     }

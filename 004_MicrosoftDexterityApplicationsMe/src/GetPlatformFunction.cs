@@ -132,6 +132,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				return result;
 			}
 			
+			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+			
 			public partial class InvokeEventArgs : FunctionEventArgs
 			{
 				private short _RReturn;

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using Dynamics;
     using Microsoft.Dexterity.Bridge;
     
     

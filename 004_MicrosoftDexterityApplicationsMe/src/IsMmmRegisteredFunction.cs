@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return global::Dictionary.Forms["MMM"].Functions["IsMmmRegistered"];
+					return root.Dictionary.Forms["MMM"].Functions["IsMmmRegistered"];
 				}
 			}
 

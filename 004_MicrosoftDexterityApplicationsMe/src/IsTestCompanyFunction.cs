@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return global::Dictionary.Forms["MMM"].Functions["IsTestCompany"];
+					return root.Dictionary.Forms["MMM"].Functions["IsTestCompany"];
 				}
 			}
 

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Before-original handlers run ahead of the XML line parse.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // After-original handlers run once the parse has finished.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The name must match the dictionary script exactly, including its capitals.
-                    return this.root.Dictionary.Forms["ME"].Procedures["ParseXMLLine"];
+                    return root.Dictionary.Forms["ME"].Procedures["ParseXMLLine"];
                 }
             }
             

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 add {
                     // Only an after-original hook is offered for this procedure, so handlers see
                     // the value the script has already set.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 get {
                     // The form and procedure names must match the dictionary exactly; the lookup
                     // runs on every access, not once.
-                    return this.root.Dictionary.Forms["ME"].Procedures["ShowSQLError"];
+                    return root.Dictionary.Forms["ME"].Procedures["ShowSQLError"];
                 }
             }
             

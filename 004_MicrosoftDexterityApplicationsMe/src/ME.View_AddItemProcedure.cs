@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 add {
                     // Before-original handlers run ahead of the script and may change the item
                     // index through inParam1.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // After-original handlers see the index the script left in the argument array.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The name must match the dictionary script exactly, underscore included.
-                    return this.root.Dictionary.Forms["ME"].Procedures["View_AddItem"];
+                    return root.Dictionary.Forms["ME"].Procedures["View_AddItem"];
                 }
             }
             

@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Before-original handlers run ahead of the script that sets the cell text.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // After-original handlers run once the script has finished.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The name must match the dictionary script exactly.
-                    return this.root.Dictionary.Forms["ME"].Procedures["View_SetSubItem"];
+                    return root.Dictionary.Forms["ME"].Procedures["View_SetSubItem"];
                 }
             }
             

@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Before-original handlers run ahead of the script that raises the warning.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // After-original handlers run once the script has finished.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The name must match the dictionary script exactly.
-                    return this.root.Dictionary.Forms["ME"].Procedures["Warning"];
+                    return root.Dictionary.Forms["ME"].Procedures["Warning"];
                 }
             }
             

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 // Before-original handlers run ahead of the file write.
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 // After-original handlers run once the script has finished writing.
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The name must match the dictionary script exactly.
-                    return this.root.Dictionary.Forms["ME"].Procedures["WriteToFile"];
+                    return root.Dictionary.Forms["ME"].Procedures["WriteToFile"];
                 }
             }
             

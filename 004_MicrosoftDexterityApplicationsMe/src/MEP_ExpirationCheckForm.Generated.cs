@@ -175,13 +175,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
       }
 
       [OriginalName("WindowNote")]
-      public Dynamics.NoteObjectCompositeWithFullEvents WindowNote
+      public DynamicsDictionary.NoteObjectCompositeWithFullEvents WindowNote
       {
         // A new composite wrapper is built on every read, so two reads never return the same
         // object even though they point at the same field.
         get
         {
-          return new Dynamics.NoteObjectCompositeWithFullEvents((CompositeField)(root.Dictionary.Forms["MEP_ExpirationCheck"].Windows["Main"].Fields["WindowNote"]));
+          return new DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)(root.Dictionary.Forms["MEP_ExpirationCheck"].Windows["Main"].Fields["WindowNote"]));
         }
       }
 

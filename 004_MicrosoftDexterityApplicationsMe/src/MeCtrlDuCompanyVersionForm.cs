@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Argument[] args = new Argument[6];
 				// The return value starts as a null string field, so if the script never sets it
 				// and the field is anchored, the caller receives whatever the script left there.
-				FieldReadWrite<System.String> RSBuild = (Field<System.String>)null;
+				Field<System.String> RSBuild = (Field<System.String>)null;
 				args[0] = base.PrimitiveToArgument(RSBuild);
 				args[1] = base.PrimitiveToArgument(InICompanyId);
 				args[2] = base.PrimitiveToArgument(InIProductId);
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public String Invoke(FieldReadOnly<System.String> InSDatabase, FieldReadOnly<System.Int16> InIProductId) {
 				// Slot 0 is the return value, followed by the database name and the product id.
 				Argument[] args = new Argument[3];
-				FieldReadWrite<System.String> RSBuild = (Field<System.String>)null;
+				Field<System.String> RSBuild = (Field<System.String>)null;
 				args[0] = base.PrimitiveToArgument(RSBuild);
 				args[1] = base.PrimitiveToArgument(InSDatabase);
 				args[2] = base.PrimitiveToArgument(InIProductId);
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Argument[] args = new Argument[2];
 				// The company id starts at 0, which is what comes back if the script leaves the
 				// return slot unchanged.
-				FieldReadWrite<System.Int16> RICompanyId = (Field<System.Int16>)0;
+				Field<System.Int16> RICompanyId = (Field<System.Int16>)0;
 				args[0] = base.PrimitiveToArgument(RICompanyId);
 				args[1] = base.PrimitiveToArgument(InSDatabaseName);
 

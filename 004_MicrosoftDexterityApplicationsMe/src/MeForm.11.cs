@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
         add {
           // The attach type is fixed here, so a handler added through this event always runs
           // before the original script.
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           // Removal names no attach type; the same delegate is removed whichever of the two events
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the UserHasDatabaseAccess function.</summary>
       public event InvokeEventHandler/*<UserHasDatabaseAccessFunction>*/ InvokeAfterOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           RemoveEventHandler(value);
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the UsingTableIndex function.</summary>
       public event InvokeEventHandler/*<UsingTableIndexFunction>*/ InvokeBeforeOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           RemoveEventHandler(value);
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the UsingTableIndex function.</summary>
       public event InvokeEventHandler/*<UsingTableIndexFunction>*/ InvokeAfterOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           RemoveEventHandler(value);
@@ -493,7 +493,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the SigDig function.</summary>
       public event InvokeEventHandler/*<SigDigFunction>*/ InvokeBeforeOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           RemoveEventHandler(value);
@@ -505,7 +505,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the SigDig function.</summary>
       public event InvokeEventHandler/*<SigDigFunction>*/ InvokeAfterOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           RemoveEventHandler(value);
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the PrimeNumbers function.</summary>
       public event InvokeEventHandler/*<PrimeNumbersFunction>*/ InvokeBeforeOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           RemoveEventHandler(value);
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the PrimeNumbers function.</summary>
       public event InvokeEventHandler/*<PrimeNumbersFunction>*/ InvokeAfterOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           RemoveEventHandler(value);
@@ -795,7 +795,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the GetDictionaryPath function.</summary>
       public event InvokeEventHandler/*<GetDictionaryPathFunction>*/ InvokeBeforeOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           RemoveEventHandler(value);
@@ -807,7 +807,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the GetDictionaryPath function.</summary>
       public event InvokeEventHandler/*<GetDictionaryPathFunction>*/ InvokeAfterOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           RemoveEventHandler(value);
@@ -934,7 +934,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the CompanyIsGPReady function.</summary>
       public event InvokeEventHandler/*<CompanyIsGpReadyFunction>*/ InvokeBeforeOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           RemoveEventHandler(value);
@@ -946,7 +946,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       /// from the CompanyIsGPReady function.</summary>
       public event InvokeEventHandler/*<CompanyIsGpReadyFunction>*/ InvokeAfterOriginal {
         add {
-          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           RemoveEventHandler(value);

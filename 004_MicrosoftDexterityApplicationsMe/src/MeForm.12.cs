@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PreEvent);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PostEvent);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PreEvent);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PostEvent);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PreEvent);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PostEvent);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PreEvent);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -475,7 +475,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PostEvent);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PreEvent);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PostEvent);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -697,7 +697,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PreEvent);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PostEvent);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -836,7 +836,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PreEvent);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove { base.RemoveEventHandler(value); }
             }
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.PostEvent);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove { base.RemoveEventHandler(value); }
             }

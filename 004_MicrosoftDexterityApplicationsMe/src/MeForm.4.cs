@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 	/// <summary>
 	/// Wrapper class for the ME form
 	/// </summary>
-	[OriginalName("ME")]
 	public partial class MeForm : FormProxy, IDisposable
 	{
 		
@@ -91,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				{
 					// The script is looked up by form and function name on every access, so these
 					// strings must match the names in the Dexterity dictionary exactly.
-					return this.root.Dictionary.Forms["ME"].Functions["GetCompanyUrl"];
+					return root.Dictionary.Forms["ME"].Functions["GetCompanyUrl"];
 				}
 			}
 			
@@ -268,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Functions["GetCoreVersion"];
+					return root.Dictionary.Forms["ME"].Functions["GetCoreVersion"];
 				}
 			}
 			
@@ -574,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Functions["GetDataSourceName"];
+					return root.Dictionary.Forms["ME"].Functions["GetDataSourceName"];
 				}
 			}
 			
@@ -750,7 +749,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Functions["GetDbCompanyID"];
+					return root.Dictionary.Forms["ME"].Functions["GetDbCompanyID"];
 				}
 			}
 			
@@ -929,7 +928,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Functions["GetFieldListText"];
+					return root.Dictionary.Forms["ME"].Functions["GetFieldListText"];
 				}
 			}
 			
@@ -1150,7 +1149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME"].Functions["GetProductID"];
+					return root.Dictionary.Forms["ME"].Functions["GetProductID"];
 				}
 			}
 			

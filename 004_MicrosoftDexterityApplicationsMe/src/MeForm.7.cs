@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
-	[OriginalNameAttribute("ME")]
 	public partial class MeForm : FormProxy, IDisposable{
 		public  partial class SqlVersionFunction : FunctionBase{
 			public string Invoke([OptionalAttribute()] ref Field<decimal> OProductVersion, [OptionalAttribute()] ref Field<int> IoConnection){

@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// in the dictionary breaks this lookup.
             /// </summary>
             protected override Script WrappedScript {
-                get { return Dictionary.Forms["ME"].Functions["Table_DatabaseCompare"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["Table_DatabaseCompare"]; }
             }
     
             [CLSCompliant(false)]
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
     
             protected override Script WrappedScript {
-                get { return Dictionary.Forms["ME"].Functions["Table_DropConstraints"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["Table_DropConstraints"]; }
             }
     
             [CLSCompliant(false)]
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
     
             protected override Script WrappedScript {
-                get { return Dictionary.Forms["ME"].Functions["Table_DropStoredProcedures"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["Table_DropStoredProcedures"]; }
             }
     
             [CLSCompliant(false)]
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
     
             protected override Script WrappedScript {
-                get { return Dictionary.Forms["ME"].Functions["Table_Exists"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["Table_Exists"]; }
             }
     
             [CLSCompliant(false)]
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             }
     
             protected override Script WrappedScript {
-                get { return Dictionary.Forms["ME"].Functions["Table_GetDBName"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["Table_GetDBName"]; }
             }
     
             [CLSCompliant(false)]
@@ -747,7 +747,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             protected override Script WrappedScript {
                 // The lookup by name follows the same pattern as the other wrappers, so the
                 // function must exist on form ME under exactly this name.
-                get { return Dictionary.Forms["ME"].Functions["Table_GetPhysicalName"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["Table_GetPhysicalName"]; }
             }
     
             [CLSCompliant(false)]

@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // The script is looked up by form name and function name each time it is read.
                     // Both strings must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["ME"].Functions["Table_GrantPermission"];
+                    return root.Dictionary.Forms["ME"].Functions["Table_GrantPermission"];
                 }
             }
 
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 // A handler added here runs before the script itself. Because it shares the
                 // argument array, it can change the in/out values or the result first.
-                add { AddEventHandler(value, binf.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, binf.AttachType.Before); }
                 // Remove does not take an attach type, so one handler is removed the same way
                 // whether it was added before or after.
                 remove { RemoveEventHandler(value); }
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 // A handler added here runs after the script, and the argument values it sees are
                 // those the script left behind.
-                add { AddEventHandler(value, binf.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, binf.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
         }
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // The function name must match the dictionary entry exactly. It is used
                     // whenever the wrapper reads its script.
-                    return this.root.Dictionary.Forms["ME"].Functions["Table_Move"];
+                    return root.Dictionary.Forms["ME"].Functions["Table_Move"];
                 }
             }
 
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             public event TableMoveFunction.InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, binf.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, binf.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             public event TableMoveFunction.InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, binf.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, binf.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
         }
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // This lookup runs whenever the script is needed, so it always reflects the
                     // current dictionary.
-                    return this.root.Dictionary.Forms["ME"].Functions["Table_RemoveRecords"];
+                    return root.Dictionary.Forms["ME"].Functions["Table_RemoveRecords"];
                 }
             }
 
@@ -778,7 +778,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             public event TableRemoveRecordsFunction.InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, binf.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, binf.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -787,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             public event TableRemoveRecordsFunction.InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, binf.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, binf.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
         }
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // The wrapped script must exist on the ME form under this name, or the lookup
                     // fails when the wrapper is used.
-                    return this.root.Dictionary.Forms["ME"].Functions["Table_SQLDrop"];
+                    return root.Dictionary.Forms["ME"].Functions["Table_SQLDrop"];
                 }
             }
 
@@ -924,7 +924,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             public event TableSqlDropFunction.InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, binf.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, binf.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -933,7 +933,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             public event TableSqlDropFunction.InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, binf.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, binf.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
         }
@@ -960,7 +960,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 // A handler added here runs before the rename script, using the shared add/remove
                 // logic of FunctionBase.
-                add { AddEventHandler(value, binf.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, binf.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -970,7 +970,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             public event TableSqlRenameFunction.InvokeEventHandler InvokeAfterOriginal
             {
                 // A handler added here runs after the rename script has completed.
-                add { AddEventHandler(value, binf.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, binf.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
         }

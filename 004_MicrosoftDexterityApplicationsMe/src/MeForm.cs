@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // Pre handlers run before the OpenMrSQL script body, Post handlers run after it.
                 // Both are registered through the same base add call, differing only by
                 // AttachType.
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 // Removal takes no AttachType, so the same delegate is taken off whether it was
                 // added as Pre or Post.
                 remove { base.RemoveEventHandler(value); }
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs after the form procedure <tt>OpenMrSql</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>
@@ -246,13 +246,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs before the form procedure <tt>OpenOnlineHelpTopic</tt> executes.</summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>Occurs after the form procedure <tt>OpenOnlineHelpTopic</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             protected override Script WrappedScript
@@ -355,13 +355,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs before the form procedure <tt>OpenScriptDoctor</tt> executes.</summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>Occurs after the form procedure <tt>OpenScriptDoctor</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             protected override Script WrappedScript
@@ -454,13 +454,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs before the form procedure <tt>OpenTableViewer</tt> executes.</summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>Occurs after the form procedure <tt>OpenTableViewer</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             protected override Script WrappedScript
@@ -552,13 +552,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs before the form procedure <tt>OutPutToFile</tt> executes.</summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>Occurs after the form procedure <tt>OutPutToFile</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             protected override Script WrappedScript
@@ -677,13 +677,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs before the form procedure <tt>SqlShowError</tt> executes.</summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>Occurs after the form procedure <tt>SqlShowError</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             protected override Script WrappedScript
@@ -802,13 +802,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs before the form procedure <tt>Script_UpdateEditorColor</tt> executes.</summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>Occurs after the form procedure <tt>Script_UpdateEditorColor</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             protected override Script WrappedScript
@@ -901,13 +901,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// <summary>Occurs before the form procedure <tt>Script_UpdateEditorFont</tt> executes.</summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>Occurs after the form procedure <tt>Script_UpdateEditorFont</tt> executes.</summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.Post); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             protected override Script WrappedScript
@@ -1002,7 +1002,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 // This partial part declares only the Pre event. Any other members of this class
                 // must come from its other parts.
-                add { base.AddEventHandler(value, AttachType.Pre); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 

@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 	[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEP_About")]
 	public class MepAboutForm : global::Microsoft.Dexterity.Bridge.FormProxy, IDisposable
 	{
-		protected MepAboutForm() : base(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"])
+		protected MepAboutForm() : base(root.Dictionary.Forms["MEP_About"])
 		{
 		}
 
@@ -124,74 +124,74 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("About")]
 		public class AboutWindow : global::Microsoft.Dexterity.Bridge.WindowProxy
 		{
-			protected internal AboutWindow() : base(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"])
+			protected internal AboutWindow() : base(root.Dictionary.Forms["MEP_About"].Windows["About"])
 			{
 			}
 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WebsiteUrl")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LocalWebsiteUrl
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebsiteUrl"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebsiteUrl"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WebformUrl")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LocalWebformUrl
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebformUrl"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) WebformUrl"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) RegisterBtn")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LocalRegisterBtn
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) RegisterBtn"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) RegisterBtn"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Table Maintenance")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LocalTableMaintenance
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Table Maintenance"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Table Maintenance"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ContactUs")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LocalContactUs
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ContactUs"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ContactUs"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ProductDownload")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LocalProductDownload
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ProductDownload"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) ProductDownload"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) AboutLeft")]
 			public global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalAboutLeft
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutLeft"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutLeft"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) AboutRight")]
 			public global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalAboutRight
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutRight"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) AboutRight"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Info Field[1]")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> LocalInfoField1
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[1]"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[1]"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Info Field[2]")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> LocalInfoField2
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[2]"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[2]"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Info Field[3]")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> LocalInfoField3
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[3]"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) Info Field[3]"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEP_Ctrl_MekormaProduct")]
@@ -199,19 +199,19 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				// A new composite wrapper is made on every access, so references compare unequal
 				// and any handlers attach through separate objects.
-				get { return new global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.MepCtrlMekormaProductCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["MEP_Ctrl_MekormaProduct"])));}
+				get { return new global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.MepCtrlMekormaProductCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["MEP_Ctrl_MekormaProduct"])));}
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) RG_Products")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> LocalRgProducts
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) RG_Products"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) RG_Products"])); }
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DebuggerOn")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalDebuggerOn
 			{
-				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) DebuggerOn"])); }
+				get { return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MEP_About"].Windows["About"].Fields["(L) DebuggerOn"])); }
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
-				get { return global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Procedures["Populate_WebsiteInfo"]; }
+				get { return root.Dictionary.Forms["MEP_About"].Procedures["Populate_WebsiteInfo"]; }
 			}
 
 			// Use _Instance to keep in line with convention
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
-				get { return global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Procedures["InitializeWindowRibbon"]; }
+				get { return root.Dictionary.Forms["MEP_About"].Procedures["InitializeWindowRibbon"]; }
 			}
 
 			// Use _Instance to keep in line with convention
@@ -501,7 +501,7 @@ _RibbonTag = (System.Int16) Convert.ChangeType(args[4].Value, typeof(System.Int1
 
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
-				get { return global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Procedures["Populate_ProductInfo"]; }
+				get { return root.Dictionary.Forms["MEP_About"].Procedures["Populate_ProductInfo"]; }
 			}
 
 			// Use _Instance to keep in line with convention
@@ -587,7 +587,7 @@ _RibbonTag = (System.Int16) Convert.ChangeType(args[4].Value, typeof(System.Int1
 
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
-				get { return global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Procedures["ContactMekorma"]; }
+				get { return root.Dictionary.Forms["MEP_About"].Procedures["ContactMekorma"]; }
 			}
 
 			// Use _Instance to keep in line with convention
@@ -674,7 +674,7 @@ _RibbonTag = (System.Int16) Convert.ChangeType(args[4].Value, typeof(System.Int1
 
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
-				get { return global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Procedures["RetrieveProductVersions"]; }
+				get { return root.Dictionary.Forms["MEP_About"].Procedures["RetrieveProductVersions"]; }
 			}
 
 			// Use _Instance to keep in line with convention
@@ -823,7 +823,7 @@ _InTableName = (System.String) Convert.ChangeType(args[1].Value, typeof(System.S
 
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
-				get { return global::Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP_About"].Functions["SupportTool"]; }
+				get { return root.Dictionary.Forms["MEP_About"].Functions["SupportTool"]; }
 			}
 
 			// Use _Instance to keep in line with convention

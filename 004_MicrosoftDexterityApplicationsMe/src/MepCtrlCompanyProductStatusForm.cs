@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OnBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OnAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[0] = this.PrimitiveToArgument(RBYes);
 				args[1] = this.PrimitiveToArgument(InICompanyId);
 				args[2] = this.PrimitiveToArgument(InIProductId);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				// If a handler anchored RBYes during the call, its value already reflects the
 				// script's result; otherwise the out value written into slot 0 must be copied
 				// back, or the method would always return false.
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OnBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OnAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				Field<bool> RBYes = false;
 				args[0] = this.PrimitiveToArgument(RBYes);
 				args[1] = this.PrimitiveToArgument(InSDatabaseName);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				// Copy the script's output back only when no handler anchored the field; otherwise
 				// the result stays false.
 				if ((RBYes.IsAnchored == false))

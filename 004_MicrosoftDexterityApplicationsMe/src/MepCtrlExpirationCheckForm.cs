@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				// Removes the form from the dictionary's form collection; after this, the
 				// constructor's lookup by name is the only way a new wrapper gets it back.
-				this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["MEP_Ctrl_ExpirationCheck"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEP_Ctrl_ExpirationCheck"]);
 				Disposed_ = true;
 				// Clearing the static field forces Instance to build a new wrapper instead of
 				// returning this disposed one.

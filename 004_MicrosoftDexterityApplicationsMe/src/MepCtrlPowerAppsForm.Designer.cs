@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(InCompanyDb);
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			public void Invoke()
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(InCompanyDb);
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(InCompanyDb);
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -850,7 +850,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(InCompanyDb);
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1004,7 +1004,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(InCompanyDb);
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1156,7 +1156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			public void Invoke()
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1295,7 +1295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			public void Invoke()
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1434,7 +1434,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			public void Invoke()
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1573,7 +1573,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			public void Invoke()
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1714,7 +1714,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(InIntercompanyId);
-				WrappedScript.Invoke(args, InvokeOptions.ExecuteOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>

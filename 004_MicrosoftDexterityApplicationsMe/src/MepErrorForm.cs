@@ -192,10 +192,10 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
 			/// <summary>Fires before the original Invoke event of the Open procedure</summary>
 			public event MepErrorForm.OpenProcedure.InvokeEventHandler InvokeBeforeOriginal
-			{ add { AddEventHandler(value, AttachType.before); } remove { RemoveEventHandler(value); } }
+			{ add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 			/// <summary>Fires after the original Invoke event of the Open procedure</summary>
 			public event MepErrorForm.OpenProcedure.InvokeEventHandler InvokeAfterOriginal
-			{ add { AddEventHandler(value, AttachType.after); } remove { RemoveEventHandler(value); } }
+			{ add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 		
 			private OpenProcedure() : base()
 			{

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				// Removes the MEP entry from the dictionary's form collection. It is looked up by
 				// name, not by this object, so the entry present at that moment is the one
 				// removed.
-				Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEP"]);
 				// The flag is set before the static cache is cleared, so a second Dispose on this
 				// same object returns early even after Instance hands out a new wrapper.
 				this.Disposed = true;
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 		/// dictionary's "MEP" form, and the constructor fails if that form cannot be resolved.
 		/// </summary>
 		protected MepForm() : 
-				base(Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"]) {
+				base(root.Dictionary.Forms["MEP"]) {
 		}
 		
 		/// <summary>
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["ClearGlobals"];
+					return root.Dictionary.Forms["MEP"].Procedures["ClearGlobals"];
 				}
 			}
 			
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public void Invoke() {
 				// An empty argument array, because ClearGlobals takes no parameters.
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["GetInstallationErrorMsg"];
+					return root.Dictionary.Forms["MEP"].Procedures["GetInstallationErrorMsg"];
 				}
 			}
 			
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[0] = base.PrimitiveToArgument(IProdId);
 				args[1] = base.PrimitiveToArgument(IProdIndex);
 				args[2] = base.PrimitiveToArgument(OMsg);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Only unanchored wrappers get the returned value copied in here. An anchored
 				// field is left to the bridge.
 				if ((OMsg.IsAnchored == false)) {
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["InitializeGlobals"];
+					return root.Dictionary.Forms["MEP"].Procedures["InitializeGlobals"];
 				}
 			}
 			
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			public void Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -503,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["IsCompanyReady"];
+					return root.Dictionary.Forms["MEP"].Procedures["IsCompanyReady"];
 				}
 			}
 			
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[0] = base.PrimitiveToArgument(IProdId);
 				args[1] = base.PrimitiveToArgument(IoReady);
 				args[2] = base.PrimitiveToArgument(CoId);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Only the readiness flag is copied back; product id and company id are
 				// input-only.
 				if ((IoReady.IsAnchored == false)) {
@@ -665,7 +665,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["IsReady"];
+					return root.Dictionary.Forms["MEP"].Procedures["IsReady"];
 				}
 			}
 			
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[0] = base.PrimitiveToArgument(InProductId);
 				args[1] = base.PrimitiveToArgument(IoIsReady);
 				args[2] = base.PrimitiveToArgument(OErrorMsg);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The two outputs are copied back independently; each check only skips that
 				// field's own copy.
 				if ((OErrorMsg.IsAnchored == false)) {
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["OpenRegistrationAssistForm"];
+					return root.Dictionary.Forms["MEP"].Procedures["OpenRegistrationAssistForm"];
 				}
 			}
 			
@@ -851,7 +851,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			public void Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -900,7 +900,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["ProductStartup"];
+					return root.Dictionary.Forms["MEP"].Procedures["ProductStartup"];
 				}
 			}
 			
@@ -941,7 +941,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> ICommandStr) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(ICommandStr);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1002,7 +1002,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["ShowInstallError"];
+					return root.Dictionary.Forms["MEP"].Procedures["ShowInstallError"];
 				}
 			}
 			
@@ -1048,7 +1048,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
 				args[0] = base.PrimitiveToArgument(IShowWarningMessage);
 				args[1] = base.PrimitiveToArgument(IoErrorMessage);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((IoErrorMessage.IsAnchored == false)) {
 					IoErrorMessage.Value = ((string)(args[1].Value));
 				}
@@ -1140,7 +1140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["IsSystemDatabaseReady"];
+					return root.Dictionary.Forms["MEP"].Procedures["IsSystemDatabaseReady"];
 				}
 			}
 			
@@ -1181,7 +1181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> IoRIsReady) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = base.PrimitiveToArgument(IoRIsReady);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((IoRIsReady.IsAnchored == false)) {
 					IoRIsReady.Value = ((bool)(args[0].Value));
 				}
@@ -1255,7 +1255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["OpenTempKeyRequestForm"];
+					return root.Dictionary.Forms["MEP"].Procedures["OpenTempKeyRequestForm"];
 				}
 			}
 			
@@ -1295,7 +1295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			public void Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1344,7 +1344,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Procedures["UpdateANdNotifyAllProductsWithRegistration"];
+					return root.Dictionary.Forms["MEP"].Procedures["UpdateANdNotifyAllProductsWithRegistration"];
 				}
 			}
 			
@@ -1384,7 +1384,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			public void Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1518,7 +1518,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["CheckBuildCompatibility"];
+					return root.Dictionary.Forms["MEP"].Functions["CheckBuildCompatibility"];
 				}
 			}
 			
@@ -1572,7 +1572,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[2] = base.PrimitiveToArgument(InMajor);
 				args[3] = base.PrimitiveToArgument(InProdBuild);
 				args[4] = base.PrimitiveToArgument(IoErrorMsg);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((IoErrorMsg.IsAnchored == false)) {
 					IoErrorMsg.Value = ((string)(args[4].Value));
 				}
@@ -1712,7 +1712,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["CheckVersion12"];
+					return root.Dictionary.Forms["MEP"].Functions["CheckVersion12"];
 				}
 			}
 			
@@ -1760,7 +1760,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[3] = base.PrimitiveToArgument(InGpBuild);
 				args[4] = base.PrimitiveToArgument(InGpVersion);
 				args[5] = base.PrimitiveToArgument(IoErrorMsg);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((IoErrorMsg.IsAnchored == false)) {
 					IoErrorMsg.Value = ((string)(args[5].Value));
 				}
@@ -1892,7 +1892,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["Compliant"];
+					return root.Dictionary.Forms["MEP"].Functions["Compliant"];
 				}
 			}
 			
@@ -1939,7 +1939,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Microsoft.Dexterity.Bridge.Field<bool> _R = false;
 				args[0] = base.PrimitiveToArgument(_R);
 				args[1] = base.PrimitiveToArgument(IProdId);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((_R.IsAnchored == false)) {
 					_R.Value = ((bool)(args[0].Value));
 				}
@@ -2012,7 +2012,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["GetMainModuleName"];
+					return root.Dictionary.Forms["MEP"].Functions["GetMainModuleName"];
 				}
 			}
 			
@@ -2057,7 +2057,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> _R = ((string)(null));
 				args[0] = base.PrimitiveToArgument(_R);
 				args[1] = base.PrimitiveToArgument(IProdName);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((_R.IsAnchored == false)) {
 					_R.Value = ((string)(args[0].Value));
 				}
@@ -2131,7 +2131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["IsCompanyReady"];
+					return root.Dictionary.Forms["MEP"].Functions["IsCompanyReady"];
 				}
 			}
 			
@@ -2176,7 +2176,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Microsoft.Dexterity.Bridge.Field<bool> IsReady = false;
 				args[0] = base.PrimitiveToArgument(IsReady);
 				args[1] = base.PrimitiveToArgument(CoId);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((IsReady.IsAnchored == false)) {
 					IsReady.Value = ((bool)(args[0].Value));
 				}
@@ -2251,7 +2251,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["IsInstalled"];
+					return root.Dictionary.Forms["MEP"].Functions["IsInstalled"];
 				}
 			}
 			
@@ -2293,7 +2293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				Microsoft.Dexterity.Bridge.Field<bool> _R = false;
 				args[0] = base.PrimitiveToArgument(_R);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((_R.IsAnchored == false)) {
 					_R.Value = ((bool)(args[0].Value));
 				}
@@ -2358,7 +2358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["IsReady"];
+					return root.Dictionary.Forms["MEP"].Functions["IsReady"];
 				}
 			}
 			
@@ -2404,7 +2404,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Microsoft.Dexterity.Bridge.Field<bool> _R = false;
 				args[0] = base.PrimitiveToArgument(_R);
 				args[1] = base.PrimitiveToArgument(IVerbose);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((_R.IsAnchored == false)) {
 					_R.Value = ((bool)(args[0].Value));
 				}
@@ -2479,7 +2479,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["Table_CheckSystemTables"];
+					return root.Dictionary.Forms["MEP"].Functions["Table_CheckSystemTables"];
 				}
 			}
 			
@@ -2529,7 +2529,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[1] = base.PrimitiveToArgument(IoFailedTableName);
 				args[2] = base.PrimitiveToArgument(IAbortOnFirstFail);
 				args[3] = base.PrimitiveToArgument(IoAllFailed);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((IoAllFailed.IsAnchored == false)) {
 					IoAllFailed.Value = ((bool)(args[3].Value));
 				}
@@ -2669,7 +2669,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["CheckVersion"];
+					return root.Dictionary.Forms["MEP"].Functions["CheckVersion"];
 				}
 			}
 			
@@ -2718,7 +2718,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[3] = base.PrimitiveToArgument(InGpBuild);
 				args[4] = base.PrimitiveToArgument(InGpVersion);
 				args[5] = base.PrimitiveToArgument(IoErrorMsg);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((IoErrorMsg.IsAnchored == false)) {
 					IoErrorMsg.Value = ((string)(args[5].Value));
 				}
@@ -2846,7 +2846,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["MEP"].Functions["IsSystemDatabaseReady"];
+					return root.Dictionary.Forms["MEP"].Functions["IsSystemDatabaseReady"];
 				}
 			}
 			
@@ -2888,7 +2888,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				Microsoft.Dexterity.Bridge.Field<bool> _R = false;
 				args[0] = base.PrimitiveToArgument(_R);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((_R.IsAnchored == false)) {
 					_R.Value = ((bool)(args[0].Value));
 				}

@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 					throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "IArray", "10"), "IArray");
 				}
 				args[6] = this.ArrayOfPrimitivesToArgument(IArray); 
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!_rReturn.IsAnchored) {
 					_rReturn.Value = (short)args[0].Value;
 				}
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[3] = this.PrimitiveToArgument(IName); 
 				// IIndex
 				args[4] = this.PrimitiveToArgument(IIndex); 
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!_rReturn.IsAnchored) {
 					_rReturn.Value = (short)args[0].Value;
 				}
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[0] = this.PrimitiveToArgument(_rReturn);
 				// MepMemory
 				args[1] = MepMemory.ToArgument(); 
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!_rReturn.IsAnchored) {
 					_rReturn.Value = (short)args[0].Value;
 				}
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[2] = this.PrimitiveToArgument(ICaller); 
 				// IName
 				args[3] = this.PrimitiveToArgument(IName); 
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!_rReturn.IsAnchored) {
 					_rReturn.Value = (short)args[0].Value;
 				}
@@ -686,7 +686,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[3] = this.PrimitiveToArgument(IName); 
 				// IIndex
 				args[4] = this.PrimitiveToArgument(IIndex); 
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!_rReturn.IsAnchored) {
 					_rReturn.Value = (short)args[0].Value;
 				}
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[3] = this.PrimitiveToArgument(IName); 
 				// IIndex
 				args[4] = this.PrimitiveToArgument(IIndex); 
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!_rReturn.IsAnchored) {
 					_rReturn.Value = (short)args[0].Value;
 				}
@@ -972,7 +972,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[3] = this.PrimitiveToArgument(IName); 
 				// IIndex
 				args[4] = this.PrimitiveToArgument(IIndex); 
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!_rReturn.IsAnchored) {
 					_rReturn.Value = (short)args[0].Value;
 				}

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // The lookup is by name each time the property is read. A renamed form or
                     // procedure in the dictionary breaks this line rather than failing at load.
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["ValidateProductBuild"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["ValidateProductBuild"];
                 }
             }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 // The script declares no inputs, so the argument array is empty.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-                base.WrappedScript.Invoke(args);
+                this.WrappedScript.Invoke(args);
             }
 
             /// <summary>
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["RemoveProductCodeRecords"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["RemoveProductCodeRecords"];
                 }
             }
 
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // PrimitiveToArgument wraps the field value in the Argument form that the script
                 // invocation expects.
                 args[0] = base.PrimitiveToArgument(InProductCode);
-                base.WrappedScript.Invoke(args);
+                this.WrappedScript.Invoke(args);
             }
 
             /// <summary>
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // This must name the CreateDefaultKeyRecords script on MEP_Registration
                     // exactly as the dictionary spells it.
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["CreateDefaultKeyRecords"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["CreateDefaultKeyRecords"];
                 }
             }
 
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // The script takes no parameters, so an empty array is passed. Adding a parameter
                 // to the script would require this array to grow to match.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-                base.WrappedScript.Invoke(args);
+                this.WrappedScript.Invoke(args);
             }
 
             /// <summary>
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // This must name the RemoveMekormaObsoleteProducts script exactly as the
                     // dictionary spells it.
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["RemoveMekormaObsoleteProducts"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["RemoveMekormaObsoleteProducts"];
                 }
             }
 
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // This is a parameterless call, and the empty array must stay empty while the
                 // script declares no inputs.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-                base.WrappedScript.Invoke(args);
+                this.WrappedScript.Invoke(args);
             }
 
             /// <summary>
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // This must name the RemovePridetorProducts script exactly as the dictionary
                     // spells it.
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["RemovePridetorProducts"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["RemovePridetorProducts"];
                 }
             }
 
@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // This is a parameterless call, and the empty array must stay empty while the
                 // script declares no inputs.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-                base.WrappedScript.Invoke(args);
+                this.WrappedScript.Invoke(args);
             }
 
             /// <summary>
@@ -810,7 +810,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 get
                 {
                     // This must name the SetGraceDays script exactly as the dictionary spells it.
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["SetGraceDays"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["SetGraceDays"];
                 }
             }
 
@@ -878,7 +878,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // The field type is short, so any caller value must already fit the range -32768
                 // to 32767 before it reaches the script.
                 args[0] = base.PrimitiveToArgument(InGraceDays);
-                base.WrappedScript.Invoke(args);
+                this.WrappedScript.Invoke(args);
             }
 
             /// <summary>
@@ -985,7 +985,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     // This must name the SetUpDefaultGraceDays script exactly as the dictionary
                     // spells it.
-                    return this.root.Dictionary.Forms["MEP_Registration"].Procedures["SetUpDefaultGraceDays"];
+                    return root.Dictionary.Forms["MEP_Registration"].Procedures["SetUpDefaultGraceDays"];
                 }
             }
 
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // This is a parameterless call, and the empty array must stay empty while the
                 // script declares no inputs.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-                base.WrappedScript.Invoke(args);
+                this.WrappedScript.Invoke(args);
             }
 
             /// <summary>

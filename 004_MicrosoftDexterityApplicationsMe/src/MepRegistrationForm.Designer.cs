@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return ((MepRegistrationForm.root.Dictionary.Forms)["MEP_Registration"].Procedures)["PopulateVersionFields"];
+                    return ((root.Dictionary.Forms)["MEP_Registration"].Procedures)["PopulateVersionFields"];
                 }
             }
             
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return ((MepRegistrationForm.root.Dictionary.Forms)["MEP_Registration"].Procedures)["TestMissingMessageRegistration"];
+                    return ((root.Dictionary.Forms)["MEP_Registration"].Procedures)["TestMissingMessageRegistration"];
                 }
             }
             
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return ((MepRegistrationForm.root.Dictionary.Forms)["MEP_Registration"].Procedures)["RequestForKeys"];
+                    return ((root.Dictionary.Forms)["MEP_Registration"].Procedures)["RequestForKeys"];
                 }
             }
             
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return ((MepRegistrationForm.root.Dictionary.Forms)["MEP_Registration"].Procedures)["UpdateKeys"];
+                    return ((root.Dictionary.Forms)["MEP_Registration"].Procedures)["UpdateKeys"];
                 }
             }
             
@@ -1060,7 +1060,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    return ((MepRegistrationForm.root.Dictionary.Forms)["MEP_Registration"].Procedures)["ValidateAllProductsKeys"];
+                    return ((root.Dictionary.Forms)["MEP_Registration"].Procedures)["ValidateAllProductsKeys"];
                 }
             }
             

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new HistoryViewRedisplayProcedure();
                     }
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new InitializeWindowRibbonProcedure();
                     }
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new PostUpgradeProcedure();
                     }
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new ProductViewClearProcedure();
                     }
@@ -703,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -718,7 +718,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new ProductViewInitializeProcedure();
                     }
@@ -852,7 +852,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -867,7 +867,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -979,7 +979,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new ProductViewOpenWindowProcedure();
                     }
@@ -1001,7 +1001,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -1016,7 +1016,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -1128,7 +1128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new RemoveProductsForMergeProcedure();
                     }
@@ -1150,7 +1150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -1165,7 +1165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }
@@ -1277,7 +1277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(instance, null))
+                    if (object.ReferenceEquals(instance, null))
                     {
                         instance = new TableUpgradeCleanUpProcedure();
                     }
@@ -1299,7 +1299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(userProperties, null))
+                    if (object.ReferenceEquals(userProperties, null))
                     {
                         userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
@@ -1314,7 +1314,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 get
                 {
-                    if (_Globals.ReferenceEquals(documentation, null))
+                    if (object.ReferenceEquals(documentation, null))
                     {
                         documentation = "";
                     }

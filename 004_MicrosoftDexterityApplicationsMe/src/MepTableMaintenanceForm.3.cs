@@ -12,7 +12,6 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
     /// <summary>
     /// Represents an entry form for the MEP_TableMaintenance form.
     /// </summary>
-    [OriginalName("MEP_TableMaintenance")]
     public partial class MepTableMaintenanceForm : FormProxy, IDisposable
     {
         #region Methods

@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 get {
                     // The form and procedure names must match the dictionary exactly; the lookup
                     // runs again on every access, not once.
-                    return base.root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_CompanyUpgrade"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_CompanyUpgrade"];
                 }
             }
             
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 get {
                     // Name must match the dictionary procedure exactly, or the lookup fails when
                     // the procedure is called or hooked.
-                    return base.root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_Registration"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_Registration"];
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_UpgradeLog"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_UpgradeLog"];
                 }
             }
             
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_UpgradeLogHIST"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["CreateConvert_UpgradeLogHIST"];
                 }
             }
             
@@ -728,7 +728,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["Display_SelectedCount"];
+                    return root.Dictionary.Forms["MEP_TableMaintenance"].Procedures["Display_SelectedCount"];
                 }
             }
             

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Type = Microsoft.Dexterity.Bridge.Type;
 
 namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 {

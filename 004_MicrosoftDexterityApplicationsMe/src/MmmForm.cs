@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 		/// Binds to the dictionary form "MMM"; the lookup happens at construction, so building this
 		/// proxy needs the dictionary to hold that form.
 		/// </summary>
-		protected MmmForm() : base(global::Dictionary.Forms["MMM"]) {}
+		protected MmmForm() : base(root.Dictionary.Forms["MMM"]) {}
 
 		/// <summary>
 		/// Not locked: two threads reaching the null check together can each build a proxy, and the
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			// forms collection at most once.
 			if (!Disposed_)
 			{
-				Dictionary.Forms.Remove(Dictionary.Forms["MMM"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["MMM"]);
 
 				Disposed_ = true;
 // Cleared so Instance will build a new proxy instead of returning one whose form was removed.

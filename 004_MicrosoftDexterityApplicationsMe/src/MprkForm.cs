@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] procedureArguments = new Microsoft.Dexterity.Bridge.Argument[2];
                 procedureArguments[0] = this.PrimitiveToArgument(IValueName);
                 procedureArguments[1] = this.PrimitiveToArgument(IUrlValueName);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Values are copied back only into fields that are not anchored. An anchored field
                 // is not overwritten here.
                 if ((IUrlValueName.IsAnchored == false)) {
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[2] = this.PrimitiveToArgument(IoLastStampDate);
                 procedureArguments[3] = this.PrimitiveToArgument(IoNextStampDate);
                 procedureArguments[4] = this.PrimitiveToArgument(IRequestInterval);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only the three date slots (3, 2, 1) are copied back. Each is skipped when its
                 // field is anchored.
                 if ((IoNextStampDate.IsAnchored == false)) {
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] procedureArguments = new Microsoft.Dexterity.Bridge.Argument[2];
                 procedureArguments[0] = this.PrimitiveToArgument(IProdIndex);
                 procedureArguments[1] = this.PrimitiveToArgument(IoRegistered);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((IoRegistered.IsAnchored == false)) {
                     IoRegistered.Value = ((bool)(procedureArguments[1].Value));
                 }
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] procedureArguments = new Microsoft.Dexterity.Bridge.Argument[2];
                 procedureArguments[0] = this.PrimitiveToArgument(IoValidCounter);
                 procedureArguments[1] = this.PrimitiveToArgument(IoInvalidCounter);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((IoInvalidCounter.IsAnchored == false)) {
                     IoInvalidCounter.Value = ((short)(procedureArguments[1].Value));
                 }
@@ -808,7 +808,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[1] = this.PrimitiveToArgument(ProductIdx);
                 procedureArguments[2] = this.PrimitiveToArgument(IsValid);
                 procedureArguments[3] = this.PrimitiveToArgument(IsRegistered);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only the two flags are copied back, the later slot first.
                 if ((IsRegistered.IsAnchored == false)) {
                     IsRegistered.Value = ((bool)(procedureArguments[3].Value));
@@ -972,7 +972,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] procedureArguments = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1063,7 +1063,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] procedureArguments = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1151,7 +1151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] procedureArguments = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1317,7 +1317,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.String> localresult = ((string)(null));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(IDate);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((string)(procedureArguments[0].Value));
                 }
@@ -1446,7 +1446,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.DateTime> localresult = default(System.DateTime);
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(IDateStr);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((System.DateTime)(procedureArguments[0].Value));
                 }
@@ -1572,7 +1572,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 // Table.ToArgument needs the base TableProxy type, which is why the cast is there.
                 procedureArguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(((Microsoft.Dexterity.Bridge.TableProxy)(MepMemory)));
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((bool)(procedureArguments[0].Value));
                 }
@@ -1700,7 +1700,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.String> localresult = ((string)(null));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(IoUrl);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((IoUrl.IsAnchored == false)) {
                     IoUrl.Value = ((string)(procedureArguments[1].Value));
                 }
@@ -1839,7 +1839,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.DateTime> localresult = default(System.DateTime);
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(IIndex);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((System.DateTime)(procedureArguments[0].Value));
                 }
@@ -1957,7 +1957,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // An anchored result returns 0.
                 Microsoft.Dexterity.Bridge.Field<System.Int32> localresult = ((int)(0));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((int)(procedureArguments[0].Value));
                 }
@@ -2063,7 +2063,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] procedureArguments = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<System.Int32> localresult = ((int)(0));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((int)(procedureArguments[0].Value));
                 }
@@ -2171,7 +2171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // An anchored result returns null instead of an empty string.
                 Microsoft.Dexterity.Bridge.Field<System.String> localresult = ((string)(null));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((string)(procedureArguments[0].Value));
                 }
@@ -2279,7 +2279,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.Boolean> localresult = ((bool)(false));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(ProdIdx);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((bool)(procedureArguments[0].Value));
                 }
@@ -2396,7 +2396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.Boolean> localresult = ((bool)(false));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(IProdCode);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((bool)(procedureArguments[0].Value));
                 }
@@ -2533,7 +2533,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // When ITimeOut is omitted it stays null, and the null field is what goes into
                 // slot 7.
                 procedureArguments[7] = this.PrimitiveToArgument(ITimeOut);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copied back in reverse slot order: response, error code, then result. None of
                 // them depends on another.
                 if ((IResponse.IsAnchored == false)) {
@@ -2772,7 +2772,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[4] = this.PrimitiveToArgument(IBuild);
                 procedureArguments[5] = this.PrimitiveToArgument(IoErrorCode);
                 procedureArguments[6] = this.PrimitiveToArgument(ITimeOut);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((IoErrorCode.IsAnchored == false)) {
                     IoErrorCode.Value = ((int)(procedureArguments[5].Value));
                 }
@@ -2966,7 +2966,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // An anchored result returns 0 days.
                 Microsoft.Dexterity.Bridge.Field<System.Int16> localresult = ((short)(0));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((short)(procedureArguments[0].Value));
                 }
@@ -3097,7 +3097,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[7] = this.PrimitiveToArgument(ReleaseNumber);
                 procedureArguments[8] = this.PrimitiveToArgument(IsSubscription);
                 procedureArguments[9] = this.PrimitiveToArgument(ExpiryDate);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // All eight outputs are copied back from slot 9 down to slot 2, then the result.
                 // Anchored fields keep their values.
                 if ((ExpiryDate.IsAnchored == false)) {
@@ -3391,7 +3391,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[1] = this.PrimitiveToArgument(IGpAccountNumber);
                 procedureArguments[2] = this.PrimitiveToArgument(IoErrorCode);
                 procedureArguments[3] = this.PrimitiveToArgument(ITimeOut);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((IoErrorCode.IsAnchored == false)) {
                     IoErrorCode.Value = ((int)(procedureArguments[2].Value));
                 }
@@ -3568,7 +3568,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[8] = this.PrimitiveToArgument(IErrorCode);
                 procedureArguments[9] = this.PrimitiveToArgument(IReturnKey);
                 procedureArguments[10] = this.PrimitiveToArgument(IGetTempKey);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only the key, the error code and the result are copied back. All other slots are
                 // read-only inputs.
                 if ((IReturnKey.IsAnchored == false)) {
@@ -3829,7 +3829,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(ODate);
                 procedureArguments[2] = this.PrimitiveToArgument(IStampIt);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ODate.IsAnchored == false)) {
                     ODate.Value = ((System.DateTime)(procedureArguments[1].Value));
                 }
@@ -3975,7 +3975,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // An anchored result returns DateTime.MinValue.
                 Microsoft.Dexterity.Bridge.Field<System.DateTime> localresult = default(System.DateTime);
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((System.DateTime)(procedureArguments[0].Value));
                 }
@@ -4104,7 +4104,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[6] = this.PrimitiveToArgument(IUserCount);
                 procedureArguments[7] = this.PrimitiveToArgument(IReleaseNumber);
                 procedureArguments[8] = this.PrimitiveToArgument(IExpiryDate);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((bool)(procedureArguments[0].Value));
                 }
@@ -4293,7 +4293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 procedureArguments[1] = this.PrimitiveToArgument(IMsAccountNumber);
                 procedureArguments[2] = this.PrimitiveToArgument(IoErrorCode);
                 procedureArguments[3] = this.PrimitiveToArgument(ITimeOut);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((IoErrorCode.IsAnchored == false)) {
                     IoErrorCode.Value = ((int)(procedureArguments[2].Value));
                 }
@@ -4451,7 +4451,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Microsoft.Dexterity.Bridge.Field<System.Boolean> localresult = ((bool)(false));
                 procedureArguments[0] = this.PrimitiveToArgument(localresult);
                 procedureArguments[1] = this.PrimitiveToArgument(OiMsan);
-                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((localresult.IsAnchored == false)) {
                     localresult.Value = ((bool)(procedureArguments[0].Value));
                 }

@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				// When OiDisplayMessage is omitted, the value passed to the script depends on
 				// PrimitiveToArgument's handling of a missing field.
 				args[0] = PrimitiveToArgument(OiDisplayMessage);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 			}
 		}

@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				args[1] = PrimitiveToArgument(InPowerAppAccount);
 				args[2] = PrimitiveToArgument(InUserId);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// An anchored field is already tied to a form field and takes its value directly,
 				// so it is copied back from args only when unanchored.

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         {
             Argument[] args = new Argument[0];
             // An empty argument array matches the procedure's empty parameter list.
-            WrappedScript.Invoke(args, InvokeOptions.NonInteractive);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

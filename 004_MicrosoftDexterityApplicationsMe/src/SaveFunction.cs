@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				Field<Boolean> OutResult = false;
 				args[0] = PrimitiveToArgument(OutResult);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// Unanchored fields do not take the script's value directly, so it is copied from
 				// slot 0.

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             Argument[] args = new Argument[0];
             // NonInteractive runs the procedure without user interaction; an empty argument array
             // matches its empty parameter list.
-            WrappedScript.Invoke(args, InvokeOptions.NonInteractive);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

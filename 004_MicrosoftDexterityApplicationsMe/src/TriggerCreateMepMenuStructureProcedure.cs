@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             Argument[] args = new Argument[2];
             args[0] = base.PrimitiveToArgument(ILoadMode);
             args[1] = base.PrimitiveToArgument(FShowProgress);
-            WrappedScript.Invoke(args, InvokeOptions.NonInteractive);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             args[1] = base.PrimitiveToArgument(InProdId);
             args[2] = base.PrimitiveToArgument(IoIsTemp);
             args[3] = base.PrimitiveToArgument(IoOsName);
-            WrappedScript.Invoke(args, InvokeOptions.NonInteractive);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back only when the field is not anchored; an anchored field is
             // skipped here, so its value after the call depends on the bridge rather than on this
             // copy.

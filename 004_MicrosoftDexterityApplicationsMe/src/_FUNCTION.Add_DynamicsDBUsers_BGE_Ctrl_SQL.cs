@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             protected override Dex.Script WrappedScript
             {
                 // Looked up under Functions, not Procedures; the name must match exactly.
-                get { return BgeCtrlSqlForm.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Add_DynamicsDBUsers"]; }
+                get { return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Add_DynamicsDBUsers"]; }
             }
 
             private static AddDynamicsDbUsersFunction instance;

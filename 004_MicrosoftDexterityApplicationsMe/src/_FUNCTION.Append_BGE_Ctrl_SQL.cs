@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             protected override Dex.Script WrappedScript
             {
                 // The dictionary function name must be exactly "Append".
-                get { return BgeCtrlSqlForm.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Append"]; }
+                get { return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Append"]; }
             }
 
             private static AppendFunction instance;

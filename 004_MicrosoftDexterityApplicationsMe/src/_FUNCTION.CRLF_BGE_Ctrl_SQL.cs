@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             protected override Dex.Script WrappedScript
             {
                 // Resolved by name each call; the dictionary function must be named "CRLF".
-                get { return BgeCtrlSqlForm.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["CRLF"]; }
+                get { return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["CRLF"]; }
             }
 
             private static CrlfFunction instance;

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             protected override Dex.Script WrappedScript
             {
                 // Function name "ColumnExists" must match the dictionary entry.
-                get { return BgeCtrlSqlForm.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["ColumnExists"]; }
+                get { return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["ColumnExists"]; }
             }
 
             private static ColumnExistsFunction instance;

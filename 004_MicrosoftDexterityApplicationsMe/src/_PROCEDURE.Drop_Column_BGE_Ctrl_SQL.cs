@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 // Resolved by form and procedure name on every access; both names must match the
                 // dictionary.
-                get { return BgeCtrlSqlForm.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Drop_Column"]; }
+                get { return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Drop_Column"]; }
             }
 
             private static DropColumnProcedure instance;

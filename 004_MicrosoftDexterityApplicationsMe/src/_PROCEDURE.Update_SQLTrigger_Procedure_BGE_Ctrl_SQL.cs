@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// Hook arguments for Update_SQLTrigger; positions 0, 1 and 2 map to name, script text
             /// and database, so the script's parameter order must not change.
             /// </summary>
-            public class InvokeEventArgs : Dex.ProcedureEventArgs
+            public partial class InvokeEventArgs : Dex.ProcedureEventArgs
             {
                 /// <summary>
                 /// Each value is converted once here, so later changes made by other handlers to

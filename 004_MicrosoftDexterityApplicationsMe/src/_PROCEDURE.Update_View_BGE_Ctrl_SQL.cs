@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             {
                 // Looked up by name on each access; renaming the form or procedure breaks every
                 // call.
-                get { return BgeCtrlSqlForm.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_View"]; }
+                get { return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_View"]; }
             }
 
             private static UpdateViewProcedure instance;

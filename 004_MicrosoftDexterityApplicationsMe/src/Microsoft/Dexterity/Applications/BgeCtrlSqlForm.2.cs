@@ -5,10 +5,9 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Dexterity.Applications {
     
-    namespace LorraTorDictionary {
+    namespace MekormaProductsManagerDictionary {
         
         
-        [OriginalNameAttribute("BGE_Ctrl_SQL")]
         public partial class BgeCtrlSqlForm : FormProxy, IDisposable {
             
             public partial class DatabaseExistsFunction : FunctionBase {
@@ -122,7 +121,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 protected override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Execute"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Execute"];
                     }
                 }
                 
@@ -327,7 +326,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Get_Data"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Get_Data"];
                     }
                 }
                 
@@ -533,7 +532,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Get_DboUser"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Get_DboUser"];
                     }
                 }
                 
@@ -662,7 +661,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Grant_DbAccess"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["Grant_DbAccess"];
                     }
                 }
                 
@@ -811,7 +810,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["OpenConnection"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Functions["OpenConnection"];
                     }
                 }
                 

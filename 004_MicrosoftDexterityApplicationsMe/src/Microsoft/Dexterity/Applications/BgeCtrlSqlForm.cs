@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         // Resolved on every access by form and procedure name, so a renamed script
                         // in the dictionary fails here at run time rather than at compile time.
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_CopyTable"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_CopyTable"];
                     }
                 }
 
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         // The script is looked up by name on every access. The name must match the
                         // dictionary exactly.
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_DropIndexes"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_DropIndexes"];
                     }
                 }
 
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         // The script is looked up by name on every access. The name must match the
                         // dictionary exactly.
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_DropTable"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_DropTable"];
                     }
                 }
 
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         // The script is looked up by name on every access. The name must match the
                         // dictionary exactly.
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_LoadTable"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_LoadTable"];
                     }
                 }
 
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         // The script is looked up by name on every access. The name must match the
                         // dictionary exactly.
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_SProc"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_SProc"];
                     }
                 }
 
@@ -707,7 +707,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         // The script is looked up by name on every access. The name must match the
                         // dictionary exactly.
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_SQLFunction"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_SQLFunction"];
                     }
                 }
 
@@ -791,9 +791,6 @@ namespace Microsoft.Dexterity.Applications
             {
                 public partial class InvokeEventArgs : ProcedureEventArgs
                 {
-                    private string _InSName;
-                    private string _InTxtCode;
-                    private string _InSDatabase;
                 }
 
                 private static BgeCtrlSqlForm.UpdateSqlTriggerProcedure instance = null;
@@ -828,7 +825,7 @@ namespace Microsoft.Dexterity.Applications
                     {
                         // The script is looked up by name on every access. The name must match the
                         // dictionary exactly.
-                        return this.root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_SQLTrigger"];
+                        return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_SQLTrigger"];
                     }
                 }
 

@@ -25,7 +25,7 @@ namespace MekormaProductsManagerDictionary {
 					// Remove this instance from the dictionary's collection, so it's
 					//  no longer available as a proxy.  Note that the dictionary reference is
 					//  only good for accessing the collection.
-					Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Ctrl_BinaryStream"]);
 					
 					Disposed_ = true;
 					// Clearing the static singleton goes with the removal above, so Instance never
@@ -40,7 +40,7 @@ namespace MekormaProductsManagerDictionary {
 		/// is built once per proxy.
 		/// </summary>
 		protected MeCtrlBinaryStreamForm() : 
-				base(Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"]) {
+				base(root.Dictionary.Forms["ME_Ctrl_BinaryStream"]) {
 			procedures = new FormProcedures();
 			functions = new FormFunctions();
 			tables = new FormTables();
@@ -147,7 +147,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["SQL_ME_MEM_Batch_Entity"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["SQL_ME_MEM_Batch_Entity"];
 				}
 			}
 			
@@ -244,7 +244,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["Install_MEM_SQL_Company_Components"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["Install_MEM_SQL_Company_Components"];
 				}
 			}
 			
@@ -342,7 +342,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["Install_MEM_SQL_System_Components"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["Install_MEM_SQL_System_Components"];
 				}
 			}
 			
@@ -430,7 +430,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["Create_MEM_UserEntity_VIEW"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["Create_MEM_UserEntity_VIEW"];
 				}
 			}
 			
@@ -524,7 +524,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["SQL_ME_MEM_Vendor_Entity"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["SQL_ME_MEM_Vendor_Entity"];
 				}
 			}
 			
@@ -618,7 +618,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["IsEntityIDAssignedToUser"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["IsEntityIDAssignedToUser"];
 				}
 			}
 			
@@ -780,7 +780,7 @@ namespace MekormaProductsManagerDictionary {
 				get {
 					// The script name really begins with four underscores; the lookup fails unless
 					// the name matches exactly.
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["____SQL_ME_MEM_User_Synchronize"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["____SQL_ME_MEM_User_Synchronize"];
 				}
 			}
 			
@@ -865,7 +865,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["____SQL_ME_MEM_User_View"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Procedures["____SQL_ME_MEM_User_View"];
 				}
 			}
 			
@@ -1016,7 +1016,7 @@ namespace MekormaProductsManagerDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Functions["MEM_Installed_And_Enabled_Status"];
+					return root.Dictionary.Forms["ME_Ctrl_BinaryStream"].Functions["MEM_Installed_And_Enabled_Status"];
 				}
 			}
 			

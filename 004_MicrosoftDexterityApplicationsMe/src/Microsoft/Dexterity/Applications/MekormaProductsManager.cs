@@ -101,6 +101,20 @@ namespace Microsoft.Dexterity.Applications {
         }
         
         /// <summary>
+        /// The product id of this dictionary, as add-ins name it in their messages.
+        /// </summary>
+        public const string DICTIONARY_ID = "7156";
+        
+        /// <summary>
+        /// Gets the dictionary handle of MekormaProductsManager.
+        /// </summary>
+        public static Microsoft.Dexterity.Bridge.DictionaryRoot Dictionary {
+            get {
+                return root.Dictionary;
+            }
+        }
+        
+        /// <summary>
         /// Initializes the singleton instances of the MekormaProductsManager class.
         /// </summary>
         static MekormaProductsManager() {
@@ -635,7 +649,7 @@ namespace Microsoft.Dexterity.Applications {
                     // several elements, hold the returned object in a local rather than calling
                     // this getter inside a loop. The cast to ArrayField fails if the global is not
                     // an array field.
-                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool>(((Microsoft.Dexterity.Bridge.ArrayField)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_ProductInstalled"])));
+                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool>(((Microsoft.Dexterity.Bridge.ArrayField)(root.Dictionary.Globals["ME_ProductInstalled"])));
                 }
             }
             
@@ -648,7 +662,7 @@ namespace Microsoft.Dexterity.Applications {
                     // Unlike the array and composite globals, this one is cast directly instead of
                     // being wrapped. A type mismatch between the property and the global shows up
                     // only when this getter runs, not when the assembly loads.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Build"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["ME_Build"]));
                 }
             }
             
@@ -661,7 +675,7 @@ namespace Microsoft.Dexterity.Applications {
                     // Major, minor and build are three separate globals, each a short with a range
                     // of -32768 to 32767. A version shown as 18.4.1 takes three lookups, and
                     // nothing here reads them as one unit.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Major"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["ME_Major"]));
                 }
             }
             
@@ -673,7 +687,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // Read independently of ME_Major and ME_Build. Combine the three only after
                     // all have been read.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Minor"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["ME_Minor"]));
                 }
             }
             
@@ -685,7 +699,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // A new MeAltIDsCompositeReadOnly is built around the CompositeField on every
                     // read. The cast fails if the global is not a composite field.
-                    return new Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.MeAltIDsCompositeReadOnly(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_AltIDs"])));
+                    return new Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary.MeAltIDsCompositeReadOnly(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Globals["ME_AltIDs"])));
                 }
             }
             
@@ -697,7 +711,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // A single short count, held apart from the ME_Triggers array below. This
                     // getter does not tie the two together.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_TriggerCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["ME_TriggerCount"]));
                 }
             }
             
@@ -708,7 +722,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short> MeTriggers {
                 get {
                     // A short array, wrapped anew on every read like the other array globals.
-                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short>(((Microsoft.Dexterity.Bridge.ArrayField)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Triggers"])));
+                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<short>(((Microsoft.Dexterity.Bridge.ArrayField)(root.Dictionary.Globals["ME_Triggers"])));
                 }
             }
             
@@ -719,7 +733,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeInstalled {
                 get {
                     // A read-only bool. No setter exists here, so this API cannot change it.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Installed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_Installed"]));
                 }
             }
             
@@ -730,7 +744,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeRunning {
                 get {
                     // A read-only bool, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Running"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_Running"]));
                 }
             }
             
@@ -741,7 +755,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeStartup {
                 get {
                     // A read-only bool, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Startup"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_Startup"]));
                 }
             }
             
@@ -753,7 +767,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // A separate global from ME_Startup and ME_Startup_AlwaysRan. Each is read on
                     // its own.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Startup_Ran"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_Startup_Ran"]));
                 }
             }
             
@@ -764,7 +778,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeCalledRegistration {
                 get {
                     // A read-only bool, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Called_Registration"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_Called_Registration"]));
                 }
             }
             
@@ -777,7 +791,7 @@ namespace Microsoft.Dexterity.Applications {
                     // The dictionary key contains a space ("ME_Company ID"), not the underscore
                     // used in the property name and summary. The lookup is by exact string, so
                     // writing ME_Company_ID here would no longer name this global.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Company ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["ME_Company ID"]));
                 }
             }
             
@@ -790,7 +804,7 @@ namespace Microsoft.Dexterity.Applications {
                     // As with the company ID, the key is "ME_User ID" with a space. It must stay
                     // that way to match the global's name. The value is a string, not a numeric
                     // ID.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_User ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(root.Dictionary.Globals["ME_User ID"]));
                 }
             }
             
@@ -801,7 +815,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MeAppDictPath {
                 get {
                     // Returned as a string field. This getter applies no path handling.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_App_Dict_Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(root.Dictionary.Globals["ME_App_Dict_Path"]));
                 }
             }
             
@@ -812,7 +826,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeDisableLogging {
                 get {
                     // A read-only bool, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Disable_Logging"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_Disable_Logging"]));
                 }
             }
             
@@ -823,7 +837,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeStartupAlwaysRan {
                 get {
                     // A separate global from ME_Startup_Ran, with its own key.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Startup_AlwaysRan"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_Startup_AlwaysRan"]));
                 }
             }
             
@@ -834,7 +848,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MeSystemDbName {
                 get {
                     // A string field, returned as the global holds it.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_SystemDbName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(root.Dictionary.Globals["ME_SystemDbName"]));
                 }
             }
             
@@ -845,7 +859,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MeInstallErrorCode {
                 get {
                     // Typed short. The meaning of each code is not defined in this class.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_InstallErrorCode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["ME_InstallErrorCode"]));
                 }
             }
             
@@ -856,7 +870,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeInstallCheck {
                 get {
                     // A read-only bool, distinct from the ME_InstallErrorCode short above.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_InstallCheck"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_InstallCheck"]));
                 }
             }
             
@@ -868,7 +882,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // A bool array, wrapped anew on every read. Keep the wrapper in a local for
                     // repeated indexing.
-                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool>(((Microsoft.Dexterity.Bridge.ArrayField)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Registered"])));
+                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool>(((Microsoft.Dexterity.Bridge.ArrayField)(root.Dictionary.Globals["ME_Registered"])));
                 }
             }
             
@@ -880,7 +894,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // A DateTime array, wrapped anew on every read. Keep the wrapper in a local
                     // for repeated indexing.
-                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<System.DateTime>(((Microsoft.Dexterity.Bridge.ArrayField)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_ExpiryDates"])));
+                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<System.DateTime>(((Microsoft.Dexterity.Bridge.ArrayField)(root.Dictionary.Globals["ME_ExpiryDates"])));
                 }
             }
             
@@ -891,7 +905,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<int> MeSiteAccountNumber {
                 get {
                     // Typed int rather than short, so values above 32767 fit.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_SiteAccountNumber"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(root.Dictionary.Globals["ME_SiteAccountNumber"]));
                 }
             }
             
@@ -903,7 +917,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // Typed short even though the name reads like a flag. Compare it as a number,
                     // since it cannot be used as a bool.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_IsWebClient"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["ME_IsWebClient"]));
                 }
             }
             
@@ -914,7 +928,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeMepCompatibleBuild {
                 get {
                     // A read-only bool, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_MEPCompatibleBuild"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_MEPCompatibleBuild"]));
                 }
             }
             
@@ -925,7 +939,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<int> MeTimeOut {
                 get {
                     // Typed int, like ME_SiteAccountNumber.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_TimeOut"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(root.Dictionary.Globals["ME_TimeOut"]));
                 }
             }
             
@@ -936,7 +950,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool> MeSwitch {
                 get {
                     // A bool array, wrapped anew on every read.
-                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool>(((Microsoft.Dexterity.Bridge.ArrayField)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_Switch"])));
+                    return new Microsoft.Dexterity.Bridge.FieldArrayReadOnly<bool>(((Microsoft.Dexterity.Bridge.ArrayField)(root.Dictionary.Globals["ME_Switch"])));
                 }
             }
             
@@ -947,7 +961,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeLoggedIn {
                 get {
                     // A read-only bool, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_LoggedIn"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_LoggedIn"]));
                 }
             }
             
@@ -959,7 +973,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // The key uses the MEP_ prefix, while most globals here use ME_. Keep the
                     // prefix as it is in the key.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["MEP_DisableAdminCheck"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["MEP_DisableAdminCheck"]));
                 }
             }
             
@@ -970,7 +984,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MeTempKeyRequested {
                 get {
                     // A read-only bool, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_TempKey_Requested"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(root.Dictionary.Globals["ME_TempKey_Requested"]));
                 }
             }
             
@@ -981,7 +995,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MepSystemDatabaseStatus {
                 get {
                     // Typed short with an MEP_ prefix. Its values are not defined in this class.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(Microsoft.Dexterity.Applications.Dictionary.Globals["MEP_SystemDatabaseStatus"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(root.Dictionary.Globals["MEP_SystemDatabaseStatus"]));
                 }
             }
             
@@ -992,7 +1006,7 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Bridge.FieldReadOnly<int> MepVersionTableSessionId {
                 get {
                     // Typed int with an MEP_ prefix, looked up by name on each access.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(Microsoft.Dexterity.Applications.Dictionary.Globals["MEP_VersionTableSessionId"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(root.Dictionary.Globals["MEP_VersionTableSessionId"]));
                 }
             }
             
@@ -1004,7 +1018,7 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     // The key must match the global's name letter for letter, including "Versoin".
                     // The property keeps the same spelling so the two stay easy to match.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(Microsoft.Dexterity.Applications.Dictionary.Globals["ME_VersoinFullString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(root.Dictionary.Globals["ME_VersoinFullString"]));
                 }
             }
         }

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using root = Dynamics.Globals;
 
 namespace Microsoft.Dexterity.Applications {
 	
-	namespace LorraTorDictionary {
+	namespace MekormaProductsManagerDictionary {
 		/// <summary>
 		/// Represents the Dynamics GP form 'MEP_CSRTest'.
 		/// </summary>
@@ -28,7 +27,7 @@ namespace Microsoft.Dexterity.Applications {
 					// Removing the form from the dictionary's form collection detaches this proxy.
 					// The singleton is cleared so the next Instance access builds a fresh proxy
 					// against the collection.
-					Dynamics.Globals.Dictionary.Forms.Remove(Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEP_CSRTest"]);
 					Disposed_ = true;
 					instance = null;
 				}
@@ -58,7 +57,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// The proxy binds to the form by its dictionary name, so the form must exist in the
 			/// dictionary when Instance is first read.
 			/// </summary>
-			protected MepCsrTestForm() : base(Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"]) {}
+			protected MepCsrTestForm() : base(root.Dictionary.Forms["MEP_CSRTest"]) {}
 			
 			internal static MepCsrTestForm Instance {
 				get {
@@ -95,7 +94,7 @@ namespace Microsoft.Dexterity.Applications {
 				/// The window is found by form and window name, so both names must match the
 				/// dictionary.
 				/// </summary>
-				protected internal MainWindow() : base(Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"].Windows["Main"]) {}
+				protected internal MainWindow() : base(root.Dictionary.Forms["MEP_CSRTest"].Windows["Main"]) {}
 
 				/// <summary>
 				/// Represents the Dynamics GP field 'Process Button P'.
@@ -238,7 +237,7 @@ namespace Microsoft.Dexterity.Applications {
 				/// time.
 				/// </summary>
 				protected override Script WrappedScript {
-					get { return Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"].Procedures["SQLTest"]; }
+					get { return root.Dictionary.Forms["MEP_CSRTest"].Procedures["SQLTest"]; }
 				}
 				
 				[CLSCompliant(false)]
@@ -332,7 +331,7 @@ namespace Microsoft.Dexterity.Applications {
 				private PullCsrProcedure() : base() {}
 				
 				protected override Script WrappedScript {
-					get { return Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"].Procedures["PullCSR"]; }
+					get { return root.Dictionary.Forms["MEP_CSRTest"].Procedures["PullCSR"]; }
 				}
 				
 				[CLSCompliant(false)]
@@ -420,7 +419,7 @@ namespace Microsoft.Dexterity.Applications {
 				private AccountStatisticsProcedure() : base() {}
 				
 				protected override Script WrappedScript {
-					get { return Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"].Procedures["AccountStatistics"]; }
+					get { return root.Dictionary.Forms["MEP_CSRTest"].Procedures["AccountStatistics"]; }
 				}
 				
 				[CLSCompliant(false)]
@@ -698,7 +697,7 @@ namespace Microsoft.Dexterity.Applications {
 				private CompanyStatisticsProcedure() : base() {}
 				
 				protected override Script WrappedScript {
-					get { return Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"].Procedures["CompanyStatistics"]; }
+					get { return root.Dictionary.Forms["MEP_CSRTest"].Procedures["CompanyStatistics"]; }
 				}
 				
 				[CLSCompliant(false)]
@@ -834,7 +833,7 @@ namespace Microsoft.Dexterity.Applications {
 				private TestCommandFunction() : base() {}
 				
 				protected override Script WrappedScript {
-					get { return Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"].Functions["TestCommand"]; }
+					get { return root.Dictionary.Forms["MEP_CSRTest"].Functions["TestCommand"]; }
 				}
 				
 				[CLSCompliant(false)]
@@ -998,7 +997,7 @@ namespace Microsoft.Dexterity.Applications {
 				private CsrFileNameFunction() : base() {}
 				
 				protected override Script WrappedScript {
-					get { return Dynamics.Globals.Dictionary.Forms["MEP_CSRTest"].Functions["CSRFileName"]; }
+					get { return root.Dictionary.Forms["MEP_CSRTest"].Functions["CSRFileName"]; }
 				}
 				
 				[CLSCompliant(false)]

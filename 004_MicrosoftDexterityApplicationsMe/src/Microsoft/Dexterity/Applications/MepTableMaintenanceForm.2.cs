@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace LorraTorDictionary
+    namespace MekormaProductsManagerDictionary
     {
         /// <summary>
         /// Form MEP_TableMaintenance.

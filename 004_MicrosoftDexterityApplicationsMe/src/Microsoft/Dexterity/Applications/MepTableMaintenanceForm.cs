@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications
                         // The script is found by name on each access. The form and function names
                         // must match the dictionary exactly, or the lookup fails when the call
                         // runs.
-                        return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["CurrentProductDatabaseVersion"];
+                        return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["CurrentProductDatabaseVersion"];
                     }
                 }
                 [System.CLSCompliant(false)]
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["GetCompanyListForTM"];
+                        return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["GetCompanyListForTM"];
                     }
                 }
                 [System.CLSCompliant(false)]
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["GetLastHistoryIndex"];
+                        return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["GetLastHistoryIndex"];
                     }
                 }
                 [System.CLSCompliant(false)]
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["HandleTableUpgradeAndVersionControl"];
+                        return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["HandleTableUpgradeAndVersionControl"];
                     }
                 }
                 [System.CLSCompliant(false)]
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["NeedUpgradeForNewCompany"];
+                        return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["NeedUpgradeForNewCompany"];
                     }
                 }
                 [System.CLSCompliant(false)]
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return this.root.Dictionary.Forms["MEP_TableMaintenance"].Functions["ProductAbort"];
+                        return root.Dictionary.Forms["MEP_TableMaintenance"].Functions["ProductAbort"];
                     }
                 }
                 [System.CLSCompliant(false)]

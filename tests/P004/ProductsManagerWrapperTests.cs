@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary;
+using Microsoft.Dexterity.Bridge;
+using Xunit;
+
+namespace Enterprise.Tests.P004
+{
+    /// <summary>
+    /// The product-manager dictionary (7156) reached through 004's own wrapper classes on the host stand-in.
+    /// </summary>
+    public class ProductsManagerWrapperTests
+    {
+        [Fact]
+        public void FormProcedureWithTableAndInoutFieldsRunsBeforeThenAfterHandlersAndHandsValuesBack()
+        {
+            var form = MekormaProductsManager.Forms.MepTableMaintenance;
+            var procedure = form.Procedures.GetMekormaProducts;
+            var calls = new List<string>();
+            MepUpgradeLogTempTable passedTable = null;
+            MepTableMaintenanceForm.GetMekormaProductsProcedure.InvokeEventHandler before = (s, e) =>
+            {
+                calls.Add("before " + e.inoutParam2);
+                passedTable = e.inoutParam1;
+                e.inoutParam2 = 4;
+            };
+            MepTableMaintenanceForm.GetMekormaProductsProcedure.InvokeEventHandler after = (s, e) =>
+            {
+                calls.Add("after " + e.inoutParam2);
+                e.inoutParam3 = 2;
+            };
+            procedure.InvokeBeforeOriginal += before;
+            procedure.InvokeAfterOriginal += after;
+            try
+            {
+                short products = 1, upgrades = 0;
+                bool oldVersion = false, needsUpgrade = true;
+                procedure.Invoke(form.Tables.MepUpgradeLogTemp, ref products, ref upgrades, ref oldVersion, ref needsUpgrade);
+
+                Assert.Equal(new[] { "before 1", "after 4" }, calls);
+                Assert.Equal(4, products);
+                Assert.Equal(2, upgrades);
+                Assert.True(needsUpgrade);
+                Assert.NotNull(passedTable);
+            }
+            finally
+            {
+                procedure.InvokeBeforeOriginal -= before;
+                procedure.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void SupportToolFunctionReturnsTheResultItsHandlerSetsAndTheHandlerReadsTheVersionGlobals()
+        {
+            // The host's values of the version globals, as 017's support-tool handler reads them.
+            MekormaProductsManager.Dictionary.Globals["ME_Major"].SetObject(18);
+            MekormaProductsManager.Dictionary.Globals["ME_Minor"].SetObject(3);
+            MekormaProductsManager.Dictionary.Globals["ME_Build"].SetObject(42);
+            var supportTool = MekormaProductsManager.Forms.MepAbout.Functions.SupportTool;
+            string dataPath = null, version = null;
+            MepAboutForm.SupportToolFunction.InvokeEventHandler handler = (s, e) =>
+            {
+                e.result = true;
+                dataPath = e.inParam2;
+                var globals = MekormaProductsManager.Globals;
+                version = globals.MeMajor.Value + "." + globals.MeMinor.Value + "." + globals.MeBuild.Value;
+            };
+            supportTool.InvokeBeforeOriginal += handler;
+            try
+            {
+                bool handled = supportTool.Invoke("C:\\GP", "C:\\GP\\Data", "C:\\GP\\User", "C:\\GP\\DYNAMICS.SET", "C:\\GP\\Dex");
+
+                Assert.True(handled);
+                Assert.Equal("C:\\GP\\Data", dataPath);
+                Assert.Equal("18.3.42", version);
+            }
+            finally
+            {
+                supportTool.InvokeBeforeOriginal -= handler;
+            }
+            Assert.False(supportTool.Invoke("a", "b", "c", "d", "e"));
+        }
+
+        [Fact]
+        public void InoutTextChangedByAHandlerComesBackToAPlainStringCaller()
+        {
+            // UpdateSqlTrigger's event data is built from two pieces of the BGE_Ctrl_SQL form.
+            var procedure = MekormaProductsManager.Forms.BgeCtrlSql.Procedures.UpdateSqlTrigger;
+            string seenName = null;
+            BgeCtrlSqlForm.UpdateSqlTriggerProcedure.InvokeEventHandler handler = (s, e) =>
+            {
+                seenName = e.inParam1;
+                e.inoutParam2 = e.inoutParam2 + " WITH ENCRYPTION";
+            };
+            procedure.InvokeBeforeOriginal += handler;
+            try
+            {
+                string code = "CREATE TRIGGER t";
+                procedure.Invoke("t", ref code, "TWO");
+
+                Assert.Equal("t", seenName);
+                Assert.Equal("CREATE TRIGGER t WITH ENCRYPTION", code);
+            }
+            finally
+            {
+                procedure.InvokeBeforeOriginal -= handler;
+            }
+        }
+
+        [Fact]
+        public void ClickOnAWindowButtonReachesItsHandler()
+        {
+            var button = MekormaProductsManager.Forms.MepAbout.About.LocalRegisterBtn;
+            int clicks = 0;
+            System.EventHandler handler = (s, e) => clicks++;
+            button.ClickAfterOriginal += handler;
+            try
+            {
+                button.UserClick();
+                Assert.Equal(1, clicks);
+            }
+            finally
+            {
+                button.ClickAfterOriginal -= handler;
+            }
+        }
+    }
+}
