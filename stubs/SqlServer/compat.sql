@@ -1,0 +1,66 @@
+-- Stand-in for SQL Server: the T-SQL look-alikes the rewritten statements use, in schema mssql (on every
+-- session's search_path after the host database's own schema). Applied by the listener at start; idempotent.
+create schema if not exists mssql;
+create schema if not exists mssql_is;   -- INFORMATION_SCHEMA.x of the current host database
+create schema if not exists mssql_sys;  -- sys.x of the current host database
+create extension if not exists citext schema mssql;
+
+-- column types: tinyint (C# byte) and bit (C# bool) as smallint domains, known by name when results are sent
+do $$ begin
+  if not exists (select 1 from pg_type where typname = 'tinyint') then create domain mssql.tinyint as smallint; end if;
+  if not exists (select 1 from pg_type where typname = 'sqlbit') then create domain mssql.sqlbit as smallint; end if;
+end $$;
+
+create or replace function mssql.getdate() returns timestamp(3) language sql stable as 'select localtimestamp(3)';
+create or replace function mssql.getutcdate() returns timestamp(3) language sql stable as $$select (now() at time zone 'utc')::timestamp(3)$$;
+create or replace function mssql.db_name() returns text language sql stable as 'select upper(current_schema())';
+create or replace function mssql.suser_sname() returns text language sql stable as 'select current_user::text';
+create or replace function mssql.serverproperty(p text) returns text language sql immutable as
+  $$select case lower(p) when 'engineedition' then '3' when 'productversion' then '11.0.7200.28' when 'edition' then 'Enterprise Edition' else null end$$;
+
+-- "+" joins strings as in T-SQL
+do $$ begin
+  if not exists (select 1 from pg_operator where oprname = '+' and oprleft = 'text'::regtype and oprright = 'text'::regtype) then
+    create operator mssql.+ (leftarg = text, rightarg = text, function = textcat);
+  end if;
+end $$;
+
+create or replace view mssql_is.tables as
+  select table_catalog::text as table_catalog, 'dbo'::text as table_schema, table_name::mssql.citext as table_name,
+         case table_type when 'VIEW' then 'VIEW' else 'BASE TABLE' end as table_type
+  from information_schema.tables where table_schema = current_schema();
+create or replace view mssql_is.columns as
+  select table_catalog::text as table_catalog, 'dbo'::text as table_schema, table_name::mssql.citext as table_name,
+         column_name::mssql.citext as column_name, ordinal_position::int as ordinal_position, data_type::text as data_type
+  from information_schema.columns where table_schema = current_schema();
+create or replace view mssql_sys.tables as
+  select c.relname::mssql.citext as name, c.oid::int as object_id from pg_class c
+  where c.relkind = 'r' and c.relnamespace = current_schema()::regnamespace;
+create or replace view mssql_sys.triggers as select null::mssql.citext as name where false;
+create or replace view mssql_sys.procedures as select null::mssql.citext as name where false;
+create or replace view mssql_sys.databases as
+  select upper(nspname)::mssql.citext as name, 0 as state from pg_namespace
+  where nspname not like 'pg\_%' and nspname not in ('information_schema', 'mssql', 'mssql_is', 'mssql_sys', 'public');
+create or replace function mssql.object_id(p text) returns int language sql stable as $$
+  select c.oid::int from pg_class c
+  where c.relname = lower(regexp_replace(translate(p, '[]', ''), '^.*\.', ''))
+    and (c.relnamespace = current_schema()::regnamespace or c.relnamespace = pg_my_temp_schema()) limit 1 $$;
+create or replace function mssql.object_id(p text, t text) returns int language sql stable as 'select mssql.object_id(p)';
+create or replace function mssql.suser_name() returns text language sql stable as 'select current_user::text';
+
+-- the host's shared tables in tempdb (010 ConcurrencyController takes its locks in tempdb..DEX_LOCK)
+create schema if not exists tempdb;
+create table if not exists tempdb.dex_lock (session_id int, row_id int, table_path_name char(100));
+
+-- SUM keeps T-SQL's result types (int for tinyint/smallint/int, bigint for bigint); the statements' SUM calls it
+create or replace function mssql.tsql_sum_i2(s int4, v int2) returns int4 language sql immutable as
+  'select case when v is null then s else coalesce(s, 0) + v end';
+do $$ begin
+  if not exists (select 1 from pg_proc where proname = 'tsql_sum') then
+    create aggregate mssql.tsql_sum(int2) (sfunc = mssql.tsql_sum_i2, stype = int4);
+    create aggregate mssql.tsql_sum(int4) (sfunc = int4pl, stype = int4);
+    create aggregate mssql.tsql_sum(int8) (sfunc = int8pl, stype = int8);
+    create aggregate mssql.tsql_sum(numeric) (sfunc = numeric_add, stype = numeric);
+    create aggregate mssql.tsql_sum(float8) (sfunc = float8pl, stype = float8);
+  end if;
+end $$;
