@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The name lookup happens on every invoke, so it must match the dictionary
                     // procedure exactly.
-                    return this.root.Dictionary.Forms["MICR"].Procedures["AddUserPreferencesDefaultRecords"];
+                    return root.Dictionary.Forms["MICR"].Procedures["AddUserPreferencesDefaultRecords"];
                 }
             }
             

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // This lookup by name fails when it runs if the dictionary does not have this
                     // form and procedure.
-                    return this.root.Dictionary.Forms["MICR"].Procedures["AdditionalCanadianPayrollFeaturesWindow"];
+                    return root.Dictionary.Forms["MICR"].Procedures["AdditionalCanadianPayrollFeaturesWindow"];
                 }
             }
             

@@ -52,22 +52,22 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
 			
 			/// <summary>
-			/// Handlers added here run before the script body, as AttachType.Prefix. A handler can
+			/// Handlers added here run before the script body, as AttachType.Before. A handler can
 			/// read the input and set result.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Prefix); }
+                add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			/// <summary>
-			/// Handlers added here run after the script body, as AttachType.Postfix. Result then
+			/// Handlers added here run after the script body, as AttachType.After. Result then
 			/// holds the script's value, and setting it replaces what Invoke returns.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Postfix); }
+                add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -220,13 +220,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Prefix); }
+                add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Postfix); }
+                add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -367,13 +367,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Prefix); }
+                add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Postfix); }
+                add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -524,13 +524,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Prefix); }
+                add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Postfix); }
+                add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -679,13 +679,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Prefix); }
+                add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Postfix); }
+                add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -820,13 +820,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Prefix); }
+                add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Postfix); }
+                add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			

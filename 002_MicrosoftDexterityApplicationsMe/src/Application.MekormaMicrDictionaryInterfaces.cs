@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using ParentDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {

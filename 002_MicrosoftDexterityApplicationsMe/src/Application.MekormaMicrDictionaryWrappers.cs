@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using System.Runtime.InteropServices;
-using ParentDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             DTypes.Argument[] args = new DTypes.Argument[0];
             // An empty argument array matches a procedure with no parameters; NoEvents stops this
             // call from raising this wrapper's handlers.
-            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.NoEvents);
+            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The function is looked up by form and function name on every access, so a
                     // rename in the dictionary shows up only at run time, when the lookup is made.
-                    return this.root.Dictionary.Forms["ME"].Functions["CompanyIsGPReady"];
+                    return root.Dictionary.Forms["ME"].Functions["CompanyIsGPReady"];
                 }
             }
             
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[2] = PrimitiveToArgument(IoDbVersion);
                 // ThrowOnError makes a failing script raise an exception here, and nothing after
                 // this line runs in that case.
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to a live Dexterity field and already holds the
                 // script's output, so it is copied back only when it is not anchored.
                 if ((IoDbVersion.IsAnchored == false)) {

@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             __args[3] = Table.ToArgument(MeCmQuickCheck);
             // When CalledBy is omitted it is null, and it is handed on as null to the conversion.
             __args[4] = PrimitiveToArgument(CalledBy);
-            WrappedScript.Invoke(__args, InvokeOptions.Default);
+            WrappedScript.Invoke(__args, InvokeOptions.None);
             // An anchored field is bound to the procedure's storage and already holds the result.
             // Only an unanchored field needs the value copied from the argument array.
             if (!Retval.IsAnchored)

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			new public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Afore);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[0] = this.PrimitiveToArgument<string>(InEmployee);
 				arguments[1] = this.PrimitiveToArgument<string>(IoFacilityId);
 				arguments[2] = this.PrimitiveToArgument<string>(IoFacilityName);
-				WrappedScript.Invoke(arguments, InvokeOptions.NormalSync);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// An anchored field keeps its own value; only an unanchored field receives the
 				// script's result. The two write-backs read separate slots, so their order does
 				// not matter.
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Afore);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				var arguments = new Argument[2];
 				arguments[0] = this.PrimitiveToArgument<string>(InFacilityId);
 				arguments[1] = this.PrimitiveToArgument<string>(OutAddressCode);
-				WrappedScript.Invoke(arguments, InvokeOptions.NormalSync);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!OutAddressCode.IsAnchored) {
 					OutAddressCode.Value = ((string)(arguments[1].Value));
 				}
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Afore);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[3] = this.PrimitiveToArgument<string>(InEmployeeId);
 				// The script runs synchronously, and handlers only see these values; the inputs
 				// are read-only in the event arguments.
-				WrappedScript.Invoke(arguments, InvokeOptions.NormalSync);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -571,7 +571,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Afore);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -643,7 +643,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[0] = this.PrimitiveToArgument<string>(InEmployeeId);
 				arguments[1] = this.PrimitiveToArgument<string>(IoKey1);
 				arguments[2] = this.PrimitiveToArgument<string>(IoKey2);
-				WrappedScript.Invoke(arguments, InvokeOptions.NormalSync);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Anchored key fields keep their values; only unanchored ones take the script's
 				// output.
 				if (!IoKey2.IsAnchored) {
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Afore);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -796,7 +796,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[2] = this.PrimitiveToArgument<string>(InSessionId);
 				arguments[3] = this.PrimitiveToArgument<decimal>(InAmt);
 				arguments[4] = this.PrimitiveToArgument<bool>(InIsDirectDeposit);
-				WrappedScript.Invoke(arguments, InvokeOptions.NormalSync);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -862,7 +862,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Afore);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -937,7 +937,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[3] = this.PrimitiveToArgument<string>(InEmployeeId);
 				arguments[4] = this.PrimitiveToArgument<string>(InFacilityId);
 				arguments[5] = this.PrimitiveToArgument<decimal>(InCheckAmt);
-				WrappedScript.Invoke(arguments, InvokeOptions.NormalSync);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 			
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1090,7 +1090,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Afore);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1165,7 +1165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				var arguments = new Argument[1];
 				Field<bool> RNeedPassword = false;
 				arguments[0] = this.PrimitiveToArgument<bool>(RNeedPassword);
-				WrappedScript.Invoke(arguments, InvokeOptions.NormalSync);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// A new local is never anchored, so in practice this always copies the script's
 				// value back before returning.
 				if (!RNeedPassword.IsAnchored) {

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The script is resolved by name each time it is used, so a missing form or
                     // function fails only when this is reached.
-                    return this.root.Dictionary.Forms["ME"].Functions["GetFileNameNoExtension"];
+                    return root.Dictionary.Forms["ME"].Functions["GetFileNameNoExtension"];
                 }
             }
             
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[0] = PrimitiveToArgument(_result);
                 _args[1] = PrimitiveToArgument(IFileName);
                 // Script errors are raised as exceptions here because of ThrowOnError.
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored result already holds the script's value, so it is copied from the
                 // argument only when unanchored.
                 if ((_result.IsAnchored == false)) {

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The name is resolved on every access; a missing function fails when the wrapper
                 // is called.
-                return this.root.Dictionary.Functions["GetMMMPhase"];
+                return root.Dictionary.Functions["GetMMMPhase"];
             }
         }
         
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // These handlers run before the body.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             
             remove {
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // These handlers run after the body.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             
             remove {

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The function is looked up by name on each access, so errors in the name
                     // surface only at run time.
-                    return this.root.Dictionary.Forms["ME"].Functions["GetServerNameForForeignTable"];
+                    return root.Dictionary.Forms["ME"].Functions["GetServerNameForForeignTable"];
                 }
             }
             
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[0] = PrimitiveToArgument(_result);
                 _args[1] = PrimitiveToArgument(IDbName);
                 // A failure inside the script becomes an exception here.
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied from argument slot 0 only when it is not already anchored.
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((string)(_args[0].Value));

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             Microsoft.Dexterity.Bridge.Argument[] argValues = new Microsoft.Dexterity.Bridge.Argument[2];
             argValues[0] = PrimitiveToArgument(Success);
             argValues[1] = PrimitiveToArgument(SessionId);
-            WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+            WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live dictionary field and needs no copy back. Only
             // an unanchored field gets the out value from slot 0.
             if (!Success.IsAnchored) { Success.Value  = (short)argValues[0].Value; }

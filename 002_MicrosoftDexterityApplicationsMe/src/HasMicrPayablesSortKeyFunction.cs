@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Microsoft.Dexterity.Bridge.Field<bool> result = false;
             arguments[0] = this.PrimitiveToArgument(result);
             arguments[1] = this.PrimitiveToArgument(ProductId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Direct);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored result stays bound; only an unanchored one takes the value the script
             // returned.
             if ((result.IsAnchored == false)) {

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[3] = base.PrimitiveToArgument(LoadMode);
             // NoEvents keeps handlers on this wrapper from firing when .NET code calls the
             // procedure itself.
-            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.NoEvents);
+            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
         }
     }
 }

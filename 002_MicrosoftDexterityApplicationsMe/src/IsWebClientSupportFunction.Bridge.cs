@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The function is looked up by name each time, so a missing script is found
                     // only at run time.
-                    return this.root.Dictionary.Forms["ME"].Functions["IsWebClientSupport"];
+                    return root.Dictionary.Forms["ME"].Functions["IsWebClientSupport"];
                 }
             }
             
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> _result = false;
                 _args[0] = PrimitiveToArgument(_result);
                 // Script errors are raised as exceptions here.
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((bool)(_args[0].Value));
                 }

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The script is resolved by form and function name on each access.
-                    return this.root.Dictionary.Forms["ME"].Functions["Launch_DecrementProductCount"];
+                    return root.Dictionary.Forms["ME"].Functions["Launch_DecrementProductCount"];
                 }
             }
             
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // so the script works on the caller's buffer.
                 _args[1] = MeLaunchFileTemp.ToArgument();
                 // A script error becomes an exception here.
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((short)(_args[0].Value));
                 }

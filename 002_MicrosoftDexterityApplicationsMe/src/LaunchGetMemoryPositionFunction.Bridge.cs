@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalMethod);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The script is looked up by name on each access.
-                    return this.root.Dictionary.Forms["ME"].Functions["Launch_GetMemoryPosition"];
+                    return root.Dictionary.Forms["ME"].Functions["Launch_GetMemoryPosition"];
                 }
             }
             
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 _args[2] = PrimitiveToArgument(IProdId);
                 _args[3] = PrimitiveToArgument(ISearchLimit);
                 // Script failures raise an exception here.
-                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+                WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_result.IsAnchored == false)) {
                     _result.Value = ((short)(_args[0].Value));
                 }

@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -701,7 +701,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -863,7 +863,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -875,7 +875,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1006,7 +1006,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1018,7 +1018,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1148,7 +1148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1160,7 +1160,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1316,7 +1316,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1328,7 +1328,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1505,7 +1505,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1517,7 +1517,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1666,7 +1666,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1678,7 +1678,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1804,7 +1804,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1816,7 +1816,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1955,7 +1955,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1967,7 +1967,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2226,7 +2226,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2238,7 +2238,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2391,7 +2391,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2403,7 +2403,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

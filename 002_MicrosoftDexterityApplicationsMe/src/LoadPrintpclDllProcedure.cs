@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The lookup is by exact procedure name, so renaming it in the dictionary breaks
                 // this wrapper at run time, not at compile time.
-                return this.root.Dictionary.Procedures["_Load@printpcl.dll"];
+                return root.Dictionary.Procedures["_Load@printpcl.dll"];
             }
         }
 

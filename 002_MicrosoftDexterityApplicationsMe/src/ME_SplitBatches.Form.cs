@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 			  	// Trailing handlers run after the script body, so they see whatever values it left
 			  	// in the arguments.
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion

@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
 			  	// Runs after the script body and sees the approval value the script returned.
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion

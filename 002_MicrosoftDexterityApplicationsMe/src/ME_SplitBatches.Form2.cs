@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
 			  	// Trailing handlers see the approver names and error code the script produced.
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
 			  	// Trailing handlers see the table after the script has run.
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion

@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
 			  	// Trailing handlers can replace the total through result.
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	         
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion
@@ -503,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	         
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	         
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion
@@ -808,7 +808,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	         
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Leading); }
+			  	add { AddEventHandler(value, AttachType.Before); }
 			  	remove { RemoveEventHandler(value); }
 			}
 			
@@ -817,7 +817,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-			  	add { AddEventHandler(value, AttachType.Trailing); }
+			  	add { AddEventHandler(value, AttachType.After); }
 			  	remove { RemoveEventHandler(value); }
 			} 
 			#endregion

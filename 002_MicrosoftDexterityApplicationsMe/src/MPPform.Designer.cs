@@ -10,12 +10,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			private GetEmailServerTypeFunction()
@@ -97,12 +97,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			static GetMaxAmountFunction instance;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			private GetMaxAmountFunction()
@@ -221,12 +221,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			static IsProcessingEftFunction instance;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			private IsProcessingEftFunction()
@@ -317,12 +317,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			static IsWorkflowApprovedFunction instance;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			private IsWorkflowApprovedFunction()
@@ -441,12 +441,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			static IsCheckbookConnectedToMemFunction instance;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			private IsCheckbookConnectedToMemFunction()

@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 tempArgs[1] = PrimitiveToArgument(ISplitBatch);
                 // MergeToCallingContext runs the script in the caller's context instead of a
                 // separate one.
-                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.MergeToCallingContext);
+                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // table argument.
                 Argument[] tempArgs = new Argument[1];
                 tempArgs[0] = Table.ToArgument(MeBatchApprovalWf);
-                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.MergeToCallingContext);
+                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 tempArgs[0] = Table.ToArgument(MeBatchApprovalWf);
                 tempArgs[1] = PrimitiveToArgument(ISplitBatch);
                 tempArgs[2] = PrimitiveToArgument(IRejectPayments);
-                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.MergeToCallingContext);
+                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 tempArgs[1] = PrimitiveToArgument(IBatchSource);
                 tempArgs[2] = PrimitiveToArgument(IoSuccess);
                 tempArgs[3] = PrimitiveToArgument(IoMessage);
-                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.MergeToCallingContext);
+                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Results come back in tempArgs once the script returns. An anchored field is
                 // bound to a live field, so it is left alone here; only a free-standing field gets
                 // the value copied back into it.
@@ -736,7 +736,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // caller's context.
                 Argument[] tempArgs = new Argument[1];
                 tempArgs[0] = Table.ToArgument(MeBatchApprovalWf);
-                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.MergeToCallingContext);
+                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // caller's context.
                 Argument[] tempArgs = new Argument[1];
                 tempArgs[0] = Table.ToArgument(MeBatchApprovalWf);
-                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.MergeToCallingContext);
+                WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     

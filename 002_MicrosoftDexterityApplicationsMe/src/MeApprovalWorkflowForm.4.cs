@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 // ReturnValue tells the bridge that slot 0 is the function's return value rather
                 // than a parameter.
-                WrappedScript.Invoke(args, InvokeOptions.ReturnValue);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Copy the script's result back only into a field that is not anchored; an
                 // anchored field is bound to a live window or table field, so this copy is skipped
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = base.PrimitiveToArgument(IBatch);
                 args[2] = base.PrimitiveToArgument(IBatchSource);
 
-                WrappedScript.Invoke(args, InvokeOptions.ReturnValue);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 
                 // The only output is the return value; both inputs are read-only, so nothing else
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = base.PrimitiveToArgument(IBatch);
                 args[2] = base.PrimitiveToArgument(IBatchSource);
 
-                WrappedScript.Invoke(args, InvokeOptions.ReturnValue);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 
                 if (!@BatchApproved.IsAnchored)
@@ -476,7 +476,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = base.PrimitiveToArgument(IBatch);
                 args[2] = base.PrimitiveToArgument(IBatchSource);
 
-                WrappedScript.Invoke(args, InvokeOptions.ReturnValue);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 
                 if (!@BatchExist.IsAnchored)
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 
                 args[0] = base.PrimitiveToArgument(@RReturn);
 
-                WrappedScript.Invoke(args, InvokeOptions.ReturnValue);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 
                 if (!@RReturn.IsAnchored)
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[0] = base.PrimitiveToArgument(@SecondApprovalEmailOnly);
                 args[1] = base.PrimitiveToArgument(IUser);
 
-                WrappedScript.Invoke(args, InvokeOptions.ReturnValue);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
 
                 if (!@SecondApprovalEmailOnly.IsAnchored)

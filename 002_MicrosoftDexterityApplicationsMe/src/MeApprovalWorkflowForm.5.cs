@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The result field sits at index 0 of the argument array, and the declared
                 // parameters follow at 1 and 2. The order must match the wrapped function's
                 // signature, return slot first, or the values land in the wrong parameters.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.UseDefaultInvokeMethod);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to a live field on a form and already holds the value
                 // the script wrote. Only a detached field needs the value copied back from the
                 // return slot; otherwise the caller would get the initial null.
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The temp table goes to the script as a reference to the caller's table buffer,
                 // not as a copy. Rows the function adds are therefore visible through the same
                 // MeTaskSplitBatchesTempTable object after the call.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.UseDefaultInvokeMethod);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // A detached result is refreshed from the return slot. An anchored one is already
                 // current, so writing to it again is skipped.
                 if ((result.IsAnchored == false)) {

@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
                 // Invokes the dictionary procedure with default options. Handlers attached before
                 // and after run around this call.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = Table.ToArgument(BatchHeaders);
 
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -901,7 +901,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -1039,7 +1039,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 

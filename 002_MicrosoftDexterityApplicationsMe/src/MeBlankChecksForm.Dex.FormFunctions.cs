@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 add
                 {
                    // Runs before the script, where result must not be assigned.
-                   AddEventHandler(value, AttachType.BeforeInvoke);
+                   AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 add
                 {
                    // Runs after the script, the only point where result may be changed.
-                   AddEventHandler(value, AttachType.AfterInvoke);
+                   AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 callArgs[2] = PrimitiveToArgument<short>(InSeries);
                 callArgs[3] = PrimitiveToArgument<string>(IoErrorMessage);
 
-                WrappedScript.Invoke(callArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(callArgs, InvokeOptions.None);
 
                 // An anchored field is bound to a live field, which the call already updates, so
                 // only unanchored values are copied back.

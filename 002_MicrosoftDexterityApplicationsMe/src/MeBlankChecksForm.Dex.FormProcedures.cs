@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                   AddEventHandler(value, AttachType.BeforeInvoke);
+                   AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                   AddEventHandler(value, AttachType.AfterInvoke);
+                   AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] callArgs = new Argument[1];
                 callArgs[0] = PrimitiveToArgument<bool>(InPrinting);
 
-                WrappedScript.Invoke(callArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(callArgs, InvokeOptions.None);
             }
 
             #endregion // Invoke Methods

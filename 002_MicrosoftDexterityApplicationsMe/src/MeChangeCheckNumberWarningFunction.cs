@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             arguments[1] = this.PrimitiveToArgument(InCheckbookId);
             arguments[2] = this.PrimitiveToArgument(InNextChecknum);
             arguments[3] = this.PrimitiveToArgument(InPay);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Direct);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Both ref fields are refreshed from their slots after the call so the caller sees the
             // script's edits, unless a field is anchored to live data.
             if ((InNextChecknum.IsAnchored == false)) {

@@ -44,12 +44,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_CheckAuditCurrencyDetail_HIST_Archive"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditCurrencyDetail_HIST_Archive"];
                     }
                     else {
                         // The form must contain this table by this exact name or resolution fails
                         // on first access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditCurrencyDetail_HIST_Archive"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditCurrencyDetail_HIST_Archive"];
                     }
                 }
                 return this.wrappedTable;

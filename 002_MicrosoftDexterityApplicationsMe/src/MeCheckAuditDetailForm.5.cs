@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[0] = this.PrimitiveToArgument(RReturn);
 				args[1] = this.PrimitiveToArgument(IQueue);
 				
-				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.None);
 				
 				// An anchored field is bound to a live dictionary field and is already updated by
 				// the script. Only a detached local needs its value copied back from the argument.
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[0] = this.PrimitiveToArgument(RReturn);
 				args[1] = this.PrimitiveToArgument(IQueue);
 				
-				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.None);
 				
 				if ((!RReturn.IsAnchored)) {
 					RReturn.Value = ((Boolean) (args[0].Value));
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[6] = this.PrimitiveToArgument(IoWhereConditions);
 				args[7] = this.PrimitiveToArgument(IoConnection);
 				
-				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.None);
 				
 				// Results are copied back from the highest slot down to the return value. The
 				// order does not matter as long as each Field reads its own slot. Anchored fields
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[5] = this.PrimitiveToArgument(IFieldName);
 				args[6] = this.PrimitiveToArgument(IDocumentNumber);
 				
-				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.None);
 				
 				if ((!RReturn.IsAnchored)) {
 					RReturn.Value = ((Decimal) (args[0].Value));
@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				args[5] = this.PrimitiveToArgument(IFieldName);
 				args[6] = this.PrimitiveToArgument(IDocumentNumber);
 				
-				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, DexBridge.InvokeOptions.None);
 				
 				// Same rule as the other functions: only a detached return field is refreshed from
 				// slot 0.

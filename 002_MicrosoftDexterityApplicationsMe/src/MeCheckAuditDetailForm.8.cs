@@ -10,11 +10,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	{
         public partial class FormTables
         {
-            /// <summary>
-            /// Backing field for the lazy getter below. It stays null until the first read, and
-            /// after that it always holds the same instance.
-            /// </summary>
-            MeCheckAuditCurrencyDetailHistTable _MeCheckAuditCurrencyDetailHist;
     		/// <summary>
     		/// The attribute keeps the Dexterity resource name exactly as spelled in the
     		/// dictionary, including its underscores and HIST suffix. The bridge uses this name to
@@ -46,7 +41,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// Detail history table. It follows the same create-once pattern as the currency detail
             /// history above.
             /// </summary>
-            MeCheckAuditDetailHistTable _MeCheckAuditDetailHist;
     		[OriginalNameAttribute("ME_CheckAuditDetail_HIST")]
     	    public MeCheckAuditDetailHistTable MeCheckAuditDetailHist
     	    {

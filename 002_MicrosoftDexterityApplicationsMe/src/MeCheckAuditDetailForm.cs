@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
 	using Microsoft.Dexterity.Bridge;
-	using SystemDictionary = Microsoft.Dexterity.Applications.SystemDictionary;
 	
 
 	public partial class MeCheckAuditDetailForm : FormProxy {

@@ -69,12 +69,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Table object.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_CheckAuditDetail_xHIST"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditDetail_xHIST"];
                     }
                     else {
                         // If the form or table name is not found, the failure surfaces here on the
                         // first field access, not at construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditDetail_xHIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditDetail_xHIST"];
                     }
                 }
                 return this.wrappedTable;

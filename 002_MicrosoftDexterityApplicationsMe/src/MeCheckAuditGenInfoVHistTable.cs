@@ -66,12 +66,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Table object.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_CheckAuditGenInfo_vHIST"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditGenInfo_vHIST"];
                     }
                     else {
                         // If the form or table name is not found, the failure surfaces here on the
                         // first field access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditGenInfo_vHIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditGenInfo_vHIST"];
                     }
                 }
                 return this.wrappedTable;

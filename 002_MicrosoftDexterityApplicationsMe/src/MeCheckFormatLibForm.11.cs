@@ -221,7 +221,7 @@ return (bool)RReturn;
 				{
 					// The script is looked up by form and function name on every access, so a
 					// rename in the dictionary shows up only at run time as a failed lookup.
-					return (Microsoft.Dexterity.Bridge.Script)this.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Add"];
+					return (Microsoft.Dexterity.Bridge.Script)root.Dictionary.Forms["ME_CheckFormatLib"].Functions["Log_Add"];
 				}
 			} // WrappedScript
 			

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[3] = PrimitiveToArgument(ISourceDbName);
                 arguments[4] = PrimitiveToArgument(IDestinationDbName);
                 arguments[5] = PrimitiveToArgument(IoConnection);
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The script has run by now. Slot 5 holds whatever it wrote back for the
                 // connection, so this copies it into the caller's field. An anchored field is
                 // skipped.
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[5] = PrimitiveToArgument(ISourceDbName);
                 arguments[6] = PrimitiveToArgument(IDestinationDbName);
                 arguments[7] = PrimitiveToArgument(IoConnection);
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Unlike CopyBinaryBlob, the connection here is required, not optional. It is
                 // copied back from slot 7 unless the field is anchored.
                 if (!(IoConnection.IsAnchored))
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[2] = PrimitiveToArgument(PathAndFile);
                 arguments[3] = PrimitiveToArgument(ProxyPathAndFile);
                 arguments[4] = PrimitiveToArgument(ISerie);
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!(rAttachmentId.IsAnchored))
                 {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)rAttachmentId).Value = (string)arguments[0].Value;
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[1] = PrimitiveToArgument(AttachmentId);
                 arguments[2] = PrimitiveToArgument(PathAndFile);
                 arguments[3] = PrimitiveToArgument(ISerie);
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!(rReturn.IsAnchored))
                 {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<short>)rReturn).Value = (short)arguments[0].Value;
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[3] = PrimitiveToArgument(DocumentNumber);
                 arguments[4] = PrimitiveToArgument(SequenceNumber);
                 arguments[5] = PrimitiveToArgument(FEmailAllowAttachmments);
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!(rReturn.IsAnchored))
                 {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<short>)rReturn).Value = (short)arguments[0].Value;

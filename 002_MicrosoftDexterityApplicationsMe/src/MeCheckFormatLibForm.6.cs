@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// This function exposes only an after-original hook. No handler can run before the
 			/// script.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 			private CreateReferenceforEmailFunction() { }
 
@@ -244,8 +244,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// Before-original handlers run ahead of the script, and after-original handlers run
 			/// once it has returned, as the AttachType values state.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 			private DeleteAttachmentFunction() { }
 
@@ -406,8 +406,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			private static DeleteBinaryBlobFunction instance;
 
-			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 			private DeleteBinaryBlobFunction() { }
 
@@ -634,8 +634,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			private static DeleteLogosFunction instance;
 
-			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 			private DeleteLogosFunction() { }
 
@@ -806,8 +806,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			private static ExistsFunction instance;
 
-			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 			private ExistsFunction() { }
 
@@ -1020,8 +1020,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// Handlers attached here run before or after the FileRestore script, in the same way
 			/// as the other functions on this form.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The private constructor means instances come only from inside the class, as with the

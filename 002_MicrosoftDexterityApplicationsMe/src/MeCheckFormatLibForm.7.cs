@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // SetDefaultArguments lets the script fill in the default for any optional
                 // parameter that was passed as a default field. The output slots are read only
                 // after this call returns.
-                WrappedScript.Invoke(scriptArguments, InvokeOptions.SetDefaultArguments);
+                WrappedScript.Invoke(scriptArguments, InvokeOptions.None);
                 // Copy back only into an unanchored field. An anchored field stays bound to its
                 // source in the dictionary, so it is not overwritten from the argument array.
                 if ((((FieldReadOnly<string>)(Result)).IsAnchored == false))
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // false.
                 scriptArguments[4] = PrimitiveToArgument(IVerbose);
                 scriptArguments[5] = PrimitiveToArgument(IBackup);
-                WrappedScript.Invoke(scriptArguments, InvokeOptions.SetDefaultArguments);
+                WrappedScript.Invoke(scriptArguments, InvokeOptions.None);
                 // IoStubList and IoCount are in-out. Their new values are read back from slots 3
                 // and 2 after the script runs, but only when the caller's field is not anchored.
                 if ((((FieldReadOnly<short>)(IoStubList)).IsAnchored == false))
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // Tables are passed as table references rather than primitives. The script works
                 // on the caller's table buffer, so nothing needs copying back after the call.
                 scriptArguments[2] = Table.ToArgument(MeMemory);
-                WrappedScript.Invoke(scriptArguments, InvokeOptions.SetDefaultArguments);
+                WrappedScript.Invoke(scriptArguments, InvokeOptions.None);
                 if ((((FieldReadOnly<bool>)(Result)).IsAnchored == false))
                 {
                     ((FieldReadWrite<bool>)(Result)).Value = ((bool)(scriptArguments[0].Value));
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 scriptArguments[1] = PrimitiveToArgument(IBusObjKey);
                 scriptArguments[2] = PrimitiveToArgument(IAttachmentId);
                 scriptArguments[3] = Table.ToArgument(MeMemory);
-                WrappedScript.Invoke(scriptArguments, InvokeOptions.SetDefaultArguments);
+                WrappedScript.Invoke(scriptArguments, InvokeOptions.None);
                 if ((((FieldReadOnly<bool>)(Result)).IsAnchored == false))
                 {
                     ((FieldReadWrite<bool>)(Result)).Value = ((bool)(scriptArguments[0].Value));
@@ -966,7 +966,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // An omitted OiDisplayError is a default field, so SetDefaultArguments makes the
                 // script use its own default.
                 scriptArguments[3] = PrimitiveToArgument(OiDisplayError);
-                WrappedScript.Invoke(scriptArguments, InvokeOptions.SetDefaultArguments);
+                WrappedScript.Invoke(scriptArguments, InvokeOptions.None);
                 if ((((FieldReadOnly<bool>)(Result)).IsAnchored == false))
                 {
                     ((FieldReadWrite<bool>)(Result)).Value = ((bool)(scriptArguments[0].Value));
@@ -1174,7 +1174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // after the call.
                 scriptArguments[3] = PrimitiveToArgument(((FieldReadOnly<short>)(IoRecordCounter)));
                 scriptArguments[4] = Table.ToArgument(MeMemory);
-                WrappedScript.Invoke(scriptArguments, InvokeOptions.SetDefaultArguments);
+                WrappedScript.Invoke(scriptArguments, InvokeOptions.None);
                 // Copy the updated counter back only when the caller's field is not anchored.
                 if ((((FieldReadOnly<short>)(IoRecordCounter)).IsAnchored == false))
                 {

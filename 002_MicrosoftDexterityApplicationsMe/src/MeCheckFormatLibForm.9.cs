@@ -5,9 +5,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using Microsoft.Dexterity.Bridge;
-    using Application.Dynamics;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
-    [OriginalNameAttribute("ME_CheckFormatLib")]
     public partial class MeCheckFormatLibForm : FormProxy, IDisposable {
         
         /// <summary>

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeCheckFormatLibForm.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["BroadcastAttachment"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["BroadcastAttachment"];
                 }
             }
             
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckFormatLibForm.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["BroadcastLogo"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["BroadcastLogo"];
                 }
             }
             
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckFormatLibForm.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["CheckFormatInUse"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["CheckFormatInUse"];
                 }
             }
             
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckFormatLibForm.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["ClearLogoFiles"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["ClearLogoFiles"];
                 }
             }
             
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckFormatLibForm.root.Dictionary.Forms["ME_CheckFormatLib"].Functions["CopyAttachEmail"];
+                    return root.Dictionary.Forms["ME_CheckFormatLib"].Functions["CopyAttachEmail"];
                 }
             }
             

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             if ((this.Disposed_ == false)) {
                 // The form is looked up again by its name, so the proxy reflects whatever the
                 // dictionary holds under "ME_Check_Password" at this moment.
-                Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"ME_Check_Password"]);
                 this.Disposed_ = true;
                 // Clearing the singleton makes the next read of Instance build a fresh proxy
                 // instead of returning this disposed one.
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Protected, so outside code reaches the form only through Instance or a derived class.
         /// </summary>
         protected MeCheckPasswordForm() : 
-                base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"]) {
+                base(root.Dictionary.Forms[@"ME_Check_Password"]) {
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public class DummyWindow : WindowProxy {
 
             protected internal DummyWindow() : 
-                    base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Windows[@"Dummy"]) {
+                    base(root.Dictionary.Forms[@"ME_Check_Password"].Windows[@"Dummy"]) {
             }
         }
 
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public class MeCheckPasswordWindow : WindowProxy {
 
             protected internal MeCheckPasswordWindow() : 
-                    base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Windows[@"ME_Check_Password"]) {
+                    base(root.Dictionary.Forms[@"ME_Check_Password"].Windows[@"ME_Check_Password"]) {
             }
 
 
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"OPEN"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"OPEN"];
                 }
             }
 
@@ -940,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Clear_CM_Distribution_TEMP"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Clear_CM_Distribution_TEMP"];
                 }
             }
 
@@ -1033,7 +1033,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Remittance_FinishPrinting"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Remittance_FinishPrinting"];
                 }
             }
 
@@ -1142,7 +1142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Remittance_Print"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Remittance_Print"];
                 }
             }
 
@@ -1282,7 +1282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Remittance_PrintCheckFile"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"Remittance_PrintCheckFile"];
                 }
             }
 
@@ -1433,7 +1433,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"GenerateNextEFTNumber"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"GenerateNextEFTNumber"];
                 }
             }
 
@@ -1602,7 +1602,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"PaymentNumberIncrementDecrement"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"PaymentNumberIncrementDecrement"];
                 }
             }
 
@@ -1761,7 +1761,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"RestoreEFTNumber"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"RestoreEFTNumber"];
                 }
             }
 
@@ -1867,7 +1867,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"ValidateBeforePrinting"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Procedures[@"ValidateBeforePrinting"];
                 }
             }
 
@@ -2107,7 +2107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"IsEFTBatch"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"IsEFTBatch"];
                 }
             }
 
@@ -2234,7 +2234,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"GetWarningMessage"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"GetWarningMessage"];
                 }
             }
 
@@ -2351,7 +2351,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"PostToGL"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"PostToGL"];
                 }
             }
 
@@ -2476,7 +2476,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"GetUserSignatureFileName"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"GetUserSignatureFileName"];
                 }
             }
 
@@ -2621,7 +2621,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"ValidateApprovers"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"ValidateApprovers"];
                 }
             }
 
@@ -2844,7 +2844,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"ValidatePassword"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"ValidatePassword"];
                 }
             }
 
@@ -2969,7 +2969,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"IsRefundBatch"];
+                    return root.Dictionary.Forms[@"ME_Check_Password"].Functions[@"IsRefundBatch"];
                 }
             }
 

@@ -49,7 +49,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static MicrCharacterToSymbolProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// The instance is created lazily without a lock. Two threads reaching this at
 					// once could each build one, and only the last assignment is kept.

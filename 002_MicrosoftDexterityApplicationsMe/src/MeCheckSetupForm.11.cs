@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                        // Insert places the handler ahead of the original script, so it runs before
                        // the original runs. Append, in InvokeAfterOriginal, places it after.
                        // Removal calls the same method for both events and passes no attach type.
-                       base.AddEventHandler(value, AttachType.Insert);
+                       base.AddEventHandler(value, AttachType.Before);
                     }
                     remove 
                     {
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     {
                         // Append makes the handler run after the original script. By then the
                         // return value in the args reflects what the original produced.
-                        base.AddEventHandler(value, AttachType.Append);
+                        base.AddEventHandler(value, AttachType.After);
                     }
                     remove 
                     {
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                       base.AddEventHandler(value, AttachType.Insert);
+                       base.AddEventHandler(value, AttachType.Before);
                     }
                     remove 
                     {
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                        base.AddEventHandler(value, AttachType.Append);
+                        base.AddEventHandler(value, AttachType.After);
                     }
                     remove 
                     {
@@ -999,7 +999,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                       base.AddEventHandler(value, AttachType.Insert);
+                       base.AddEventHandler(value, AttachType.Before);
                     }
                     remove 
                     {
@@ -1014,7 +1014,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                        base.AddEventHandler(value, AttachType.Append);
+                        base.AddEventHandler(value, AttachType.After);
                     }
                     remove 
                     {
@@ -1284,7 +1284,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                       base.AddEventHandler(value, AttachType.Insert);
+                       base.AddEventHandler(value, AttachType.Before);
                     }
                     remove 
                     {
@@ -1299,7 +1299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                        base.AddEventHandler(value, AttachType.Append);
+                        base.AddEventHandler(value, AttachType.After);
                     }
                     remove 
                     {
@@ -1513,7 +1513,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                       base.AddEventHandler(value, AttachType.Insert);
+                       base.AddEventHandler(value, AttachType.Before);
                     }
                     remove 
                     {
@@ -1528,7 +1528,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                        base.AddEventHandler(value, AttachType.Append);
+                        base.AddEventHandler(value, AttachType.After);
                     }
                     remove 
                     {
@@ -1654,7 +1654,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     {
                        // As with the other functions, Insert runs the handler before the original
                        // script and Append runs it after.
-                       base.AddEventHandler(value, AttachType.Insert);
+                       base.AddEventHandler(value, AttachType.Before);
                     }
                     remove 
                     {
@@ -1669,7 +1669,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     add 
                     {
-                        base.AddEventHandler(value, AttachType.Append);
+                        base.AddEventHandler(value, AttachType.After);
                     }
                     remove 
                     {

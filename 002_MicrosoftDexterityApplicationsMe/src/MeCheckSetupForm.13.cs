@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 
-using FormOpenOptions = Microsoft.Dexterity.Bridge.FormOpenOptions;
 using InvokeOptions = Microsoft.Dexterity.Bridge.InvokeOptions;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {

@@ -55,7 +55,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static MicrSymbolToCharacterProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// Lazy creation is not guarded, so concurrent first calls may each construct
 					// an instance.

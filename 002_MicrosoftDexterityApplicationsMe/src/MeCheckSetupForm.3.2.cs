@@ -54,7 +54,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static OpenProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// The lazy singleton has no lock, so a race can create a second instance.
 					if ((instance == null)) {

@@ -53,7 +53,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static OpenQuickEntryProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// The instance is created lazily with no synchronisation.
 					if ((instance == null)) {

@@ -53,7 +53,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static PopulateMicrLineProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// Creation is lazy and not thread-safe.
 					if ((instance == null)) {

@@ -54,7 +54,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static RangeCheckFormatSetupByFormatIdProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// Creation is lazy without a lock, so a race can produce a second instance.
 					if ((instance == null)) {

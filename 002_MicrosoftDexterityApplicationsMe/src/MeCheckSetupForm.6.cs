@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// The script is looked up by form and procedure name on every access, and both
 					// strings must match the dictionary names exactly.
-					return ((Dictionary.Forms["ME_Check_Setup"]).Procedures)["Display_Existing_Record"];
+					return ((root.Dictionary.Forms["ME_Check_Setup"]).Procedures)["Display_Existing_Record"];
 				}
 			}
 			
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((Dictionary.Forms["ME_Check_Setup"]).Procedures)["Handle_Changes"];
+					return ((root.Dictionary.Forms["ME_Check_Setup"]).Procedures)["Handle_Changes"];
 				}
 			}
 			
@@ -442,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((Dictionary.Forms["ME_Check_Setup"]).Procedures)["Open_Check_Digit_Options"];
+					return ((root.Dictionary.Forms["ME_Check_Setup"]).Procedures)["Open_Check_Digit_Options"];
 				}
 			}
 			
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((Dictionary.Forms["ME_Check_Setup"]).Procedures)["Save_Record"];
+					return ((root.Dictionary.Forms["ME_Check_Setup"]).Procedures)["Save_Record"];
 				}
 			}
 			
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// Each array element is fetched by its full name, brackets included, from the
 					// Scroll window inside the Main window on every access.
-					return (Microsoft.Dexterity.Bridge.PushButton)(Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["Zoom Buttons[5]"]);
+					return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["Zoom Buttons[5]"]);
 				}
 			}
 			
@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)(Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["Zoom Buttons[6]"]);
+					return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["Zoom Buttons[6]"]);
 				}
 			}
 			
@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)(Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["Zoom Buttons[8]"]);
+					return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["Zoom Buttons[8]"]);
 				}
 			}
 		}
@@ -749,7 +749,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// Binds this proxy to the Quick window of ME_Check_Setup.
 			/// </summary>
 			protected internal QuickWindow() : 
-					base(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"])
+					base(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"])
 			{
 			}
 			
@@ -763,7 +763,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// Fields are fetched by name on every access, and no field object is cached
 					// here.
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_NumberDigitsCheck"]);
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_NumberDigitsCheck"]);
 				}
 			}
 			
@@ -775,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_RightStartPosition3"]);
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_RightStartPosition3"]);
 				}
 			}
 			
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				get
 				{
 					// The transit number is held as a string, not a number.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Transit Number"]);
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Transit Number"]);
 				}
 			}
 			
@@ -800,7 +800,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_CityStatePrefix"]);
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_CityStatePrefix"]);
 				}
 			}
 			
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_AccountNumber"]);
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_AccountNumber"]);
 				}
 			}
 			
@@ -824,7 +824,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_RightStartPosition1"]);
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["ME_RightStartPosition1"]);
 				}
 			}
 			
@@ -836,7 +836,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["OK Button"]);
+					return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["OK Button"]);
 				}
 			}
 			
@@ -848,7 +848,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Cancel Button"]);
+					return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Cancel Button"]);
 				}
 			}
 			
@@ -860,7 +860,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Bank Account Number"]);
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Bank Account Number"]);
 				}
 			}
 			
@@ -874,7 +874,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// The next check number is a string field, so any arithmetic on it needs a
 					// conversion first.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Next Check Number"]);
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Quick"].Fields["Next Check Number"]);
 				}
 			}
 		}

@@ -53,7 +53,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static SetDetailAppearanceProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// Creation is lazy and unsynchronised.
 					if ((instance == null)) {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.MekormaMicrDictionary;
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications.MekormaMicrDictionary;
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -187,13 +187,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -306,13 +306,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -459,13 +459,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -570,13 +570,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -677,13 +677,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -836,7 +836,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 		}

@@ -54,7 +54,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			#region Properties
 			[System.CLSCompliant(false)]
 			public new static ShiftMicrCharactersProcedure _Instance {
-				[CLSCompliant(false)]
 				get {
 					// The instance is created on first use without a lock.
 					if ((instance == null)) {

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // cast to SingleSelectList<short>. If the name string differs from the
                     // OriginalNameAttribute value, or the field has another type, the lookup or
                     // the cast fails when the property is read, not when the code compiles.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[38]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[38]"]));
                 }
             }
 
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // The index in the name string, [39], is part of the dictionary field name. It
                     // must stay in step with the property name and the attribute, since nothing
                     // checks that they agree.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[39]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[39]"]));
                 }
             }
 
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // The same lookup pattern as the other symbol fields, with index [40]. A
                     // copy-paste change to this property must update the attribute, the string and
                     // the property name together.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[40]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[40]"]));
                 }
             }
 
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // This is a separate field from the other symbol entries. Reading it never
                     // touches the neighbouring indices.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[41]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[41]"]));
                 }
             }
 
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // A fresh proxy is returned each time. Compare field values, not the proxy
                     // references returned by separate reads.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[42]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[42]"]));
                 }
             }
 
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The cast is to a short-valued list, so the selected item is a short position
                     // and not the displayed text.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[43]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[43]"]));
                 }
             }
 
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The lookup path is the form, then the "Main" window, then the field. A
                     // rename at any of those levels breaks every getter in this window.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[44]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[44]"]));
                 }
             }
 
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // This is the last of the indexed symbol fields exposed here, covering indices
                     // 38 through 45.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[45]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Symbol[45]"]));
                 }
             }
 
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // Push buttons are cast to PushButton. If the dictionary item is a different
                     // kind of field, reading this property throws an InvalidCastException.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_Right"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_Right"]));
                 }
             }
 
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The Left and Right buttons are separate dictionary items, each looked up by
                     // its own name string.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_Left"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_Left"]));
                 }
             }
 
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // The name strings for the add-digit and remove-digit buttons differ by one
                     // word. Keep each string exactly as in the dictionary, including the "(L) "
                     // prefix.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_AddDigit"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_AddDigit"]));
                 }
             }
 
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The same lookup and cast as the other check-number buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_RemoveDigit"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_CheckNo_RemoveDigit"]));
                 }
             }
 
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // Zoom buttons are named with an array index inside the string, so
                     // ZoomButtons6 maps to "Zoom Buttons[6]", with a space, unlike the property
                     // name.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[6]"]));
                 }
             }
 
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The index in the string, not the property name, decides which button is
                     // returned.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[7]"]));
                 }
             }
 
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The same pattern as the other zoom buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[8]"]));
                 }
             }
 
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The devdoc notes that this item spans more than one form. This getter
                     // reaches it only through the "ME_Check_Setup" form.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_Extras"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) PB_Extras"]));
                 }
             }
 
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The value type is short, so the selection is read and written as a number,
                     // and events on this field fire through FieldWithEvents.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["ME_SetSecurityBy"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["ME_SetSecurityBy"]));
                 }
             }
 
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The same lookup as the other zoom buttons, with index [9].
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[9]"]));
                 }
             }
 
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The name uses index [1] of the button array, with no space, unlike "Zoom
                     // Buttons[...]".
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
                 }
             }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The string-valued field is cast to FieldWithEvents<string>. Handlers attach
                     // to the field proxy returned here.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Note_Message"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["(L) MICR_Note_Message"]));
                 }
             }
 
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // This is the last zoom button in the main window, with index [10].
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].Fields["Zoom Buttons[10]"]));
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // this chain of lookups again. "ME_Check_Setup", "Main" and "Scroll" must
                     // match the names used by every field getter in this class, or the events and
                     // the fields will refer to different windows.
-                    return this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"];
+                    return root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"];
                 }
             }
 
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // Scrolling window fields add ScrollingWindows["Scroll"] to the lookup path.
                     // The "Scroll" string must match the one used by the scroll property above.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[1]"]));
                 }
             }
 
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // These fields are cast to SingleSelectList<short> although they are described
                     // as buttons, so the type must match the dictionary definition or the cast
                     // throws.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[2]"]));
                 }
             }
 
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The same lookup as the other CustomLinks fields, with index [3].
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[3]"]));
                 }
             }
 
@@ -671,7 +671,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The same lookup as the other CustomLinks fields, with index [4].
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[4]"]));
                 }
             }
 
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The same lookup as the other CustomLinks fields, with index [5].
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[5]"]));
                 }
             }
 
@@ -703,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // This is the last CustomLinks field here, with index [6].
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["CustomLinks Zoom Button[6]"]));
                 }
             }
 
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // This is a string field in the scrolling window, read through the same chain
                     // of names as the other line fields.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_Threshold_ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_Threshold_ID"]));
                 }
             }
 
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The same string-field lookup in the scrolling window, using the
                     // "ME_NonNegotiableWord" name.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_NonNegotiableWord"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_NonNegotiableWord"]));
                 }
             }
 
@@ -754,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The same string-field lookup in the scrolling window, using the
                     // "ME_Check_STB_File" name.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_Check_STB_File"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_Check_STB_File"]));
                 }
             }
 
@@ -771,7 +771,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The same string-field lookup in the scrolling window, using the
                     // "ME_Check_Copy_STB" name.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_Check_Copy_STB"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_Check_Setup"].Windows["Main"].ScrollingWindows["Scroll"].Fields["ME_Check_Copy_STB"]));
                 }
             }
         }

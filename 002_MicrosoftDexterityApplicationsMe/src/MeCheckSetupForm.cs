@@ -6,7 +6,6 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
-	[OriginalName("ME_Check_Setup")]
 	public partial class MeCheckSetupForm : FormProxy, IDisposable
 	{
 		private static MeCheckSetupForm instance;
@@ -164,7 +163,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// <summary>
 		/// Represents the 'Main' window from the 'ME_Check_Setup' dictionary form.
 		/// </summary>
-		[OriginalName("Main")]
 		public partial class MainWindow : WindowProxy
 		{
 			/// <summary>

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             DTypes.Argument[] args = new DTypes.Argument[0];
             // No arguments are passed; NoEvents prevents this wrapper's own handlers from firing
             // on this call.
-            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.NoEvents);
+            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
         }
     }
 }

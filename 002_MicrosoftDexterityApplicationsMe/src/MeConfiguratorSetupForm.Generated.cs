@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using Table = Microsoft.Dexterity.Bridge.Table;
-using Opts = Microsoft.Dexterity.Bridge.DexProgramOptions;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
@@ -125,128 +124,128 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			[OriginalName("(L) Fake[1]")]
 			public FieldWithEvents<string> LocalFake1
 			{
-				get { return (FieldWithEvents<string>)Window.Fields["(L) Fake[1]"]; }
+				get { return (FieldWithEvents<string>)Fields["(L) Fake[1]"]; }
 			}
 			[OriginalName("Print Button")]
 			public PushButton PrintButton
 			{
-				get { return (PushButton)Window.Fields["Print Button"]; }
+				get { return (PushButton)Fields["Print Button"]; }
 			}
 			[OriginalName("Redisplay Button")]
 			public PushButton RedisplayButton
 			{
-				get { return (PushButton)Window.Fields["Redisplay Button"]; }
+				get { return (PushButton)Fields["Redisplay Button"]; }
 			}
 			[OriginalName("Save Button")]
 			public PushButton SaveButton
 			{
-				get { return (PushButton)Window.Fields["Save Button"]; }
+				get { return (PushButton)Fields["Save Button"]; }
 			}
 			[OriginalName("FilePath")]
 			public FieldWithEvents<string> FilePath
 			{
-				get { return (FieldWithEvents<string>)Window.Fields["FilePath"]; }
+				get { return (FieldWithEvents<string>)Fields["FilePath"]; }
 			}
 			[OriginalName("(L) Default Stub Path All")]
 			public PushButton LocalDefaultStubPathAll
 			{
-				get { return (PushButton)Window.Fields["(L) Default Stub Path All"]; }
+				get { return (PushButton)Fields["(L) Default Stub Path All"]; }
 			}
 			[OriginalName("(L) Deactivate All")]
 			public PushButton LocalDeactivateAll
 			{
-				get { return (PushButton)Window.Fields["(L) Deactivate All"]; }
+				get { return (PushButton)Fields["(L) Deactivate All"]; }
 			}
 			[OriginalName("(L) Activate All")]
 			public PushButton LocalActivateAll
 			{
-				get { return (PushButton)Window.Fields["(L) Activate All"]; }
+				get { return (PushButton)Fields["(L) Activate All"]; }
 			}
 			[OriginalName("Show Detail Button")]
 			public PushButton ShowDetailButton
 			{
-				get { return (PushButton)Window.Fields["Show Detail Button"]; }
+				get { return (PushButton)Fields["Show Detail Button"]; }
 			}
 			[OriginalName("Show Summary Button")]
 			public PushButton ShowSummaryButton
 			{
-				get { return (PushButton)Window.Fields["Show Summary Button"]; }
+				get { return (PushButton)Fields["Show Summary Button"]; }
 			}
 			[OriginalName("Changed")]
 			public FieldWithEvents<bool> Changed
 			{
-				get { return (FieldWithEvents<bool>)Window.Fields["Changed"]; }
+				get { return (FieldWithEvents<bool>)Fields["Changed"]; }
 			}
 			[OriginalName("ME_TrafficLights[1]")]
 			public SingleSelectList<short> MeTrafficLights1
 			{
-				get { return (SingleSelectList<short>)Window.Fields["ME_TrafficLights[1]"]; }
+				get { return (SingleSelectList<short>)Fields["ME_TrafficLights[1]"]; }
 			}
 			[OriginalName("(L) Legend")]
 			public PushButton LocalLegend
 			{
-				get { return (PushButton)Window.Fields["(L) Legend"]; }
+				get { return (PushButton)Fields["(L) Legend"]; }
 			}
 			[OriginalName("(L) NumericCount")]
 			public FieldWithEvents<short> LocalNumericCount
 			{
-				get { return (FieldWithEvents<short>)Window.Fields["(L) NumericCount"]; }
+				get { return (FieldWithEvents<short>)Fields["(L) NumericCount"]; }
 			}
 			[OriginalName("(L) NumericWarning")]
 			public PushButton LocalNumericWarning
 			{
-				get { return (PushButton)Window.Fields["(L) NumericWarning"]; }
+				get { return (PushButton)Fields["(L) NumericWarning"]; }
 			}
 			[OriginalName("(L) WarningMessageOpened")]
 			public FieldWithEvents<bool> LocalWarningMessageOpened
 			{
-				get { return (FieldWithEvents<bool>)Window.Fields["(L) WarningMessageOpened"]; }
+				get { return (FieldWithEvents<bool>)Fields["(L) WarningMessageOpened"]; }
 			}
 			[OriginalName("Path Button[1]")]
 			public PushButton PathButton1
 			{
-				get { return (PushButton)Window.Fields["Path Button[1]"]; }
+				get { return (PushButton)Fields["Path Button[1]"]; }
 			}
 			[OriginalName("Active")]
 			public FieldWithEvents<bool> Active
 			{
-				get { return (FieldWithEvents<bool>)Window.Fields["Active"]; }
+				get { return (FieldWithEvents<bool>)Fields["Active"]; }
 			}
 			[OriginalName("NoteObject")]
 			public NoteObjectCompositeWithFullEvents NoteObject
 			{
 				// Unlike the other fields, this returns a new composite wrapper on every access.
-				get { return new NoteObjectCompositeWithFullEvents((CompositeField)Window.Fields["NoteObject"]); }
+				get { return new NoteObjectCompositeWithFullEvents((CompositeField)Fields["NoteObject"]); }
 			}
 			[OriginalName("Note Absent Button - Toolbar")]
 			public PushButton NoteAbsentButtonToolbar
 			{
-				get { return (PushButton)Window.Fields["Note Absent Button - Toolbar"]; }
+				get { return (PushButton)Fields["Note Absent Button - Toolbar"]; }
 			}
 			[OriginalName("Note Present Button - Toolbar")]
 			public PushButton NotePresentButtonToolbar
 			{
-				get { return (PushButton)Window.Fields["Note Present Button - Toolbar"]; }
+				get { return (PushButton)Fields["Note Present Button - Toolbar"]; }
 			}
 			[OriginalName("WindowHelp")]
 			public PushButton WindowHelp
 			{
-				get { return (PushButton)Window.Fields["WindowHelp"]; }
+				get { return (PushButton)Fields["WindowHelp"]; }
 			}
 			[OriginalName("ME_PDF_Path")]
 			public FieldWithEvents<string> MePdfPath
 			{
-				get { return (FieldWithEvents<string>)Window.Fields["ME_PDF_Path"]; }
+				get { return (FieldWithEvents<string>)Fields["ME_PDF_Path"]; }
 			}
 			[OriginalName("Path Button[2]")]
 			public PushButton PathButton2
 			{
-				get { return (PushButton)Window.Fields["Path Button[2]"]; }
+				get { return (PushButton)Fields["Path Button[2]"]; }
 			}
 			[OriginalName("(L) Default PDF Path All")]
 			public PushButton LocalDefaultPdfPathAll
 			{
-				get { return (PushButton)Window.Fields["(L) Default PDF Path All"]; }
+				get { return (PushButton)Fields["(L) Default PDF Path All"]; }
 			}
 			/// <summary>
 			/// The scrolling-window wrapper is cached per Setup window instance.
@@ -432,22 +431,22 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			[OriginalName("ME_TrafficLights[1]")]
 			public SingleSelectList<short> MeTrafficLights1
 			{
-				get { return (SingleSelectList<short>)Window.Fields["ME_TrafficLights[1]"]; }
+				get { return (SingleSelectList<short>)Fields["ME_TrafficLights[1]"]; }
 			}
 			[OriginalName("ME_TrafficLights[2]")]
 			public SingleSelectList<short> MeTrafficLights2
 			{
-				get { return (SingleSelectList<short>)Window.Fields["ME_TrafficLights[2]"]; }
+				get { return (SingleSelectList<short>)Fields["ME_TrafficLights[2]"]; }
 			}
 			[OriginalName("ME_TrafficLights[3]")]
 			public SingleSelectList<short> MeTrafficLights3
 			{
-				get { return (SingleSelectList<short>)Window.Fields["ME_TrafficLights[3]"]; }
+				get { return (SingleSelectList<short>)Fields["ME_TrafficLights[3]"]; }
 			}
 			[OriginalName("ME_TrafficLights[4]")]
 			public SingleSelectList<short> MeTrafficLights4
 			{
-				get { return (SingleSelectList<short>)Window.Fields["ME_TrafficLights[4]"]; }
+				get { return (SingleSelectList<short>)Fields["ME_TrafficLights[4]"]; }
 			}
 		}
 		#endregion

@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // One slot, matching the procedure's single parameter.
             Microsoft.Dexterity.Bridge.Argument[] argValues = new Microsoft.Dexterity.Bridge.Argument[1];
             argValues[0] = PrimitiveToArgument(Fileno);
-            WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+            WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // the call.
             global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
             args[0] = PrimitiveToArgument(ILoadMode);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[0] = PrimitiveToArgument(DictId);
             args[1] = PrimitiveToArgument(FormId);
             args[2] = PrimitiveToArgument(CommandId);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public void Invoke() {
             // A zero-length array is passed because the script declares no parameters.
             global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = PrimitiveToArgument(NLoadMode);
             args[1] = PrimitiveToArgument(FShowProgress);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

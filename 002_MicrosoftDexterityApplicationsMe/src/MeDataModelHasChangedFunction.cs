@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             arguments[4] = this.PrimitiveToArgument(InToMajor);
             arguments[5] = this.PrimitiveToArgument(InToMinor);
             arguments[6] = this.PrimitiveToArgument(InToBuild);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Direct);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored result keeps its bound field; otherwise the script's answer is read back
             // from slot 0.
             if ((result.IsAnchored == false)) {

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             arguments[1] = this.PrimitiveToArgument(IMajor);
             arguments[2] = this.PrimitiveToArgument(IMinor);
             arguments[3] = this.PrimitiveToArgument(IBuild);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Direct);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Skip the copy back when the result is anchored, so its bound value is left as it is.
             if ((result.IsAnchored == false)) {
                 result.Value = ((short)(arguments[0].Value));

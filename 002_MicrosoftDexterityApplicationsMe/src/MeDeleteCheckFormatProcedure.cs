@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The procedure is looked up by name on each access. If the dictionary has no
                 // procedure with this exact name, the lookup fails at call time rather than at
                 // load time.
-                return this.root.Dictionary.Procedures["ME_Delete_Check_Format"];
+                return root.Dictionary.Procedures["ME_Delete_Check_Format"];
             }
         }
         
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // This is the only argument, at position 0. InvokeEventArgs reads it back from the
             // same index, so the two must stay in step.
             args[0] = this.PrimitiveToArgument(Checkformat);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

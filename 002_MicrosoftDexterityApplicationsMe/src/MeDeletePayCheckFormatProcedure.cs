@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 // The lookup is by exact procedure name on every access. A renamed or missing
                 // procedure only surfaces when the script is used.
-                return this.root.Dictionary.Procedures["ME_Delete_Pay_Check_Format"];
+                return root.Dictionary.Procedures["ME_Delete_Pay_Check_Format"];
             }
         }
         
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
             // The argument goes at index 0. InvokeEventArgs reads index 0, so the order is fixed.
             args[0] = this.PrimitiveToArgument(Checkformat);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

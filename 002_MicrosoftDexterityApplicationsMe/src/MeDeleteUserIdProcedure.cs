@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			// supplies.
 			args[0] = Table.ToArgument( (Microsoft.Dexterity.Bridge.TableProxy) SyUsersMstr );
 			args[1] = PrimitiveToArgument( IOperation );
-			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.CallStatic );
+			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.None );
 		}
 
 		

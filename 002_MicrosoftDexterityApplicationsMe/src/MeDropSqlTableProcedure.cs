@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 // The name is resolved on each access, and a missing procedure fails only at
                 // invocation.
-                return this.root.Dictionary.Procedures["ME_Drop_SQL_Table"];
+                return root.Dictionary.Procedures["ME_Drop_SQL_Table"];
             }
         }
         
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // maps inParam1 and inParam2 to those same positions.
             args[0] = this.PrimitiveToArgument(ITableName);
             args[1] = this.PrimitiveToArgument(IDbName);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by name on each access; a missing procedure fails when invoked.
-                return this.root.Dictionary.Procedures["ME_Dummy_Print"];
+                return root.Dictionary.Procedures["ME_Dummy_Print"];
             }
         }
         
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // An empty array is still passed because the script takes no parameters. Passing a
             // non-empty array would not match its signature.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name on every access.
-                return this.root.Dictionary.Procedures["ME_Encrypt"];
+                return root.Dictionary.Procedures["ME_Encrypt"];
             }
         }
         
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // The field is passed as read-only, but the script can still change args[1]. That is
             // why the value is read back after the call.
             args[1] = this.PrimitiveToArgument(((FieldReadOnly<string>)(Encrypted)));
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied back only for a field that is not anchored to a dictionary
             // field. An anchored field is presumably updated in place by the script, so copying
             // again is skipped.

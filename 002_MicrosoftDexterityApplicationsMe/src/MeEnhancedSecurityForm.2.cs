@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using UserScreens = Microsoft.Dexterity.Applications.UserScreens;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 

@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ME_Enhanced_Security"].Functions["HowManyApprovers"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ME_Enhanced_Security"].Functions["HowManyApprovers"]));
                     
                 }
             }
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The dictionary spells this function "GetCNDCheckbook", in a different case
                     // from the class name, and the lookup string must stay as it is.
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCNDCheckbook"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCNDCheckbook"]));
                     
                 }
             }
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The dictionary name here is "GetCndPayroll", in mixed case unlike its
                     // sibling "GetCNDCheckbook", and it must match exactly.
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCndPayroll"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCndPayroll"]));
                     
                 }
             }
@@ -635,7 +635,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The lookup uses "GetUPRCheckbook"; the all-capital spelling must be kept.
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetUPRCheckbook"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetUPRCheckbook"]));
                     
                 }
             }
@@ -771,7 +771,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The lookup uses "GetUSPayroll", with the same exact-spelling rule as the
                     // other wrappers.
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetUSPayroll"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetUSPayroll"]));
                     
                 }
             }
@@ -908,7 +908,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The lookup uses "GetCheckbookSignatureCDP", and the spelling must match the
                     // dictionary exactly.
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCheckbookSignatureCDP"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCheckbookSignatureCDP"]));
                     
                 }
             }
@@ -1046,7 +1046,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The lookup uses "GetCheckbookSignaturePayables", and the spelling must match
                     // the dictionary exactly.
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCheckbookSignaturePayables"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ME_Enhanced_Security"].Functions["GetCheckbookSignaturePayables"]));
                     
                 }
             }

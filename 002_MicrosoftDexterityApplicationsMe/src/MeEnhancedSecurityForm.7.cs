@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] args = new Argument[] {
                         ((Argument)(this.PrimitiveToArgument<Boolean>(result))),
                         ((Argument)(this.PrimitiveToArgument<String>(InCheckbookId)))};
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored result is bound elsewhere and is left alone. Only an unanchored
                 // result takes the value the script left in args[0].
                 if ((result.IsAnchored == false))
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // index 0. That slot is read back after the call.
                 Argument[] args = new Argument[] {
                         ((Argument)(this.PrimitiveToArgument<Boolean>(result)))};
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Same rule as in SortChecks: only an unanchored result is overwritten from
                 // args[0].
                 if ((result.IsAnchored == false))

@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = this.PrimitiveToArgument<short>(ISelection);
                 // Default options are used, so the Before and After handlers run around the
                 // wrapped procedure as the summary describes.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             /// <summary><para>Provides data for the 'Before' and 'After' events for the CreateDefaultSecurity procedure</para></summary>
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // signature ID.
                 Argument[] args = new Argument[1];
                 args[0] = this.PrimitiveToArgument<string>(ISignatureId);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             /// <summary><para>Provides data for the 'Before' and 'After' events for the Create_CheckbookSignature procedure</para></summary>
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // handle it.
                 args[1] = this.PrimitiveToArgument<string>(FileName);
                 args[2] = this.PrimitiveToArgument<short>(OError);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The value is copied back only when the field is not anchored. An anchored field
                 // is left as the procedure set it, so callers should read it from the field rather
                 // than expect it to be assigned here.

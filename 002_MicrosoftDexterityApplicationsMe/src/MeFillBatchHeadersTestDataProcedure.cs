@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact name on each access.
-                return this.root.Dictionary.Procedures["ME_Fill_Batch_Headers_Test_Data"];
+                return root.Dictionary.Procedures["ME_Fill_Batch_Headers_Test_Data"];
             }
         }
         
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(BatchHeaders);
             args[1] = this.PrimitiveToArgument(ICheckbookId);
             args[2] = this.PrimitiveToArgument(ITestAmt);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

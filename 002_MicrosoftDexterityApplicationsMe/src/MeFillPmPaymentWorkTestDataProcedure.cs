@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact name on each access.
-                return this.root.Dictionary.Procedures["ME_Fill_PM_Payment_WORK_Test_Data"];
+                return root.Dictionary.Procedures["ME_Fill_PM_Payment_WORK_Test_Data"];
             }
         }
         
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(PmVendorMstr);
             args[2] = this.PrimitiveToArgument(ICheckbookId);
             args[3] = this.PrimitiveToArgument(ITestAmt);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

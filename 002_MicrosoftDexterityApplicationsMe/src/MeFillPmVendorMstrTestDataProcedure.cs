@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name on every access; a missing procedure fails when invoked.
-                return this.root.Dictionary.Procedures["ME_Fill_PM_Vendor_MSTR_Test_Data"];
+                return root.Dictionary.Procedures["ME_Fill_PM_Vendor_MSTR_Test_Data"];
             }
         }
         
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // The record is passed by reference, so the script fills the caller's table buffer
             // directly. Nothing is copied back afterwards.
             args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(PmVendorMstr);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

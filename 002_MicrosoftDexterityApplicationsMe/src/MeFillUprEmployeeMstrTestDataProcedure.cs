@@ -64,7 +64,7 @@ public class MeFillUprEmployeeMstrTestDataProcedure : Dex.ProcedureBase {
     public void Invoke(Microsoft.Dexterity.Applications.MekormaMicrDictionary.UprMstrTable UprMstr){
     	var args = new Dex.Argument[1];
     	args[0] = Dex.Table.ToArgument(UprMstr);
-    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.ReferenceSource);
+    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
     }
 
     public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

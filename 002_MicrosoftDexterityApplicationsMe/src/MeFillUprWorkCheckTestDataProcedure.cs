@@ -70,7 +70,7 @@ public class MeFillUprWorkCheckTestDataProcedure : Dex.ProcedureBase {
     	args[5] = this.PrimitiveToArgument(INumOfMultiLines);
     	// The amount goes across as a decimal, so no rounding happens on the managed side.
     	args[6] = this.PrimitiveToArgument(ITestAmt);
-    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.ReferenceSource);
+    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
     }
 
     public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

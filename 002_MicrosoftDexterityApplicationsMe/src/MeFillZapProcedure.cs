@@ -58,7 +58,7 @@ public class MeFillZapProcedure : Dex.ProcedureBase {
     	// An empty array still has to be passed, because the script is invoked with an argument
     	// list.
     	var args = new Dex.Argument[0];
-    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.ReferenceSource);
+    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
     }
 
     public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

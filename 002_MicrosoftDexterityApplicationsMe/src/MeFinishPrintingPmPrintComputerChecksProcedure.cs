@@ -57,7 +57,7 @@ public class MeFinishPrintingPmPrintComputerChecksProcedure : Dex.ProcedureBase 
     public void Invoke(){
     	// Passing zero arguments has to match the procedure's empty parameter list.
     	var args = new Dex.Argument[0];
-    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.ReferenceSource);
+    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
     }
 
     public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                         PrimitiveToArgument<string>(InIntercompanyId)};
                 // Runs the script with default options. Any handlers attached through
                 // InvokeBeforeOriginal or InvokeAfterOriginal fire around this call as well.
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // still packed as argument 0, so the argument count stays at one.
                 Argument[] args = new Argument[] {
                         PrimitiveToArgument<string>(OiIntercompanyId)};
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] args = new Argument[] {
                         PrimitiveToArgument<string>(IBatch),
                         PrimitiveToArgument<string>(IBatchSource)};
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // null.
                 Argument[] args = new Argument[] {
 };
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -745,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // No parameters; the empty array still has to be passed to the script call.
                 Argument[] args = new Argument[] {
 };
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -887,7 +887,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // No parameters; an empty array is passed.
                 Argument[] args = new Argument[] {
 };
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -1029,7 +1029,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // No parameters; an empty array is passed.
                 Argument[] args = new Argument[] {
 };
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -1172,7 +1172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // A single required argument in position 0, matching the script's only parameter.
                 Argument[] args = new Argument[] {
                         PrimitiveToArgument<string>(InIntercompanyId)};
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -1324,7 +1324,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // No parameters; an empty array is passed.
                 Argument[] args = new Argument[] {
 };
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The form and procedure are looked up by name on every access, so both
                     // strings must match the dictionary names exactly.
-                    return this.root.Dictionary.Forms["meFlowObj"].Procedures["SQL_MICR_PaymentThreshold"];
+                    return root.Dictionary.Forms["meFlowObj"].Procedures["SQL_MICR_PaymentThreshold"];
                 }
             }
 
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The procedure is resolved by name through the form on every access, so a
                     // renamed dictionary procedure would fail here.
-                    return this.root.Dictionary.Forms["meFlowObj"].Procedures["SQL_MICR_UnSplitBatch"];
+                    return root.Dictionary.Forms["meFlowObj"].Procedures["SQL_MICR_UnSplitBatch"];
                 }
             }
 
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The leading underscores are part of the dictionary's procedure name and must
                     // be kept for the lookup to succeed.
-                    return this.root.Dictionary.Forms["meFlowObj"].Procedures["____Add_UserNotificationRecord"];
+                    return root.Dictionary.Forms["meFlowObj"].Procedures["____Add_UserNotificationRecord"];
                 }
             }
 
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The form name and the procedure name must both match the dictionary exactly.
-                    return this.root.Dictionary.Forms["meFlowObj"].Procedures["SQL_ME_MEM_Batch_Entity"];
+                    return root.Dictionary.Forms["meFlowObj"].Procedures["SQL_ME_MEM_Batch_Entity"];
                 }
             }
 
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The "_fn" suffix is part of the dictionary name and must be kept for the
                     // lookup to succeed.
-                    return this.root.Dictionary.Forms["meFlowObj"].Procedures["SQL_ME_PowerApproval_fn"];
+                    return root.Dictionary.Forms["meFlowObj"].Procedures["SQL_ME_PowerApproval_fn"];
                 }
             }
 
@@ -791,7 +791,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 get
                 {
                     // The form and procedure names must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["meFlowObj"].Procedures["SQL_ME_ThresholdRanges_fn"];
+                    return root.Dictionary.Forms["meFlowObj"].Procedures["SQL_ME_ThresholdRanges_fn"];
                 }
             }
 

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meFlowObj"].Functions["___SQL_PowerApproval_Registered_PORTION"];
+                    return root.Dictionary.Forms["meFlowObj"].Functions["___SQL_PowerApproval_Registered_PORTION"];
                 }
             }
             
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meFlowObj"].Functions["GetBatchGroupID"];
+                    return root.Dictionary.Forms["meFlowObj"].Functions["GetBatchGroupID"];
                 }
             }
             
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meFlowObj"].Functions["GetPaymentNumberGroupID"];
+                    return root.Dictionary.Forms["meFlowObj"].Functions["GetPaymentNumberGroupID"];
                 }
             }
             
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meFlowObj"].Functions["Mark_BatchForCancel"];
+                    return root.Dictionary.Forms["meFlowObj"].Functions["Mark_BatchForCancel"];
                 }
             }
             
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meFlowObj"].Functions["HTML_Replacements"];
+                    return root.Dictionary.Forms["meFlowObj"].Functions["HTML_Replacements"];
                 }
             }
 
@@ -778,7 +778,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meFlowObj"].Functions["MovePaymentBatch"];
+                    return root.Dictionary.Forms["meFlowObj"].Functions["MovePaymentBatch"];
                 }
             }
             
@@ -928,7 +928,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meFlowObj"].Functions["TaskEmailData"];
+                    return root.Dictionary.Forms["meFlowObj"].Functions["TaskEmailData"];
                 }
             }
 

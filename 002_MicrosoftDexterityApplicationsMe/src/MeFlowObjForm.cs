@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
-    [Dex.OriginalName("meFlowObj")]
     public partial class MeFlowObjForm : Dex.FormProxy, System.IDisposable {
 
         /// <summary>
@@ -185,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke() {
                 // This script takes no parameters, so an empty argument array is passed.
                 Dex.Argument[] args = new Dex.Argument[0];
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 
             } // End Invoke
 
@@ -289,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(MeThresholdApprovalWorkTable MeThresholdApprovalWork) {
                 Dex.Argument[] args = new Dex.Argument[1];
                 args[0] = Dex.Table.ToArgument(MeThresholdApprovalWork);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 
             } // End Invoke
 
@@ -396,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke() {
                 Dex.Argument[] args = new Dex.Argument[0];
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 
             } // End Invoke
 
@@ -502,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = PrimitiveToArgument<String>(OiBatchSource);
                 args[2] = PrimitiveToArgument<Int16>(OiCompanyId);
                 args[3] = PrimitiveToArgument<String>(OiPaymentNumber);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 
             } // End Invoke
 
@@ -631,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke([Optional] Dex.FieldReadOnly<System.Boolean> OiMmmSendEmail) {
                 Dex.Argument[] args = new Dex.Argument[1];
                 args[0] = PrimitiveToArgument<System.Boolean>(OiMmmSendEmail);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 
             } // End Invoke
 
@@ -746,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[6] = PrimitiveToArgument<String>(OiApproverUserId);
                 args[7] = PrimitiveToArgument<String>(OiPaymentNumber);
                 args[8] = PrimitiveToArgument<String>(OiReminderMessage);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 
             } // End Invoke
 
@@ -903,7 +902,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke() {
                 Dex.Argument[] args = new Dex.Argument[0];
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 
             } // End Invoke
 

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
 	using Microsoft.Dexterity.Applications;
-	using DictionaryBase = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MekormaMicrDictionary;
 	
 	
 	[OriginalName("ME")]

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// The script is looked up by form and function name on every access, so a
 					// renamed or missing dictionary function fails here at call time.
-					return MeForm.root.Dictionary.Forms["ME"].Functions["GetFileExtension"];
+					return root.Dictionary.Forms["ME"].Functions["GetFileExtension"];
 				}
 			}
         
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeForm.root.Dictionary.Forms["ME"].Functions["GetMajor"];
+					return root.Dictionary.Forms["ME"].Functions["GetMajor"];
 				}
 			}
         
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeForm.root.Dictionary.Forms["ME"].Functions["GetMinor"];
+					return root.Dictionary.Forms["ME"].Functions["GetMinor"];
 				}
 			}
         
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeForm.root.Dictionary.Forms["ME"].Functions["GetSystemDbName"];
+					return root.Dictionary.Forms["ME"].Functions["GetSystemDbName"];
 				}
 			}
         
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeForm.root.Dictionary.Forms["ME"].Functions["Table_Copy"];
+					return root.Dictionary.Forms["ME"].Functions["Table_Copy"];
 				}
 			}
         
@@ -875,7 +875,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return MeForm.root.Dictionary.Forms["ME"].Functions["GetDatabasePathName"];
+					return root.Dictionary.Forms["ME"].Functions["GetDatabasePathName"];
 				}
 			}
         

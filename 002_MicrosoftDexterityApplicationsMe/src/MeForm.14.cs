@@ -1,8 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.Constants;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.SystemItems;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -33,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// Each access resolves the form, window and field by name again. The cast
 					// assumes the dictionary field holds a value of the stated type.
-					return ((FieldWithEvents<System.Int16>)(this.RootDictionary.Forms["ME"].Windows["Table Viewer"].Fields["Product ID"]));
+					return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["ME"].Windows["Table Viewer"].Fields["Product ID"]));
 				}
 			}
   
@@ -48,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// The field is exposed as a single-select list holding a short value for each
 					// item.
-					return ((SingleSelectList<System.Int16>)(this.RootDictionary.Forms["ME"].Windows["Table Viewer"].Fields["(L) DisplayNameList"]));
+					return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["ME"].Windows["Table Viewer"].Fields["(L) DisplayNameList"]));
 				}
 			}
   
@@ -61,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((SingleSelectList<System.Int16>)(this.RootDictionary.Forms["ME"].Windows["Table Viewer"].Fields["(L) FieldList"]));
+					return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["ME"].Windows["Table Viewer"].Fields["(L) FieldList"]));
 				}
 			}
   
@@ -74,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(this.RootDictionary.Forms["ME"].Windows["Table Viewer"].Fields["(L) TablePhysName"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["ME"].Windows["Table Viewer"].Fields["(L) TablePhysName"]));
 				}
 			}
 		}
@@ -90,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <summary>
             /// Initializes a new instance of the <see cref="SystemInformationWindow"/> class.
             /// </summary>
-			protected internal SystemInformationWindow(): base(RootDictionary.Forms["ME"].Windows["System Information"])
+			protected internal SystemInformationWindow(): base(root.Dictionary.Forms["ME"].Windows["System Information"])
 			{
 			}
   
@@ -105,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// Names must match the dictionary exactly, including spacing and the "(L)"
 					// prefix on local fields.
-					return ((PushButton)(this.RootDictionary.Forms["ME"].Windows["System Information"].Fields["OK Button"]));
+					return ((PushButton)(root.Dictionary.Forms["ME"].Windows["System Information"].Fields["OK Button"]));
 				}
 			}
   
@@ -118,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((PushButton)(this.RootDictionary.Forms["ME"].Windows["System Information"].Fields["(L) Email"]));
+					return ((PushButton)(root.Dictionary.Forms["ME"].Windows["System Information"].Fields["(L) Email"]));
 				}
 			}
   
@@ -131,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(this.RootDictionary.Forms["ME"].Windows["System Information"].Fields["Text Field"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["ME"].Windows["System Information"].Fields["Text Field"]));
 				}
 			}
   
@@ -144,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((PushButton)(this.RootDictionary.Forms["ME"].Windows["System Information"].Fields["Print Button"]));
+					return ((PushButton)(root.Dictionary.Forms["ME"].Windows["System Information"].Fields["Print Button"]));
 				}
 			}
   
@@ -157,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return ((PushButton)(this.RootDictionary.Forms["ME"].Windows["System Information"].Fields["Redisplay Button"]));
+					return ((PushButton)(root.Dictionary.Forms["ME"].Windows["System Information"].Fields["Redisplay Button"]));
 				}
 			}
 		}
@@ -211,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 					// The script is looked up by name on every access rather than cached. If the
 					// dictionary has no procedure by this name, the lookup fails when the script
 					// is invoked or hooked, not when the object is constructed.
-					return this.RootDictionary.Forms["ME"].Procedures["OpenMrSQL"];
+					return root.Dictionary.Forms["ME"].Procedures["OpenMrSQL"];
 				}
 			}
 
@@ -354,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.RootDictionary.Forms["ME"].Procedures["OpenScriptDoctor"];
+					return root.Dictionary.Forms["ME"].Procedures["OpenScriptDoctor"];
 				}
 			}
 
@@ -484,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.RootDictionary.Forms["ME"].Procedures["OpenTableViewer"];
+					return root.Dictionary.Forms["ME"].Procedures["OpenTableViewer"];
 				}
 			}
 
@@ -614,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.RootDictionary.Forms["ME"].Procedures["OutPutToFile"];
+					return root.Dictionary.Forms["ME"].Procedures["OutPutToFile"];
 				}
 			}
 
@@ -787,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.RootDictionary.Forms["ME"].Procedures["SQL_ShowError"];
+					return root.Dictionary.Forms["ME"].Procedures["SQL_ShowError"];
 				}
 			}
 
@@ -956,7 +954,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.RootDictionary.Forms["ME"].Procedures["Script_UpdateEditorColor"];
+					return root.Dictionary.Forms["ME"].Procedures["Script_UpdateEditorColor"];
 				}
 			}
 
@@ -1086,7 +1084,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.RootDictionary.Forms["ME"].Procedures["Script_UpdateEditorFont"];
+					return root.Dictionary.Forms["ME"].Procedures["Script_UpdateEditorFont"];
 				}
 			}
 

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return Dictionary.Forms["ME"].Functions["CheckVersionCompatibility"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["CheckVersionCompatibility"]; }
             }
 
             [CLSCompliant(false)]
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return Dictionary.Forms["ME"].Functions["GetCompanyName"]; }
+                get { return root.Dictionary.Forms["ME"].Functions["GetCompanyName"]; }
             }
 
             [CLSCompliant(false)]

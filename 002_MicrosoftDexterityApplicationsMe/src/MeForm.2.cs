@@ -42,8 +42,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				remove { RemoveEventHandler(value); }
 			}
 
-			private ShowSqlErrorProcedure() { }
-
 			/// <summary>
 			/// Created on first read and kept for the life of the singleton, so entries added by
 			/// one caller are seen by every other caller of this procedure.

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Resolved on every access from form "ME"; the name must match the script name in
                 // the dictionary exactly or the lookup fails.
-                get { return Dictionary.Forms["ME"].Procedures["OpenOnlineHelpTopic"]; }
+                get { return root.Dictionary.Forms["ME"].Procedures["OpenOnlineHelpTopic"]; }
             }
 
             [CLSCompliant(false)]
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return Dictionary.Forms["ME"].Procedures["WebFile_Launch"]; }
+                get { return root.Dictionary.Forms["ME"].Procedures["WebFile_Launch"]; }
             }
 
             [CLSCompliant(false)]
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return Dictionary.Forms["ME"].Procedures["SeparateNameAndExtension"]; }
+                get { return root.Dictionary.Forms["ME"].Procedures["SeparateNameAndExtension"]; }
             }
 
             [CLSCompliant(false)]

@@ -9,17 +9,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public partial class GetProductVersionFunction : Microsoft.Dexterity.Bridge.FunctionBase {
             
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get {
-                    // The script is looked up by form name "ME" and function name
-                    // "Get_Product_Version" every time this property is read. Both names must
-                    // match the dictionary exactly, or the lookup fails when Invoke runs.
-                    return this.root.Dictionary.Forms["ME"].Functions["Get_Product_Version"];
-                }
-            }
-
             /// <summary>
-            /// This calls the form function Get_Product_Version and returns its string result.
+            /// This calls the form function GetProductVersion and returns its string result.
             /// IoMajor, IoMinor and IoBuild are in-out, and IProdId and IShortVersion are input
             /// only. The array has six slots: the return value plus five parameters.
             /// </summary>
@@ -41,18 +32,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Default InvokeOptions are passed. The script runs synchronously, and the return
                 // and in-out values are read back from the same array afterwards.
                 this.WrappedScript.Invoke(scriptArguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
-                if ((IoBuild.IsAnchored == false)) {
-                    // The three in-out fields are copied back only when the caller's Field is not
-                    // anchored. When it is anchored, the script is left to update it and the
+                if ((IoBuild != null) && (IoBuild.IsAnchored == false)) {
+                    // The three in-out fields are copied back only when the caller passed a Field
+                    // (an omitted one is null) and it is not anchored. When it is anchored, the script is left to update it and the
                     // scripted value is not written over it. Build, minor and major are copied
                     // back in reverse slot order (3, 2, 1), but each copy reads only its own slot,
                     // so the order does not change the result.
                     IoBuild.Value = ((System.Int16)(scriptArguments[3].Value));
                 }
-                if ((IoMinor.IsAnchored == false)) {
+                if ((IoMinor != null) && (IoMinor.IsAnchored == false)) {
                     IoMinor.Value = ((System.Int16)(scriptArguments[2].Value));
                 }
-                if ((IoMajor.IsAnchored == false)) {
+                if ((IoMajor != null) && (IoMajor.IsAnchored == false)) {
                     IoMajor.Value = ((System.Int16)(scriptArguments[1].Value));
                 }
                 // The result goes through the same IsAnchored check as the in-out fields. When
@@ -296,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The names "ME" and "HasSecurityAccess" must match the dictionary entries
                     // exactly, or the lookup fails when Invoke runs.
-                    return this.root.Dictionary.Forms["ME"].Functions["HasSecurityAccess"];
+                    return root.Dictionary.Forms["ME"].Functions["HasSecurityAccess"];
                 }
             }
             
@@ -502,7 +493,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The names "ME" and "IsAdmin" must match the dictionary entries exactly, or
                     // the lookup fails when Invoke runs.
-                    return this.root.Dictionary.Forms["ME"].Functions["IsAdmin"];
+                    return root.Dictionary.Forms["ME"].Functions["IsAdmin"];
                 }
             }
             
@@ -626,7 +617,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The names "ME" and "IsProductLoaded" must match the dictionary entries
                     // exactly, or the lookup fails when Invoke runs.
-                    return this.root.Dictionary.Forms["ME"].Functions["IsProductLoaded"];
+                    return root.Dictionary.Forms["ME"].Functions["IsProductLoaded"];
                 }
             }
             
@@ -766,7 +757,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The names "ME" and "Mode" must match the dictionary entries exactly, or the
                     // lookup fails when Invoke runs.
-                    return this.root.Dictionary.Forms["ME"].Functions["Mode"];
+                    return root.Dictionary.Forms["ME"].Functions["Mode"];
                 }
             }
             
@@ -906,7 +897,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The script is found under the form "ME" and the function "Table_Convert".
                     // These names must match the dictionary entries exactly.
-                    return this.root.Dictionary.Forms["ME"].Functions["Table_Convert"];
+                    return root.Dictionary.Forms["ME"].Functions["Table_Convert"];
                 }
             }
             

@@ -83,20 +83,20 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             private static GetDataSourceNameFunction instance;
 
             /// <summary>
-            /// Handlers attached here run before the script body, with AttachType.Pre. A handler
+            /// Handlers attached here run before the script body, with AttachType.Before. A handler
             /// can preset the return value through InvokeEventArgs.result.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             /// <summary>
-            /// Handlers attached here run after the script body, with AttachType.Post. They see the
+            /// Handlers attached here run after the script body, with AttachType.After. They see the
             /// script's result and may replace it.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -217,12 +217,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             private static GetVersionStringFunction instance;
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -365,12 +365,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             private static CheckSecurityFunction instance;
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -508,12 +508,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             private static GetDbCompanyIdFunction instance;
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -610,12 +610,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             private static HasSecurityAccessForAltWindowFunction instance;
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -738,12 +738,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             private static UserHasCompanyAccessFunction instance;
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

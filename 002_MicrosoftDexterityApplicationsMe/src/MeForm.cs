@@ -9,7 +9,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 
-using Microsoft.Dexterity.Applications.MekormaMicrDictionary.ScriptsDirectory;namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
     public partial class MeForm : FormProxy, IDisposable
     {
         public partial class GetCompanyDbNameFunction : FunctionBase

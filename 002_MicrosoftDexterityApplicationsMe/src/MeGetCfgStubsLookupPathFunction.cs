@@ -19,13 +19,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Bridge.AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
 		public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Bridge.AttachType.AfterOriginal); }
+            add { AddEventHandler(value, Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 		

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Microsoft.Dexterity.Bridge.Field<short> result = ((short)(0));
             arguments[0] = this.PrimitiveToArgument(result);
             arguments[1] = this.PrimitiveToArgument(Checkformat);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Direct);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored result is tied to a live field, so copying the slot back would overwrite
             // that binding; only a free-standing result takes the returned value.
             if ((result.IsAnchored == false)) {

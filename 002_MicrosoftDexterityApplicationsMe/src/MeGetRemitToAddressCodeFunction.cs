@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // The table goes by reference through the table converter rather than as a primitive,
             // so the script works on the caller's table buffer.
             arguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(PmPaymentWork);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Direct);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((result.IsAnchored == false)) {
                 result.Value = ((string)(arguments[0].Value));
             }

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[1] = base.PrimitiveToArgument(Key1);
             // NoEvents runs the procedure without firing the Before and After handlers registered
             // through this wrapper.
-            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.NoEvents);
+            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
             // An anchored field is bound to a live window or table field, so its value is not
             // overwritten from the argument here.
             if (!Key1.IsAnchored) { Key1.Value = (string)args[1].Value; }

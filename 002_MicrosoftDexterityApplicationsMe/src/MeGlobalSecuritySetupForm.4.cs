@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[1] = PrimitiveToArgument<bool>(FError);
 				// These procedures return nothing, so the return value is suppressed. Results come
 				// back only through the inout arguments.
-				WrappedScript.Invoke(args, InvokeOptions.SuppressReturnValue);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// The script writes the result back into args[1]; an anchored field is left alone
 				// here, and only an unanchored one takes the value copied out of the argument
 				// array.
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[1] = PrimitiveToArgument<short>(InIndex);
 				args[2] = PrimitiveToArgument<string>(InReason);
 				// All three arguments are input only, so nothing is read back after the call.
-				WrappedScript.Invoke(args, InvokeOptions.SuppressReturnValue);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				var args = new Microsoft.Dexterity.Bridge.Argument[2];
 				args[0] = PrimitiveToArgument<short>(InCompanyId);
 				args[1] = PrimitiveToArgument<short>(InIndex);
-				WrappedScript.Invoke(args, InvokeOptions.SuppressReturnValue);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// A procedure with no parameters still needs an argument array, and here it is an
 				// empty one.
 				var args = new Microsoft.Dexterity.Bridge.Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.SuppressReturnValue);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[0] = PrimitiveToArgument<short>(InCompanyId);
 				args[1] = PrimitiveToArgument<short>(IoIndex);
 				args[2] = PrimitiveToArgument<short>(InDirection);
-				WrappedScript.Invoke(args, InvokeOptions.SuppressReturnValue);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!IoIndex.IsAnchored)
 				{
 					// The procedure may change the index, for example after a move, so the new
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public void Invoke()
 			{
 				var args = new Microsoft.Dexterity.Bridge.Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.SuppressReturnValue);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{
@@ -821,7 +821,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				var args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = PrimitiveToArgument<string>(OiUserId);
-				WrappedScript.Invoke(args, InvokeOptions.SuppressReturnValue);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{

@@ -14,8 +14,6 @@ using Microsoft.Dexterity.Applications;
 
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
-using Dex = Microsoft.Dexterity.Applications.DynamicsDictionary.Functions;
-using Dyn = Microsoft.Dexterity.Bridge.Dynamics;
 using DictionaryIds = Microsoft.Dexterity.Applications.MekormaMicrDictionary;
 
 #endregion Using directives
@@ -110,7 +108,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 			add {
 				// Before-original handlers run ahead of the script and can change its writable
 				// arguments before it reads them.
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				// Removal does not take the attach type, so one handler is removed whichever event
@@ -123,7 +121,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 			add {
 				// After-original handlers run once the script has finished, so they see the final
 				// argument and return values.
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -210,7 +208,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -219,7 +217,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -440,7 +438,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -449,7 +447,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -548,7 +546,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -557,7 +555,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -661,7 +659,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -670,7 +668,7 @@ public partial class MeGlobalSecuritySetupForm : FormProxy {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);

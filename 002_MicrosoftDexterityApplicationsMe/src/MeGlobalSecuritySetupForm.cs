@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
-	[OriginalName("ME_Global_Security_Setup")]
 	public partial class MeGlobalSecuritySetupForm : FormProxy, IDisposable
 	{
 		static MeGlobalSecuritySetupForm instance = null;
@@ -18,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// Protected, so outside code reaches the form only through Instance, which keeps one proxy
 		/// per form name.
 		/// </summary>
-		protected MeGlobalSecuritySetupForm() : base(Dict.Forms["ME_Global_Security_Setup"])
+		protected MeGlobalSecuritySetupForm() : base(root.Dictionary.Forms["ME_Global_Security_Setup"])
 		{
 		}
 
@@ -54,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Takes the form out of the dictionary's form collection, so the proxy no longer
 				// refers to a registered form.
-				Dict.Forms.Remove(Dict.Forms["ME_Global_Security_Setup"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Global_Security_Setup"]);
 				Disposed_ = true;
 				// Clearing the cached instance makes the next Instance access build a new proxy
 				// instead of returning this disposed one.
@@ -123,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         /// The window is found by its dictionary name inside the form, so the form and window names
         /// here must match the ones in the dictionary.
         /// </summary>
-        protected internal MainWindow() : base(Dict.Forms["ME_Global_Security_Setup"].Windows["Main"])
+        protected internal MainWindow() : base(root.Dictionary.Forms["ME_Global_Security_Setup"].Windows["Main"])
         {
         }
 
@@ -249,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         /// Bound to the QuickPref window of the same form, so it depends on the form being present
         /// in the dictionary.
         /// </summary>
-        protected internal QuickPrefWindow() : base(Dict.Forms["ME_Global_Security_Setup"].Windows["QuickPref"])
+        protected internal QuickPrefWindow() : base(root.Dictionary.Forms["ME_Global_Security_Setup"].Windows["QuickPref"])
         {
         }
 

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				get {
 					// The script is looked up by name on every access. The form and function names
 					// must match the dictionary spelling exactly.
-					return this.root.Dictionary.Forms["ME_Global_Setup"].Functions["IsVPSActive"];
+					return root.Dictionary.Forms["ME_Global_Setup"].Functions["IsVPSActive"];
 				}
 			}
 			
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["ME_Global_Setup"].Functions["IsVPSInstalled"];
+					return root.Dictionary.Forms["ME_Global_Setup"].Functions["IsVPSInstalled"];
 				}
 			}
 			
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				get {
 					// The three leading underscores are part of the dictionary name and must stay,
 					// though the C# class and property names drop them.
-					return this.root.Dictionary.Forms["ME_Global_Setup"].Functions["___IsEnableEmailRemittance"];
+					return root.Dictionary.Forms["ME_Global_Setup"].Functions["___IsEnableEmailRemittance"];
 				}
 			}
 			

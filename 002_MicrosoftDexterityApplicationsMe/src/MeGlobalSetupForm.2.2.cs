@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // False is the starting value; the function is expected to overwrite it.
                 Dex.Field<bool> RReturn = false;
                 args[0] = PrimitiveToArgument<bool>(RReturn);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 // A field that is not anchored does not follow the script argument, so the result
                 // has to be copied back by hand; an anchored field already holds it.
                 if ((RReturn.IsAnchored == false))

@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Dex.Argument[] args = new Dex.Argument[1];
                 Dex.Field<bool> RReturn = false;
                 args[0] = PrimitiveToArgument<bool>(RReturn);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 // An unanchored field does not follow the argument, so the value is copied back
                 // from args[0].
                 if ((RReturn.IsAnchored == false))

@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[2] = PrimitiveToArgument<short>(OiDecimals);
                 
                 // Invoke function and wait for it to return.
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 
                 // Unbind parameter 'OutResult'
                 if ((RReturn.IsAnchored == false))

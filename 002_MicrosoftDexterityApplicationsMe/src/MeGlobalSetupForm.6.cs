@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Dex.Argument[] args = new Dex.Argument[1];
                 Dex.Field<bool> RReturn = false;
                 args[0] = PrimitiveToArgument<bool>(RReturn);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 // An unanchored field does not follow the argument, so the result is copied back
                 // explicitly.
                 if ((RReturn.IsAnchored == false))

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("ME_Global_Setup")]
     public partial class MeGlobalSetupForm : FormProxy, IDisposable {
         
         private FormProcedures procedures = new FormProcedures();
@@ -114,7 +113,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         
-        [OriginalNameAttribute("Setup")]
         public partial class SetupWindow : WindowProxy {
             
             protected internal SetupWindow() : 

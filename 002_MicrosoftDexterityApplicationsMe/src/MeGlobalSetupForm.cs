@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // missing field fails at run time, not at compile time. The string must match the
                 // OriginalNameAttribute above.
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) CB_WarningPresented"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) CB_WarningPresented"]));
                 }
             }
             
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The lookup goes through the same name chain as the other fields: form, then the
                 // "Archive" window, then the field name.
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) CB_DeleteArchive"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) CB_DeleteArchive"]));
                 }
             }
             
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // This is resolved fresh on each access. Keep the returned proxy only as long as
                 // the form's dictionary stays loaded.
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) OriginalWindowHeight"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) OriginalWindowHeight"]));
                 }
             }
             
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OriginalWindowWidth")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalOriginalWindowWidth {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) OriginalWindowWidth"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["(L) OriginalWindowWidth"]));
                 }
             }
             
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The cast to PushButton assumes the dictionary field is a push button. A
                     // different field type throws InvalidCastException here.
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["Process Button P"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["Process Button P"]));
                 }
             }
             
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The brackets and index are part of the dictionary name for this array
                     // element. They are not a C# indexer.
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["MICR_InformationButtons[1]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Windows))["Archive"].Fields))["MICR_InformationButtons[1]"]));
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The script is resolved by name on each use. "ME_Global_Setup" and
                     // "ValidateVPSSetting" must match the dictionary exactly.
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["ValidateVPSSetting"];
+                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["ValidateVPSSetting"];
                 }
             }
             
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The name must match the dictionary procedure "Populate_Archive_Statistics".
                     // A mismatch only shows up when Invoke runs.
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["Populate_Archive_Statistics"];
+                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["Populate_Archive_Statistics"];
                 }
             }
             
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The name must match the dictionary procedure "AddItem".
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["AddItem"];
+                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["AddItem"];
                 }
             }
             
@@ -638,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The name must match the dictionary procedure
                     // "InitializeSetupOptionsGlobals".
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["InitializeSetupOptionsGlobals"];
+                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["InitializeSetupOptionsGlobals"];
                 }
             }
             
@@ -767,7 +767,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The name must match the dictionary procedure "OpenWindow".
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["OpenWindow"];
+                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["OpenWindow"];
                 }
             }
             
@@ -896,7 +896,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The name must match the dictionary procedure "RemoveItem". The signature
                     // mirrors AddItem: the list at index 0 and the token at index 1.
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["RemoveItem"];
+                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["RemoveItem"];
                 }
             }
             
@@ -1089,7 +1089,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The leading underscores are part of the dictionary name and must stay as
                     // they are. The class name drops them.
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["____ResizeArchiveWindow"];
+                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["ME_Global_Setup"].Procedures))["____ResizeArchiveWindow"];
                 }
             }
             

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument<short>(InWindowNumber);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument<short>(InWindowNumber);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument<short>(InWindowNumber);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<bool> rReturn = false;
                 args[0] = PrimitiveToArgument<bool>(rReturn);
                 args[1] = PrimitiveToArgument<string>(IStubName);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is returned as it stands after the call. A field that is not
                 // anchored is refreshed from the argument slot, because the script's result is
                 // only reliably found there.
@@ -738,7 +738,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // unchanged.
                 Field<short> rCompToUpdateReturn = 0;
                 args[0] = PrimitiveToArgument<short>(rCompToUpdateReturn);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Follows the same read-back rule as CheckFormatInUse: only a field that is not
                 // anchored is refreshed from args[0].
                 if (!rCompToUpdateReturn.IsAnchored)

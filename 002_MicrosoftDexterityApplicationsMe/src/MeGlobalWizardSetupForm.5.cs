@@ -89,13 +89,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             private string documentation;
             
             /// <summary>
-            /// Handlers added here run before the wrapped script, with AttachType.BeforeOriginal,
+            /// Handlers added here run before the wrapped script, with AttachType.Before,
             /// and can change the result through the event args. Removal does not take an attach
             /// type, so the same handler is removed regardless of which event it was added through.
             /// </summary>
             public event IsCompanyMarkedFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event IsCompanyMarkedFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event IsSecuritySetupFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event IsSecuritySetupFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event IsSignatureUsedFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event IsSignatureUsedFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event NeedCheckFormatFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event NeedCheckFormatFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event ValidateProcessMicrLineFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before );
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event ValidateProcessMicrLineFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal );
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After );
                 }
                 remove {
                     this.RemoveEventHandler(value);

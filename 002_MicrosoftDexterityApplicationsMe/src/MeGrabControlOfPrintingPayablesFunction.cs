@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Looked up by name on every access; if the dictionary has no function of this
                 // name, the lookup fails when the wrapper is used, not when it is built.
-                return this.root.Dictionary.Functions["ME_Grab_Control_of_Printing_Payables"];
+                return root.Dictionary.Functions["ME_Grab_Control_of_Printing_Payables"];
             }
         }
         
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // Handlers added here run before the dictionary function's own body.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             
             remove {
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             add {
                 // Handlers added here run after the function's body, when the return value
                 // reflects what the body produced.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             
             remove {

@@ -60,7 +60,7 @@ public class MeIsRegisteredCanadianPayrollProcedure : Dex.ProcedureBase {
     public void Invoke(ref Dex.Field<bool> Retval){
     	var args = new Dex.Argument[1];
     	args[0] = this.PrimitiveToArgument(Retval);
-    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.ReferenceSource);
+    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
     	if(!Retval.IsAnchored){
     		// For a field that is not anchored, the result has to be read back from the argument
     		// slot.

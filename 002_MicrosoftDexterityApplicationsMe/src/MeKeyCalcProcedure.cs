@@ -69,7 +69,7 @@ public class MeKeyCalcProcedure : Dex.ProcedureBase {
     	args[6] = this.PrimitiveToArgument(IExpiration);
     	// The output field is passed too, so the procedure has a slot to write the key into.
     	args[7] = this.PrimitiveToArgument(ORegKey);
-    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.ReferenceSource);
+    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
     	if(!ORegKey.IsAnchored){
     		// The key is copied back only when the field is not anchored; an anchored field
     		// already got it from the procedure.

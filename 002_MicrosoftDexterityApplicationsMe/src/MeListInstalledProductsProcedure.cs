@@ -63,7 +63,7 @@ public class MeListInstalledProductsProcedure : Dex.ProcedureBase {
     	args[1] = this.PrimitiveToArgument(SDate);
     	args[2] = this.PrimitiveToArgument(STime);
     	// Nothing is read back because all three parameters are read-only.
-    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.ReferenceSource);
+    	this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
     }
 
     public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

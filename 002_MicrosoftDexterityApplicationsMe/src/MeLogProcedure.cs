@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			localArguments[2] = PrimitiveToArgument(String3);
 			localArguments[3] = PrimitiveToArgument(String4);
 			// No value is copied back because every parameter is in-only.
-			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 

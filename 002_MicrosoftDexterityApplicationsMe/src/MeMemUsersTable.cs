@@ -41,10 +41,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_MEM_Users"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_MEM_Users"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_MEM_Users"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_MEM_Users"];
                     }
                 }
                 return this.wrappedTable;

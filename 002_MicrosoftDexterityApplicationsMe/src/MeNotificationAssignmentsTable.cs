@@ -44,12 +44,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     if ((this.formName == null)) {
                         // Global binding, used by _Instance and by clones that were created before
                         // resolution.
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_Notification_Assignments"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Notification_Assignments"];
                     }
                     else {
                         // Form binding works against the form's own buffer, so reads and writes
                         // here do not touch the global buffer.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Notification_Assignments"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Notification_Assignments"];
                     }
                 }
                 return this.wrappedTable;

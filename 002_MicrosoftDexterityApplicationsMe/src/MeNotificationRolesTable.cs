@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // owns this table or the lookup fails.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_Notification_Roles"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_Notification_Roles"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_Notification_Roles"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_Notification_Roles"];
                     }
                 }
                 return this.wrappedTable;

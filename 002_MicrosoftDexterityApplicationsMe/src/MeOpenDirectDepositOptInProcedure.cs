@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             // The procedure takes no parameters, so the argument array is empty.
             Argument[] __args = new Argument[0];
-            WrappedScript.Invoke(__args, InvokeOptions.Default);
+            WrappedScript.Invoke(__args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             get
             {
-                return base.root.Dictionary.Procedures["ME_Payroll_Output_Earnings_Category"];
+                return root.Dictionary.Procedures["ME_Payroll_Output_Earnings_Category"];
             }
         }
 

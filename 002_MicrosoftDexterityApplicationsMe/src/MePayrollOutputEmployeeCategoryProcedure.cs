@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The name must match the dictionary procedure exactly, or the lookup fails at
                 // call time.
-                return base.root.Dictionary.Procedures["ME_Payroll_Output_Employee_Category"];
+                return root.Dictionary.Procedures["ME_Payroll_Output_Employee_Category"];
             }
         }
 

@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             get
             {
                 // Resolved by name on every use.
-                return base.root.Dictionary.Procedures["ME_Payroll_Output_Federal_Taxes_Category"];
+                return root.Dictionary.Procedures["ME_Payroll_Output_Federal_Taxes_Category"];
             }
         }
 

@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             get
             {
                 // The name must match the dictionary procedure exactly.
-                return base.root.Dictionary.Procedures["ME_Payroll_Output_Local_Taxes_Category"];
+                return root.Dictionary.Procedures["ME_Payroll_Output_Local_Taxes_Category"];
             }
         }
 

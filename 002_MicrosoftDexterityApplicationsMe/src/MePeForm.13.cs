@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // The script may rewrite any parameter, because all of them are in/out except
             // ioPdfPath, which is output only. The results are read back from args, not from the
             // Field objects that were passed in.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // An anchored Field is bound to a live window field and is left alone. Only
             // free-standing Fields receive the value the script wrote into the argument.
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             // The script may change any in/out argument, so each value is read back from args
             // after the call.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Anchored Fields are tied to window fields and are skipped. Only free Fields take the
             // script's output.

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Functions["PrintCheckToPDF"];
+                    return root.Dictionary.Forms["ME_PE"].Functions["PrintCheckToPDF"];
                 }
             }
             
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Functions["PrintCopyToPDF"];
+                    return root.Dictionary.Forms["ME_PE"].Functions["PrintCopyToPDF"];
                 }
             }
             
@@ -706,7 +706,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Functions["PrintPDF"];
+                    return root.Dictionary.Forms["ME_PE"].Functions["PrintPDF"];
                 }
             }
             

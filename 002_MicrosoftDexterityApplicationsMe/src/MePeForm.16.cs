@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     
     
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_PE")]
     public partial class MePeForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         public partial class FileArchiveRestoreFunction : Microsoft.Dexterity.Bridge.FunctionBase {

@@ -116,9 +116,9 @@ public partial class MePeForm : DexCS.FormProxy, IDisposable {
     public event InvokeEventHandler InvokeAfterOriginal {
       // This function offers only an after-original event. Handlers attached here are tied to
       // AttachType.After through FunctionBase.
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.After); }
+      add { this.AddEventHandler(value, AttachType.After); }
       // Removal goes through FunctionBase by delegate and does not name the attach type.
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     /// <summary>
@@ -136,8 +136,8 @@ public partial class MePeForm : DexCS.FormProxy, IDisposable {
         // The return value always goes in args[0], ahead of the parameters, so the array holds one
         // slot more than the parameter count.
         var RReturn = new Field<DateTime>(default(System.DateTime));
-        args[0] = ((FunctionBase)this).PrimitiveToArgument(RReturn);
-        args[1] = ((FunctionBase)this).PrimitiveToArgument(ITimeStr);
+        args[0] = this.PrimitiveToArgument(RReturn);
+        args[1] = this.PrimitiveToArgument(ITimeStr);
         this.WrappedScript.Invoke(args);
         // Only an unanchored field takes the result from the return slot. An anchored field is
         // tied to a Dexterity field and is left as the script set it.
@@ -246,16 +246,16 @@ public class ConvertTimeToStringFunction : Dexterity.Bridge.FunctionBase {
     public event InvokeEventHandler InvokeBeforeOriginal {
       // Before handlers can change the Argument instances, and the original script sees those
       // changes.
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.Before); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.Before); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     /// <summary>
     /// Raised after the original inner function is called.
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.After); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.After); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
@@ -270,8 +270,8 @@ public class ConvertTimeToStringFunction : Dexterity.Bridge.FunctionBase {
         // The return field starts out null, so a script that leaves the return slot empty gives
         // back null.
         Field<string> RReturn = (string)null;
-        args[0] = ((FunctionBase)this).PrimitiveToArgument(RReturn);
-        args[1] = ((FunctionBase)this).PrimitiveToArgument(ITime);
+        args[0] = this.PrimitiveToArgument(RReturn);
+        args[1] = this.PrimitiveToArgument(ITime);
         this.WrappedScript.Invoke(args);
         // As in the other wrappers, only an unanchored return field is filled from args[0].
         if (!RReturn.IsAnchored) {
@@ -376,16 +376,16 @@ public class FileArchivePreviewFunction : Dexterity.Bridge.FunctionBase {
     /// </para>
     /// </remarks>
     public event InvokeEventHandler InvokeBeforeOriginal {
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.Before); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.Before); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     /// <summary>
     /// Raised after the original inner function is called.
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.After); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.After); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
@@ -399,18 +399,18 @@ public class FileArchivePreviewFunction : Dexterity.Bridge.FunctionBase {
         var args = new Argument[arguments];
         // Defaults to false, so the wrapper returns false unless the script sets the return slot.
         var RReturn = new Field<bool>(false);
-        args[0] = ((FunctionBase)this).PrimitiveToArgument(RReturn);
-        args[1] = ((FunctionBase)this).PrimitiveToArgument(IFileId);
-        args[2] = ((FunctionBase)this).PrimitiveToArgument(ITypeId);
-        args[3] = ((FunctionBase)this).PrimitiveToArgument(ICaption);
-        args[4] = ((FunctionBase)this).PrimitiveToArgument(X);
-        args[5] = ((FunctionBase)this).PrimitiveToArgument(Y);
+        args[0] = this.PrimitiveToArgument(RReturn);
+        args[1] = this.PrimitiveToArgument(IFileId);
+        args[2] = this.PrimitiveToArgument(ITypeId);
+        args[3] = this.PrimitiveToArgument(ICaption);
+        args[4] = this.PrimitiveToArgument(X);
+        args[5] = this.PrimitiveToArgument(Y);
         // Optional parameters still take a fixed slot even when the caller leaves them out, so
         // every later index stays put.
-        args[6] = ((FunctionBase)this).PrimitiveToArgument(H);
-        args[7] = ((FunctionBase)this).PrimitiveToArgument(W);
-        args[8] = ((FunctionBase)this).PrimitiveToArgument(ITableName);
-        args[9] = ((FunctionBase)this).PrimitiveToArgument(IDbName);
+        args[6] = this.PrimitiveToArgument(H);
+        args[7] = this.PrimitiveToArgument(W);
+        args[8] = this.PrimitiveToArgument(ITableName);
+        args[9] = this.PrimitiveToArgument(IDbName);
         // Only the return slot is read back. All nine parameters are passed as read-only fields.
         this.WrappedScript.Invoke(args);
         if (!RReturn.IsAnchored) {
@@ -565,16 +565,16 @@ public class FileImageSizeHwFunction : Dexterity.Bridge.FunctionBase {
     /// </para>
     /// </remarks>
     public event InvokeEventHandler InvokeBeforeOriginal {
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.Before); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.Before); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     /// <summary>
     /// Raised after the original inner function is called.
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.After); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.After); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
@@ -587,13 +587,13 @@ public class FileImageSizeHwFunction : Dexterity.Bridge.FunctionBase {
         int arguments = 7;
         var args = new Argument[arguments];
         var RReturn = new Field<bool>(false);
-        args[0] = ((FunctionBase)this).PrimitiveToArgument(RReturn);
-        args[1] = ((FunctionBase)this).PrimitiveToArgument(IFileId);
-        args[2] = ((FunctionBase)this).PrimitiveToArgument(ITypeId);
-        args[3] = ((FunctionBase)this).PrimitiveToArgument(H);
-        args[4] = ((FunctionBase)this).PrimitiveToArgument(W);
-        args[5] = ((FunctionBase)this).PrimitiveToArgument(ITableName);
-        args[6] = ((FunctionBase)this).PrimitiveToArgument(IDbName);
+        args[0] = this.PrimitiveToArgument(RReturn);
+        args[1] = this.PrimitiveToArgument(IFileId);
+        args[2] = this.PrimitiveToArgument(ITypeId);
+        args[3] = this.PrimitiveToArgument(H);
+        args[4] = this.PrimitiveToArgument(W);
+        args[5] = this.PrimitiveToArgument(ITableName);
+        args[6] = this.PrimitiveToArgument(IDbName);
         // After the script runs, the in-out slots are copied back before the return value.
         this.WrappedScript.Invoke(args);
         // W sits in slot 4 and H in slot 3. Each is written back only when its field is not
@@ -777,8 +777,8 @@ public partial class GetFileInfoAndConvertFunction : Dexterity.Bridge.FunctionBa
     /// </remarks>
     public event InvokeEventHandler InvokeBeforeOriginal {
       // Handlers attached here run before the script and can change its arguments.
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.Before); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.Before); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     /// <summary>
@@ -786,8 +786,8 @@ public partial class GetFileInfoAndConvertFunction : Dexterity.Bridge.FunctionBa
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal {
       // Handlers attached here run after the script has returned.
-      add { ((FunctionBase)this).AddEventHandler(value, AttachType.After); }
-      remove { ((FunctionBase)this).RemoveEventHandler(value); }
+      add { this.AddEventHandler(value, AttachType.After); }
+      remove { this.RemoveEventHandler(value); }
     }
 
     /// <summary>
@@ -808,13 +808,13 @@ public partial class GetFileInfoAndConvertFunction : Dexterity.Bridge.FunctionBa
         int arguments = 7;
         var args = new Argument[arguments];
         var RReturn = new Field<bool>(false);
-        args[0] = ((FunctionBase)this).PrimitiveToArgument(RReturn);
-        args[1] = ((FunctionBase)this).PrimitiveToArgument(IFileName);
-        args[2] = ((FunctionBase)this).PrimitiveToArgument(OFileSize);
-        args[3] = ((FunctionBase)this).PrimitiveToArgument(OCreatedDate);
-        args[4] = ((FunctionBase)this).PrimitiveToArgument(OModifiedDate);
-        args[5] = ((FunctionBase)this).PrimitiveToArgument(OCreatedTime);
-        args[6] = ((FunctionBase)this).PrimitiveToArgument(OModifiedTime);
+        args[0] = this.PrimitiveToArgument(RReturn);
+        args[1] = this.PrimitiveToArgument(IFileName);
+        args[2] = this.PrimitiveToArgument(OFileSize);
+        args[3] = this.PrimitiveToArgument(OCreatedDate);
+        args[4] = this.PrimitiveToArgument(OModifiedDate);
+        args[5] = this.PrimitiveToArgument(OCreatedTime);
+        args[6] = this.PrimitiveToArgument(OModifiedTime);
         // Outputs are copied back in reverse slot order, from 6 down to 0. Each copy depends only
         // on its own slot, so the order has no effect on the values.
         this.WrappedScript.Invoke(args);

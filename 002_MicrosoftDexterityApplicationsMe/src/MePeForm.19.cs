@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 					// The form and script names are resolved on every access, and they must match
 					// the dictionary exactly. If they do not, the lookup fails at the time of the
 					// call, not at load.
-					return this.root.Dictionary.Forms[@"ME_PE"].Functions[@"StubDelete"];
+					return root.Dictionary.Forms[@"ME_PE"].Functions[@"StubDelete"];
 				}
 			}
 			#endregion
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"ME_PE"].Functions[@"StubExists"];
+					return root.Dictionary.Forms[@"ME_PE"].Functions[@"StubExists"];
 				}
 			}
 			#endregion
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"ME_PE"].Functions[@"StubRestore"];
+					return root.Dictionary.Forms[@"ME_PE"].Functions[@"StubRestore"];
 				}
 			}
 			#endregion
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"ME_PE"].Functions[@"StubSave"];
+					return root.Dictionary.Forms[@"ME_PE"].Functions[@"StubSave"];
 				}
 			}
 			#endregion
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms[@"ME_PE"].Functions[@"WebClient_PDF_Display"];
+					return root.Dictionary.Forms[@"ME_PE"].Functions[@"WebClient_PDF_Display"];
 				}
 			}
 			#endregion
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				get {
 					// The dictionary name spells UK in upper case, which differs from the class
 					// name. The lookup string must keep that exact casing.
-					return this.root.Dictionary.Forms[@"ME_PE"].Functions[@"FormatUKDate"];
+					return root.Dictionary.Forms[@"ME_PE"].Functions[@"FormatUKDate"];
 				}
 			}
 			#endregion

@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(PmPaymentApplyWorkTable PmPaymentApplyWork) {
                 Argument[] args = new Argument[1];
                 args[0] = Table.ToArgument(PmPaymentApplyWork);
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(MeSignatureSetupTable MeSignatureSetup) {
                 Argument[] args = new Argument[1];
                 args[0] = Table.ToArgument(MeSignatureSetup);
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] args = new Argument[2];
                 args[0] = base.PrimitiveToArgument(INumLines);
                 args[1] = Table.ToArgument(McCurrencySetp);
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(PmPaymentWorkTable PmPaymentWork) {
                 Argument[] args = new Argument[1];
                 args[0] = Table.ToArgument(PmPaymentWork);
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -872,7 +872,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = base.PrimitiveToArgument(IoReceiptNum);
                 args[1] = base.PrimitiveToArgument(IoDesc);
                 args[2] = base.PrimitiveToArgument(IoFirstLine);
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // This copy-back is skipped for an anchored field. The cast expects the script to
                 // leave a bool in slot 2, and a null or a value of another type there throws
                 // InvalidCastException.
@@ -1085,7 +1085,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(FieldReadOnly<decimal> INoteIndex) {
                 Argument[] args = new Argument[1];
                 args[0] = base.PrimitiveToArgument(INoteIndex);
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>

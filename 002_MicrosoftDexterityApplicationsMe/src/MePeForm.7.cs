@@ -907,10 +907,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
         public partial class UprReprintProcedure : ProcedureBase 
         {
-            private static UprReprintProcedure instance;
-            private Dictionary<string, string> userProperties;
-
-            private string documentation;
 
             /// <summary>
             /// Before handlers run ahead of the reprint procedure.

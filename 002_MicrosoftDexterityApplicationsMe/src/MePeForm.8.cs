@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// Wraps the UPR_Reprint procedure on the ME_PE form. Only an after-original hook is
 		/// offered here, so handlers see the procedure's arguments once the procedure has run.
 		/// </summary>
-		public class UprReprintProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+		public partial class UprReprintProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
 		{
 			private static UprReprintProcedure instance;
 			

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
-    [OriginalNameAttribute("ME_PE")]
     public partial class MePeForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         public partial class MeEmployeeNoteProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -81,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Print_Voucher_Note"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Print_Voucher_Note"];
                 }
             }
             
@@ -200,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Vendor_Note"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Vendor_Note"];
                 }
             }
             
@@ -302,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["OpenConfiguratorFromDb"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["OpenConfiguratorFromDb"];
                 }
             }
             
@@ -439,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["SetCredentials"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["SetCredentials"];
                 }
             }
             
@@ -541,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Threshold_Signatures"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Output_Threshold_Signatures"];
                 }
             }
             
@@ -699,7 +698,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Threshold_Signatures"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["ME_Payroll_Output_Threshold_Signatures"];
                 }
             }
             
@@ -821,7 +820,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_PE"].Procedures["SignatureBasedOn_PrintSignaturesWhen"];
+                    return root.Dictionary.Forms["ME_PE"].Procedures["SignatureBasedOn_PrintSignaturesWhen"];
                 }
             }
             

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using Microsoft.Dexterity.Bridge;
 
     
-    [OriginalName("ME_PE")]
     public partial class MePeForm : FormProxy, IDisposable
     {
         private static MePeForm instance;
@@ -179,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // BeforeOriginal handlers run before the form's own script and AfterOriginal
                     // ones after it; removal does not need to know which way a handler was
                     // attached.
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -191,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -316,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -328,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -426,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -438,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -673,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -685,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -911,7 +910,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -923,7 +922,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1157,7 +1156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1169,7 +1168,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

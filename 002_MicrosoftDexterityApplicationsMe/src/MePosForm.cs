@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // dispose managed resources
                     // Some windows hold various other dictionary things that could produce memory leaks unless we UnLoad this window.
                 // This includes any save/recall actions on the toolbar.
-                Dictionary.Forms.Remove(Dictionary.Forms["ME_POS"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_POS"]);
                 // set the flag
                 Disposed_ = true;
                 // Clearing the cache makes the next read of Instance build a new wrapper instead
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         /// <summary>
         /// Protected constructor. To get a usable instance, use Instance instead.
         /// </summary>
-        protected MePosForm() : base(Dictionary.Forms["ME_POS"])
+        protected MePosForm() : base(root.Dictionary.Forms["ME_POS"])
         {
         }  
         #endregion
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 add
                 {
                     // Internal attachment runs the handler before the script's own code.
-                    AddEventHandler(value, AttachType.Internal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // Append attachment runs the handler after the script's own code, so it sees
                     // the values the script produced.
-                    AddEventHandler(value, AttachType.Append);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The script is looked up by name on every access, so a rename in the dictionary
                 // fails at call time, not at load time.
-                get { return MePosForm.Dictionary.Forms["ME_POS"].Procedures["CheckForPONumber"]; }
+                get { return root.Dictionary.Forms["ME_POS"].Procedures["CheckForPONumber"]; }
             }
 
             
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Internal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Append);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             #region ' Properties '
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return MePosForm.Dictionary.Forms["ME_POS"].Procedures["GetPMPaymentWORK"]; }
+                get { return root.Dictionary.Forms["ME_POS"].Procedures["GetPMPaymentWORK"]; }
             }
 
             
@@ -629,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Internal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -643,7 +643,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Append);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             #region ' Properties '
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
-                get { return MePosForm.Dictionary.Forms["ME_POS"].Procedures["SignatureBasedOnPO"]; }
+                get { return root.Dictionary.Forms["ME_POS"].Procedures["SignatureBasedOnPO"]; }
             }
 
             
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.Internal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -883,7 +883,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.Append);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -912,7 +912,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Unlike the procedures, this wrapper resolves from the form's Functions
                 // collection.
-                get { return MePosForm.Dictionary.Forms["ME_POS"].Functions["PrintBasedOnThreshold"]; }
+                get { return root.Dictionary.Forms["ME_POS"].Functions["PrintBasedOnThreshold"]; }
             }
             /// <summary>
             /// Instance property which will retrieve a singleton instance. 

@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((object)formName == null)
                     {
-                        wrappedTable = this.root.Dictionary.Tables["ME_PowerApproval_Email"];
+                        wrappedTable = root.Dictionary.Tables["ME_PowerApproval_Email"];
                     }
                     else
                     {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["ME_PowerApproval_Email"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_PowerApproval_Email"];
                     }
                 }
                 return wrappedTable;

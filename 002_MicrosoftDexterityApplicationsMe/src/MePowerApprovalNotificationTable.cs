@@ -60,11 +60,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// Looked up once; after that the cached table is always returned.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["ME_PowerApproval_Notification"];
+						this.wrappedTable = root.Dictionary.Tables["ME_PowerApproval_Notification"];
 					}
 					else {
 						// An unknown formName fails here when a field is first read.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_PowerApproval_Notification"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_PowerApproval_Notification"];
 					}
 				}
 				return this.wrappedTable;

@@ -42,10 +42,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ME_PowerApps_Setup_EXT"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_PowerApps_Setup_EXT"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_PowerApps_Setup_EXT"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_PowerApps_Setup_EXT"];
                     }
                 }
                 return this.wrappedTable;

@@ -55,11 +55,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// Resolved once and cached for the life of this object.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["ME_PowerApps_Setup"];
+						this.wrappedTable = root.Dictionary.Tables["ME_PowerApps_Setup"];
 					}
 					else {
 						// An unknown formName fails here on first field access.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_PowerApps_Setup"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_PowerApps_Setup"];
 					}
 				}
 				return this.wrappedTable;

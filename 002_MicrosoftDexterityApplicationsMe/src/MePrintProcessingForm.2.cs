@@ -1,4 +1,4 @@
-using Application.Dynamics;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;

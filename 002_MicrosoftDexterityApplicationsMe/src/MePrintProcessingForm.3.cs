@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			private string documentation;
 			public string Documentation { get { if (documentation == null) { documentation = ""; } return documentation; } }
 			
-			public class InvokeEventArgs : ProcedureEventArgs
+			public partial class InvokeEventArgs : ProcedureEventArgs
 			{
 				private string _ICheckbookId;
 				private MeCheckSetupTable _MeCheckSetup;

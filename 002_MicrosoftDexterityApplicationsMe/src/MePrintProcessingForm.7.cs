@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("ME_PrintProcessing")]
     public partial class MePrintProcessingForm : FormProxy, IDisposable {
         
         public partial class RedisplayFunction : FunctionBase {

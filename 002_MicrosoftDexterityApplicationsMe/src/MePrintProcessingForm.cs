@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Handlers added here run before the procedure's own script.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 // Removal passes only the delegate, not the attach type it was added with.
                 remove { base.RemoveEventHandler(value); }
             }
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Handlers added here run once the procedure's own script has completed.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 

@@ -776,7 +776,7 @@ using System;
 				/// </summary>
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.BeforeOriginalScript);
+						this.AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -789,7 +789,7 @@ using System;
 				/// </summary>
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.AfterOriginalScript);
+						this.AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -887,7 +887,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.BeforeOriginalScript);
+						this.AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -896,7 +896,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.AfterOriginalScript);
+						this.AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -999,7 +999,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.BeforeOriginalScript);
+						this.AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -1008,7 +1008,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.AfterOriginalScript);
+						this.AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -1098,7 +1098,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.BeforeOriginalScript);
+						this.AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -1107,7 +1107,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.AfterOriginalScript);
+						this.AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -1211,7 +1211,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.BeforeOriginalScript);
+						this.AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -1220,7 +1220,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.AfterOriginalScript);
+						this.AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -1397,7 +1397,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeBeforeOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.BeforeOriginalScript);
+						this.AddEventHandler(value, AttachType.Before);
 					}
 					remove {
 						this.RemoveEventHandler(value);
@@ -1406,7 +1406,7 @@ using System;
 			
 				public event InvokeEventHandler InvokeAfterOriginal {
 					add {
-						this.AddEventHandler(value, AttachType.AfterOriginalScript);
+						this.AddEventHandler(value, AttachType.After);
 					}
 					remove {
 						this.RemoveEventHandler(value);

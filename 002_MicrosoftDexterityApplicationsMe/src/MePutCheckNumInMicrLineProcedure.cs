@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			__args[0] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckSetupTable.ToArgument(MeCheckSetup);
 			__args[1] = PrimitiveToArgument(Strhold);
 			__args[2] = PrimitiveToArgument(CheckNo);
-			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Strhold is the only in-out value, so it alone is copied back, and only when the
 			// field is not anchored to a live form or table field.
 			if (!Strhold.IsAnchored)Strhold.Value = (string)__args[1].Value;

@@ -45,11 +45,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((object)formName == null)
                     {
-                        wrappedTable = this.root.Dictionary.Tables["ME_QuickRejectReason"];
+                        wrappedTable = root.Dictionary.Tables["ME_QuickRejectReason"];
                     }
                     else
                     {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["ME_QuickRejectReason"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_QuickRejectReason"];
                     }
                 }
                 return wrappedTable;

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The lookup is by exact procedure name, so renaming it in the dictionary breaks
                 // this wrapper at run time, not at compile time.
-                return this.root.Dictionary.Procedures["ME_Refresh_PM_Menu"];
+                return root.Dictionary.Procedures["ME_Refresh_PM_Menu"];
             }
         }
 

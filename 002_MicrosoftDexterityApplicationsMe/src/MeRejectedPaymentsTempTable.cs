@@ -72,12 +72,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// first read.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["ME_RejectedPayments_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["ME_RejectedPayments_TEMP"];
 					}
 					else {
 						// A formName that is not a form in the dictionary fails here, on first
 						// field access rather than at construction.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_RejectedPayments_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_RejectedPayments_TEMP"];
 					}
 				}
 				return this.wrappedTable;

@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             Argument[] __args = new Argument[1];
             __args[0] = PrimitiveToArgument(NProcessId);
-            WrappedScript.Invoke(__args, InvokeOptions.Default);
+            WrappedScript.Invoke(__args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

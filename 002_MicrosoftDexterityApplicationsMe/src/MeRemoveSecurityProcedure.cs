@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> ProductId) {
 			var __args = new Microsoft.Dexterity.Bridge.Argument[1];
 			__args[0] = PrimitiveToArgument(ProductId);
-			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			__args[1] = PrimitiveToArgument(IOldColumnName);
 			__args[2] = PrimitiveToArgument(INewlColumnName);
 			__args[3] = PrimitiveToArgument(IDbName);
-			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

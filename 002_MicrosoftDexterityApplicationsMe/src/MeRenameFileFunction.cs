@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Base;
-using Microsoft.Dexterity.Data;
 using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {

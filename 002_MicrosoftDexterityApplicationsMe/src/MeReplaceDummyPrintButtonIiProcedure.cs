@@ -53,14 +53,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// Positions matter: index 1 is the amount and index 2 the short, and the copy-back lines
 		/// below depend on those indexes.
 		/// </summary>
-		public void Invoke(Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable BatchHeaders, ref Microsoft.Dexterity.Bridge.Field<decimal> Highamount, ref Microsoft.Dexterity.Bridge.Field<short> IMulticurrency, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable MeSignatureSetup, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> ICheckMlc) {
+		public void Invoke(Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable BatchHeaders, ref Microsoft.Dexterity.Bridge.Field<decimal> Highamount, ref Microsoft.Dexterity.Bridge.Field<short> IMulticurrency, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable MeSignatureSetup, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> ICheckMlc) {
 			var __args = new Microsoft.Dexterity.Bridge.Argument[5];
-			__args[0] = Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable.ToArgument(BatchHeaders);
+			__args[0] = Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable.ToArgument(BatchHeaders);
 			__args[1] = PrimitiveToArgument(Highamount);
 			__args[2] = PrimitiveToArgument(IMulticurrency);
 			__args[3] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable.ToArgument(MeSignatureSetup);
 			__args[4] = PrimitiveToArgument(ICheckMlc);
-			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Each ref field is written back only if not anchored; an anchored field is bound to
 			// live storage already, so writing it here would be redundant.
 			if (!IMulticurrency.IsAnchored)IMulticurrency.Value = (short)__args[2].Value;
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// Plain value overload: wraps both refs as fields, calls through, then unwraps the results
 		/// in the same order.
 		/// </summary>
-		public void Invoke(Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable BatchHeaders, ref decimal Highamount, ref short IMulticurrency, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable MeSignatureSetup, bool ICheckMlc) {
+		public void Invoke(Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable BatchHeaders, ref decimal Highamount, ref short IMulticurrency, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable MeSignatureSetup, bool ICheckMlc) {
 			var __arg_Highamount = (Microsoft.Dexterity.Bridge.Field<decimal>)Highamount;
 			var __arg_IMulticurrency = (Microsoft.Dexterity.Bridge.Field<short>)IMulticurrency;
 			Invoke(BatchHeaders, ref __arg_Highamount, ref __arg_IMulticurrency, MeSignatureSetup, (Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)ICheckMlc);
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		}
 
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-			private Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable _BatchHeaders;
+			private Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable _BatchHeaders;
 			private decimal _Highamount;
 			private short _IMulticurrency;
 			private Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable _MeSignatureSetup;
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : base(args)
 			{
-				_BatchHeaders = Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[0].Value);
+				_BatchHeaders = Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[0].Value);
 				// ChangeType to decimal keeps the currency value's precision.
 				_Highamount = (decimal)System.Convert.ChangeType(args[1].Value, typeof(decimal));
 				_IMulticurrency = (short)System.Convert.ChangeType(args[2].Value, typeof(short));
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// <summary>
 			/// Unlike the other wrappers, the batch table here is exposed as input, not inout.
 			/// </summary>
-			public virtual Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable inParam1 { get { return _BatchHeaders; } }
+			public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable inParam1 { get { return _BatchHeaders; } }
 			/// <summary>
 			/// Setters write into the argument array, so before-handlers can change what the script
 			/// gets and after-handlers what the caller gets back.

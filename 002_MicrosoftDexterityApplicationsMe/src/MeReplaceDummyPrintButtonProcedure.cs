@@ -52,18 +52,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// No value is copied back after the call; any change the script makes reaches the caller
 		/// only through the table buffers.
 		/// </summary>
-		public void Invoke(Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable BatchHeaders, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckSetupTable MeCheckSetup, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable MeSignatureSetup, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> ICheckMlc) {
+		public void Invoke(Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable BatchHeaders, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckSetupTable MeCheckSetup, Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable MeSignatureSetup, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> ICheckMlc) {
 			var __args = new Microsoft.Dexterity.Bridge.Argument[4];
-			__args[0] = Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable.ToArgument(BatchHeaders);
+			__args[0] = Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable.ToArgument(BatchHeaders);
 			__args[1] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckSetupTable.ToArgument(MeCheckSetup);
 			__args[2] = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable.ToArgument(MeSignatureSetup);
 			// The flag is the only primitive argument and is read only.
 			__args[3] = PrimitiveToArgument(ICheckMlc);
-			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-			private Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable _BatchHeaders;
+			private Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable _BatchHeaders;
 			private Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckSetupTable _MeCheckSetup;
 			private Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable _MeSignatureSetup;
 			private bool _ICheckMlc;
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Each table is cloned, so a handler works on its own copy and does not move the
 				// caller's buffer position.
-				_BatchHeaders = Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[0].Value);
+				_BatchHeaders = Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[0].Value);
 				_MeCheckSetup = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckSetupTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[1].Value);
 				_MeSignatureSetup = Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[2].Value);
 				_ICheckMlc = (bool)System.Convert.ChangeType(args[3].Value, typeof(bool));
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// These are named inout but expose only getters; the clone returned here is the
 			/// handler's copy.
 			/// </summary>
-			public virtual Microsoft.Dexterity.Applications.Dynamics.BatchHeadersTable inoutParam1 { get { return _BatchHeaders; } }
+			public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable inoutParam1 { get { return _BatchHeaders; } }
 			public virtual Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeCheckSetupTable inoutParam2 { get { return _MeCheckSetup; } }
 			public virtual Microsoft.Dexterity.Applications.MekormaMicrDictionary.MeSignatureSetupTable inoutParam3 { get { return _MeSignatureSetup; } }
 			/// <summary>

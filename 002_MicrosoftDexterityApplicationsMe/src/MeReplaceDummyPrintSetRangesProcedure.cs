@@ -49,35 +49,35 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			h(this, new InvokeEventArgs(args));
 		}
 
-		public void Invoke(Microsoft.Dexterity.Applications.Dynamics.PmPaymentWorkTable PmPaymentWork, ref Microsoft.Dexterity.Bridge.Field<short> LNmbrPerBody) {
+		public void Invoke(Microsoft.Dexterity.Applications.DynamicsDictionary.PmPaymentWorkTable PmPaymentWork, ref Microsoft.Dexterity.Bridge.Field<short> LNmbrPerBody) {
 			var __args = new Microsoft.Dexterity.Bridge.Argument[2];
-			__args[0] = Microsoft.Dexterity.Applications.Dynamics.PmPaymentWorkTable.ToArgument(PmPaymentWork);
+			__args[0] = Microsoft.Dexterity.Applications.DynamicsDictionary.PmPaymentWorkTable.ToArgument(PmPaymentWork);
 			__args[1] = PrimitiveToArgument(LNmbrPerBody);
-			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Only the short is copied back, and only when the field is not anchored.
 			if (!LNmbrPerBody.IsAnchored)LNmbrPerBody.Value = (short)__args[1].Value;
 		}
 		/// <summary>
 		/// Plain value overload that wraps the ref short as a field and unwraps it after the call.
 		/// </summary>
-		public void Invoke(Microsoft.Dexterity.Applications.Dynamics.PmPaymentWorkTable PmPaymentWork, ref short LNmbrPerBody) {
+		public void Invoke(Microsoft.Dexterity.Applications.DynamicsDictionary.PmPaymentWorkTable PmPaymentWork, ref short LNmbrPerBody) {
 			var __arg_LNmbrPerBody = (Microsoft.Dexterity.Bridge.Field<short>)LNmbrPerBody;
 			Invoke(PmPaymentWork, ref __arg_LNmbrPerBody);
 			LNmbrPerBody = (short)__arg_LNmbrPerBody;
 		}
 
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-			private Microsoft.Dexterity.Applications.Dynamics.PmPaymentWorkTable _PmPaymentWork;
+			private Microsoft.Dexterity.Applications.DynamicsDictionary.PmPaymentWorkTable _PmPaymentWork;
 			private short _LNmbrPerBody;
 
 			internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : base(args)
 			{
 				// Cloned table buffer, separate from the caller's.
-				_PmPaymentWork = Microsoft.Dexterity.Applications.Dynamics.PmPaymentWorkTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[0].Value);
+				_PmPaymentWork = Microsoft.Dexterity.Applications.DynamicsDictionary.PmPaymentWorkTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[0].Value);
 				_LNmbrPerBody = (short)System.Convert.ChangeType(args[1].Value, typeof(short));
 			}
 
-			public virtual Microsoft.Dexterity.Applications.Dynamics.PmPaymentWorkTable inoutParam1 { get { return _PmPaymentWork; } }
+			public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.PmPaymentWorkTable inoutParam1 { get { return _PmPaymentWork; } }
 			/// <summary>
 			/// Writing this updates argument 1 directly, so a handler's value replaces the one
 			/// passed in or returned.

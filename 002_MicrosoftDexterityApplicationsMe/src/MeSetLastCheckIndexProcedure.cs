@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return base.root.Dictionary.Procedures["ME_Set_Last_Check_Index"];
+                return root.Dictionary.Procedures["ME_Set_Last_Check_Index"];
             }
         }
         

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 argumentsArray[5] = PrimitiveToArgument(ICompId);
                 // Before and after handlers attached to this function run around this call, and
                 // they may rewrite the return slot or out arguments through the event args.
-                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.None);
                 // Out values are copied from the argument array only into fields that are not
                 // anchored, so an anchored field keeps the value the script gave it.
                 if ( ! OAttachmentId.IsAnchored)
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 argumentsArray[4] = PrimitiveToArgument(IFilePath);
                 argumentsArray[5] = PrimitiveToArgument(ITargetDb);
                 argumentsArray[6] = PrimitiveToArgument(IoConnection);
-                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.None);
                 // The connection is an in-out argument, so the script's value is copied back
                 // unless the field is anchored.
                 if ( ! IoConnection.IsAnchored)
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 argumentsArray[1] = PrimitiveToArgument(InFileName);
                 argumentsArray[2] = PrimitiveToArgument(InDb);
                 argumentsArray[3] = PrimitiveToArgument(OiIncludeSystemLevel);
-                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.None);
                 // Only the result is copied back, because the inputs of this function are
                 // read-only fields.
                 if ( ! result.IsAnchored)
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 argumentsArray[3] = PrimitiveToArgument(IFileName);
                 argumentsArray[4] = PrimitiveToArgument(IFilePath);
                 argumentsArray[5] = PrimitiveToArgument(IDbName);
-                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.None);
                 // The result is copied back only when its field is not anchored.
                 if ( ! result.IsAnchored)
                 {
@@ -932,7 +932,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 argumentsArray[1] = PrimitiveToArgument(BusinessObjectKey);
                 argumentsArray[2] = PrimitiveToArgument(PathAndFile);
                 argumentsArray[3] = PrimitiveToArgument(ProxyPathAndFile);
-                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentsArray, InvokeOptions.None);
                 // The returned attachment id is read from slot 0 only when the field is not
                 // anchored.
                 if ( ! result.IsAnchored)

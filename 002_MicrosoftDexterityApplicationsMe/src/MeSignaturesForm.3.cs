@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[1] = PrimitiveToArgument(AttachmentId);
 				args[2] = PrimitiveToArgument(PathAndFile);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// A script can write its return value into args[0]; copy it back only when the
 				// field is not bound to a Dexterity field, since an anchored field already carries
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[4] = PrimitiveToArgument(SequenceNumber);
 				args[5] = PrimitiveToArgument(FEmailAllowAttachmments);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) result.Value = (short)args[0].Value;
 				
@@ -519,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[3] = PrimitiveToArgument(ISequenceNumber);
 				args[4] = PrimitiveToArgument(IEmailAllowAttachments);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) result.Value = (short)args[0].Value;
 				
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[2] = PrimitiveToArgument(InAttachmentId);
 				args[3] = PrimitiveToArgument(InCompId);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) result.Value = (short)args[0].Value;
 				
@@ -890,7 +890,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[2] = PrimitiveToArgument(IFileName);
 				args[3] = PrimitiveToArgument<string>(IoAttachmentId);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// The attachment id is copied back before the result; both are skipped when the
 				// field is anchored, since it then already holds the script's value.

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[2] = PrimitiveToArgument(IFileName);
                 arguments[3] = PrimitiveToArgument(IDataFolder);
 
-                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.None);
 
                 // An anchored field is bound to a live field and already carries the result, so it
                 // is only copied from the argument when unanchored.
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[2] = PrimitiveToArgument(InAttachmentType);
                 arguments[3] = PrimitiveToArgument(IDbName);
 
-                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.None);
 
                 // Copy the result out of slot 0 only when the field is not anchored to a live
                 // field.
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[0] = PrimitiveToArgument(returnValue);
                 arguments[1] = PrimitiveToArgument(InBusinessType);
 
-                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.None);
 
                 if (!returnValue.IsAnchored) returnValue.Value = (string)arguments[0].Value;
 
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Dynamics.Field<string> returnValue = (string)null;
                 arguments[0] = PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.None);
 
                 if (!returnValue.IsAnchored) returnValue.Value = (string)arguments[0].Value;
 
@@ -682,7 +682,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[1] = PrimitiveToArgument(IFileName);
                 arguments[2] = PrimitiveToArgument(IBusObjType);
 
-                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.None);
 
                 // The cast assumes the script returned a boolean in slot 0; an unexpected type
                 // would throw here.
@@ -855,7 +855,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[4] = PrimitiveToArgument(OVerbose);
                 arguments[5] = PrimitiveToArgument(ICompId);
 
-                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Dynamics.InvokeOptions.None);
 
                 // The out value is copied back before the return value so both reflect what the
                 // script wrote; an anchored field already holds the script's value, so it is only

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The form and function names are looked up by string on every access. They must
                 // match the dictionary exactly, or the lookup fails when the script is first used.
-                get { return Dictionary.Forms["ME_Signatures"].Functions["Exists2"]; }
+                get { return root.Dictionary.Forms["ME_Signatures"].Functions["Exists2"]; }
             }
             #region Helper
             [CLSCompliant(false)]
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             private ImageExistsFunction() { }
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["ME_Signatures"].Functions["ImageExists"]; }
+                get { return root.Dictionary.Forms["ME_Signatures"].Functions["ImageExists"]; }
             }
             #region Helper
             [CLSCompliant(false)]
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             private ImageEvaluationOnUpgradeFunction() { }
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["ME_Signatures"].Functions["ImageEvaluationOnUpgrade"]; }
+                get { return root.Dictionary.Forms["ME_Signatures"].Functions["ImageEvaluationOnUpgrade"]; }
             }
             #region Helper
             [CLSCompliant(false)]
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             private ImageNameExistsFunction() { }
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["ME_Signatures"].Functions["ImageNameExists"]; }
+                get { return root.Dictionary.Forms["ME_Signatures"].Functions["ImageNameExists"]; }
             }
             #region Helper
             [CLSCompliant(false)]
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             private CopyImageToCompanyFunction() { }
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["ME_Signatures"].Functions["CopyImageToCompany"]; }
+                get { return root.Dictionary.Forms["ME_Signatures"].Functions["CopyImageToCompany"]; }
             }
             #region Helper
             [CLSCompliant(false)]

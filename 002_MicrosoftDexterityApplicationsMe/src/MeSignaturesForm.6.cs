@@ -5,7 +5,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	using System.Runtime.InteropServices;
 	using System.Security.Permissions;
 	using Microsoft.Dexterity.Applications;
-	using Microsoft.Dexterity.Applications.Dynamics;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	using Microsoft.Dexterity.Bridge;
 	
 	

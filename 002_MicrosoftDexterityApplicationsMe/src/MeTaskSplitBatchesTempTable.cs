@@ -59,11 +59,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// Lookup happens once; the cached table is returned from then on.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["ME_TaskSplitBatches_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["ME_TaskSplitBatches_TEMP"];
 					}
 					else {
 						// Fails on first field access if the form is not in the dictionary.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_TaskSplitBatches_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_TaskSplitBatches_TEMP"];
 					}
 				}
 				return this.wrappedTable;

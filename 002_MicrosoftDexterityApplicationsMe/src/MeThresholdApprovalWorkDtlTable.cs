@@ -44,11 +44,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((object)formName == null)
                     {
-                        wrappedTable = this.root.Dictionary.Tables["ME_Threshold_Approval_WORK_DTL"];
+                        wrappedTable = root.Dictionary.Tables["ME_Threshold_Approval_WORK_DTL"];
                     }
                     else
                     {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["ME_Threshold_Approval_WORK_DTL"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ME_Threshold_Approval_WORK_DTL"];
                     }
                 }
                 return wrappedTable;

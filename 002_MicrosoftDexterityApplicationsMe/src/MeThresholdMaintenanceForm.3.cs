@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The form and function are looked up by name on every access. A renamed
                     // dictionary resource fails here at call time, not at build time.
-                    return (Script)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllTaskIDsAreAssignedToAllCompanies"];
+                    return (Script)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllTaskIDsAreAssignedToAllCompanies"];
                 }
             }
 
@@ -189,11 +189,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 /// </summary>
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue)
                 {
-                    // Convert.ChangeType throws if a slot holds a value that cannot become the
+                    // System.Convert.ChangeType throws if a slot holds a value that cannot become the
                     // target type.
-                    this._OutResult = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
-                    this._InThresholdId = (string)Convert.ChangeType(args[0].Value, typeof(string));
-                    this._OoFirstBadTaskId = (string)Convert.ChangeType(args[1].Value, typeof(string));
+                    this._OutResult = (bool)System.Convert.ChangeType(returnValue.Value, typeof(bool));
+                    this._InThresholdId = (string)System.Convert.ChangeType(args[0].Value, typeof(string));
+                    this._OoFirstBadTaskId = (string)System.Convert.ChangeType(args[1].Value, typeof(string));
                 }
 
                 public virtual bool result
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (Script)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllTaskIDsAreAssignedToSelectedCompany"];
+                    return (Script)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllTaskIDsAreAssignedToSelectedCompany"];
                 }
             }
 
@@ -384,12 +384,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 /// </summary>
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue)
                 {
-                    this._OutResult = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
-                    this._InThresholdId = (string)Convert.ChangeType(args[0].Value, typeof(string));
+                    this._OutResult = (bool)System.Convert.ChangeType(returnValue.Value, typeof(bool));
+                    this._InThresholdId = (string)System.Convert.ChangeType(args[0].Value, typeof(string));
                     // If the company was not supplied, the conversion to short depends on what the
                     // slot holds, and ChangeType throws on a null value for a value type.
-                    this._OiCompanyId = (short)Convert.ChangeType(args[1].Value, typeof(short));
-                    this._OoFirstUnassignedTaskId = (string)Convert.ChangeType(args[2].Value, typeof(string));
+                    this._OiCompanyId = (short)System.Convert.ChangeType(args[1].Value, typeof(short));
+                    this._OoFirstUnassignedTaskId = (string)System.Convert.ChangeType(args[2].Value, typeof(string));
                 }
 
                 public virtual bool result
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (Script)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllUserSignaturesAssignedToAllCompanies"];
+                    return (Script)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllUserSignaturesAssignedToAllCompanies"];
                 }
             }
 
@@ -576,9 +576,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 /// </summary>
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue)
                 {
-                    this._OutResult = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
-                    this._InThresholdId = (string)Convert.ChangeType(args[0].Value, typeof(string));
-                    this._OoFirstBadSignature = (string)Convert.ChangeType(args[1].Value, typeof(string));
+                    this._OutResult = (bool)System.Convert.ChangeType(returnValue.Value, typeof(bool));
+                    this._InThresholdId = (string)System.Convert.ChangeType(args[0].Value, typeof(string));
+                    this._OoFirstBadSignature = (string)System.Convert.ChangeType(args[1].Value, typeof(string));
                 }
 
                 public virtual bool result
@@ -659,7 +659,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return (Script)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllUserSignaturesAssignedToSelectedCompany"];
+                    return (Script)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["AllUserSignaturesAssignedToSelectedCompany"];
                 }
             }
 
@@ -764,10 +764,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 /// </summary>
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue)
                 {
-                    this._OutResult = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
-                    this._InThresholdId = (string)Convert.ChangeType(args[0].Value, typeof(string));
-                    this._OiCompanyId = (short)Convert.ChangeType(args[1].Value, typeof(short));
-                    this._OoFirstBadSignature = (string)Convert.ChangeType(args[2].Value, typeof(string));
+                    this._OutResult = (bool)System.Convert.ChangeType(returnValue.Value, typeof(bool));
+                    this._InThresholdId = (string)System.Convert.ChangeType(args[0].Value, typeof(string));
+                    this._OiCompanyId = (short)System.Convert.ChangeType(args[1].Value, typeof(short));
+                    this._OoFirstBadSignature = (string)System.Convert.ChangeType(args[2].Value, typeof(string));
                 }
 
                 public virtual bool result
@@ -857,7 +857,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The function is resolved by name on the ME_Threshold_Maintenance form each
                     // time the script is needed.
-                    return (Script)((BaseNamedCollection<DictionaryForm>)this.root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["CopyLinesContainsDuplicates"];
+                    return (Script)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["ME_Threshold_Maintenance"].Functions["CopyLinesContainsDuplicates"];
                 }
             }
 

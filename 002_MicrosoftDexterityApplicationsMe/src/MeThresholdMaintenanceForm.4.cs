@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 					// The form and function are looked up by their dictionary names each time the
 					// property is read, so a renamed script fails here at run time, not at compile
 					// time.
-					return this.root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["HandleChanges"];
+					return root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["HandleChanges"];
 				}
 			}
 			
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["HasApprovalLevels"];
+					return root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["HasApprovalLevels"];
 				}
 			}
 			
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsTaskIDAppliedWithinCompany"];
+					return root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsTaskIDAppliedWithinCompany"];
 				}
 			}
 			
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsValidTaskID"];
+					return root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsValidTaskID"];
 				}
 			}
 			
@@ -881,7 +881,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsValidUserAndSignature"];
+					return root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["IsValidUserAndSignature"];
 				}
 			}
 			
@@ -1140,7 +1140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 					// This proxy exposes only the hook events for PreviousRowAmount; there is no
 					// Invoke here, so the script can be observed or altered but is called from
 					// elsewhere.
-					return this.root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["PreviousRowAmount"];
+					return root.Dictionary.Forms["ME_Threshold_Maintenance"].Functions["PreviousRowAmount"];
 				}
 			}
 			

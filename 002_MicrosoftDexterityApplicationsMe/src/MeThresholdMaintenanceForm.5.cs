@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("ME_Threshold_Maintenance")]
     public partial class MeThresholdMaintenanceForm : FormProxy, IDisposable {
         public partial class PreviousRowAmountFunction : FunctionBase {
             
@@ -44,12 +43,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                         base(args, returnValue) {
-                    // Convert.ChangeType throws if a slot holds a value that cannot become the
+                    // System.Convert.ChangeType throws if a slot holds a value that cannot become the
                     // target type. A mismatch between this order and the script's parameters
                     // surfaces here, when the hook fires.
-                    _OutResult = ((System.Decimal)(Convert.ChangeType(returnValue.Value, typeof(System.Decimal))));
-                    _InId = ((System.String)(Convert.ChangeType(args[0].Value, typeof(System.String))));
-                    _InCurrentToAmount = ((System.Decimal)(Convert.ChangeType(args[1].Value, typeof(System.Decimal))));
+                    _OutResult = ((System.Decimal)(System.Convert.ChangeType(returnValue.Value, typeof(System.Decimal))));
+                    _InId = ((System.String)(System.Convert.ChangeType(args[0].Value, typeof(System.String))));
+                    _InCurrentToAmount = ((System.Decimal)(System.Convert.ChangeType(args[1].Value, typeof(System.Decimal))));
                 }
                 
                 public virtual System.Decimal result {
@@ -211,9 +210,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                         base(args, returnValue) {
-                    _OutResult = ((System.Boolean)(Convert.ChangeType(returnValue.Value, typeof(System.Boolean))));
-                    _InId = ((System.String)(Convert.ChangeType(args[0].Value, typeof(System.String))));
-                    _InCurrentToAmount = ((System.Decimal)(Convert.ChangeType(args[1].Value, typeof(System.Decimal))));
+                    _OutResult = ((System.Boolean)(System.Convert.ChangeType(returnValue.Value, typeof(System.Boolean))));
+                    _InId = ((System.String)(System.Convert.ChangeType(args[0].Value, typeof(System.String))));
+                    _InCurrentToAmount = ((System.Decimal)(System.Convert.ChangeType(args[1].Value, typeof(System.Decimal))));
                 }
                 
                 /// <summary>
@@ -370,14 +369,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                         base(args, returnValue) {
-                    _OutResult = ((System.Boolean)(Convert.ChangeType(returnValue.Value, typeof(System.Boolean))));
-                    _InId = ((System.String)(Convert.ChangeType(args[0].Value, typeof(System.String))));
-                    _InDescription = ((System.String)(Convert.ChangeType(args[1].Value, typeof(System.String))));
-                    _OiSplitBatches = ((System.Boolean)(Convert.ChangeType(args[2].Value, typeof(System.Boolean))));
-                    _OiSortChecks = ((System.Boolean)(Convert.ChangeType(args[3].Value, typeof(System.Boolean))));
-                    _OiSignatureOnly = ((System.Boolean)(Convert.ChangeType(args[4].Value, typeof(System.Boolean))));
-                    _OiUseApproverSignature = ((System.Boolean)(Convert.ChangeType(args[5].Value, typeof(System.Boolean))));
-                    _OiUseDefaultIfApproverSignatureEmpty = ((System.Boolean)(Convert.ChangeType(args[6].Value, typeof(System.Boolean))));
+                    _OutResult = ((System.Boolean)(System.Convert.ChangeType(returnValue.Value, typeof(System.Boolean))));
+                    _InId = ((System.String)(System.Convert.ChangeType(args[0].Value, typeof(System.String))));
+                    _InDescription = ((System.String)(System.Convert.ChangeType(args[1].Value, typeof(System.String))));
+                    _OiSplitBatches = ((System.Boolean)(System.Convert.ChangeType(args[2].Value, typeof(System.Boolean))));
+                    _OiSortChecks = ((System.Boolean)(System.Convert.ChangeType(args[3].Value, typeof(System.Boolean))));
+                    _OiSignatureOnly = ((System.Boolean)(System.Convert.ChangeType(args[4].Value, typeof(System.Boolean))));
+                    _OiUseApproverSignature = ((System.Boolean)(System.Convert.ChangeType(args[5].Value, typeof(System.Boolean))));
+                    _OiUseDefaultIfApproverSignatureEmpty = ((System.Boolean)(System.Convert.ChangeType(args[6].Value, typeof(System.Boolean))));
                 }
                 
                 /// <summary>
@@ -585,20 +584,20 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                         base(args, returnValue) {
                     // The status is converted to Int16. A value outside the short range from the
                     // script would throw here.
-                    _OutResult = ((System.Int16)(Convert.ChangeType(returnValue.Value, typeof(System.Int16))));
-                    _InId = ((System.String)(Convert.ChangeType(args[0].Value, typeof(System.String))));
-                    _InToAmount = ((System.Decimal)(Convert.ChangeType(args[1].Value, typeof(System.Decimal))));
-                    _InApproverTask1 = ((System.String)(Convert.ChangeType(args[2].Value, typeof(System.String))));
-                    _InApproverTask2 = ((System.String)(Convert.ChangeType(args[3].Value, typeof(System.String))));
-                    _InSignature1 = ((System.String)(Convert.ChangeType(args[4].Value, typeof(System.String))));
-                    _InSignature2 = ((System.String)(Convert.ChangeType(args[5].Value, typeof(System.String))));
-                    _InSignatureLine1 = ((System.Boolean)(Convert.ChangeType(args[6].Value, typeof(System.Boolean))));
-                    _InSignatureLine2 = ((System.Boolean)(Convert.ChangeType(args[7].Value, typeof(System.Boolean))));
-                    _InSignatureFromUser1 = ((System.Int16)(Convert.ChangeType(args[8].Value, typeof(System.Int16))));
-                    _InSignatureFromUser2 = ((System.Int16)(Convert.ChangeType(args[9].Value, typeof(System.Int16))));
-                    _InOverrideSignature1 = ((System.Int16)(Convert.ChangeType(args[10].Value, typeof(System.Int16))));
-                    _InOverrideSignature2 = ((System.Int16)(Convert.ChangeType(args[11].Value, typeof(System.Int16))));
-                    _InSplitBatchAfter = ((System.Boolean)(Convert.ChangeType(args[12].Value, typeof(System.Boolean))));
+                    _OutResult = ((System.Int16)(System.Convert.ChangeType(returnValue.Value, typeof(System.Int16))));
+                    _InId = ((System.String)(System.Convert.ChangeType(args[0].Value, typeof(System.String))));
+                    _InToAmount = ((System.Decimal)(System.Convert.ChangeType(args[1].Value, typeof(System.Decimal))));
+                    _InApproverTask1 = ((System.String)(System.Convert.ChangeType(args[2].Value, typeof(System.String))));
+                    _InApproverTask2 = ((System.String)(System.Convert.ChangeType(args[3].Value, typeof(System.String))));
+                    _InSignature1 = ((System.String)(System.Convert.ChangeType(args[4].Value, typeof(System.String))));
+                    _InSignature2 = ((System.String)(System.Convert.ChangeType(args[5].Value, typeof(System.String))));
+                    _InSignatureLine1 = ((System.Boolean)(System.Convert.ChangeType(args[6].Value, typeof(System.Boolean))));
+                    _InSignatureLine2 = ((System.Boolean)(System.Convert.ChangeType(args[7].Value, typeof(System.Boolean))));
+                    _InSignatureFromUser1 = ((System.Int16)(System.Convert.ChangeType(args[8].Value, typeof(System.Int16))));
+                    _InSignatureFromUser2 = ((System.Int16)(System.Convert.ChangeType(args[9].Value, typeof(System.Int16))));
+                    _InOverrideSignature1 = ((System.Int16)(System.Convert.ChangeType(args[10].Value, typeof(System.Int16))));
+                    _InOverrideSignature2 = ((System.Int16)(System.Convert.ChangeType(args[11].Value, typeof(System.Int16))));
+                    _InSplitBatchAfter = ((System.Boolean)(System.Convert.ChangeType(args[12].Value, typeof(System.Boolean))));
                 }
                 
                 /// <summary>
@@ -794,8 +793,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                         base(args, returnValue) {
-                    _OutResult = ((System.Boolean)(Convert.ChangeType(returnValue.Value, typeof(System.Boolean))));
-                    _InThresholdId = ((System.String)(Convert.ChangeType(args[0].Value, typeof(System.String))));
+                    _OutResult = ((System.Boolean)(System.Convert.ChangeType(returnValue.Value, typeof(System.Boolean))));
+                    _InThresholdId = ((System.String)(System.Convert.ChangeType(args[0].Value, typeof(System.String))));
                 }
                 
                 /// <summary>

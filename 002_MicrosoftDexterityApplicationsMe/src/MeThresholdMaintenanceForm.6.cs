@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 using System;
 
 
@@ -30,11 +29,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // Here args holds only the inputs, so args[0] is the threshold id and args[1]
                     // the payment amount, while the return value travels separately in
-                    // returnValue. Convert.ChangeType throws InvalidCastException when a null or
+                    // returnValue. System.Convert.ChangeType throws InvalidCastException when a null or
                     // non-convertible value is converted to short or decimal.
-                    _OutResult = (short)Convert.ChangeType(returnValue.Value, typeof(short));
-                    _InThresholdId = (string)Convert.ChangeType(args[0].Value,typeof(string));
-                    _InPaymentAmount = (decimal)Convert.ChangeType(args[1].Value,typeof(decimal));
+                    _OutResult = (short)System.Convert.ChangeType(returnValue.Value, typeof(short));
+                    _InThresholdId = (string)System.Convert.ChangeType(args[0].Value,typeof(string));
+                    _InPaymentAmount = (decimal)System.Convert.ChangeType(args[1].Value,typeof(decimal));
                 }
 
                 public virtual short result
@@ -172,8 +171,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 internal InvokeEventArgs(Argument[] args, Argument returnValue)
                     : base(args, returnValue)
                 {
-                    _OutResult = (short)Convert.ChangeType(returnValue.Value, typeof(short));
-                    _InMainFieldIndex = (short)Convert.ChangeType(args[0].Value,typeof(short));
+                    _OutResult = (short)System.Convert.ChangeType(returnValue.Value, typeof(short));
+                    _InMainFieldIndex = (short)System.Convert.ChangeType(args[0].Value,typeof(short));
                 }
 
                 public virtual short result
@@ -344,8 +343,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // A string converts to bool only if it reads "True" or "False"; any other
                     // string throws FormatException. A numeric value converts to true when it is
                     // nonzero.
-                    _OutResult = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
-                    _InSignature = (string)Convert.ChangeType(args[0].Value,typeof(string));
+                    _OutResult = (bool)System.Convert.ChangeType(returnValue.Value, typeof(bool));
+                    _InSignature = (string)System.Convert.ChangeType(args[0].Value,typeof(string));
                 }
 
                 public virtual bool result
@@ -503,10 +502,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 internal InvokeEventArgs(Argument[] args, Argument returnValue)
                     : base(args, returnValue)
                 {
-                    // Convert.ChangeType returns null for a null value when the target is string,
+                    // System.Convert.ChangeType returns null for a null value when the target is string,
                     // so a null result does not throw here.
-                    _OutResult = (string)Convert.ChangeType(returnValue.Value, typeof(string));
-                    _InValue = (bool)Convert.ChangeType(args[0].Value,typeof(bool));
+                    _OutResult = (string)System.Convert.ChangeType(returnValue.Value, typeof(string));
+                    _InValue = (bool)System.Convert.ChangeType(args[0].Value,typeof(bool));
                 }
 
                 public virtual string result
@@ -665,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 internal InvokeEventArgs(Argument[] args, Argument returnValue)
                     : base(args, returnValue)
                 {
-                    _OutResult = (decimal)Convert.ChangeType(returnValue.Value, typeof(decimal));
+                    _OutResult = (decimal)System.Convert.ChangeType(returnValue.Value, typeof(decimal));
                 }
 
                 public virtual decimal result
@@ -811,7 +810,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 internal InvokeEventArgs(Argument[] args, Argument returnValue)
                     : base(args, returnValue)
                 {
-                    _OutResult = (decimal)Convert.ChangeType(returnValue.Value, typeof(decimal));
+                    _OutResult = (decimal)System.Convert.ChangeType(returnValue.Value, typeof(decimal));
                 }
 
                 public virtual decimal result

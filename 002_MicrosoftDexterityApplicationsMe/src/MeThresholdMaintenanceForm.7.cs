@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using DictionaryBase = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	/// <proxy>ME_Threshold_Maintenance</proxy>
-	[OriginalNameAttribute("ME_Threshold_Maintenance")]
 	public partial class MeThresholdMaintenanceForm : FormProxy, IDisposable {
 		/// <summary>
 		/// Each function property returns one shared instance held by the function class, so
 		/// callers never own or dispose it.
 		/// </summary>
-		public class FormFunctions {
+		public partial class FormFunctions {
 			/// <summary>
 			/// The attribute records the name the dictionary knows this function by, which may
 			/// differ from the C# property name.

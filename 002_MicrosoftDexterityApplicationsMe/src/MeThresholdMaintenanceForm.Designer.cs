@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 	using Microsoft.Dexterity.Bridge;
 	
 	
-	[OriginalNameAttribute("ME_Threshold_Maintenance")]
 	public partial class MeThresholdMaintenanceForm : FormProxy, System.IDisposable {
 		
 		private static MeThresholdMaintenanceForm instance;
@@ -10,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		private bool disposed;
 		
 		protected MeThresholdMaintenanceForm() : 
-				base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Threshold_Maintenance"]) {
+				base(root.Dictionary.Forms["ME_Threshold_Maintenance"]) {
 		}
 		
 		internal static MeThresholdMaintenanceForm Instance {
@@ -40,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				return;
 			}
 			if ((this.Disposed_ == false)) {
-				Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Threshold_Maintenance"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Threshold_Maintenance"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -118,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public partial class MainWindow : WindowProxy {
 			
 			protected internal MainWindow() : 
-					base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"]) {
+					base(root.Dictionary.Forms["ME_Threshold_Maintenance"].Windows["Main"]) {
 			}
 			
 			private ScrollScrollingWindow _Scroll = null;

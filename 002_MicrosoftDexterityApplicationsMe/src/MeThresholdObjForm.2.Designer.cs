@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     : base(args, returnValue)
                 {
                     _OutResult = (Int16)Convert.ChangeType(returnValue.Value, typeof(Int16));
-                    _MeThresholdApprovalWork = MeThresholdApprovalWorkTable._Instance.Clone(args[0].Value);
+                    _MeThresholdApprovalWork = MeThresholdApprovalWorkTable._Instance.Clone((TableReferenceValue)args[0].Value);
                     _InApprover = (String)Convert.ChangeType(args[1].Value, typeof(String));
                     _IoErrorMessage = (String)Convert.ChangeType(args[2].Value, typeof(String));
                     _IoActionSuccessful = (Boolean)Convert.ChangeType(args[3].Value, typeof(Boolean));
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     _OutResult = (Decimal)Convert.ChangeType(returnValue.Value, typeof(Decimal));
                     _InTextField = (String)Convert.ChangeType(args[0].Value, typeof(String));
-                    _MeBatchRejectReasonTemp = MeBatchRejectReasonTempTable._Instance.Clone(args[1].Value);
+                    _MeBatchRejectReasonTemp = MeBatchRejectReasonTempTable._Instance.Clone((TableReferenceValue)args[1].Value);
 
                 }
 
@@ -710,7 +710,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     _OutResult = (String)Convert.ChangeType(returnValue.Value, typeof(String));
                     _InBatchNumber = (String)Convert.ChangeType(args[0].Value, typeof(String));
                     _InBatchSource = (String)Convert.ChangeType(args[1].Value, typeof(String));
-                    _MeTaskSplitBatchesTemp = MeTaskSplitBatchesTempTable._Instance.Clone(args[2].Value);
+                    _MeTaskSplitBatchesTemp = MeTaskSplitBatchesTempTable._Instance.Clone((TableReferenceValue)args[2].Value);
 
                 }
 

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       public void Invoke(MeTaskSplitBatchesTempTable MeTaskSplitBatchesTemp) {
         Argument[] arguments = new Argument[] {
           Table.ToArgument(MeTaskSplitBatchesTemp)};
-        this.WrappedScript.Invoke(arguments, InvokeOptions.Independent);
+        this.WrappedScript.Invoke(arguments, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       /// </summary>
       protected override Script WrappedScript {
         get {
-          return (Script) this.root.Dictionary.Forms["meThresholdObj"].Procedures["SplitAndProcessBatch"];
+          return (Script) root.Dictionary.Forms["meThresholdObj"].Procedures["SplitAndProcessBatch"];
         }
       }
 
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
           Table.ToArgument(MeTaskSplitBatchesTemp),
           this.PrimitiveToArgument(InDisplaySplitBatchMessage),
           this.PrimitiveToArgument(OiFromCoreWindow)};
-        this.WrappedScript.Invoke(arguments, InvokeOptions.Independent);
+        this.WrappedScript.Invoke(arguments, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
       protected override Script WrappedScript {
         get {
-          return (Script) this.root.Dictionary.Forms["meThresholdObj"].Procedures["CreateTrxCheckApproval"];
+          return (Script) root.Dictionary.Forms["meThresholdObj"].Procedures["CreateTrxCheckApproval"];
         }
       }
 
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
           this.PrimitiveToArgument(InVendorId),
           this.PrimitiveToArgument(InCheckbookId),
           this.PrimitiveToArgument(InPaymentAmount)};
-        this.WrappedScript.Invoke(arguments, InvokeOptions.Independent);
+        this.WrappedScript.Invoke(arguments, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         get {
           // The procedure name with its leading underscores is used as it stands and must match
           // the dictionary entry.
-          return (Script) this.root.Dictionary.Forms["meThresholdObj"].Procedures["__RejectTransaction_AddReason"];
+          return (Script) root.Dictionary.Forms["meThresholdObj"].Procedures["__RejectTransaction_AddReason"];
         }
       }
 
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         Argument[] arguments = new Argument[] {
           Table.ToArgument(MeThresholdApprovalWork),
           this.PrimitiveToArgument(InRejectReason)};
-        this.WrappedScript.Invoke(arguments, InvokeOptions.Independent);
+        this.WrappedScript.Invoke(arguments, InvokeOptions.None);
       }
 
       public class InvokeEventArgs : ProcedureEventArgs {
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
       protected override Script WrappedScript {
         get {
-          return (Script) this.root.Dictionary.Forms["meThresholdObj"].Procedures["RejectTransaction"];
+          return (Script) root.Dictionary.Forms["meThresholdObj"].Procedures["RejectTransaction"];
         }
       }
 
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
           this.PrimitiveToArgument(IoStatusMessage),
           this.PrimitiveToArgument(OiProcessIndividually),
           this.PrimitiveToArgument(OiByTransaction)};
-        this.WrappedScript.Invoke(arguments, InvokeOptions.Independent);
+        this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         // The write-back happens after the script returns, so any change a handler made through
         // inoutParam8 is read back here; an anchored field is skipped because it already shares
         // storage with the script argument.
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         get {
           // Same rule: the name with its leading underscores must match the dictionary entry
           // exactly.
-          return (Script) this.root.Dictionary.Forms["meThresholdObj"].Procedures["___RequestApproval_Batch"];
+          return (Script) root.Dictionary.Forms["meThresholdObj"].Procedures["___RequestApproval_Batch"];
         }
       }
 

@@ -1,6 +1,6 @@
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics.Dictionary;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Collections.Generic;
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     // The script is looked up by form and procedure name on every access. Renaming
                     // the script in the dictionary breaks this lookup at run time, not at compile
                     // time.
-                    return this.root.Dictionary.Forms["meThresholdObj"].Procedures["UrgentTransaction"];
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["UrgentTransaction"];
                 }
             }
             
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Procedures["___UserThresholdAmounts"];
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["___UserThresholdAmounts"];
                 }
             }
             
@@ -482,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Procedures["____AuthorizeSignatures"];
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["____AuthorizeSignatures"];
                 }
             }
             
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Procedures["CreateWorflowRecords"];
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["CreateWorflowRecords"];
                 }
             }
             

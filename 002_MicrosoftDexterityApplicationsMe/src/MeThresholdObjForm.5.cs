@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 methodArgs[0] = PrimitiveToArgument(resultTemp);
                 methodArgs[1] = PrimitiveToArgument(InBatchNumber);
                 methodArgs[2] = PrimitiveToArgument(InBatchSource);
-                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only an unanchored field is refreshed from slot 0 after the call. An anchored
                 // field is returned as it stands.
                 if ((resultTemp.IsAnchored == false)) {
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 methodArgs[2] = PrimitiveToArgument(InBatchSource);
                 methodArgs[3] = PrimitiveToArgument(OiAuthorizer);
                 methodArgs[4] = PrimitiveToArgument(OioErrorMessage);
-                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The error message is copied back before the result. Each value is copied only
                 // when its field is unanchored.
                 if ((OioErrorMessage.IsAnchored == false)) {
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> resultTemp = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 methodArgs[0] = PrimitiveToArgument(resultTemp);
                 methodArgs[1] = PrimitiveToArgument(InBatchStatus);
-                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((resultTemp.IsAnchored == false)) {
                     resultTemp.Value = ((string)(methodArgs[0].Value));
                 }
@@ -617,7 +617,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 methodArgs[0] = PrimitiveToArgument(resultTemp);
                 methodArgs[1] = PrimitiveToArgument(InOriginalBatchNumber);
                 methodArgs[2] = PrimitiveToArgument(IoSplitBatchName);
-                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The split name is refreshed only when its field is unanchored. The same rule
                 // applies to the result below.
                 if ((IoSplitBatchName.IsAnchored == false)) {
@@ -775,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 methodArgs[0] = PrimitiveToArgument(resultTemp);
                 methodArgs[1] = PrimitiveToArgument(OiUserId);
                 methodArgs[2] = PrimitiveToArgument(OiCompanyId);
-                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(methodArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((resultTemp.IsAnchored == false)) {
                     resultTemp.Value = ((bool)(methodArgs[0].Value));
                 }

@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public event UserCanAuthorizeBatchesFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public event UserCanAuthorizeBatchesFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					RemoveEventHandler((System.Delegate)value);
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event UserCanAuthorizeBatchesPayrollFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event UserCanAuthorizeBatchesPayrollFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					RemoveEventHandler((System.Delegate)value);
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public event GetBatchApproversBreakdownFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public event GetBatchApproversBreakdownFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -618,7 +618,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event GetBatchCurrentStatusFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -627,7 +627,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event GetBatchCurrentStatusFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -790,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event GetBatchNextStatusFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -799,7 +799,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			
 			public event GetBatchNextStatusFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1025,7 +1025,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public event SetBatchNextStatusFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);

@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // The script is looked up by name at run time; the name has eight leading
                     // underscores, and a mismatch fails only when the function is first used, not
                     // at compile time.
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["________GetSplitRangeNumber"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["________GetSplitRangeNumber"];
                 }
             }
 
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["UserCanApprovePayment"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["UserCanApprovePayment"];
                 }
             }
             
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["UserHasTaskID"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["UserHasTaskID"];
                 }
             }
             
@@ -825,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["UsersCanApproveCheck_NonBatch"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["UsersCanApproveCheck_NonBatch"];
                 }
             }
             

@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["SetBatchNextStatus"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["SetBatchNextStatus"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["___ValidateBatchForAuthorization"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["___ValidateBatchForAuthorization"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["BatchStatus_Description"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["BatchStatus_Description"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["GetRequesterUserID"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["GetRequesterUserID"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["GetTransactionCurrentStatus"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["GetTransactionCurrentStatus"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -685,7 +685,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["meThresholdObj"].Functions["AttachNoteRecord"];
+                    return root.Dictionary.Forms["meThresholdObj"].Functions["AttachNoteRecord"];
                 }
             }
             [System.CLSCompliant(false)]

@@ -11,7 +11,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// </summary>
         private static MeUserPreferencesForm instance;
         protected MeUserPreferencesForm() : 
-                base(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"]) {
+                base(root.Dictionary.Forms["ME_User_Preferences"]) {
         }
         /// <summary>
         /// Lazily creates the one wrapper. After Dispose this returns a new object, so callers
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			if (!this.Disposed_) {
 				// Drops the form from the dictionary's form collection, so the wrapped screen is
 				// no longer reachable through this dictionary.
-				MeUserPreferencesForm.root.Dictionary.Forms.Remove(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_User_Preferences"]);
 				this.Disposed_ = true;
 				// Clearing the cached singleton means the next read of Instance builds a fresh
 				// wrapper instead of handing back this disposed one.
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             #region Constructors
             protected internal MainWindow() : 
-                    base(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"]) {
+                    base(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"]) {
             }
             #endregion
 
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("fileName")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> FileName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["fileName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["fileName"]));
                 }
             }
             /// <summary>
@@ -169,91 +169,91 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Lookup Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Lookup Buttons[2]"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_DeleteSignature[1]")]
             public Microsoft.Dexterity.Bridge.PushButton MeDeleteSignature1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_DeleteSignature[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_DeleteSignature[1]"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_PowerApp_Account")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MePowerAppAccount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_PowerApp_Account"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_PowerApp_Account"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Display Existing Record"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Email Address")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> EmailAddress {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Email Address"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Email Address"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Error Message Text")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ErrorMessageText {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Error Message Text"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Error Message Text"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Redisplay Button"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_TextPhoneNumber")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeTextPhoneNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_TextPhoneNumber"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_TextPhoneNumber"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Expansion Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ExpansionButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Expansion Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Expansion Buttons[1]"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MICR_InformationButtons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton MicrInformationButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_PowerApp_RefreshTimer")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> MePowerAppRefreshTimer {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_PowerApp_RefreshTimer"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["ME_PowerApp_RefreshTimer"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) NotificationCode")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalNotificationCode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["(L) NotificationCode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["(L) NotificationCode"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Zoom Buttons[1]"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Expansion Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton ExpansionButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Expansion Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["Expansion Buttons[2]"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) VS_TextNumber_Dep")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalVsTextNumberDep {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["(L) VS_TextNumber_Dep"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].Fields["(L) VS_TextNumber_Dep"]));
                 }
             }
             #endregion
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
 				get {
-					return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"];
+					return root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"];
 				}
 			}
 			
@@ -414,43 +414,43 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) CB_OOO_Status")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalCbOooStatus {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["(L) CB_OOO_Status"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["(L) CB_OOO_Status"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_OutOfOffice_DelegateUserID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> MeOutOfOfficeDelegateUserId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["ME_OutOfOffice_DelegateUserID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["ME_OutOfOffice_DelegateUserID"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Start Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> StartDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["Start Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["Start Date"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> EndDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["End Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["End Date"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) VS_OOO_Status")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalVsOooStatus {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["(L) VS_OOO_Status"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["(L) VS_OOO_Status"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OOO_DisplayError")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalOooDisplayError {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["(L) OOO_DisplayError"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["(L) OOO_DisplayError"]));
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["Lookup Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["ME_User_Preferences"].Windows["Main"].ScrollingWindows["OOO_Scroll"].Fields["Lookup Buttons[1]"]));
                 }
             }
             #endregion
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Procedures["OpenWindow"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Procedures["OpenWindow"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Procedures["User_OOO_Status"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Procedures["User_OOO_Status"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Procedures["TextNotification_DeprecationMessage"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Procedures["TextNotification_DeprecationMessage"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -940,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["EmailAddress"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["EmailAddress"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1075,7 +1075,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["NavList_GroupByBatch"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["NavList_GroupByBatch"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1203,7 +1203,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["NotifyUserWhenOthersApprove"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["NotifyUserWhenOthersApprove"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1329,7 +1329,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["NotifyUserWhenRequestsCreated"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["NotifyUserWhenRequestsCreated"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1467,7 +1467,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["OutOfOffice_Delegated_User_ID"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["OutOfOffice_Delegated_User_ID"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1593,7 +1593,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["OutOfOffice_EndDate"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["OutOfOffice_EndDate"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1721,7 +1721,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["OutOfOffice_StartDate"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["OutOfOffice_StartDate"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1847,7 +1847,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["Save"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["Save"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -1968,7 +1968,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["SignatureAttachmentIDForUser"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["SignatureAttachmentIDForUser"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -2098,7 +2098,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["SignatureForUser"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["SignatureForUser"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -2224,7 +2224,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["ValidateDelegateInformation"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["ValidateDelegateInformation"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -2428,7 +2428,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["User_Is_Currently_OutOfOffice"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["User_Is_Currently_OutOfOffice"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -2554,7 +2554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MeUserPreferencesForm.root.Dictionary.Forms["ME_User_Preferences"].Functions["PowerAppAccountAssignedToOtherUser"];
+                    return root.Dictionary.Forms["ME_User_Preferences"].Functions["PowerAppAccountAssignedToOtherUser"];
                 }
             }
             [System.CLSCompliant(false)]

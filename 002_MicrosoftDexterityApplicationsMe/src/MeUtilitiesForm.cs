@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The attach type decides whether the handler runs before or after the script;
                     // this one runs before.
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -747,7 +747,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -905,7 +905,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -919,7 +919,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1070,7 +1070,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1084,7 +1084,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1228,7 +1228,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1242,7 +1242,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1432,7 +1432,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1447,7 +1447,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1577,7 +1577,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1591,7 +1591,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1731,7 +1731,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1745,7 +1745,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1965,7 +1965,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1979,7 +1979,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2174,7 +2174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2188,7 +2188,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2377,7 +2377,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2391,7 +2391,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2509,7 +2509,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2523,7 +2523,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2650,7 +2650,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2664,7 +2664,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2781,7 +2781,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2795,7 +2795,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2904,7 +2904,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2918,7 +2918,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -3058,7 +3058,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -3072,7 +3072,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -3415,7 +3415,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -3429,7 +3429,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -3657,7 +3657,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -3671,7 +3671,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -3823,7 +3823,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -3837,7 +3837,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -3977,7 +3977,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -3991,7 +3991,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -4120,7 +4120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledFirst);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -4134,7 +4134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.CalledLast);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return base.root.Dictionary.Procedures["ME_Validate_Stub_Setup"];
+                return root.Dictionary.Procedures["ME_Validate_Stub_Setup"];
             }
         }
         

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Handlers attached here run before the script body and see the inputs the caller
                 // passed.
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Handlers attached here run after the script body, so they can read, and through
                 // the result setter replace, the value the script returned.
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -870,7 +870,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -879,7 +879,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 

@@ -63,7 +63,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             /// <param name="sender">The source of the event.</param>
             /// <param name="e">A <see cref="GetListOfFilesFunction.InvokeAfterEventArgs"/>.</param>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1003:UseGenericEventHandlerInstances", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="This class is machine-generated.")]
@@ -227,7 +226,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             /// <param name="sender">The source of the event.</param>
             /// <param name="e">A <see cref="GetListOfPrintersFunction.InvokeAfterEventArgs"/>.</param>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1003:UseGenericEventHandlerInstances", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="This class is machine-generated.")]
@@ -391,7 +389,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             /// <param name="sender">The source of the event.</param>
             /// <param name="e">A <see cref="GetPrintJobCountFunction.InvokeAfterEventArgs"/>.</param>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1003:UseGenericEventHandlerInstances", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="This class is machine-generated.")]
@@ -555,7 +552,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             /// <param name="sender">The source of the event.</param>
             /// <param name="e">A <see cref="GetPropertyFunction.InvokeAfterEventArgs"/>.</param>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1003:UseGenericEventHandlerInstances", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="This class is machine-generated.")]
@@ -735,7 +731,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             /// <param name="sender">The source of the event.</param>
             /// <param name="e">A <see cref="GetRandomFileNameFunction.InvokeAfterEventArgs"/>.</param>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1003:UseGenericEventHandlerInstances", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="This class is machine-generated.")]
@@ -899,7 +894,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             /// <param name="sender">The source of the event.</param>
             /// <param name="e">A <see cref="GetStbxFieldNameFunction.InvokeAfterEventArgs"/>.</param>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1003:UseGenericEventHandlerInstances", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="This class is machine-generated.")]
@@ -1162,7 +1156,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             /// <param name="sender">The source of the event.</param>
             /// <param name="e">A <see cref="GetValueFunction.InvokeAfterEventArgs"/>.</param>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1003:UseGenericEventHandlerInstances", Justification="This class is machine-generated.")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="This class is machine-generated.")]

@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     /// <summary>
     /// This is the wrapper class for the form ME_VisualStudio.
     /// </summary>
-    [OriginalNameAttribute("ME_VisualStudio")]
     public partial class MeVisualStudioForm : FormProxy, IDisposable
     {
         /// <summary>
@@ -84,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The attach type is fixed when the handler is added. Removal takes only the
                     // delegate, so the same delegate is needed to detach it.
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -99,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -470,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -485,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -632,7 +631,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -647,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_VisualStudio"].Functions["PrintCheckToPDF"];
+                    return root.Dictionary.Forms["ME_VisualStudio"].Functions["PrintCheckToPDF"];
                 }
             }
             /// <summary>
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_VisualStudio"].Functions["PrintCopy"];
+                    return root.Dictionary.Forms["ME_VisualStudio"].Functions["PrintCopy"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -684,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ME_VisualStudio"].Functions["PrintCopyToPDF"];
+                    return root.Dictionary.Forms["ME_VisualStudio"].Functions["PrintCopyToPDF"];
                 }
             }
             /// <summary>

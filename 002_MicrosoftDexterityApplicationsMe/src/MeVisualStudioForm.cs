@@ -7,7 +7,6 @@ using Microsoft.Dexterity.Bridge;
 #region DictionaryForms
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
-	[OriginalName("ME_VisualStudio")]
 	public partial class MeVisualStudioForm : FormProxy, IDisposable
 	{
 		private static MeVisualStudioForm instance;

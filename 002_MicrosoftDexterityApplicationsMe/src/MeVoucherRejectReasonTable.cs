@@ -60,12 +60,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// The resolved table is cached on first use and never looked up again.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["ME_VoucherRejectReason"];
+						this.wrappedTable = root.Dictionary.Tables["ME_VoucherRejectReason"];
 					}
 					else {
 						// An unknown formName fails here when a field is first read, not in the
 						// constructor.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ME_VoucherRejectReason"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_VoucherRejectReason"];
 					}
 				}
 				return this.wrappedTable;

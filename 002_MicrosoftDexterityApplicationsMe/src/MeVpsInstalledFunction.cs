@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Base;
-using Microsoft.Dexterity.Data;
 using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {

@@ -11,8 +11,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.FormView;
-using Microsoft.Dexterity.Bridge.SmartList;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 {
@@ -479,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				Bridge.Script script = WrappedScript;
 				// With NoUpdateAnchorsInputOutput the bridge does not write results back into
 				// anchored fields, so the result is read by hand from slot 0 below.
-				script.Invoke(args, InvokeOptions.NoUpdateAnchorsInputOutput);
+				script.Invoke(args, InvokeOptions.None);
 				
 				// RReturn was created locally from a constant, so it is not anchored to a window
 				// field and its value has to be copied out of the argument array. An anchored
@@ -613,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[2] = PrimitiveToArgument(IVerbose);
 				
 				Bridge.Script script = WrappedScript;
-				script.Invoke(args, InvokeOptions.NoUpdateAnchorsInputOutput);
+				script.Invoke(args, InvokeOptions.None);
 				
 				if (!((FieldReadOnly<bool>)RReturn).IsAnchored)
 					((FieldReadWrite<bool>)RReturn).Value = (bool)args[0].Value;
@@ -763,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[4] = PrimitiveToArgument(IKey);
 				
 				Bridge.Script script = WrappedScript;
-				script.Invoke(args, InvokeOptions.NoUpdateAnchorsInputOutput);
+				script.Invoke(args, InvokeOptions.None);
 				
 				// As with the boolean functions, the local short result is unanchored, so the
 				// script's value is read back from slot 0.
@@ -888,7 +886,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[2] = PrimitiveToArgument(IVerbose);
 				
 				Bridge.Script script = WrappedScript;
-				script.Invoke(args, InvokeOptions.NoUpdateAnchorsInputOutput);
+				script.Invoke(args, InvokeOptions.None);
 				
 				if (!((FieldReadOnly<bool>)RReturn).IsAnchored)
 					((FieldReadWrite<bool>)RReturn).Value = (bool)args[0].Value;
@@ -1011,7 +1009,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[2] = PrimitiveToArgument(IVerbose);
 				
 				Bridge.Script script = WrappedScript;
-				script.Invoke(args, InvokeOptions.NoUpdateAnchorsInputOutput);
+				script.Invoke(args, InvokeOptions.None);
 				
 				if (!((FieldReadOnly<bool>)RReturn).IsAnchored)
 					((FieldReadWrite<bool>)RReturn).Value = (bool)args[0].Value;

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Script WrappedScript {
             get {
                 // Looked up by exact name each time; the string must match the dictionary.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["Close_Check_Password"];
+                return root.Dictionary.Procedures["Close_Check_Password"];
             }
         }
         

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Script WrappedScript {
             get {
                 // Resolved by exact name on every access.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["Close_Pay_Check_Password"];
+                return root.Dictionary.Procedures["Close_Pay_Check_Password"];
             }
         }
         

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Script WrappedScript {
             get {
                 // Resolved by exact name each time; the string must match the dictionary.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["ExecuteSQL"];
+                return root.Dictionary.Procedures["ExecuteSQL"];
             }
         }
         

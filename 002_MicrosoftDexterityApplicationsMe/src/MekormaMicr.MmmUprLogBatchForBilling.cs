@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 // The lookup is by exact procedure name on each access, so renaming the string
                 // breaks both Invoke and the event hooks.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["MMM_UPR_Log_Batch_For_Billing"];
+                return root.Dictionary.Procedures["MMM_UPR_Log_Batch_For_Billing"];
             }
         }
         

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 // Resolved by exact name on every access; the string must match the procedure name
                 // in the dictionary.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["MMM_UPR_RetrievePayments"];
+                return root.Dictionary.Procedures["MMM_UPR_RetrievePayments"];
             }
         }
         

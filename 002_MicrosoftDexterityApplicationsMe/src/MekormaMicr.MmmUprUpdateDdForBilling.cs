@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 // Looked up by exact name on each access; a mismatch here breaks both calls and
                 // hooks.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["MMM_UPR_Update_DD_For_Billing"];
+                return root.Dictionary.Procedures["MMM_UPR_Update_DD_For_Billing"];
             }
         }
         

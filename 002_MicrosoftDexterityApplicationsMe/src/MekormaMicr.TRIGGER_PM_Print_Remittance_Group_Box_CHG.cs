@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 // Resolved by exact name each time; the string must match the name in the
                 // dictionary.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["TRIGGER_PM_Print_Remittance_Group_Box_CHG"];
+                return root.Dictionary.Procedures["TRIGGER_PM_Print_Remittance_Group_Box_CHG"];
             }
         }
         

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         protected override Script WrappedScript {
             get {
                 // Resolved by exact name on each access.
-                return Microsoft.Dexterity.Applications.MekormaMicrDictionary.root.Dictionary.Procedures["TRIGGER_PostUpgrade"];
+                return root.Dictionary.Procedures["TRIGGER_PostUpgrade"];
             }
         }
         

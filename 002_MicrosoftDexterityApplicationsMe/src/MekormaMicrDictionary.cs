@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				arguments[0] = PrimitiveToArgument<string>(EmployeeNumber);
 				arguments[1] = PrimitiveToArgument<string>(CheckNumber);
 				// Synchronous invocation means this call returns only after the script has run.
-				WrappedScript.Invoke(arguments, InvokeOptions.Synchronous);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 			
 			/// <summary>Supplies data for the Invoke events.

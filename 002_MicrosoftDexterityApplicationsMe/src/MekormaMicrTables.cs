@@ -51,13 +51,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     // the copy of the same table attached to that form, so two proxies with
                     // different form names work on separate table buffers.
                     if ((this.formName == null)) {
-                        this.wrappedTable = MeCheckAuditGenInfoXHistTable.root.Dictionary.Tables["ME_CheckAuditGenInfo_xHIST"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditGenInfo_xHIST"];
                     }
                     else {
                         // The form name is looked up as given; no fallback to the dictionary-level
                         // table is attempted, so the name must match a form that carries this
                         // table.
-                        this.wrappedTable = MeCheckAuditGenInfoXHistTable.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditGenInfo_xHIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditGenInfo_xHIST"];
                     }
                 }
                 return this.wrappedTable;
@@ -212,10 +212,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                         // The table name string must match the dictionary exactly; the archive and
                         // voided header tables share the same field layout but are distinct
                         // tables, so swapping these names would silently read the other history.
-                        this.wrappedTable = MeCheckAuditHdrHistArchiveTable.root.Dictionary.Tables["ME_CheckAuditHDR_HIST_Archive"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditHDR_HIST_Archive"];
                     }
                     else {
-                        this.wrappedTable = MeCheckAuditHdrHistArchiveTable.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditHDR_HIST_Archive"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditHDR_HIST_Archive"];
                     }
                 }
                 return this.wrappedTable;
@@ -401,10 +401,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                         // The voided header table has the same fields as the archive table, so
                         // records from each must be kept apart by table rather than by field
                         // layout.
-                        this.wrappedTable = MeCheckAuditHdrVHistTable.root.Dictionary.Tables["ME_CheckAuditHDR_vHIST"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_CheckAuditHDR_vHIST"];
                     }
                     else {
-                        this.wrappedTable = MeCheckAuditHdrVHistTable.root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditHDR_vHIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_CheckAuditHDR_vHIST"];
                     }
                 }
                 return this.wrappedTable;

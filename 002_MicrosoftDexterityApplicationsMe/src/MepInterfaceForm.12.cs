@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
@@ -137,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// The form and procedure names must match the dictionary exactly. The lookup is
             /// repeated on every access, not cached.
             /// </summary>
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditDetail_HIST_Archive_1"]; } }
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditDetail_HIST_Archive_1"]; } }
 
             /// <summary>
             /// Created on first read. The private constructor means every caller gets this one
@@ -244,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// The procedure name must match the dictionary spelling exactly, including the leading
             /// underscore.
             /// </summary>
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditGenInfo_1"]; } }
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditGenInfo_1"]; } }
 
             /// <summary>
             /// Lazily created single instance. Event handlers added through it persist for as long
@@ -326,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// This lookup happens on each access, so a renamed procedure in the dictionary shows
             /// up here at call time.
             /// </summary>
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditGenInfo_HIST_1"]; } }
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditGenInfo_HIST_1"]; } }
 
             [CLSCompliant(false)]
             public static UpgradeMeCheckAuditGenInfoHist1Procedure _Instance { get { if (instance == null) instance = new UpgradeMeCheckAuditGenInfoHist1Procedure(); return instance; } }
@@ -403,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// The name is resolved against the form's procedure collection each time, and must
             /// match the dictionary exactly.
             /// </summary>
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditGenInfo_HIST_Archive_1"]; } }
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_CheckAuditGenInfo_HIST_Archive_1"]; } }
 
             [CLSCompliant(false)]
             public static UpgradeMeCheckAuditGenInfoHistArchive1Procedure _Instance { get { if (instance == null) instance = new UpgradeMeCheckAuditGenInfoHistArchive1Procedure(); return instance; } }

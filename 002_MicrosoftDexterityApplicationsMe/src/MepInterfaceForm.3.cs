@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     // The script is looked up by name on every access and is not cached. The form
                     // and procedure names must match the Dexterity dictionary exactly, and a
                     // mismatch only shows at run time, when this runs.
-                    return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_Enhanced_Security_1"];
+                    return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_Enhanced_Security_1"];
                 }
             }
             
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The names are resolved on each access. A renamed form or procedure in the
                     // dictionary only shows up when this lookup runs.
-                    return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_UserSignatureSetup_1"];
+                    return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_UserSignatureSetup_1"];
                 }
             }
             
@@ -508,7 +508,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The procedure is looked up by name each time. The string must match the
                     // dictionary entry exactly.
-                    return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_Check_Setup_1"];
+                    return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_Check_Setup_1"];
                 }
             }
             
@@ -685,7 +685,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The name lookup runs on every access. A renamed dictionary procedure fails
                     // only at run time.
-                    return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_Enhanced_Security_2"];
+                    return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_Enhanced_Security_2"];
                 }
             }
             
@@ -859,7 +859,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The procedure is resolved by name on each access. The string must match the
                     // dictionary exactly.
-                    return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_HandleCompaniesMICR_0"];
+                    return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_HandleCompaniesMICR_0"];
                 }
             }
             
@@ -996,7 +996,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The lookup is by name on each access, so a name mismatch only appears at run
                     // time.
-                    return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_HandleSystemMICR_0"];
+                    return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_HandleSystemMICR_0"];
                 }
             }
             
@@ -1131,7 +1131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // The procedure is resolved by name each time. The string must match the
                     // dictionary entry exactly.
-                    return this.root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_VendorClassSetup_1"];
+                    return root.Dictionary.Forms["MEP_Interface"].Procedures["_Upgrade_ME_VendorClassSetup_1"];
                 }
             }
             

@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             protected override Script WrappedScript
             {
                 get
-                {return this.root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_Enhanced_Security_3"];}
+                {return root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_Enhanced_Security_3"];}
             }
             
             /// <summary>
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The procedure name must match the dictionary entry exactly.
                 get
-                {return this.root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_Threshold_DTL_1"];}
+                {return root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_Threshold_DTL_1"];}
             }
             
             /// <summary>
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The procedure name must match the dictionary entry exactly.
                 get
-                {return this.root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_UserPreferences_1"];}
+                {return root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_UserPreferences_1"];}
             }
             
             /// <summary>
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The procedure name must match the dictionary entry exactly.
                 get
-                {return this.root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_BatchApprovalWF_1"];}
+                {return root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_BatchApprovalWF_1"];}
             }
             
             /// <summary>
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The procedure name must match the dictionary entry exactly.
                 get
-                {return this.root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_BatchRejectReason_1"];}
+                {return root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_BatchRejectReason_1"];}
             }
             
             /// <summary>
@@ -884,7 +884,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The procedure name must match the dictionary entry exactly.
                 get
-                {return this.root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_Threshold_Approval_WORK_1"];}
+                {return root.Dictionary.Forms[@"MEP_Interface"].Procedures[@"_Upgrade_ME_Threshold_Approval_WORK_1"];}
             }
             
             /// <summary>

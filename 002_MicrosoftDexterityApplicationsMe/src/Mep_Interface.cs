@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// <summary>
     ///Represents the desktop form MEP_Interface.
     ///</summary>
-    [OriginalNameAttribute("MEP_Interface")]
     public partial class MepInterfaceForm : FormProxy, IDisposable {
         
         /// <summary>

@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // The script is resolved by name on every access. The form must be named "MICR"
                 // and the procedure "CreateConvert_CacheMICROutput" in the dictionary, and a
                 // mismatch shows up only at run time.
-                get { return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CacheMICROutput"]; }
+                get { return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CacheMICROutput"]; }
             }
 
             /// <summary>
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeAfterOriginal"/>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeBeforeOriginal"/>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // The procedure name must match the dictionary entry exactly, because the lookup
                 // happens at run time on every access.
-                get { return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAudit"]; }
+                get { return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAudit"]; }
             }
 
             /// <summary>
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeAfterOriginal"/>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -496,7 +496,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeBeforeOriginal"/>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -642,7 +642,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Resolved by name at run time, so the procedure name must match the dictionary
                 // entry exactly.
-                get { return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditCurrencyDetail"]; }
+                get { return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditCurrencyDetail"]; }
             }
 
             /// <summary>
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeAfterOriginal"/>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -706,7 +706,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeBeforeOriginal"/>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -851,7 +851,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Resolved by name at run time, so the procedure name must match the dictionary
                 // entry exactly.
-                get { return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditCurrencyDetailHist"]; }
+                get { return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditCurrencyDetailHist"]; }
             }
 
             /// <summary>
@@ -905,7 +905,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeAfterOriginal"/>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -915,7 +915,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeBeforeOriginal"/>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -1060,7 +1060,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // Resolved by name at run time, so the procedure name must match the dictionary
                 // entry exactly.
-                get { return this.root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditDetail"]; }
+                get { return root.Dictionary.Forms["MICR"].Procedures["CreateConvert_CheckAuditDetail"]; }
             }
 
             /// <summary>
@@ -1114,7 +1114,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeAfterOriginal"/>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -1124,7 +1124,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <seealso cref="InvokeBeforeOriginal"/>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { base.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -1204,8 +1204,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event InvokeEventHandler InvokeBeforeOriginal
             {
                 // The handler runs ahead of the procedure's own script because it is registered
-                // with AttachType.OriginalBefore.
-                add { base.AddEventHandler(value, AttachType.OriginalBefore); }
+                // with AttachType.Before.
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -1216,8 +1216,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 // The handler runs once the procedure's own script has finished because it is
-                // registered with AttachType.OriginalAfter.
-                add { base.AddEventHandler(value, AttachType.OriginalAfter); }
+                // registered with AttachType.After.
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 

@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = PrimitiveToArgument(ICompDbName);
                 args[1] = PrimitiveToArgument(IoError);
                 args[2] = PrimitiveToArgument(IoConnection);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Values are copied back from args only into fields that are not anchored. The
                 // cast unboxes, so args[2].Value must hold a boxed int; a boxed short or long in
                 // that slot throws InvalidCastException.
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // One in parameter and no ref parameters, so nothing is read back after the call.
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument(DbName);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = PrimitiveToArgument(IDbName);
                 args[2] = PrimitiveToArgument(IoConnection);
                 args[3] = PrimitiveToArgument(IoError);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The unboxing cast requires a boxed short in args[3] and a boxed int in args[2];
                 // an anchored field is not assigned here.
                 if (!IoError.IsAnchored) {
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = PrimitiveToArgument(IDbName);
                 args[2] = PrimitiveToArgument(IoConnection);
                 args[3] = PrimitiveToArgument(IoError);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Unboxing casts: args[3] must hold a boxed short and args[2] a boxed int.
                 // Anchored fields are not assigned.
                 if (!IoError.IsAnchored) {
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[1] = PrimitiveToArgument(IDbName);
                 args[2] = PrimitiveToArgument(IoConnection);
                 args[3] = PrimitiveToArgument(IoError);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The unboxing casts require exact boxed types: short at index 3, int at index 2.
                 if (!IoError.IsAnchored) {
                     IoError.Value = (short)args[3].Value;

@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[3] = PrimitiveToArgument<short>(IoError);
                 // The script runs with the argument array. The in/out slots 2 and 3 may hold new
                 // values when it returns.
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only an unanchored field gets the returned value copied back here. An anchored
                 // field is left to the bridge, so assigning it here would duplicate that write.
                 if ((IoError.IsAnchored == false)) {
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[2] = PrimitiveToArgument<int>(IoConnection);
                 arguments[3] = PrimitiveToArgument<short>(IoError);
                 // The in/out slots 2 and 3 may change during the script.
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Values are written back only to unanchored fields.
                 if ((IoError.IsAnchored == false)) {
                     // Slot 3 must hold a boxed short here, or the cast throws.
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[1] = PrimitiveToArgument<int>(IoConnection);
                 // Nothing is copied back after the call, because neither parameter is by ref.
                 // Changes the script makes to slot 1 do not reach the caller.
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>Provides data for the InvokeBeforeOriginal and InvokeAfterOriginal events</summary>
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[0] = PrimitiveToArgument<string>(ICompDbName);
                 arguments[1] = PrimitiveToArgument<short>(IoError);
                 arguments[2] = PrimitiveToArgument<int>(IoConnection);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only unanchored fields are written back. Slot 2 is the connection.
                 if ((IoConnection.IsAnchored == false)) {
                     // Slot 2 must hold a boxed int, or the cast throws.
@@ -775,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[0] = PrimitiveToArgument<string>(ICompDbName);
                 arguments[1] = PrimitiveToArgument<short>(IoError);
                 arguments[2] = PrimitiveToArgument<int>(IoConnection);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only unanchored fields are written back. Slot 2 is the connection.
                 if ((IoConnection.IsAnchored == false)) {
                     IoConnection.Value = ((System.Int32)(arguments[2].Value));
@@ -949,7 +949,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[1] = PrimitiveToArgument<string>(IDbName);
                 arguments[2] = PrimitiveToArgument<int>(IoConnection);
                 arguments[3] = PrimitiveToArgument<short>(IoError);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only unanchored fields are written back. Slot 3 is the error code.
                 if ((IoError.IsAnchored == false)) {
                     IoError.Value = ((System.Int16)(arguments[3].Value));

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
     using System;
     using System.Collections.Generic;
-    using Dict = Microsoft.Dexterity.Bridge.Dictionary;
     using Microsoft.Dexterity.Bridge;
 
 

@@ -34,9 +34,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[1] = PrimitiveToArgument(IoError);
 				arguments[2] = PrimitiveToArgument(IoConnection);
 		
-		        // InvokeOptions.Call runs the script synchronously. The argument array holds the
+		        // InvokeOptions.None runs the script synchronously. The argument array holds the
 		        // values the script left when it returned, which the lines below read back.
-		        WrappedScript.Invoke(arguments, InvokeOptions.Call);
+		        WrappedScript.Invoke(arguments, InvokeOptions.None);
 
 				// Only an unanchored field gets the returned value copied into it. An anchored
 				// field is left untouched here. The unboxing cast throws InvalidCastException if
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[1] = PrimitiveToArgument(IoError);
 				arguments[2] = PrimitiveToArgument(IoConnection);
 		
-		        WrappedScript.Invoke(arguments, InvokeOptions.Call);
+		        WrappedScript.Invoke(arguments, InvokeOptions.None);
 
 				// Only unanchored fields receive the returned value. An unboxing cast to a type
 				// other than the one stored throws InvalidCastException.
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[1] = PrimitiveToArgument(IoError);
 				arguments[2] = PrimitiveToArgument(IoConnection);
 		
-		        WrappedScript.Invoke(arguments, InvokeOptions.Call);
+		        WrappedScript.Invoke(arguments, InvokeOptions.None);
 
 				// Anchored fields are skipped. Unanchored ones take the script's result and must
 				// match the boxed type exactly.
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[1] = PrimitiveToArgument(IoError);
 				arguments[2] = PrimitiveToArgument(IoConnection);
 		
-		        WrappedScript.Invoke(arguments, InvokeOptions.Call);
+		        WrappedScript.Invoke(arguments, InvokeOptions.None);
 
 				// Only unanchored fields get the value copied back, and the unboxing must match
 				// the stored type.
@@ -827,7 +827,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// matching the script's parameter list.
 				arguments[5] = PrimitiveToArgument(OErrorTableName);
 		
-		        WrappedScript.Invoke(arguments, InvokeOptions.Call);
+		        WrappedScript.Invoke(arguments, InvokeOptions.None);
 
 				// Each unanchored field is written back separately. The order has no effect
 				// because each reads its own slot. A string slot holding null is copied as null.

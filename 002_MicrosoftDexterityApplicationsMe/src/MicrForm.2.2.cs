@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 					// InvokeBeforeOriginal handlers run before the script and can change the
 					// inputs. InvokeAfterOriginal handlers run after it and can change the
 					// results.
-					AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.InvokeAfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[1] = PrimitiveToArgument((FieldReadOnly<String>)IoErrorMsg);
 				// The script may change both slots. They are copied back afterwards unless the
 				// caller's field is anchored.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!IoErrorMsg.IsAnchored)
 					IoErrorMsg.Value = (System.String)args[1].Value;
 				if (!IoErrorCount.IsAnchored)

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// <summary>
             /// Provides data for InvokeBeforeOriginal/InvokeAfterOriginal event.   
             /// </summary>
-            public new class InvokeEventArgs : ProcedureEventArgs
+            public new partial class InvokeEventArgs : ProcedureEventArgs
             {
                 internal InvokeEventArgs(Argument[] args)
                     : base(args)

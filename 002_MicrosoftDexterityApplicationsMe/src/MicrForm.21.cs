@@ -8,7 +8,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 	using Microsoft.Dexterity.Bridge;
 
 
-	[OriginalNameAttribute("MICR")]
 
 	public partial class MicrForm : FormProxy, IDisposable
 	{

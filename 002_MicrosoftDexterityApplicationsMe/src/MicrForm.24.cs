@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[2] = this.PrimitiveToArgument(CalledBy);
                 // EventsEnabled lets handlers attached through InvokeBeforeOriginal and
                 // InvokeAfterOriginal run around the script.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.EventsEnabled);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The path is copied back from slot 1 only when the field is not anchored. An
                 // anchored field is left untouched here.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(MainFilePath)).IsAnchored == false)) {
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[2] = this.PrimitiveToArgument(IId);
                 args[3] = this.PrimitiveToArgument(IDbName);
                 // All parameters are read-only, so only the result is copied back after the call.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.EventsEnabled);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored result field is not overwritten, and its existing value is returned.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result)).Value = ((bool)(args[0].Value));
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[3] = this.PrimitiveToArgument(IFileName);
                 args[4] = this.PrimitiveToArgument(IDbName);
                 // Handlers attached before and after are run because events are enabled.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.EventsEnabled);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied back from slot 0 only when the field is not anchored.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result)).Value = ((bool)(args[0].Value));
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Defaults to false, so a script that never sets its result reports not ready.
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)));
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.EventsEnabled);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The value is taken from slot 0 only when the result field is not anchored.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result)).Value = ((bool)(args[0].Value));
@@ -797,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Defaults to false when the script leaves the result unset.
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)));
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.EventsEnabled);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied back only when the field is not anchored.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result)).Value = ((bool)(args[0].Value));
@@ -921,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Defaults to false when the script does not set the result.
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)));
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.EventsEnabled);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The script's value is used only when the result field is not anchored.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(result)).Value = ((bool)(args[0].Value));

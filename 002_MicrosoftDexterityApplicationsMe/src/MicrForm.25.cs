@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("MICR")]
     public partial class MicrForm : FormProxy, IDisposable {
         
         public partial class IsUprUsingSortCheckFirstFunction : FunctionBase {
@@ -124,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Functions["IsUsingCheckNumberForRemittance"];
+                    return root.Dictionary.Forms["MICR"].Functions["IsUsingCheckNumberForRemittance"];
                 }
             }
 
@@ -355,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Functions["AddSignature"];
+                    return root.Dictionary.Forms["MICR"].Functions["AddSignature"];
                 }
             }
             
@@ -588,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Functions["AddSignatureToTargetCompany"];
+                    return root.Dictionary.Forms["MICR"].Functions["AddSignatureToTargetCompany"];
                 }
             }
 
@@ -721,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Functions["AttachmentExists"];
+                    return root.Dictionary.Forms["MICR"].Functions["AttachmentExists"];
                 }
             }
 

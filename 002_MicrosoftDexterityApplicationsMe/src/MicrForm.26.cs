@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return base.root.Dictionary.Forms["MICR"].Functions["UpgradeHelper_GetEFTComment"];
+                    return root.Dictionary.Forms["MICR"].Functions["UpgradeHelper_GetEFTComment"];
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // Looked up by name on each access, so the function name must match the
                     // dictionary exactly.
-                    return base.root.Dictionary.Forms["MICR"].Functions["CompanyOption_01_ConvertAttachmentDate"];
+                    return root.Dictionary.Forms["MICR"].Functions["CompanyOption_01_ConvertAttachmentDate"];
                 }
             }
             
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // Looked up by name on each access, so the function name must match the
                     // dictionary exactly.
-                    return base.root.Dictionary.Forms["MICR"].Functions["CompanyOption_02_ConvertFileArchiveDate"];
+                    return root.Dictionary.Forms["MICR"].Functions["CompanyOption_02_ConvertFileArchiveDate"];
                 }
             }
             
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // Looked up by name on each access, so the function name must match the
                     // dictionary exactly.
-                    return base.root.Dictionary.Forms["MICR"].Functions["CompanyOption_03_MigrateCheckAuditHistory"];
+                    return root.Dictionary.Forms["MICR"].Functions["CompanyOption_03_MigrateCheckAuditHistory"];
                 }
             }
             
@@ -917,7 +917,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // Looked up by name on each access, so the function name must match the
                     // dictionary exactly.
-                    return base.root.Dictionary.Forms["MICR"].Functions["CompanyOption_04_MigrateCheckAuditHistory400"];
+                    return root.Dictionary.Forms["MICR"].Functions["CompanyOption_04_MigrateCheckAuditHistory400"];
                 }
             }
             
@@ -1099,7 +1099,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // Looked up by name on each access, so the function name must match the
                     // dictionary exactly.
-                    return base.root.Dictionary.Forms["MICR"].Functions["CompanyOption_05_MigrateSignatures400"];
+                    return root.Dictionary.Forms["MICR"].Functions["CompanyOption_05_MigrateSignatures400"];
                 }
             }
             

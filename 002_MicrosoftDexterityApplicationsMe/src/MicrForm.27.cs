@@ -182,11 +182,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // The script is found by name on every access, first the form "MICR" and then
                     // the function "SystemOption_01_MigrateStubLibrary". Both keys must match the
                     // dictionary names exactly, or the lookup does not return this script.
-                    Forms forms = root.Dictionary.Forms;
+                    BaseNamedCollection<DictionaryForm> forms = root.Dictionary.Forms;
                     BaseNamedCollection<DictionaryForm> backingColl0 = ((BaseNamedCollection<DictionaryForm>)(forms));
                     string key0 = "MICR";
                     DictionaryForm obj0 = backingColl0[key0];
-                    Functions backingColl1 = ((Functions)(obj0.Functions));
+                    BaseNamedCollection<Script> backingColl1 = ((BaseNamedCollection<Script>)(obj0.Functions));
                     string key1 = "SystemOption_01_MigrateStubLibrary";
                     Script obj1 = backingColl1[key1];
                     return obj1;
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 add
                 {
                     // BeforeOriginal schedules the handler ahead of the script body.
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 add
                 {
                     // AfterOriginal schedules the handler once the script body has finished.
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = PrimitiveToArgument<string>(IDbName);
                 // Default options are used. The call blocks until the script and any attached
                 // handlers have finished, so args[0] is final afterwards.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An unanchored Field is only a local value, so the script's output in args[0] has
                 // to be copied back into ORes here. Otherwise the caller would always get the
                 // initial false.

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("MICR")]
     public partial class MicrForm : FormProxy, System.IDisposable
     {
         public partial class FormTables

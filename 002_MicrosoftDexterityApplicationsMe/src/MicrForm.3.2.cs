@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// Before-original handlers see the inputs the caller passed. After-original
 					// handlers see the values the script left behind.
-					AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.InvokeAfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// after the script returns.
 				args[1] = PrimitiveToArgument((FieldReadOnly<Int16>)IoError);
 				args[2] = PrimitiveToArgument((FieldReadOnly<Int32>)IoConnection);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is bound to a live script field and is left untouched. Only
 				// detached fields get the copy-back.
 				if (!IoConnection.IsAnchored)

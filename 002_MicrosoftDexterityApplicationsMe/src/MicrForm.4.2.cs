@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// Handlers attached here can rewrite the connection and error before the
 					// script reads them.
-					AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.InvokeAfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[3] = PrimitiveToArgument((FieldReadOnly<Int16>)IoError);
 				// The script runs between packing and copy-back, so any before-original changes
 				// are already in args.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// The two copy-backs are independent and each is skipped for an anchored field.
 				if (!IoError.IsAnchored)
 					IoError.Value = (System.Int16)args[3].Value;

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// Before-original handlers run before the script, so they can change the
 					// inputs.
-					AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.InvokeAfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				args[0] = PrimitiveToArgument(ICompDbName);
 				args[1] = PrimitiveToArgument((FieldReadOnly<Int16>)IoError);
 				args[2] = PrimitiveToArgument((FieldReadOnly<Int32>)IoConnection);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Results are copied from args after the script runs, except into anchored fields,
 				// which track the script directly.
 				if (!IoConnection.IsAnchored)

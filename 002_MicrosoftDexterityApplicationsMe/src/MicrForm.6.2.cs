@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// The attach type decides whether the handler runs before or after the script.
 					// Removal works without knowing which one was used.
-					AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.InvokeAfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

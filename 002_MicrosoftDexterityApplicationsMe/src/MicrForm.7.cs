@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("MICR")]
     public partial class MicrForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         public partial class CreateConvertUpgradeLogProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -36,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = PrimitiveToArgument(ICompDbName);
                 args[1] = PrimitiveToArgument(IoError);
                 args[2] = PrimitiveToArgument(IoConnection);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Copy the script's out values back into the caller's fields, but only for fields
                 // that are not anchored; anchored fields are left as they are. Index 2 holds the
                 // connection and index 1 the error, matching the order the arguments were packed.
@@ -145,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -158,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -222,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = PrimitiveToArgument(ICompDbName);
                 args[1] = PrimitiveToArgument(IoError);
                 args[2] = PrimitiveToArgument(IoConnection);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Anchored fields are skipped. Other fields get the values the procedure left in
                 // slots 2 and 1.
                 if ((IoConnection.IsAnchored != true)) {
@@ -312,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -321,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -373,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> RInstalled) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(RInstalled);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((RInstalled.IsAnchored != true)) {
                     RInstalled.Value = ((bool)(args[0].Value));
                 }
@@ -433,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -442,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -495,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke([System.Runtime.InteropServices.OptionalAttribute] Microsoft.Dexterity.Bridge.FieldReadOnly<bool> IActivate) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(IActivate);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
@@ -537,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -546,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -594,7 +593,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke() {
                 // An empty argument array is still required by the bridge call.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
@@ -630,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -639,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -696,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[2] = PrimitiveToArgument(IMajor);
                 args[3] = PrimitiveToArgument(IMinor);
                 args[4] = PrimitiveToArgument(IBuild);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
@@ -779,7 +778,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -788,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -841,7 +840,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IShowWarningMessage);
                 args[1] = PrimitiveToArgument(IoErrorMessage);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((IoErrorMessage.IsAnchored != true)) {
                     IoErrorMessage.Value = ((string)(args[1].Value));
                 }
@@ -923,7 +922,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -935,7 +934,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// The status is passed as a read-only view for the call. The script's result is
 				// copied back from args[2] afterwards.
 				args[2] = PrimitiveToArgument((FieldReadOnly<String>)IoStatus);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is tied to a live script field, so it is taken to reflect the
 				// script's write already and is not overwritten here.
 				if (!IoStatus.IsAnchored)

@@ -5,7 +5,6 @@ using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
-    [OriginalName("MICR")]
     public partial class MicrForm : FormProxy, IDisposable {
         /// <summary>
         /// Each wrapper gets one helper per member group. The helpers are created with the form and
@@ -47,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             if (!Disposed_)
             {
                 // undo Dexterity-specific initialization
-                Dict.root.Dictionary.Forms.Remove(Dict.root.Dictionary.Forms["MICR"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MICR"]);
                 Disposed_ = true;
                 // Clearing the static reference makes the next Instance access build a new
                 // wrapper, whose base constructor binds to Forms["MICR"] again.
@@ -95,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// Constructor.
         /// </summary>
 
-        protected MicrForm() : base(Dict.root.Dictionary.Forms["MICR"])
+        protected MicrForm() : base(root.Dictionary.Forms["MICR"])
         {
         }
 
@@ -138,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
             // Constructors
             protected internal MainWindow() : 
-                    base(Dict.root.Dictionary.Forms["MICR"].Windows["Main"])
+                    base(root.Dictionary.Forms["MICR"].Windows["Main"])
             {
             }
 
@@ -151,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     // The lookup name must match the dictionary field name exactly, including the
                     // "(L) " prefix and the bracketed index, which starts at 1. The cast fails if
                     // the field is not typed Boolean.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[1]"]));
                 }
             }
 
@@ -160,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[2]"]));
                 }
             }
 
@@ -169,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[1]"]));
                 }
             }
 
@@ -178,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[2]"]));
                 }
             }
 
@@ -187,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[3]"]));
                 }
             }
 
@@ -196,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[4]"]));
                 }
             }
 
@@ -205,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[5]"]));
                 }
             }
 
@@ -214,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[3]"]));
                 }
             }
 
@@ -223,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[4]"]));
                 }
             }
 
@@ -232,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[5]"]));
                 }
             }
 
@@ -241,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[6]"]));
                 }
             }
 
@@ -250,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[7]"]));
                 }
             }
 
@@ -259,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[8]"]));
                 }
             }
 
@@ -268,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[9]"]));
                 }
             }
 
@@ -277,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptions[10]"]));
                 }
             }
 
@@ -286,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[6]"]));
                 }
             }
 
@@ -295,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[7]"]));
                 }
             }
 
@@ -304,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[8]"]));
                 }
             }
 
@@ -313,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[9]"]));
                 }
             }
 
@@ -322,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptions[10]"]));
                 }
             }
 
@@ -332,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get
                 {
                     // The cast fails if the dictionary field is not typed String.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["Intercompany ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["Intercompany ID"]));
                 }
             }
 
@@ -341,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["SQLDbDefault"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["SQLDbDefault"]));
                 }
             }
 
@@ -352,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     // The option counts are Int16, so the cast fails if the field holds any other
                     // type.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptionCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) SystemOptionCount"]));
                 }
             }
 
@@ -361,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Dict.root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptionCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["MICR"].Windows["Main"].Fields["(L) CompanyOptionCount"]));
                 }
             }
         }
@@ -466,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     // Resolved from the dictionary on every access, so it follows the form
                     // currently registered under "MICR".
-                    return Dict.root.Dictionary.Forms["MICR"].Procedures["CheckAndCreatePrimaryTables"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CheckAndCreatePrimaryTables"];
                 }
             }
 
@@ -597,59 +596,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 }
             }
 
-            public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
-
-            public class InvokeEventArgs: ProcedureEventArgs
-			{
-                #region Fields
-				private System.Int16 _IoError;
-				private System.String _OErrorTableName;
-                #endregion // Fields
-
-                // Constructors
-                internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : base(args)
-	            {
-                    // Slots are one higher than in CheckAndCreatePrimaryTables because slot 0
-                    // holds the company database name. That name is input only and not exposed on
-                    // these event args.
-                    _IoError = (System.Int16)Convert.ChangeType(args[1].Value, typeof(System.Int16));
-                    _OErrorTableName = (System.String)Convert.ChangeType(args[2].Value, typeof(System.String));
-                }
-
-                #region InOutParams
-                public virtual System.Int16 inoutParam1
-				{
-                    get
-                    {
-                        return _IoError;
-                    }
-                    set
-                    {
-                        _IoError = value;
-                        // Writes into slot 1, the error code's slot, not slot 0, which holds the
-                        // database name.
-                        _arguments[1].Value = value;
-                    }
-				}
-				#endregion // InOutParams
-
-                #region OptionalParams
-				public virtual System.String outOptionalParam2
-				{
-                    get
-                    {
-                        return _OErrorTableName;
-                    }
-                    set
-                    {
-                        _OErrorTableName = value;
-                        // Writes into slot 2, the table name's slot.
-                        _arguments[2].Value = value;
-                    }
-				}
-				#endregion
-			} // End of CheckAndCreateTablesProcedure.InvokeEventArgs
-
             // Constructors
 		    private CheckAndCreateTablesProcedure()
 		    {
@@ -662,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     // Resolved from the dictionary on every access, like the other procedure
                     // wrapper.
-                    return Dict.root.Dictionary.Forms["MICR"].Procedures["CheckAndCreateTables"];
+                    return root.Dictionary.Forms["MICR"].Procedures["CheckAndCreateTables"];
                 }
             }
 

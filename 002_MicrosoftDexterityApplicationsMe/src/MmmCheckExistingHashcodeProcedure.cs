@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			// works on the caller's table buffer.
 			localArguments[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(MmmLoggingTemp);
 			localArguments[1] = PrimitiveToArgument(HashCode);
-			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is written by the procedure directly; only an unanchored one needs
 			// the hash code copied back from slot 1.
 			if ((HashCode.IsAnchored == false)) {

@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             get
             {
                 // Resolved by name each time it is read, so a missing function fails at call time.
-                return this.root.Dictionary.Functions["MMM_Currency_Output"];
+                return root.Dictionary.Functions["MMM_Currency_Output"];
             }
         }
         
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // These handlers run before the function's body.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             
             remove {
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             add {
                 // These handlers run after the body, so they can read or replace the text it
                 // produced.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             
             remove {

@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[6] = PrimitiveToArgument<String>(IoNextStatusDescription);
 
                 // Invoke dexterity business logic
-                this.WrappedScript.Invoke(args, InvokeOptions.NativeOutParameters);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Marshal all parameters back
                 if (!IoNextStatusDescription.IsAnchored) IoNextStatusDescription.Value = (String)args[6].Value;

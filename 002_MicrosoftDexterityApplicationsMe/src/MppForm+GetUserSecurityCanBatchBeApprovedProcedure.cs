@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[4] = PrimitiveToArgument<String>(IoStatusDescription);
 
                 // Invoke dexterity business logic
-                this.WrappedScript.Invoke(args, InvokeOptions.NativeOutParameters);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Marshal all parameters back
                 if (!IoStatusDescription.IsAnchored) IoStatusDescription.Value = (String)args[4].Value;

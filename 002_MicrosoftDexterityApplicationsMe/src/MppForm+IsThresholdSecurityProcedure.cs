@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = PrimitiveToArgument<Boolean>(Success);
 
                 // Invoke dexterity business logic
-                this.WrappedScript.Invoke(args, InvokeOptions.NativeOutParameters);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Marshal all parameters back
                 if (!Success.IsAnchored) Success.Value = (Boolean)args[1].Value;

@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[1] = PrimitiveToArgument<Boolean>(OiMmmSendEmail);
 
                 // Invoke dexterity business logic
-                this.WrappedScript.Invoke(args, InvokeOptions.NativeOutParameters);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Marshal all parameters back
                 if (!Success.IsAnchored) Success.Value = (Boolean)args[0].Value;

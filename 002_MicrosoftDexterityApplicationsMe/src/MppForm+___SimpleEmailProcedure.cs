@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 args[5] = PrimitiveToArgument<Int16>(IServerType);
 
                 // Invoke dexterity business logic
-                this.WrappedScript.Invoke(args, InvokeOptions.NativeOutParameters);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Marshal all parameters back
                 if (!OSuccess.IsAnchored) OSuccess.Value = (Boolean)args[4].Value;

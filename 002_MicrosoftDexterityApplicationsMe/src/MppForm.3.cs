@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 					// The name is looked up on every access and must match the Dexterity procedure
 					// name exactly, so "ClearEFTMemory" keeps its own capitals rather than the
 					// class name's.
-					return Dex.root.Dictionary.Forms["MPP"].Procedures["ClearEFTMemory"];
+					return root.Dictionary.Forms["MPP"].Procedures["ClearEFTMemory"];
 				}
 			}
 
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// This must match the Dexterity procedure name exactly, including "EFT" in
 					// capitals.
-					return Dex.root.Dictionary.Forms["MPP"].Procedures["IsCheckbookUsingEFTReportWriter"];
+					return root.Dictionary.Forms["MPP"].Procedures["IsCheckbookUsingEFTReportWriter"];
 				}
 			}
 
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Handlers run before the original script, so they see the inputs but not its
 				// output value yet.
-				add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke Before Event
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Handlers run after the original script, so outParam3 already holds its result
 				// and can be overwritten before the caller sees it.
-				add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke After Event
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				get
 				{
 					// This must match the Dexterity procedure name exactly.
-					return Dex.root.Dictionary.Forms["MPP"].Procedures["IsOmitZeroDollarChecks"];
+					return root.Dictionary.Forms["MPP"].Procedures["IsOmitZeroDollarChecks"];
 				}
 			}
 
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event IsOmitZeroDollarChecksProcedure.InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke Before Event
@@ -469,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event IsOmitZeroDollarChecksProcedure.InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke After Event
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				get
 				{
 					// This must match the Dexterity procedure name exactly.
-					return Dex.root.Dictionary.Forms["MPP"].Procedures["SetProcessingFlags"];
+					return root.Dictionary.Forms["MPP"].Procedures["SetProcessingFlags"];
 				}
 			}
 
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event SetProcessingFlagsProcedure.InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke Before Event
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event SetProcessingFlagsProcedure.InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke After Event
@@ -717,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				get
 				{
 					// This must match the Dexterity procedure name exactly.
-					return Dex.root.Dictionary.Forms["MPP"].Procedures["ValidateCheckbookSecurity"];
+					return root.Dictionary.Forms["MPP"].Procedures["ValidateCheckbookSecurity"];
 				}
 			}
 
@@ -835,7 +835,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event ValidateCheckbookSecurityProcedure.InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke Before Event
@@ -847,7 +847,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event ValidateCheckbookSecurityProcedure.InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke After Event
@@ -920,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				get
 				{
 					// This must match the Dexterity procedure name exactly, with "ID" in capitals.
-					return Dex.root.Dictionary.Forms["MPP"].Procedures["ValidateUserIDSecurity"];
+					return root.Dictionary.Forms["MPP"].Procedures["ValidateUserIDSecurity"];
 				}
 			}
 
@@ -1031,7 +1031,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event ValidateUserIdSecurityProcedure.InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke Before Event
@@ -1043,7 +1043,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </summary>
 			public event ValidateUserIdSecurityProcedure.InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke After Event
@@ -1112,7 +1112,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					// This must match the Dexterity procedure name exactly, with "MEM" in
 					// capitals.
-					return Dex.root.Dictionary.Forms["MPP"].Procedures["IsCheckbookConnectedToMEM"];
+					return root.Dictionary.Forms["MPP"].Procedures["IsCheckbookConnectedToMEM"];
 				}
 			}
 
@@ -1172,7 +1172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// Handlers attach to the shared _Instance. Removing a handler detaches it from the
 				// same script it was attached to.
-				add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke Before Event
@@ -1186,7 +1186,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				// These handlers run after the original script completes, so any outputs it
 				// produced are already in the arguments they receive.
-				add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion //Invoke After Event

@@ -579,7 +579,7 @@ using Microsoft.Dexterity.Bridge;
 					// Slot 0 carries the script's return value; a function with no parameters
 					// still needs this one-element array.
 					args[0] = this.PrimitiveToArgument(Reeturn);
-					this.WrappedScript.Invoke(args, InvokeOptions.Synchronous);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// A script that writes through an anchored field has already updated it, so
 					// the value is copied back from the argument slot only when the field is
 					// unanchored.
@@ -636,7 +636,7 @@ using Microsoft.Dexterity.Bridge;
 					args[1] = this.PrimitiveToArgument(ICheckAmount);
 					args[2] = this.PrimitiveToArgument(IDbPath);
 					args[3] = this.PrimitiveToArgument(IVendorClass);
-					this.WrappedScript.Invoke(args, InvokeOptions.Synchronous);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// When the script has not anchored the field, the result is read from slot 0
 					// and cast to short; any other boxed type in that slot makes the cast throw.
 					if (!NrApprovers.IsAnchored) {
@@ -695,7 +695,7 @@ using Microsoft.Dexterity.Bridge;
 					// primitives, so the script works on the caller's buffer.
 					args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(BatchHeaders);
 					args[2] = this.PrimitiveToArgument(IoPathname);
-					this.WrappedScript.Invoke(args, InvokeOptions.Synchronous);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					if (!NeedApproval.IsAnchored) {
 						NeedApproval.Value = (bool)args[0].Value;
 					}
@@ -748,7 +748,7 @@ using Microsoft.Dexterity.Bridge;
 					args[2] = this.PrimitiveToArgument(IoPathname);
 					// Runs synchronously, so BatchApproved holds the script's answer before this
 					// method returns.
-					this.WrappedScript.Invoke(args, InvokeOptions.Synchronous);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					if (!BatchApproved.IsAnchored) {
 						BatchApproved.Value = (bool)args[0].Value;
 					}

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // WrappedScript.Invoke runs the procedure together with every attached Before and
                 // After handler. Any values they change come back through this same argument
                 // array.
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAll);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only unanchored fields get the value copied back from the argument array here.
                 // An anchored field is left as it is. The ValidBatch and OErrorCode results are
                 // read by position (2 and 3), so they must stay in the order the procedure
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The checkbook ID is input only and never copied back after the call.
                 arguments[0] = base.PrimitiveToArgument<string>(ICheckbookId);
                 arguments[1] = base.PrimitiveToArgument<short>(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OError)));
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAll);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // OError is the only value returned. It is copied back only into an unanchored
                 // field.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OError)).IsAnchored == false)) {
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // InCheckbook is input only and is not copied back.
                 arguments[0] = base.PrimitiveToArgument<string>(InCheckbook);
                 arguments[1] = base.PrimitiveToArgument<short>(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutError)));
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAll);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only OutError is copied back, and only into an unanchored field.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutError)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(OutError)).Value = ((short)(arguments[1].Value));
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // BSuccess is the only argument and is in/out, so the procedure receives the
                 // caller's starting value.
                 arguments[0] = base.PrimitiveToArgument<bool>(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(BSuccess)));
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAll);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied back only when the field is unanchored.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(BSuccess)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(BSuccess)).Value = ((bool)(arguments[0].Value));
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // procedures. The procedure or a handler may replace it.
                 arguments[0] = base.PrimitiveToArgument<string>(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(ICheckbook)));
                 arguments[1] = base.PrimitiveToArgument<short>(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OEftOption)));
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAll);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The option is copied back before the checkbook. Each copy-back happens only for
                 // an unanchored field, and the two are independent.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OEftOption)).IsAnchored == false)) {
@@ -857,7 +857,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // for each.
                 arguments[0] = base.PrimitiveToArgument<bool>(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(EftSecurity)));
                 arguments[1] = base.PrimitiveToArgument<bool>(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Success)));
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAll);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Success is copied back before EftSecurity. Each copy-back happens only if that
                 // field is unanchored.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(Success)).IsAnchored == false)) {
@@ -1024,7 +1024,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // EnableEmailRemittance is in/out, so the caller's starting value is passed to the
                 // procedure.
                 arguments[0] = base.PrimitiveToArgument<bool>(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(EnableEmailRemittance)));
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAll);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The flag is copied back only into an unanchored field.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(EnableEmailRemittance)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(EnableEmailRemittance)).Value = ((bool)(arguments[0].Value));

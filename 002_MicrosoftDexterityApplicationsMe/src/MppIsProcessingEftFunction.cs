@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             get
             {
                 // Looked up by name on every use, so a missing function fails when it is called.
-                return this.root.Dictionary.Functions["MPP_IsProcessingEFT"];
+                return root.Dictionary.Functions["MPP_IsProcessingEFT"];
             }
         }
         
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // Runs handlers before the function's body.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             
             remove {
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // Runs handlers after the body, when the result is already known.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             
             remove {

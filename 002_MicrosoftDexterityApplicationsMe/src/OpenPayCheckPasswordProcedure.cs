@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[9] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(MeSignatureSetup);
             args[10] = PrimitiveToArgument(ICheckbookId);
             args[11] = PrimitiveToArgument(IMaxCheckAmount);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // After the call, values are copied back only into the four in/out fields. Anchored
             // fields are skipped, and args[5] through args[1] supply Pwd2, Pwd1, Sig2req and
             // Sig1req.

@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			// The script is looked up by form name and procedure name on every access. If either
 			// name is changed in the dictionary, this lookup breaks at run time, not at compile
 			// time.
-			get { return Dictionary.Forms["PE_API"].Procedures["IsUsingAdvancedThreshold"]; }
+			get { return root.Dictionary.Forms["PE_API"].Procedures["IsUsingAdvancedThreshold"]; }
 		}
 
 		/// <summary>Singleton Instance</summary>
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override Script WrappedScript {
 			// The script is found by name, so renaming ClearQueue in the dictionary breaks this at
 			// run time.
-			get { return Dictionary.Forms["PE_API"].Procedures["ClearQueue"]; }
+			get { return root.Dictionary.Forms["PE_API"].Procedures["ClearQueue"]; }
 		}
 
 		/// <summary>Singleton Instance</summary>
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override Script WrappedScript {
 			// The script is found by name, so renaming GetCheckCount in the dictionary breaks this
 			// at run time.
-			get { return Dictionary.Forms["PE_API"].Procedures["GetCheckCount"]; }
+			get { return root.Dictionary.Forms["PE_API"].Procedures["GetCheckCount"]; }
 		}
 
 		/// <summary>Singleton Instance</summary>
@@ -743,7 +743,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		protected override Script WrappedScript {
 			// The script is found by name, so renaming PrintCheck in the dictionary breaks this at
 			// run time.
-			get { return Dictionary.Forms["PE_API"].Procedures["PrintCheck"]; }
+			get { return root.Dictionary.Forms["PE_API"].Procedures["PrintCheck"]; }
 		}
 
 		/// <summary>Singleton Instance</summary>

@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["PE_API"].Procedures["Terminate"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["Terminate"];
                 }
             }
 
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     // The names must match the dictionary names exactly. They are looked up again
                     // on every read.
-                    return this.root.Dictionary.Forms["PE_API"].Procedures["GetVersion"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["GetVersion"];
                 }
             }
 
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     // The names must match the dictionary names exactly. They are looked up on
                     // every read.
-                    return this.root.Dictionary.Forms["PE_API"].Procedures["ClearJobsInQueue"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["ClearJobsInQueue"];
                 }
             }
 
@@ -747,7 +747,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     // The names must match the dictionary names exactly. They are looked up on
                     // every read.
-                    return this.root.Dictionary.Forms["PE_API"].Procedures["GetFieldValue"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["GetFieldValue"];
                 }
             }
 
@@ -1046,7 +1046,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 {
                     // The names must match the dictionary names exactly. They are looked up on
                     // every read.
-                    return this.root.Dictionary.Forms["PE_API"].Procedures["GetPrintJobCount"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["GetPrintJobCount"];
                 }
             }
 

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     // The procedure is looked up by form name and procedure name on every access.
                     // Both names must match the dictionary exactly, or the lookup fails when the
                     // script is needed.
-                    return PeApiForm.root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintAfter"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintAfter"];
                     }
                 }
             
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return PeApiForm.root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintBefore"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintBefore"];
                     }
                 }
             
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return PeApiForm.root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintLoopAfter"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintLoopAfter"];
                     }
                 }
             
@@ -519,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return PeApiForm.root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintLoopBefore"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["ThirdPartyPrintLoopBefore"];
                     }
                 }
             
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 get {
                     // This name has an underscore after ThirdParty, unlike the batch and loop
                     // procedures; keep it as written.
-                    return PeApiForm.root.Dictionary.Forms["PE_API"].Procedures["ThirdParty_PrintCheck"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["ThirdParty_PrintCheck"];
                     }
                 }
             
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return PeApiForm.root.Dictionary.Forms["PE_API"].Procedures["ThirdParty_PrintCopy"];
+                    return root.Dictionary.Forms["PE_API"].Procedures["ThirdParty_PrintCopy"];
                     }
                 }
             

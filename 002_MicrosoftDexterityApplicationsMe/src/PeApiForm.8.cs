@@ -8,15 +8,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         public partial class ThirdPartyPrintCopyProcedure : ProcedureBase {
             
-            protected override Script WrappedScript {
-                get {
-                    // The script is looked up by form and procedure name on every access, so the
-                    // names here must match the dictionary exactly or the lookup fails at call
-                    // time.
-                    return root.Dictionary.Forms["PE_API"].Procedures["ThirdParty_PrintCopy"];
-                }
-            }
-            
             /// <summary>
             /// Slot order in this array must match the parameter order of ThirdParty_PrintCopy,
             /// because the procedure receives arguments by position, not by name. All eleven values
@@ -180,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event ThirdPartyPrintPdfProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -192,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public event ThirdPartyPrintPdfProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -334,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event ThirdPartyPrintQueueProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -343,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event ThirdPartyPrintQueueProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -436,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event HowManyApproversProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -445,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event HowManyApproversProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -606,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event IsActiveProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -615,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event IsActiveProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -767,7 +758,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event RestoreDefaultFileProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -776,7 +767,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             public event RestoreDefaultFileProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

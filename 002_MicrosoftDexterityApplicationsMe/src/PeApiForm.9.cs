@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = PrimitiveToArgument(IoFilePath);
                 args[1] = PrimitiveToArgument(IoSuccess);
                 args[2] = PrimitiveToArgument(IoReplied);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is bound to a window field, so its value is left alone; only
                 // unanchored fields receive the script's output.
                 if ((IoReplied.IsAnchored != true)) {
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = PrimitiveToArgument(InSignatureId);
                 args[1] = PrimitiveToArgument(IoSuccess);
                 args[2] = PrimitiveToArgument(IoReplied);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Skipped for anchored fields, which stay bound to their window fields instead of
                 // taking the script's output.
                 if ((IoReplied.IsAnchored != true)) {
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[0] = PrimitiveToArgument(IBatchNumber);
                 args[1] = PrimitiveToArgument(IBatchSource);
                 args[2] = PrimitiveToArgument(IoBatchMustBeSorted);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored result field keeps its bound value, so callers that need the
                 // script's answer should pass an unanchored field or use the plain-value overload.
                 if ((IoBatchMustBeSorted.IsAnchored != true)) {
@@ -751,7 +751,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 args[3] = PrimitiveToArgument(IoFileName);
                 args[4] = PrimitiveToArgument(IoSuccess);
                 args[5] = PrimitiveToArgument(IoReplied);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Outputs are written back only for unanchored fields, replied first, then
                 // success, then file name.
                 if ((IoReplied.IsAnchored != true)) {
@@ -880,8 +880,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Only the event hooks are declared for this procedure; handlers receive the script's
             /// arguments through InvokeEventArgs.
             /// </summary>
-            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     base.AddEventHandler(value, AttachType.Before);

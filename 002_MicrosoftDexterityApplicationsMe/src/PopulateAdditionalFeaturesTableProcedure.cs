@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The procedure is looked up by name on every access, so the form and
                     // procedure names must exactly match the dictionary.
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Populate_Additional_Features_Table"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Populate_Additional_Features_Table"];
                 }
             }
             

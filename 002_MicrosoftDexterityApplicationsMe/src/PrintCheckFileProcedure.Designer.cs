@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			arguments[5] =  PrimitiveToArgument<System.String>(IPaymentNumber);
 			arguments[6] =  PrimitiveToArgument<System.String>(IDocumentNumber);
 			
-			this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 			if (!IoReturn.IsAnchored)
 			{

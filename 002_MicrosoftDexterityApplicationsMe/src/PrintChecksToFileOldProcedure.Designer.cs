@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			Argument[] arguments = new Argument[0];
 			
-			this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 		}
 		

@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			arguments[6] =  Table.ToArgument(PmPaymentWork);
 			arguments[7] =  PrimitiveToArgument<System.String>(JobId);
 			
-			this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 			if (!Retval.IsAnchored)
 			{

@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			arguments[6] =  PrimitiveToArgument<System.String>(IOrigBatchNumber);
 			arguments[7] =  PrimitiveToArgument<System.String>(IBatchCheckbook);
 			
-			this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 			if (!IReturnValue.IsAnchored)
 			{

@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[1] = this.PrimitiveToArgument(IoReturn);
             args[2] = this.PrimitiveToArgument(ISessionId);
             args[3] = this.PrimitiveToArgument(ICalledBy);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a live value, which the call updates itself; only a
             // free-standing field needs the result copied back from slot 1.
             if ((IoReturn.IsAnchored == false)) {

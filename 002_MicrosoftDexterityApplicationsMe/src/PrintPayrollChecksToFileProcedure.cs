@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // through the caller's object with no copy-back step.
             args[7] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeUprWorkCheckTemp);
             args[8] = this.PrimitiveToArgument(JobId);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Only unanchored fields take their values from the argument slots; slots 6, 5 and 2
             // hold Check2, Check1 and Retval.
             if ((Check2.IsAnchored == false)) {

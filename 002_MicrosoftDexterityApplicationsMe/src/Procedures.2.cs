@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // slot untouched.
             Field<System.Boolean> RInstalled = false;
             args[0] = PrimitiveToArgument(RInstalled);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy values back in from fixed primitives
             if (!RInstalled.IsAnchored)
             {
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // Starts as null. A caller may get null if the script sets no value.
             Field<System.String> Retval = (System.String)null;
             args[0] = PrimitiveToArgument(Retval);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy values back in from fixed primitives
             if (!Retval.IsAnchored)
             {
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // The input must follow the return slot. Swapping the slots would pass the input where
             // the script writes its result.
             args[1] = PrimitiveToArgument(IStubFile);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy values back in from fixed primitives
             if (!RStubFormat.IsAnchored)
             {
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // values the script sees.
             args[1] = PrimitiveToArgument(IKey);
             args[2] = PrimitiveToArgument(IProdId);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy values back in from fixed primitives
             if (!RReturn.IsAnchored)
             {
@@ -649,7 +649,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // return value.
             args[1] = PrimitiveToArgument(InWindow);
             args[2] = PrimitiveToArgument(InForm);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy values back in from fixed primitives
             if (!RIsOpen.IsAnchored)
             {
@@ -814,7 +814,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -937,7 +937,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             args[0] = PrimitiveToArgument(Result);
             // The product id goes at slot 1, after the return slot.
             args[1] = PrimitiveToArgument(ProductId);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy values back in from fixed primitives
             if (!Result.IsAnchored)
             {
@@ -963,7 +963,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -975,7 +975,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -1111,7 +1111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // order.
             args[1] = PrimitiveToArgument(FormTechnicalName);
             args[2] = PrimitiveToArgument(CheckForTestMode);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy values back in from fixed primitives
             if (!MeCheckSecurityAlternate.IsAnchored)
             {

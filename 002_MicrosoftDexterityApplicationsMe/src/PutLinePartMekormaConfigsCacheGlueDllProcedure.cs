@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[0] = this.PrimitiveToArgument(Success);
             args[1] = this.PrimitiveToArgument(SessionId);
             args[2] = this.PrimitiveToArgument(LinePart);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a live value, which the call updates itself; only a
             // free-standing field needs the result copied back from slot 0.
             if ((Success.IsAnchored == false)) {

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return base.root.Dictionary.Procedures["RemoveEasyAddsFromDynamics"];
+                return root.Dictionary.Procedures["RemoveEasyAddsFromDynamics"];
             }
         }
         

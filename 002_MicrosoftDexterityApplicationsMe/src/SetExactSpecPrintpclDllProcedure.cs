@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Argument[] args = new Argument[2];
             args[0] = this.PrimitiveToArgument(ReturnVal);
             args[1] = this.PrimitiveToArgument(Val);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a live value, which the call updates itself; only a
             // free-standing field needs the result copied back from slot 0.
             if ((ReturnVal.IsAnchored == false)) {

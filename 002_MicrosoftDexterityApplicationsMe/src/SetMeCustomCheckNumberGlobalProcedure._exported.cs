@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public void Invoke() {
             // An empty argument array matches a procedure with no parameters.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

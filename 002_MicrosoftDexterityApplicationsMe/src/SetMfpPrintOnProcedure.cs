@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[ 0 ];
 			// The argument array is empty because the procedure takes no parameters, and the call
 			// is static.
-			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.CallStatic );
+			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.None );
 		}
 
 		

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[0] = this.PrimitiveToArgument(InFlag);
             args[1] = this.PrimitiveToArgument(InSendEft);
             args[2] = this.PrimitiveToArgument(InPrintEft);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

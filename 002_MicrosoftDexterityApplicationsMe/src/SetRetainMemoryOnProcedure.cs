@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             // No parameters, so an empty argument array is passed.
             Argument[] __args = new Argument[0];
-            WrappedScript.Invoke(__args, InvokeOptions.Default);
+            WrappedScript.Invoke(__args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // A rename of the form or procedure in the dictionary breaks this lookup when
                     // it runs, not at compile time.
-                    return this.root.Dictionary.Forms["MICR"].Procedures["SignatureReportAfterUpgrade"];
+                    return root.Dictionary.Forms["MICR"].Procedures["SignatureReportAfterUpgrade"];
                 }
             }
             

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("meThresholdObj")]
     public partial class MeThresholdObjForm : FormProxy, IDisposable {
         
         public partial class RequestApprovalBatchProcedure : ProcedureBase {

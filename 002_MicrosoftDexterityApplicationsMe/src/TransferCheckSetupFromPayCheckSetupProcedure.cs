@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The procedure name must match the dictionary exactly, since the lookup
                     // happens on each invoke.
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Transfer_CheckSetup_From_PayCheckSetup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Transfer_CheckSetup_From_PayCheckSetup"];
                 }
             }
             

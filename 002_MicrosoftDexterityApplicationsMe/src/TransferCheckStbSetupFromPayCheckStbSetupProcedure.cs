@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // This has to match the dictionary's procedure name exactly, including the STB
                     // spelling.
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Transfer_Check_STB_Setup_From_PayCheck_STB_Setup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Transfer_Check_STB_Setup_From_PayCheck_STB_Setup"];
                 }
             }
             

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // The name must match the dictionary procedure exactly, since the lookup
                     // happens on every invoke.
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Transfer_CheckbookSignatureSetup_From_CheckSetup"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Transfer_CheckbookSignatureSetup_From_CheckSetup"];
                 }
             }
             

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Transfer_MSO_Settings"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Transfer_MSO_Settings"];
                 }
             }
             

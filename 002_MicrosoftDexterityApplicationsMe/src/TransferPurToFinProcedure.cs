@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MICR"].Procedures["Transfer_PUR_to_FIN"];
+                    return root.Dictionary.Forms["MICR"].Procedures["Transfer_PUR_to_FIN"];
                 }
             }
             

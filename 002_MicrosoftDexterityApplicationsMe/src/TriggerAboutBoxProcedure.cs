@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // The procedure takes no parameters, so an empty array is passed and nothing comes
             // back.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			// buffer.
 			args[0] = Table.ToArgument( (Microsoft.Dexterity.Bridge.TableProxy) CmCheckbookMstr );
 			args[1] = PrimitiveToArgument( IOperation );
-			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.CallStatic );
+			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.None );
 		}
 
 		

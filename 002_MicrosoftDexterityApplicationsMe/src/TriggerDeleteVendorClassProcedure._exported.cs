@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Argument[] args = new Argument[2];
             args[0] = Table.ToArgument(PmClassMstr);
             args[1] = this.PrimitiveToArgument(IOperation);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

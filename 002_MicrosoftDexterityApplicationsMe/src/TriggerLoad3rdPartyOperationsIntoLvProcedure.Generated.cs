@@ -15,13 +15,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		
 		public event TriggerLoad3rdPartyOperationsIntoLvProcedure.InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledBeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		
 		public event TriggerLoad3rdPartyOperationsIntoLvProcedure.InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledAfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		

@@ -2,9 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
  /// <summary>
  /// Wraps the dictionary function that produces one EFT line field; callers invoke it through the
  /// singleton, and handlers attached by the events below run before or after the script.

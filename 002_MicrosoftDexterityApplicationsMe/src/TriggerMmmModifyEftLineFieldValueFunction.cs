@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			// Handlers added here run before the Dexterity function body, once the arguments are
 			// set. They can change the ref values the body will see.
 			add {
-				this.AddEventHandler(value, AttachType.InvokeBefore);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				// Removal is the same for both attach types, so a handler is removed without
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			// Handlers added here run after the function body. They can change the return text and
 			// the ref values before Invoke copies them back.
 			add {
-				this.AddEventHandler(value, AttachType.InvokeAfter);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			get {
 				// Looked up by name on every access. The name must match the function in the
 				// add-on dictionary exactly.
-				return this.root.Dictionary.Functions["TRIGGER_MMM_Modify_EFT_Line_Field_Value"];
+				return root.Dictionary.Functions["TRIGGER_MMM_Modify_EFT_Line_Field_Value"];
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return base.root.Dictionary.Procedures["TRIGGER_Named_Printer_Assign_PRE"];
+                return root.Dictionary.Procedures["TRIGGER_Named_Printer_Assign_PRE"];
             }
         }
         

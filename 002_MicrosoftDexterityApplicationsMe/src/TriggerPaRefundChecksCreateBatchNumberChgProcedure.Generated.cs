@@ -17,13 +17,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Handlers added here run before the dictionary procedure. Removal does not name the
 			// attach type, so one handler is removed the same way whichever event it was added to.
-			add { AddEventHandler(value, AttachType.CalledBeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		
 		public event TriggerPaRefundChecksCreateBatchNumberChgProcedure.InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledAfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		

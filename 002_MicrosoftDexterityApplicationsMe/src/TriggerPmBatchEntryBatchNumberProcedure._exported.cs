@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // Zero arguments, matching a procedure with no parameters. Adding any would mismatch
             // its signature.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             DTypes.Argument[] args = new DTypes.Argument[2];
             args[0] = base.PrimitiveToArgument(InoutError);
             args[1] = BatchHeadersTable.ToArgument(BatchHeaders);
-            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.NoEvents);
+            this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
             // The result is copied back only for unanchored fields; an anchored field is bound to
             // a live window or table field and is not overwritten here.
             if (!InoutError.IsAnchored) { InoutError.Value = (System.Boolean)args[0].Value; }

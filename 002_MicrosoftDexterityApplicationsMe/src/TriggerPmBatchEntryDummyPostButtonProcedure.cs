@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return base.root.Dictionary.Procedures["TRIGGER_PM_Batch_Entry_Dummy_Post_Button"];
+                return root.Dictionary.Procedures["TRIGGER_PM_Batch_Entry_Dummy_Post_Button"];
             }
         }
         

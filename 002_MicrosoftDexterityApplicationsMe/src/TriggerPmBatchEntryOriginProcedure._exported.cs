@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public void Invoke() {
             // An empty array because the procedure declares no parameters.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

@@ -17,13 +17,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Handlers attached here run before the dictionary procedure. The After event attaches
 			// them after it.
-			add { AddEventHandler(value, AttachType.CalledBeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		
 		public event TriggerPmPaymentEditEndOfFileButtonProcedure.InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledAfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		

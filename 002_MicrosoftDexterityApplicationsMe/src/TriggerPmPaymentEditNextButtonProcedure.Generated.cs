@@ -17,13 +17,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Before handlers run ahead of the dictionary procedure. Removal does not distinguish
 			// between before and after.
-			add { AddEventHandler(value, AttachType.CalledBeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		
 		public event TriggerPmPaymentEditNextButtonProcedure.InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledAfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		

@@ -17,13 +17,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			// Handlers added here run before the dictionary procedure. The After event runs them
 			// after it.
-			add { AddEventHandler(value, AttachType.CalledBeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		
 		public event TriggerPmPaymentEditPreviousButtonProcedure.InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledAfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		

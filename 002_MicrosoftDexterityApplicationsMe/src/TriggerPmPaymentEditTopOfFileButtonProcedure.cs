@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             // The procedure takes no parameters, so an empty argument array is passed.
             Argument[] __args = new Argument[0];
-            WrappedScript.Invoke(__args, InvokeOptions.Default);
+            WrappedScript.Invoke(__args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

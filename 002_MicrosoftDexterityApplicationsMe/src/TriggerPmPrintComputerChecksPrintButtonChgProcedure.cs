@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			add {
 				// Handlers added here run before the procedure's own script, and those added
 				// through InvokeAfterOriginal run after it.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public void Invoke() {
 			// The procedure takes no parameters, so an empty argument array is passed.
 			Microsoft.Dexterity.Bridge.Argument[] localArguments = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public void Invoke() {
             // Zero arguments to match the parameterless procedure.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

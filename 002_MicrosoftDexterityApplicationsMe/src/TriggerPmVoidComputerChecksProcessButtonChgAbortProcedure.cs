@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		{
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[ 0 ];
 			// The procedure has no parameters, so the argument array is empty.
-			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.CallStatic );
+			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.None );
 		}
 
 		

@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             get
             {
                 // Resolved by name each time it is read; a missing name fails at call time.
-                return this.root.Dictionary.Functions["TRIGGER_PostWithDistributions_CM_BankTrxObj"];
+                return root.Dictionary.Functions["TRIGGER_PostWithDistributions_CM_BankTrxObj"];
             }
         }
         
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // These handlers run before the function's body.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             
             remove {
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         {
             add {
                 // These handlers run after the body, so they see the result it produced.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             
             remove {

@@ -14,13 +14,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		
 		public event TriggerSySecurityTaskEntryProcedure.InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledBeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		
 		public event TriggerSySecurityTaskEntryProcedure.InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.CalledAfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		

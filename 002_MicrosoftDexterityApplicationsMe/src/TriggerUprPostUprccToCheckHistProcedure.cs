@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			args[0] = PrimitiveToArgument( InPayRunType );
 			args[1] = PrimitiveToArgument( InCheckbookId );
 			args[2] = PrimitiveToArgument( InProcessIsDd );
-			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.CallStatic );
+			WrappedScript.Invoke( args, Microsoft.Dexterity.Bridge.InvokeOptions.None );
 		}
 
 		

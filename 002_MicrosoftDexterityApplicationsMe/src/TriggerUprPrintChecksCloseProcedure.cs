@@ -11,7 +11,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			add {
 				// Handlers added here run before the procedure's own script, and those added
 				// through InvokeAfterOriginal run after it.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		public void Invoke() {
 			// The procedure takes no parameters, so an empty argument array is passed.
 			Microsoft.Dexterity.Bridge.Argument[] localArguments = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         
         protected override Script WrappedScript {
             get {
-                return base.root.Dictionary.Procedures["TRIGGER_UPR_SETP_Company_Info_SaveRecord_Before"];
+                return root.Dictionary.Procedures["TRIGGER_UPR_SETP_Company_Info_SaveRecord_Before"];
             }
         }
         

@@ -50,14 +50,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// AttachType to hook event handler before wrapped script is invoked.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.BeforeWrapped); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); } }
 
         /// <summary>
         /// AttachType to hook event handler after wrapped script is invoked.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterWrapped); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); } }
 
         /// <summary>

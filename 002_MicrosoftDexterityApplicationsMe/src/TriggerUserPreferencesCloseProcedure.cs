@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             get {
                 // The procedure is looked up by its exact dictionary name on every access, so a
                 // renamed procedure fails here rather than at startup.
-                return this.root.Dictionary.Procedures["TRIGGER_UserPreferences_CLOSE"];
+                return root.Dictionary.Procedures["TRIGGER_UserPreferences_CLOSE"];
             }
         }
         

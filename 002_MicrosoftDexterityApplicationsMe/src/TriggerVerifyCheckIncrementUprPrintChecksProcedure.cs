@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalLogic);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			localArguments[1] = PrimitiveToArgument(InRecordCount);
 			localArguments[2] = PrimitiveToArgument(IoError);
 			localArguments[3] = PrimitiveToArgument(IoUpdatedCheckNumber);
-			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(localArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to a live dictionary field that the procedure writes
 			// directly; only an unanchored field needs the result copied back from the argument
 			// array.

@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             argValues[3] = PrimitiveToArgument(InVariable3);
             argValues[4] = PrimitiveToArgument(NErrorCode);
             argValues[5] = PrimitiveToArgument(SErrorText);
-            WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+            WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 

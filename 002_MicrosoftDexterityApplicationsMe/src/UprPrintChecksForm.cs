@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public void Invoke() {
 				// The procedure takes no parameters, so an empty array is passed rather than null.
 				Argument[] arguments = new Argument[0];
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 
 		}
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] arguments = new Argument[0];
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 
 		}
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// sorted sequence table.
 				arguments[0] = Table.ToArgument(UprWorkCheck);
 				arguments[1] = Table.ToArgument(MeUprWorkCheckSortedSequence);
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 
 		}
@@ -649,7 +649,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// The signature setup table is passed by reference and the procedure may alter its
 				// buffer.
 				arguments[0] = Table.ToArgument(MeSignatureSetup);
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 
 		}
@@ -763,7 +763,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// can hand nothing back through them.
 				arguments[0] = PrimitiveToArgument(InEmployeeId);
 				arguments[1] = PrimitiveToArgument(InPayAdjNumber);
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 
 		}
@@ -914,7 +914,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				arguments[3] = PrimitiveToArgument(OutUpdatedCheckNumber);
 				// The return value is ignored because this procedure reports its results through
 				// the third and fourth arguments.
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Out values are copied back only into fields that are not anchored; an anchored
 				// field is tied to a live value and gets the update through that binding.
 				if (!OutUpdatedCheckNumber.IsAnchored) OutUpdatedCheckNumber.Value = (String)arguments[3].Value;
@@ -1103,7 +1103,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				Field<short> FSortBy = (short)0;
 				arguments[0] = PrimitiveToArgument(FSortBy);
 				arguments[1] = PrimitiveToArgument(SortBy);
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// The script fills the return value back into slot 0, so it is read from there; an
 				// anchored field already holds the result and is left as is.
 				if (!FSortBy.IsAnchored) FSortBy.Value = (short)arguments[0].Value;
@@ -1236,7 +1236,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// The table is passed by reference, so whatever the script does to its buffer and
 				// position is seen by the caller's table object.
 				arguments[1] = Table.ToArgument(MeUprWorkCheckTemp);
-				WrappedScript.Invoke(arguments, InvokeOptions.IgnoreReturnValue);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// The result is copied back from slot 0 after the call unless the field is
 				// anchored to a live value.
 				if (!FInitialized.IsAnchored) FInitialized.Value = (bool)arguments[0].Value;

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Dict = Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         public partial class MeThresholdObjForm : Dict.FormProxy, System.IDisposable {
             public partial class GetFullyApprovedTransactionStateFunction : Dict.FunctionBase {
                 protected override Dict.Script WrappedScript {

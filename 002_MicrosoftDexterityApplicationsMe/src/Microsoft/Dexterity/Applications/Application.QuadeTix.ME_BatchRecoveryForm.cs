@@ -1,11 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 
-namespace QuadeTixDictionary {
+namespace MekormaMicrDictionary {
+using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
     /// <summary>
     ///Represents the Dexterity ME_BatchRecovery form.
     ///</summary>
@@ -585,7 +585,7 @@ namespace QuadeTixDictionary {
 
                 // The error code is copied back only for an unanchored Field. An anchored field is
                 // tied to a dictionary field, which the procedure updates itself.
-                if (!OError.IsAnchored) { OError.Value = args[2].Value; }
+                if (!OError.IsAnchored) { OError.Value = (short)args[2].Value; }
             }
             /// <summary>
             /// Convenience overload for plain values. The error code starts at 0 and the value left
@@ -800,7 +800,7 @@ namespace QuadeTixDictionary {
 
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
-                if (!IBatchNum.IsAnchored) { IBatchNum.Value = args[0].Value; }
+                if (!IBatchNum.IsAnchored) { IBatchNum.Value = (string)args[0].Value; }
             }
             public void Invoke([Optional] ref string IBatchNum) {
                 // The string is wrapped in a temporary Field so the Field overload does the work.
@@ -922,7 +922,7 @@ namespace QuadeTixDictionary {
 
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
-                if (!OError.IsAnchored) { OError.Value = args[2].Value; }
+                if (!OError.IsAnchored) { OError.Value = (short)args[2].Value; }
             }
             public void Invoke(string IBatchNum, string IBatchSource, out short OError) {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> IBatchNumTyped = IBatchNum;
@@ -1095,7 +1095,7 @@ namespace QuadeTixDictionary {
 
                 // The result is read back from slot 0 after the call; the Field then converts to
                 // bool on return.
-                if (!ReturnTyped.IsAnchored) { ReturnTyped.Value = args[0].Value; }
+                if (!ReturnTyped.IsAnchored) { ReturnTyped.Value = (bool)args[0].Value; }
                 return ReturnTyped;
             }
         }

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System;
 using System.Runtime.InteropServices;
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         
         
         /// <summary>

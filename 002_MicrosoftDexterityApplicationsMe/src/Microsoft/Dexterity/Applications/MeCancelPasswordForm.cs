@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "2009.1.300.1")]
         [System.Diagnostics.DebuggerStepThroughAttribute()]

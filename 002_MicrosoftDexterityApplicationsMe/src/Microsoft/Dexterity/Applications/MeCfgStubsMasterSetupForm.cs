@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "2009.1.300.1")]
         [System.Diagnostics.DebuggerStepThroughAttribute()]

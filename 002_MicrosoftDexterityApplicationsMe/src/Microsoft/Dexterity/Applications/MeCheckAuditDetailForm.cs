@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-	namespace QuadeTixDictionary
+	namespace MekormaMicrDictionary
 	{
 		/// <summary>
 		/// Represents the "ME CheckAudit Detail" form.

@@ -2,9 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using System.Collections.Generic;
-using Application.Dynamics;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         public partial class MeCheckFormatLibForm : FormProxy, IDisposable {
             public partial class LogoAlreadyAddedFunction : FunctionBase {
                 [CLSCompliant(false)]
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<bool> returnValue = ((Field<bool>)(false));
                     arguments[0] = base.PrimitiveToArgument<bool>(returnValue);
                     arguments[1] = base.PrimitiveToArgument<string>(ILogoName);
-                    WrappedScript.Invoke(arguments, InvokeOptions.ExcludeAttachments);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
                     // An anchored returnValue is not overwritten from slot 0.
                     if (!(returnValue.IsAnchored)) {
                         returnValue.Value = ((bool)(arguments[0].Value));
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications {
                     // ExcludeAttachments asks for the script to run without the attached handlers,
                     // so a direct call here does not raise InvokeBeforeOriginal or
                     // InvokeAfterOriginal.
-                    WrappedScript.Invoke(arguments, InvokeOptions.ExcludeAttachments);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
                     // The script's result is copied from slot 0 only when returnValue is not
                     // anchored. An anchored field keeps its value as it stands.
                     if (!(returnValue.IsAnchored)) {
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<short> returnValue = ((Field<short>)(((short)(0))));
                     arguments[0] = base.PrimitiveToArgument<short>(returnValue);
                     arguments[1] = base.PrimitiveToArgument<string>(IBusObjKey);
-                    WrappedScript.Invoke(arguments, InvokeOptions.ExcludeAttachments);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
                     if (!(returnValue.IsAnchored)) {
                         returnValue.Value = ((short)(arguments[0].Value));
                     }
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications {
                     arguments[0] = base.PrimitiveToArgument<short>(returnValue);
                     arguments[1] = base.PrimitiveToArgument<string>(InAttachmentId);
                     arguments[2] = base.PrimitiveToArgument<string>(OioFileName);
-                    WrappedScript.Invoke(arguments, InvokeOptions.ExcludeAttachments);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
                     // The file name is copied back before the return value. Both copies are
                     // skipped for anchored fields.
                     if (!(OioFileName.IsAnchored)) {
@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications {
                     arguments[1] = base.PrimitiveToArgument<string>(InStubFileName);
                     arguments[2] = base.PrimitiveToArgument<string>(InAttachmentId);
                     arguments[3] = base.PrimitiveToArgument<string>(OiCheckbookId);
-                    WrappedScript.Invoke(arguments, InvokeOptions.ExcludeAttachments);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
                     if (!(returnValue.IsAnchored)) {
                         returnValue.Value = ((short)(arguments[0].Value));
                     }
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<string> returnValue = ((Field<string>)(null));
                     arguments[0] = base.PrimitiveToArgument<string>(returnValue);
                     arguments[1] = base.PrimitiveToArgument<string>(InFilePath);
-                    WrappedScript.Invoke(arguments, InvokeOptions.ExcludeAttachments);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
                     if (!(returnValue.IsAnchored)) {
                         // Slot 0 holds the string the script produced. It replaces the initial
                         // null unless the field is anchored.

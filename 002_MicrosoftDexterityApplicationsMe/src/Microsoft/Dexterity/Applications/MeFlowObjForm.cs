@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
 		public partial class MeFlowObjForm : global::Microsoft.Dexterity.Bridge.FormProxy
 		{

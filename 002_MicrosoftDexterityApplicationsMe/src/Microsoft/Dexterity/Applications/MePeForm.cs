@@ -176,13 +176,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     // Prefix handlers run before the script body and may set result ahead of it.
-                    add {AddEventHandler(value, AttachType.Prefix);}
+                    add {AddEventHandler(value, AttachType.Before);}
                     remove {RemoveEventHandler(value);}
                 }
 
                 public event InvokeEventHandler InvokeAfterOriginal {
                     // Postfix handlers run after the script body and see the value it returned.
-                    add {AddEventHandler(value, AttachType.Postfix);}
+                    add {AddEventHandler(value, AttachType.After);}
                     remove {RemoveEventHandler(value);}
                 }
 
@@ -260,12 +260,12 @@ namespace Microsoft.Dexterity.Applications {
                 }
 
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add {AddEventHandler(value, AttachType.Prefix);}
+                    add {AddEventHandler(value, AttachType.Before);}
                     remove {RemoveEventHandler(value);}
                 }
 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add {AddEventHandler(value, AttachType.Postfix);}
+                    add {AddEventHandler(value, AttachType.After);}
                     remove {RemoveEventHandler(value);}
                 }
 
@@ -352,12 +352,12 @@ namespace Microsoft.Dexterity.Applications {
                 }
 
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add {AddEventHandler(value, AttachType.Prefix);}
+                    add {AddEventHandler(value, AttachType.Before);}
                     remove {RemoveEventHandler(value);}
                 }
 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add {AddEventHandler(value, AttachType.Postfix);}
+                    add {AddEventHandler(value, AttachType.After);}
                     remove {RemoveEventHandler(value);}
                 }
 
@@ -434,12 +434,12 @@ namespace Microsoft.Dexterity.Applications {
                 }
 
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add {AddEventHandler(value, AttachType.Prefix);}
+                    add {AddEventHandler(value, AttachType.Before);}
                     remove {RemoveEventHandler(value);}
                 }
 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add {AddEventHandler(value, AttachType.Postfix);}
+                    add {AddEventHandler(value, AttachType.After);}
                     remove {RemoveEventHandler(value);}
                 }
 
@@ -524,12 +524,12 @@ namespace Microsoft.Dexterity.Applications {
                 }
 
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add {AddEventHandler(value, AttachType.Prefix);}
+                    add {AddEventHandler(value, AttachType.Before);}
                     remove {RemoveEventHandler(value);}
                 }
 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add {AddEventHandler(value, AttachType.Postfix);}
+                    add {AddEventHandler(value, AttachType.After);}
                     remove {RemoveEventHandler(value);}
                 }
 
@@ -609,12 +609,12 @@ namespace Microsoft.Dexterity.Applications {
                 }
 
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add {AddEventHandler(value, AttachType.Prefix);}
+                    add {AddEventHandler(value, AttachType.Before);}
                     remove {RemoveEventHandler(value);}
                 }
 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add {AddEventHandler(value, AttachType.Postfix);}
+                    add {AddEventHandler(value, AttachType.After);}
                     remove {RemoveEventHandler(value);}
                 }
 
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// body.
                 /// </summary>
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add {AddEventHandler(value, AttachType.Prefix);}
+                    add {AddEventHandler(value, AttachType.Before);}
                     remove {RemoveEventHandler(value);}
                 }
             }

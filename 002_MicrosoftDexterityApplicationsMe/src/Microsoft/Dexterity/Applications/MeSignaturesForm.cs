@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		public partial class MeSignaturesForm : FormProxy, IDisposable {
 			#region Zoom Methods			
 			#region FormFunctions class

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications 
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
         public partial class MeThresholdMaintenanceForm : FormProxy, IDisposable
         {
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] args = new Argument[1];
                     args[0] = PrimitiveToArgument<string>(InId);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -527,7 +527,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] args = new Argument[1];
                     args[0] = PrimitiveToArgument<Int16>(InDirection);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] args = new Argument[1];
                     args[0] = PrimitiveToArgument<decimal>(OinToAmount);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs

@@ -5,7 +5,7 @@ using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
         /// <summary>
         /// Proxy over the dictionary table ME_Threshold_Notification_TEMP, keyed by batch and

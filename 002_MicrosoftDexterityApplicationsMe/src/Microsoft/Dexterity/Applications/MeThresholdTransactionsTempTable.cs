@@ -5,7 +5,7 @@ using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
         /// <summary>
         /// Proxy over ME_Threshold_Transactions_TEMP, holding one row per payment with its amount,

@@ -5,7 +5,7 @@ using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
         /// <summary>
         /// Proxy over ME_UserApproval_TEMP, pairing a user and an out-of-office delegate with a

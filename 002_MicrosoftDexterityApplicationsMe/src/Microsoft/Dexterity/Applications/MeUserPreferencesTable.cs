@@ -5,7 +5,7 @@ using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
         /// <summary>
         /// Proxy over ME_UserPreferences: per-user contact details, out-of-office delegate with a

@@ -5,7 +5,7 @@ using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
         /// <summary>
         /// Proxy over ME_UserThresholdTaskIDs, which exposes only a security task ID field.

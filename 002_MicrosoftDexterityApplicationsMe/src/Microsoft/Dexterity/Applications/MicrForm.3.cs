@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         
         
         public partial class MicrForm : FormProxy, IDisposable {

@@ -2,7 +2,7 @@ using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft_Dexterity_Applications = Microsoft.Dexterity.Applications;
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		public partial class MicrForm : Microsoft.Dexterity.Bridge.FormProxy, IDisposable {
 			public partial class AttachmentExistsFunction : FunctionBase {
 				public partial class InvokeEventArgs : FunctionEventArgs {
@@ -81,7 +81,6 @@ namespace Microsoft.Dexterity.Applications {
 						}
 					}
 				}
-				public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 			}
 			public class BroadcastLogoToTargetFunction : FunctionBase {
 				private static BroadcastLogoToTargetFunction instance = null;
@@ -189,7 +188,7 @@ namespace Microsoft.Dexterity.Applications {
 						// The lookup is by form name "MICR" and function name on every access, not
 						// cached. A rename in the dictionary surfaces as a failure at call time
 						// rather than at load.
-						return Microsoft_Dexterity_Applications.QuadeTixDictionary.MicrForm.root.Dictionary.Forms["MICR"].Functions["BroadcastLogoToTarget"];
+						return root.Dictionary.Forms["MICR"].Functions["BroadcastLogoToTarget"];
 					}
 				}
 				[CLSCompliant(false)]
@@ -260,9 +259,9 @@ namespace Microsoft.Dexterity.Applications {
 					Arguments[2] = base.PrimitiveToArgument<string>(IAttachmentId);
 					Arguments[3] = base.PrimitiveToArgument<string>(ITargetCompanyDb);
 					Arguments[4] = base.PrimitiveToArgument<short>(ITargetCompanyId);
-					// InvokeOptions.DoNothing is passed unchanged for every call. Any before/after
+					// InvokeOptions.None is passed unchanged for every call. Any before/after
 					// handlers fire around this invocation.
-					this.WrappedScript.Invoke(Arguments, InvokeOptions.DoNothing);
+					this.WrappedScript.Invoke(Arguments, InvokeOptions.None);
 					// The return slot is read back only when the field is unanchored. The
 					// Field<short> created two lines up is a fresh local, so in practice the value
 					// always comes from Arguments[0] after the call.
@@ -337,7 +336,7 @@ namespace Microsoft.Dexterity.Applications {
 				{
 					get
 					{
-						return Microsoft_Dexterity_Applications.QuadeTixDictionary.MicrForm.root.Dictionary.Forms["MICR"].Functions["ClearOptions"];
+						return root.Dictionary.Forms["MICR"].Functions["ClearOptions"];
 					}
 				}
 				[CLSCompliant(false)]
@@ -388,7 +387,7 @@ namespace Microsoft.Dexterity.Applications {
 					Field<bool> returnValue = ((Field<bool>)(false));
 					Arguments[0] = base.PrimitiveToArgument<bool>(returnValue);
 					Arguments[1] = base.PrimitiveToArgument<short>(IOption);
-					this.WrappedScript.Invoke(Arguments, InvokeOptions.DoNothing);
+					this.WrappedScript.Invoke(Arguments, InvokeOptions.None);
 					if(returnValue.IsAnchored == false)
 					{
 						returnValue.Value = ((bool)(Arguments[0].Value));
@@ -486,7 +485,7 @@ namespace Microsoft.Dexterity.Applications {
 				{
 					get
 					{
-						return Microsoft_Dexterity_Applications.QuadeTixDictionary.MicrForm.root.Dictionary.Forms["MICR"].Functions["DuplicateStubName"];
+						return root.Dictionary.Forms["MICR"].Functions["DuplicateStubName"];
 					}
 				}
 				[CLSCompliant(false)]
@@ -539,7 +538,7 @@ namespace Microsoft.Dexterity.Applications {
 					Arguments[1] = base.PrimitiveToArgument<short>(ISerie);
 					Arguments[2] = base.PrimitiveToArgument<string>(IFileName);
 					Arguments[3] = base.PrimitiveToArgument<string>(IoNewName);
-					this.WrappedScript.Invoke(Arguments, InvokeOptions.DoNothing);
+					this.WrappedScript.Invoke(Arguments, InvokeOptions.None);
 					// Copy-back happens only for an unanchored field. An anchored field is taken
 					// to be bound to a live value that the call already updated, so overwriting it
 					// from the argument slot would be redundant or could clobber it.
@@ -625,7 +624,7 @@ namespace Microsoft.Dexterity.Applications {
 				{
 					get
 					{
-						return Microsoft_Dexterity_Applications.QuadeTixDictionary.MicrForm.root.Dictionary.Forms["MICR"].Functions["FileArchivePreview"];
+						return root.Dictionary.Forms["MICR"].Functions["FileArchivePreview"];
 					}
 				}
 				[CLSCompliant(false)]
@@ -672,7 +671,7 @@ namespace Microsoft.Dexterity.Applications {
 					Microsoft.Dexterity.Bridge.Argument[] Arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 					Field<bool> returnValue = ((Field<bool>)(false));
 					Arguments[0] = base.PrimitiveToArgument<bool>(returnValue);
-					this.WrappedScript.Invoke(Arguments, InvokeOptions.DoNothing);
+					this.WrappedScript.Invoke(Arguments, InvokeOptions.None);
 					if(returnValue.IsAnchored == false)
 					{
 						returnValue.Value = ((bool)(Arguments[0].Value));
@@ -751,7 +750,7 @@ namespace Microsoft.Dexterity.Applications {
 				{
 					get
 					{
-						return Microsoft_Dexterity_Applications.QuadeTixDictionary.MicrForm.root.Dictionary.Forms["MICR"].Functions["GetCheckImageFormatAttachmentID"];
+						return root.Dictionary.Forms["MICR"].Functions["GetCheckImageFormatAttachmentID"];
 					}
 				}
 				[CLSCompliant(false)]
@@ -806,7 +805,7 @@ namespace Microsoft.Dexterity.Applications {
 					Arguments[0] = base.PrimitiveToArgument<string>(returnValue);
 					Arguments[1] = base.PrimitiveToArgument<string>(IStubName);
 					Arguments[2] = base.PrimitiveToArgument<string>(IVersionIndex);
-					this.WrappedScript.Invoke(Arguments, InvokeOptions.DoNothing);
+					this.WrappedScript.Invoke(Arguments, InvokeOptions.None);
 					if(returnValue.IsAnchored == false)
 					{
 						returnValue.Value = ((string)(Arguments[0].Value));
@@ -878,7 +877,7 @@ namespace Microsoft.Dexterity.Applications {
 				{
 					get
 					{
-						return Microsoft_Dexterity_Applications.QuadeTixDictionary.MicrForm.root.Dictionary.Forms["MICR"].Functions["GetCompanyID"];
+						return root.Dictionary.Forms["MICR"].Functions["GetCompanyID"];
 					}
 				}
 				[CLSCompliant(false)]
@@ -930,7 +929,7 @@ namespace Microsoft.Dexterity.Applications {
 					Field<short> returnValue = ((Field<short>)(0));
 					Arguments[0] = base.PrimitiveToArgument<short>(returnValue);
 					Arguments[1] = base.PrimitiveToArgument<string>(IDbName);
-					this.WrappedScript.Invoke(Arguments, InvokeOptions.DoNothing);
+					this.WrappedScript.Invoke(Arguments, InvokeOptions.None);
 					if(returnValue.IsAnchored == false)
 					{
 						returnValue.Value = ((short)(Arguments[0].Value));

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
-    namespace QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
         /// <summary>
         /// Represents the entire collection of methods defined for the PE_API.
         /// </summary>
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[3] = PrimitiveToArgument(IoReplied);
                     // This runs the procedure itself. The InvokeBeforeOriginal and
                     // InvokeAfterOriginal handlers are not raised for this call.
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // An anchored field is bound directly to a host field, so the procedure has
                     // already updated it in place. Only unanchored fields need the returned value
                     // copied back from the argument slot.
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                        AddEventHandler(value, AttachType.Before);
                     }
                     remove {
                         // Removal does not take an attach type, so the same delegate is removed
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                        AddEventHandler(value, AttachType.After);
                     }
                     remove {
                         RemoveEventHandler(value);
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[4] = PrimitiveToArgument(OErrorMsg);
                     args[5] = PrimitiveToArgument(IoSuccess);
                     args[6] = PrimitiveToArgument(IoReplied);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if ((IoReplied.IsAnchored == false)) {
                         IoReplied.Value = ((bool)(args[6].Value));
                     }
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                        AddEventHandler(value, AttachType.Before);
                     }
                     remove {
                         RemoveEventHandler(value);
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                        AddEventHandler(value, AttachType.After);
                     }
                     remove {
                         RemoveEventHandler(value);
@@ -493,7 +493,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[1] = PrimitiveToArgument(IoQueueId);
                     args[2] = PrimitiveToArgument(IoAppend);
                     args[3] = PrimitiveToArgument(IoRecordCounter);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // The write-back runs from the last slot to the first. Each field is handled
                     // on its own, so the order does not matter.
                     if ((IoRecordCounter.IsAnchored == false)) {
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                        AddEventHandler(value, AttachType.Before);
                     }
                     remove {
                         RemoveEventHandler(value);
@@ -627,7 +627,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                        AddEventHandler(value, AttachType.After);
                     }
                     remove {
                         RemoveEventHandler(value);
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument(IoClosedForm);
                     args[1] = PrimitiveToArgument(IDirectDeposit);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if ((IoClosedForm.IsAnchored == false)) {
                         IoClosedForm.Value = ((bool)(args[0].Value));
                     }
@@ -757,7 +757,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                        AddEventHandler(value, AttachType.Before);
                     }
                     remove {
                         RemoveEventHandler(value);
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
-                        AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                        AddEventHandler(value, AttachType.After);
                     }
                     remove {
                         RemoveEventHandler(value);
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[2] = PrimitiveToArgument(IoBackupFileName);
                     args[3] = PrimitiveToArgument(IoSuccess);
                     args[4] = PrimitiveToArgument(IoReplied);
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // Anchored fields are skipped because the procedure has already written
                     // through to them. Copying over them would be redundant.
                     if ((IoReplied.IsAnchored == false)) {
@@ -853,5 +853,5 @@ namespace Microsoft.Dexterity.Applications {
                     #endregion // Procedures
         }
         // PeApiForm
-    } // QuadeTixDictionary
+    } // MekormaMicrDictionary
 } // Microsoft.Dexterity.Applications

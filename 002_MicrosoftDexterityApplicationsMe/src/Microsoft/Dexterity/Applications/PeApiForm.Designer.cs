@@ -1,7 +1,7 @@
 #pragma warning disable 109
 namespace Microsoft.Dexterity.Applications
 {
-    namespace QuadeTixDictionary
+    namespace MekormaMicrDictionary
 	{
 		using System.Collections.Generic;
 		using Microsoft.Dexterity.Bridge;

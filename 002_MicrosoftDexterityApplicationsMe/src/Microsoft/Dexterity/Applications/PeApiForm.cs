@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications {
                     get {
                         // The form and procedure are looked up by name on every access, so these
                         // strings must match the dictionary's resource names exactly.
-                        return this.root.Dictionary.Forms["PE_API"].Procedures["SendCategory"];
+                        return root.Dictionary.Forms["PE_API"].Procedures["SendCategory"];
                     }
                 }
                 [CLSCompliant(false)]
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 protected sealed override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["PE_API"].Procedures["SendCurrencyFormat"];
+                        return root.Dictionary.Forms["PE_API"].Procedures["SendCurrencyFormat"];
                     }
                 }
                 [CLSCompliant(false)]
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 protected sealed override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["PE_API"].Procedures["SendDefaultCurrencyFormat"];
+                        return root.Dictionary.Forms["PE_API"].Procedures["SendDefaultCurrencyFormat"];
                     }
                 }
                 [CLSCompliant(false)]
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 protected sealed override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["PE_API"].Procedures["SendFieldDateValue"];
+                        return root.Dictionary.Forms["PE_API"].Procedures["SendFieldDateValue"];
                     }
                 }
                 [CLSCompliant(false)]
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 protected sealed override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["PE_API"].Procedures["SendFieldValue"];
+                        return root.Dictionary.Forms["PE_API"].Procedures["SendFieldValue"];
                     }
                 }
                 [CLSCompliant(false)]
@@ -756,7 +756,7 @@ namespace Microsoft.Dexterity.Applications {
 
                 protected sealed override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms["PE_API"].Procedures["UsingNewPrintEngine"];
+                        return root.Dictionary.Forms["PE_API"].Procedures["UsingNewPrintEngine"];
                     }
                 }
                 [CLSCompliant(false)]

@@ -2,20 +2,20 @@ namespace Microsoft.Dexterity.Applications
 {
 	using Microsoft.Dexterity.Bridge;
 
-	public sealed partial class QuadeTix
+	public sealed partial class MekormaMicr
 	{
-		public partial class QuadeTixTables
+		public partial class MekormaMicrTables
 		{
-			#region QuadeTixInstance Tables
+			#region MekormaMicrInstance Tables
 
 			/// <summary>
 			/// Provides access to the ME_CheckAuditDetail_HIST_Archive table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditDetail_HIST_Archive")]
-			public QuadeTixDictionary.MeCheckAuditDetailHistArchiveTable MeCheckAuditDetailHistArchive
+			public MekormaMicrDictionary.MeCheckAuditDetailHistArchiveTable MeCheckAuditDetailHistArchive
 			{
-				// The getter reads a static member, so every QuadeTixTables object hands back the
-				// same table object. Code that keeps a reference from one QuadeTixTables and
+				// The getter reads a static member, so every MekormaMicrTables object hands back the
+				// same table object. Code that keeps a reference from one MekormaMicrTables and
 				// compares it with one from another will see the same instance, not a copy.
 				get
 				{
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications
 					// current record or a range set by earlier calls, is shared with every other
 					// caller that reaches it through this property or through
 					// MeCheckAuditDetailHistArchiveTable directly.
-					return QuadeTixDictionary.MeCheckAuditDetailHistArchiveTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditDetailHistArchiveTable._Instance;
 				}
 			}
 
@@ -31,13 +31,13 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditDetail_vHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditDetail_vHIST")]
-			public QuadeTixDictionary.MeCheckAuditDetailVHistTable MeCheckAuditDetailVHist
+			public MekormaMicrDictionary.MeCheckAuditDetailVHistTable MeCheckAuditDetailVHist
 			{
 				// The vHIST, xHIST and HIST_Archive properties for each check-audit table return
 				// separate nested types. Reading one of them never reaches the others' _Instance.
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditDetailVHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditDetailVHistTable._Instance;
 				}
 			}
 
@@ -45,11 +45,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditDetail_xHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditDetail_xHIST")]
-			public QuadeTixDictionary.MeCheckAuditDetailXHistTable MeCheckAuditDetailXHist
+			public MekormaMicrDictionary.MeCheckAuditDetailXHistTable MeCheckAuditDetailXHist
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditDetailXHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditDetailXHistTable._Instance;
 				}
 			}
 
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditGenInfo_HIST_Archive table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditGenInfo_HIST_Archive")]
-			public QuadeTixDictionary.MeCheckAuditGenInfoHistArchiveTable MeCheckAuditGenInfoHistArchive
+			public MekormaMicrDictionary.MeCheckAuditGenInfoHistArchiveTable MeCheckAuditGenInfoHistArchive
 			{
 				// The OriginalName attribute keeps the exact table name, underscores and casing
 				// included, next to the C# name. Renaming the property leaves the name in the
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications
 				// itself changes.
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditGenInfoHistArchiveTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditGenInfoHistArchiveTable._Instance;
 				}
 			}
 
@@ -73,11 +73,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditGenInfo_vHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditGenInfo_vHIST")]
-			public QuadeTixDictionary.MeCheckAuditGenInfoVHistTable MeCheckAuditGenInfoVHist
+			public MekormaMicrDictionary.MeCheckAuditGenInfoVHistTable MeCheckAuditGenInfoVHist
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditGenInfoVHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditGenInfoVHistTable._Instance;
 				}
 			}
 
@@ -85,11 +85,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditGenInfo_xHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditGenInfo_xHIST")]
-			public QuadeTixDictionary.MeCheckAuditGenInfoXHistTable MeCheckAuditGenInfoXHist
+			public MekormaMicrDictionary.MeCheckAuditGenInfoXHistTable MeCheckAuditGenInfoXHist
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditGenInfoXHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditGenInfoXHistTable._Instance;
 				}
 			}
 
@@ -97,11 +97,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditHDR_HIST_Archive table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditHDR_HIST_Archive")]
-			public QuadeTixDictionary.MeCheckAuditHdrHistArchiveTable MeCheckAuditHdrHistArchive
+			public MekormaMicrDictionary.MeCheckAuditHdrHistArchiveTable MeCheckAuditHdrHistArchive
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditHdrHistArchiveTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditHdrHistArchiveTable._Instance;
 				}
 			}
 
@@ -109,11 +109,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditHDR_vHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditHDR_vHIST")]
-			public QuadeTixDictionary.MeCheckAuditHdrVHistTable MeCheckAuditHdrVHist
+			public MekormaMicrDictionary.MeCheckAuditHdrVHistTable MeCheckAuditHdrVHist
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditHdrVHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditHdrVHistTable._Instance;
 				}
 			}
 
@@ -121,11 +121,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAuditHDR_xHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAuditHDR_xHIST")]
-			public QuadeTixDictionary.MeCheckAuditHdrXHistTable MeCheckAuditHdrXHist
+			public MekormaMicrDictionary.MeCheckAuditHdrXHistTable MeCheckAuditHdrXHist
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditHdrXHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditHdrXHistTable._Instance;
 				}
 			}
 
@@ -133,11 +133,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAudit_HIST_Archive table.
 			/// </summary>
 			[OriginalName("ME_CheckAudit_HIST_Archive")]
-			public QuadeTixDictionary.MeCheckAuditHistArchiveTable MeCheckAuditHistArchive
+			public MekormaMicrDictionary.MeCheckAuditHistArchiveTable MeCheckAuditHistArchive
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditHistArchiveTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditHistArchiveTable._Instance;
 				}
 			}
 
@@ -145,11 +145,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAudit_vHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAudit_vHIST")]
-			public QuadeTixDictionary.MeCheckAuditVHistTable MeCheckAuditVHist
+			public MekormaMicrDictionary.MeCheckAuditVHistTable MeCheckAuditVHist
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditVHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditVHistTable._Instance;
 				}
 			}
 
@@ -157,11 +157,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ME_CheckAudit_xHIST table.
 			/// </summary>
 			[OriginalName("ME_CheckAudit_xHIST")]
-			public QuadeTixDictionary.MeCheckAuditXHistTable MeCheckAuditXHist
+			public MekormaMicrDictionary.MeCheckAuditXHistTable MeCheckAuditXHist
 			{
 				get
 				{
-					return QuadeTixDictionary.MeCheckAuditXHistTable._Instance;
+					return MekormaMicrDictionary.MeCheckAuditXHistTable._Instance;
 				}
 			}
 
@@ -169,14 +169,14 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the syEmailSeriesDocuments table.
 			/// </summary>
 			[OriginalName("syEmailSeriesDocuments")]
-			public QuadeTixDictionary.SyEmailSeriesDocumentsTable SyEmailSeriesDocuments
+			public MekormaMicrDictionary.SyEmailSeriesDocumentsTable SyEmailSeriesDocuments
 			{
 				// This property and SyFileMaintenanceErrorLog follow the same pattern as the
 				// check-audit tables. The lower-case first letter in the attribute is kept as the
 				// table name has it, while the property name is upper-cased.
 				get
 				{
-					return QuadeTixDictionary.SyEmailSeriesDocumentsTable._Instance;
+					return MekormaMicrDictionary.SyEmailSeriesDocumentsTable._Instance;
 				}
 			}
 
@@ -184,11 +184,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_File_Maintenance_Error_Log table.
 			/// </summary>
 			[OriginalName("SY_File_Maintenance_Error_Log")]
-			public QuadeTixDictionary.SyFileMaintenanceErrorLogTable SyFileMaintenanceErrorLog
+			public MekormaMicrDictionary.SyFileMaintenanceErrorLogTable SyFileMaintenanceErrorLog
 			{
 				get
 				{
-					return QuadeTixDictionary.SyFileMaintenanceErrorLogTable._Instance;
+					return MekormaMicrDictionary.SyFileMaintenanceErrorLogTable._Instance;
 				}
 			}
 
@@ -196,14 +196,14 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the AddressEFT table.
 			/// </summary>
 			[OriginalName("AddressEFT")]
-			public QuadeTixDictionary.AddressEftTable AddressEft
+			public MekormaMicrDictionary.AddressEftTable AddressEft
 			{
 				// AddressEft and CmCheckbookEft each return their own table type. Neither getter
 				// shares state with PmAddressMstr or CmCheckbookMstr, even though the names
 				// overlap.
 				get
 				{
-					return QuadeTixDictionary.AddressEftTable._Instance;
+					return MekormaMicrDictionary.AddressEftTable._Instance;
 				}
 			}
 
@@ -211,11 +211,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the cmCheckbookEFT table.
 			/// </summary>
 			[OriginalName("cmCheckbookEFT")]
-			public QuadeTixDictionary.CmCheckbookEftTable CmCheckbookEft
+			public MekormaMicrDictionary.CmCheckbookEftTable CmCheckbookEft
 			{
 				get
 				{
-					return QuadeTixDictionary.CmCheckbookEftTable._Instance;
+					return MekormaMicrDictionary.CmCheckbookEftTable._Instance;
 				}
 			}
 
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the MC_Exchange_Rate_MSTR table.
 			/// </summary>
 			[OriginalName("MC_Exchange_Rate_MSTR")]
-			public QuadeTixDictionary.McExchangeRateMstrTable McExchangeRateMstr
+			public MekormaMicrDictionary.McExchangeRateMstrTable McExchangeRateMstr
 			{
 				// Each multicurrency property (McExchangeRateMstr, McCurrencySetp, McSetp,
 				// McBatchHeaders, McPmTransactions) hands out one shared object per table type.
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications
 				// the same instance.
 				get
 				{
-					return QuadeTixDictionary.McExchangeRateMstrTable._Instance;
+					return MekormaMicrDictionary.McExchangeRateMstrTable._Instance;
 				}
 			}
 
@@ -239,11 +239,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the MC_Currency_SETP table.
 			/// </summary>
 			[OriginalName("MC_Currency_SETP")]
-			public QuadeTixDictionary.McCurrencySetpTable McCurrencySetp
+			public MekormaMicrDictionary.McCurrencySetpTable McCurrencySetp
 			{
 				get
 				{
-					return QuadeTixDictionary.McCurrencySetpTable._Instance;
+					return MekormaMicrDictionary.McCurrencySetpTable._Instance;
 				}
 			}
 
@@ -251,11 +251,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the MC_SETP table.
 			/// </summary>
 			[OriginalName("MC_SETP")]
-			public QuadeTixDictionary.McSetpTable McSetp
+			public MekormaMicrDictionary.McSetpTable McSetp
 			{
 				get
 				{
-					return QuadeTixDictionary.McSetpTable._Instance;
+					return MekormaMicrDictionary.McSetpTable._Instance;
 				}
 			}
 
@@ -263,11 +263,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the MC_Batch_Headers table.
 			/// </summary>
 			[OriginalName("MC_Batch_Headers")]
-			public QuadeTixDictionary.McBatchHeadersTable McBatchHeaders
+			public MekormaMicrDictionary.McBatchHeadersTable McBatchHeaders
 			{
 				get
 				{
-					return QuadeTixDictionary.McBatchHeadersTable._Instance;
+					return MekormaMicrDictionary.McBatchHeadersTable._Instance;
 				}
 			}
 
@@ -275,11 +275,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the MC_PM_Transactions table.
 			/// </summary>
 			[OriginalName("MC_PM_Transactions")]
-			public QuadeTixDictionary.McPmTransactionsTable McPmTransactions
+			public MekormaMicrDictionary.McPmTransactionsTable McPmTransactions
 			{
 				get
 				{
-					return QuadeTixDictionary.McPmTransactionsTable._Instance;
+					return MekormaMicrDictionary.McPmTransactionsTable._Instance;
 				}
 			}
 
@@ -287,14 +287,14 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Transaction_OPEN table.
 			/// </summary>
 			[OriginalName("PM_Transaction_OPEN")]
-			public QuadeTixDictionary.PmTransactionOpenTable PmTransactionOpen
+			public MekormaMicrDictionary.PmTransactionOpenTable PmTransactionOpen
 			{
 				// PmTransactionOpen, PmPaymentWork and the other PM properties do no checks and
 				// always return _Instance as it stands. Any setup the table needs before use is
 				// left to the caller.
 				get
 				{
-					return QuadeTixDictionary.PmTransactionOpenTable._Instance;
+					return MekormaMicrDictionary.PmTransactionOpenTable._Instance;
 				}
 			}
 
@@ -302,11 +302,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Payment_WORK table.
 			/// </summary>
 			[OriginalName("PM_Payment_WORK")]
-			public QuadeTixDictionary.PmPaymentWorkTable PmPaymentWork
+			public MekormaMicrDictionary.PmPaymentWorkTable PmPaymentWork
 			{
 				get
 				{
-					return QuadeTixDictionary.PmPaymentWorkTable._Instance;
+					return MekormaMicrDictionary.PmPaymentWorkTable._Instance;
 				}
 			}
 
@@ -314,11 +314,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_SETP table.
 			/// </summary>
 			[OriginalName("PM_SETP")]
-			public QuadeTixDictionary.PmSetpTable PmSetp
+			public MekormaMicrDictionary.PmSetpTable PmSetp
 			{
 				get
 				{
-					return QuadeTixDictionary.PmSetpTable._Instance;
+					return MekormaMicrDictionary.PmSetpTable._Instance;
 				}
 			}
 
@@ -326,11 +326,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Key_MSTR table.
 			/// </summary>
 			[OriginalName("PM_Key_MSTR")]
-			public QuadeTixDictionary.PmKeyMstrTable PmKeyMstr
+			public MekormaMicrDictionary.PmKeyMstrTable PmKeyMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.PmKeyMstrTable._Instance;
+					return MekormaMicrDictionary.PmKeyMstrTable._Instance;
 				}
 			}
 
@@ -338,11 +338,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_Batch_Activity_MSTR table.
 			/// </summary>
 			[OriginalName("SY_Batch_Activity_MSTR")]
-			public QuadeTixDictionary.SyBatchActivityMstrTable SyBatchActivityMstr
+			public MekormaMicrDictionary.SyBatchActivityMstrTable SyBatchActivityMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.SyBatchActivityMstrTable._Instance;
+					return MekormaMicrDictionary.SyBatchActivityMstrTable._Instance;
 				}
 			}
 
@@ -350,13 +350,13 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the Batch_Headers table.
 			/// </summary>
 			[OriginalName("Batch_Headers")]
-			public QuadeTixDictionary.BatchHeadersTable BatchHeaders
+			public MekormaMicrDictionary.BatchHeadersTable BatchHeaders
 			{
 				// BatchHeaders and McBatchHeaders are separate properties backed by separate
 				// types, so setting up one does not affect the other.
 				get
 				{
-					return QuadeTixDictionary.BatchHeadersTable._Instance;
+					return MekormaMicrDictionary.BatchHeadersTable._Instance;
 				}
 			}
 
@@ -364,11 +364,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the CM_Checkbook_MSTR table.
 			/// </summary>
 			[OriginalName("CM_Checkbook_MSTR")]
-			public QuadeTixDictionary.CmCheckbookMstrTable CmCheckbookMstr
+			public MekormaMicrDictionary.CmCheckbookMstrTable CmCheckbookMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.CmCheckbookMstrTable._Instance;
+					return MekormaMicrDictionary.CmCheckbookMstrTable._Instance;
 				}
 			}
 
@@ -376,11 +376,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the CM_Journal table.
 			/// </summary>
 			[OriginalName("CM_Journal")]
-			public QuadeTixDictionary.CmJournalTable CmJournal
+			public MekormaMicrDictionary.CmJournalTable CmJournal
 			{
 				get
 				{
-					return QuadeTixDictionary.CmJournalTable._Instance;
+					return MekormaMicrDictionary.CmJournalTable._Instance;
 				}
 			}
 
@@ -388,11 +388,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the CM_Receipt table.
 			/// </summary>
 			[OriginalName("CM_Receipt")]
-			public QuadeTixDictionary.CmReceiptTable CmReceipt
+			public MekormaMicrDictionary.CmReceiptTable CmReceipt
 			{
 				get
 				{
-					return QuadeTixDictionary.CmReceiptTable._Instance;
+					return MekormaMicrDictionary.CmReceiptTable._Instance;
 				}
 			}
 
@@ -400,11 +400,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the CM_Transaction table.
 			/// </summary>
 			[OriginalName("CM_Transaction")]
-			public QuadeTixDictionary.CmTransactionTable CmTransaction
+			public MekormaMicrDictionary.CmTransactionTable CmTransaction
 			{
 				get
 				{
-					return QuadeTixDictionary.CmTransactionTable._Instance;
+					return MekormaMicrDictionary.CmTransactionTable._Instance;
 				}
 			}
 
@@ -412,11 +412,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_Company_MSTR table.
 			/// </summary>
 			[OriginalName("SY_Company_MSTR")]
-			public QuadeTixDictionary.SyCompanyMstrTable SyCompanyMstr
+			public MekormaMicrDictionary.SyCompanyMstrTable SyCompanyMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.SyCompanyMstrTable._Instance;
+					return MekormaMicrDictionary.SyCompanyMstrTable._Instance;
 				}
 			}
 
@@ -424,11 +424,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Distribution_WORK_OPEN table.
 			/// </summary>
 			[OriginalName("PM_Distribution_WORK_OPEN")]
-			public QuadeTixDictionary.PmDistributionWorkOpenTable PmDistributionWorkOpen
+			public MekormaMicrDictionary.PmDistributionWorkOpenTable PmDistributionWorkOpen
 			{
 				get
 				{
-					return QuadeTixDictionary.PmDistributionWorkOpenTable._Instance;
+					return MekormaMicrDictionary.PmDistributionWorkOpenTable._Instance;
 				}
 			}
 
@@ -436,11 +436,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Payment_Apply_WORK table.
 			/// </summary>
 			[OriginalName("PM_Payment_Apply_WORK")]
-			public QuadeTixDictionary.PmPaymentApplyWorkTable PmPaymentApplyWork
+			public MekormaMicrDictionary.PmPaymentApplyWorkTable PmPaymentApplyWork
 			{
 				get
 				{
-					return QuadeTixDictionary.PmPaymentApplyWorkTable._Instance;
+					return MekormaMicrDictionary.PmPaymentApplyWorkTable._Instance;
 				}
 			}
 
@@ -448,11 +448,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the GL_Account_MSTR table.
 			/// </summary>
 			[OriginalName("GL_Account_MSTR")]
-			public QuadeTixDictionary.GlAccountMstrTable GlAccountMstr
+			public MekormaMicrDictionary.GlAccountMstrTable GlAccountMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.GlAccountMstrTable._Instance;
+					return MekormaMicrDictionary.GlAccountMstrTable._Instance;
 				}
 			}
 
@@ -460,13 +460,13 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Payment_Stub_Duplicate table.
 			/// </summary>
 			[OriginalName("PM_Payment_Stub_Duplicate")]
-			public QuadeTixDictionary.PmPaymentStubDuplicateTable PmPaymentStubDuplicate
+			public MekormaMicrDictionary.PmPaymentStubDuplicateTable PmPaymentStubDuplicate
 			{
 				// PmPaymentStubDuplicate and UprDupChecks are plain accessors like the rest.
 				// Nothing in the getter filters or checks for duplicate records.
 				get
 				{
-					return QuadeTixDictionary.PmPaymentStubDuplicateTable._Instance;
+					return MekormaMicrDictionary.PmPaymentStubDuplicateTable._Instance;
 				}
 			}
 
@@ -474,11 +474,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_Posting_Journal_Destination table.
 			/// </summary>
 			[OriginalName("SY_Posting_Journal_Destination")]
-			public QuadeTixDictionary.SyPostingJournalDestinationTable SyPostingJournalDestination
+			public MekormaMicrDictionary.SyPostingJournalDestinationTable SyPostingJournalDestination
 			{
 				get
 				{
-					return QuadeTixDictionary.SyPostingJournalDestinationTable._Instance;
+					return MekormaMicrDictionary.SyPostingJournalDestinationTable._Instance;
 				}
 			}
 
@@ -486,11 +486,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_Journal_Destination_TEMP table.
 			/// </summary>
 			[OriginalName("SY_Journal_Destination_TEMP")]
-			public QuadeTixDictionary.SyJournalDestinationTempTable SyJournalDestinationTemp
+			public MekormaMicrDictionary.SyJournalDestinationTempTable SyJournalDestinationTemp
 			{
 				get
 				{
-					return QuadeTixDictionary.SyJournalDestinationTempTable._Instance;
+					return MekormaMicrDictionary.SyJournalDestinationTempTable._Instance;
 				}
 			}
 
@@ -498,11 +498,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_Posting_Journal_Settings table.
 			/// </summary>
 			[OriginalName("SY_Posting_Journal_Settings")]
-			public QuadeTixDictionary.SyPostingJournalSettingsTable SyPostingJournalSettings
+			public MekormaMicrDictionary.SyPostingJournalSettingsTable SyPostingJournalSettings
 			{
 				get
 				{
-					return QuadeTixDictionary.SyPostingJournalSettingsTable._Instance;
+					return MekormaMicrDictionary.SyPostingJournalSettingsTable._Instance;
 				}
 			}
 
@@ -510,11 +510,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_ResourceActivity table.
 			/// </summary>
 			[OriginalName("SY_ResourceActivity")]
-			public QuadeTixDictionary.SyResourceActivityTable SyResourceActivity
+			public MekormaMicrDictionary.SyResourceActivityTable SyResourceActivity
 			{
 				get
 				{
-					return QuadeTixDictionary.SyResourceActivityTable._Instance;
+					return MekormaMicrDictionary.SyResourceActivityTable._Instance;
 				}
 			}
 
@@ -522,11 +522,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Vendor_MSTR table.
 			/// </summary>
 			[OriginalName("PM_Vendor_MSTR")]
-			public QuadeTixDictionary.PmVendorMstrTable PmVendorMstr
+			public MekormaMicrDictionary.PmVendorMstrTable PmVendorMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.PmVendorMstrTable._Instance;
+					return MekormaMicrDictionary.PmVendorMstrTable._Instance;
 				}
 			}
 
@@ -534,11 +534,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Address_MSTR table.
 			/// </summary>
 			[OriginalName("PM_Address_MSTR")]
-			public QuadeTixDictionary.PmAddressMstrTable PmAddressMstr
+			public MekormaMicrDictionary.PmAddressMstrTable PmAddressMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.PmAddressMstrTable._Instance;
+					return MekormaMicrDictionary.PmAddressMstrTable._Instance;
 				}
 			}
 
@@ -546,11 +546,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Apply_To_OPEN_OPEN table.
 			/// </summary>
 			[OriginalName("PM_Apply_To_OPEN_OPEN")]
-			public QuadeTixDictionary.PmApplyToOpenOpenTable PmApplyToOpenOpen
+			public MekormaMicrDictionary.PmApplyToOpenOpenTable PmApplyToOpenOpen
 			{
 				get
 				{
-					return QuadeTixDictionary.PmApplyToOpenOpenTable._Instance;
+					return MekormaMicrDictionary.PmApplyToOpenOpenTable._Instance;
 				}
 			}
 
@@ -558,11 +558,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Default_Accounts table.
 			/// </summary>
 			[OriginalName("PM_Default_Accounts")]
-			public QuadeTixDictionary.PmDefaultAccountsTable PmDefaultAccounts
+			public MekormaMicrDictionary.PmDefaultAccountsTable PmDefaultAccounts
 			{
 				get
 				{
-					return QuadeTixDictionary.PmDefaultAccountsTable._Instance;
+					return MekormaMicrDictionary.PmDefaultAccountsTable._Instance;
 				}
 			}
 
@@ -570,11 +570,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the PM_Paid_Transaction_HIST table.
 			/// </summary>
 			[OriginalName("PM_Paid_Transaction_HIST")]
-			public QuadeTixDictionary.PmPaidTransactionHistTable PmPaidTransactionHist
+			public MekormaMicrDictionary.PmPaidTransactionHistTable PmPaidTransactionHist
 			{
 				get
 				{
-					return QuadeTixDictionary.PmPaidTransactionHistTable._Instance;
+					return MekormaMicrDictionary.PmPaidTransactionHistTable._Instance;
 				}
 			}
 
@@ -582,14 +582,14 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Dup_Checks table.
 			/// </summary>
 			[OriginalName("UPR_Dup_Checks")]
-			public QuadeTixDictionary.UprDupChecksTable UprDupChecks
+			public MekormaMicrDictionary.UprDupChecksTable UprDupChecks
 			{
 				// The payroll (UPR) properties from here to the end of the region are ordered as
 				// listed, not alphabetically. The order has no effect at run time, so a new
 				// property can go anywhere inside the region.
 				get
 				{
-					return QuadeTixDictionary.UprDupChecksTable._Instance;
+					return MekormaMicrDictionary.UprDupChecksTable._Instance;
 				}
 			}
 
@@ -597,11 +597,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the MUPR_Setup table.
 			/// </summary>
 			[OriginalName("MUPR_Setup")]
-			public QuadeTixDictionary.MuprSetupTable MuprSetup
+			public MekormaMicrDictionary.MuprSetupTable MuprSetup
 			{
 				get
 				{
-					return QuadeTixDictionary.MuprSetupTable._Instance;
+					return MekormaMicrDictionary.MuprSetupTable._Instance;
 				}
 			}
 
@@ -609,11 +609,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Check_HIST table.
 			/// </summary>
 			[OriginalName("UPR_Check_HIST")]
-			public QuadeTixDictionary.UprCheckHistTable UprCheckHist
+			public MekormaMicrDictionary.UprCheckHistTable UprCheckHist
 			{
 				get
 				{
-					return QuadeTixDictionary.UprCheckHistTable._Instance;
+					return MekormaMicrDictionary.UprCheckHistTable._Instance;
 				}
 			}
 
@@ -621,11 +621,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Year_End_WORK_HDR table.
 			/// </summary>
 			[OriginalName("UPR_Year_End_WORK_HDR")]
-			public QuadeTixDictionary.UprYearEndWorkHdrTable UprYearEndWorkHdr
+			public MekormaMicrDictionary.UprYearEndWorkHdrTable UprYearEndWorkHdr
 			{
 				get
 				{
-					return QuadeTixDictionary.UprYearEndWorkHdrTable._Instance;
+					return MekormaMicrDictionary.UprYearEndWorkHdrTable._Instance;
 				}
 			}
 
@@ -633,14 +633,14 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the uprWorkChkYTD table.
 			/// </summary>
 			[OriginalName("uprWorkChkYTD")]
-			public QuadeTixDictionary.UprWorkChkYtdTable UprWorkChkYtd
+			public MekormaMicrDictionary.UprWorkChkYtdTable UprWorkChkYtd
 			{
 				// The table name in the attribute starts with a lower-case letter while the
 				// property is upper-cased. Lookups that go by the attribute must use the
 				// attribute's spelling.
 				get
 				{
-					return QuadeTixDictionary.UprWorkChkYtdTable._Instance;
+					return MekormaMicrDictionary.UprWorkChkYtdTable._Instance;
 				}
 			}
 
@@ -648,11 +648,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the CM_Bank_MSTR table.
 			/// </summary>
 			[OriginalName("CM_Bank_MSTR")]
-			public QuadeTixDictionary.CmBankMstrTable CmBankMstr
+			public MekormaMicrDictionary.CmBankMstrTable CmBankMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.CmBankMstrTable._Instance;
+					return MekormaMicrDictionary.CmBankMstrTable._Instance;
 				}
 			}
 
@@ -660,13 +660,13 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ddSetup table.
 			/// </summary>
 			[OriginalName("ddSetup")]
-			public QuadeTixDictionary.DdSetupTable DdSetup
+			public MekormaMicrDictionary.DdSetupTable DdSetup
 			{
 				// The ddSetup, ddDeposits and ddTrxHistHdr properties each return the _Instance of
 				// their own nested type, with the same sharing as the other tables.
 				get
 				{
-					return QuadeTixDictionary.DdSetupTable._Instance;
+					return MekormaMicrDictionary.DdSetupTable._Instance;
 				}
 			}
 
@@ -674,11 +674,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ddDeposits table.
 			/// </summary>
 			[OriginalName("ddDeposits")]
-			public QuadeTixDictionary.DdDepositsTable DdDeposits
+			public MekormaMicrDictionary.DdDepositsTable DdDeposits
 			{
 				get
 				{
-					return QuadeTixDictionary.DdDepositsTable._Instance;
+					return MekormaMicrDictionary.DdDepositsTable._Instance;
 				}
 			}
 
@@ -686,11 +686,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the ddTrxHistHdr table.
 			/// </summary>
 			[OriginalName("ddTrxHistHdr")]
-			public QuadeTixDictionary.DdTrxHistHdrTable DdTrxHistHdr
+			public MekormaMicrDictionary.DdTrxHistHdrTable DdTrxHistHdr
 			{
 				get
 				{
-					return QuadeTixDictionary.DdTrxHistHdrTable._Instance;
+					return MekormaMicrDictionary.DdTrxHistHdrTable._Instance;
 				}
 			}
 
@@ -698,11 +698,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the uprWorkChkDesc table.
 			/// </summary>
 			[OriginalName("uprWorkChkDesc")]
-			public QuadeTixDictionary.UprWorkChkDescTable UprWorkChkDesc
+			public MekormaMicrDictionary.UprWorkChkDescTable UprWorkChkDesc
 			{
 				get
 				{
-					return QuadeTixDictionary.UprWorkChkDescTable._Instance;
+					return MekormaMicrDictionary.UprWorkChkDescTable._Instance;
 				}
 			}
 
@@ -710,11 +710,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_SETP_Benefit table.
 			/// </summary>
 			[OriginalName("UPR_SETP_Benefit")]
-			public QuadeTixDictionary.UprSetpBenefitTable UprSetpBenefit
+			public MekormaMicrDictionary.UprSetpBenefitTable UprSetpBenefit
 			{
 				get
 				{
-					return QuadeTixDictionary.UprSetpBenefitTable._Instance;
+					return MekormaMicrDictionary.UprSetpBenefitTable._Instance;
 				}
 			}
 
@@ -722,11 +722,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_SETP_Deduction table.
 			/// </summary>
 			[OriginalName("UPR_SETP_Deduction")]
-			public QuadeTixDictionary.UprSetpDeductionTable UprSetpDeduction
+			public MekormaMicrDictionary.UprSetpDeductionTable UprSetpDeduction
 			{
 				get
 				{
-					return QuadeTixDictionary.UprSetpDeductionTable._Instance;
+					return MekormaMicrDictionary.UprSetpDeductionTable._Instance;
 				}
 			}
 
@@ -734,11 +734,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_SETP_Pay_Type table.
 			/// </summary>
 			[OriginalName("UPR_SETP_Pay_Type")]
-			public QuadeTixDictionary.UprSetpPayTypeTable UprSetpPayType
+			public MekormaMicrDictionary.UprSetpPayTypeTable UprSetpPayType
 			{
 				get
 				{
-					return QuadeTixDictionary.UprSetpPayTypeTable._Instance;
+					return MekormaMicrDictionary.UprSetpPayTypeTable._Instance;
 				}
 			}
 
@@ -746,11 +746,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the AF_Report_Layout_SETP table.
 			/// </summary>
 			[OriginalName("AF_Report_Layout_SETP")]
-			public QuadeTixDictionary.AfReportLayoutSetpTable AfReportLayoutSetp
+			public MekormaMicrDictionary.AfReportLayoutSetpTable AfReportLayoutSetp
 			{
 				get
 				{
-					return QuadeTixDictionary.AfReportLayoutSetpTable._Instance;
+					return MekormaMicrDictionary.AfReportLayoutSetpTable._Instance;
 				}
 			}
 
@@ -758,13 +758,13 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_TRX_Batch_Detail table.
 			/// </summary>
 			[OriginalName("UPR_TRX_Batch_Detail")]
-			public QuadeTixDictionary.UprTrxBatchDetailTable UprTrxBatchDetail
+			public MekormaMicrDictionary.UprTrxBatchDetailTable UprTrxBatchDetail
 			{
 				// UprTrxBatchDetail and UprTrxBatchHdr are separate objects. Moving through one
 				// table does not move the other.
 				get
 				{
-					return QuadeTixDictionary.UprTrxBatchDetailTable._Instance;
+					return MekormaMicrDictionary.UprTrxBatchDetailTable._Instance;
 				}
 			}
 
@@ -772,11 +772,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the SY_Transaction_Source_MSTR table.
 			/// </summary>
 			[OriginalName("SY_Transaction_Source_MSTR")]
-			public QuadeTixDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr
+			public MekormaMicrDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.SyTransactionSourceMstrTable._Instance;
+					return MekormaMicrDictionary.SyTransactionSourceMstrTable._Instance;
 				}
 			}
 
@@ -784,11 +784,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Distribution_HIST_HDR table.
 			/// </summary>
 			[OriginalName("UPR_Distribution_HIST_HDR")]
-			public QuadeTixDictionary.UprDistributionHistHdrTable UprDistributionHistHdr
+			public MekormaMicrDictionary.UprDistributionHistHdrTable UprDistributionHistHdr
 			{
 				get
 				{
-					return QuadeTixDictionary.UprDistributionHistHdrTable._Instance;
+					return MekormaMicrDictionary.UprDistributionHistHdrTable._Instance;
 				}
 			}
 
@@ -796,11 +796,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Distribution_HIST_Detail table.
 			/// </summary>
 			[OriginalName("UPR_Distribution_HIST_Detail")]
-			public QuadeTixDictionary.UprDistributionHistDetailTable UprDistributionHistDetail
+			public MekormaMicrDictionary.UprDistributionHistDetailTable UprDistributionHistDetail
 			{
 				get
 				{
-					return QuadeTixDictionary.UprDistributionHistDetailTable._Instance;
+					return MekormaMicrDictionary.UprDistributionHistDetailTable._Instance;
 				}
 			}
 
@@ -808,11 +808,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Employee_Tips_SUM table.
 			/// </summary>
 			[OriginalName("UPR_Employee_Tips_SUM")]
-			public QuadeTixDictionary.UprEmployeeTipsSumTable UprEmployeeTipsSum
+			public MekormaMicrDictionary.UprEmployeeTipsSumTable UprEmployeeTipsSum
 			{
 				get
 				{
-					return QuadeTixDictionary.UprEmployeeTipsSumTable._Instance;
+					return MekormaMicrDictionary.UprEmployeeTipsSumTable._Instance;
 				}
 			}
 
@@ -820,11 +820,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_MSTR_Benefit table.
 			/// </summary>
 			[OriginalName("UPR_MSTR_Benefit")]
-			public QuadeTixDictionary.UprMstrBenefitTable UprMstrBenefit
+			public MekormaMicrDictionary.UprMstrBenefitTable UprMstrBenefit
 			{
 				get
 				{
-					return QuadeTixDictionary.UprMstrBenefitTable._Instance;
+					return MekormaMicrDictionary.UprMstrBenefitTable._Instance;
 				}
 			}
 
@@ -832,11 +832,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Keys_MSTR table.
 			/// </summary>
 			[OriginalName("UPR_Keys_MSTR")]
-			public QuadeTixDictionary.UprKeysMstrTable UprKeysMstr
+			public MekormaMicrDictionary.UprKeysMstrTable UprKeysMstr
 			{
 				get
 				{
-					return QuadeTixDictionary.UprKeysMstrTable._Instance;
+					return MekormaMicrDictionary.UprKeysMstrTable._Instance;
 				}
 			}
 
@@ -844,11 +844,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_MSTR_Deduction table.
 			/// </summary>
 			[OriginalName("UPR_MSTR_Deduction")]
-			public QuadeTixDictionary.UprMstrDeductionTable UprMstrDeduction
+			public MekormaMicrDictionary.UprMstrDeductionTable UprMstrDeduction
 			{
 				get
 				{
-					return QuadeTixDictionary.UprMstrDeductionTable._Instance;
+					return MekormaMicrDictionary.UprMstrDeductionTable._Instance;
 				}
 			}
 
@@ -856,11 +856,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_MSTR_Local_Tax table.
 			/// </summary>
 			[OriginalName("UPR_MSTR_Local_Tax")]
-			public QuadeTixDictionary.UprMstrLocalTaxTable UprMstrLocalTax
+			public MekormaMicrDictionary.UprMstrLocalTaxTable UprMstrLocalTax
 			{
 				get
 				{
-					return QuadeTixDictionary.UprMstrLocalTaxTable._Instance;
+					return MekormaMicrDictionary.UprMstrLocalTaxTable._Instance;
 				}
 			}
 
@@ -868,11 +868,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_MSTR_State_Tax table.
 			/// </summary>
 			[OriginalName("UPR_MSTR_State_Tax")]
-			public QuadeTixDictionary.UprMstrStateTaxTable UprMstrStateTax
+			public MekormaMicrDictionary.UprMstrStateTaxTable UprMstrStateTax
 			{
 				get
 				{
-					return QuadeTixDictionary.UprMstrStateTaxTable._Instance;
+					return MekormaMicrDictionary.UprMstrStateTaxTable._Instance;
 				}
 			}
 
@@ -880,11 +880,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_WORK_Post table.
 			/// </summary>
 			[OriginalName("UPR_WORK_Post")]
-			public QuadeTixDictionary.UprWorkPostTable UprWorkPost
+			public MekormaMicrDictionary.UprWorkPostTable UprWorkPost
 			{
 				get
 				{
-					return QuadeTixDictionary.UprWorkPostTable._Instance;
+					return MekormaMicrDictionary.UprWorkPostTable._Instance;
 				}
 			}
 
@@ -892,11 +892,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Activity table.
 			/// </summary>
 			[OriginalName("UPR_Activity")]
-			public QuadeTixDictionary.UprActivityTable UprActivity
+			public MekormaMicrDictionary.UprActivityTable UprActivity
 			{
 				get
 				{
-					return QuadeTixDictionary.UprActivityTable._Instance;
+					return MekormaMicrDictionary.UprActivityTable._Instance;
 				}
 			}
 
@@ -904,11 +904,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_TRX_Batch_HDR table.
 			/// </summary>
 			[OriginalName("UPR_TRX_Batch_HDR")]
-			public QuadeTixDictionary.UprTrxBatchHdrTable UprTrxBatchHdr
+			public MekormaMicrDictionary.UprTrxBatchHdrTable UprTrxBatchHdr
 			{
 				get
 				{
-					return QuadeTixDictionary.UprTrxBatchHdrTable._Instance;
+					return MekormaMicrDictionary.UprTrxBatchHdrTable._Instance;
 				}
 			}
 
@@ -916,11 +916,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_MSTR_Pay_Type table.
 			/// </summary>
 			[OriginalName("UPR_MSTR_Pay_Type")]
-			public QuadeTixDictionary.UprMstrPayTypeTable UprMstrPayType
+			public MekormaMicrDictionary.UprMstrPayTypeTable UprMstrPayType
 			{
 				get
 				{
-					return QuadeTixDictionary.UprMstrPayTypeTable._Instance;
+					return MekormaMicrDictionary.UprMstrPayTypeTable._Instance;
 				}
 			}
 
@@ -928,11 +928,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_WORK_Pay_Type table.
 			/// </summary>
 			[OriginalName("UPR_WORK_Pay_Type")]
-			public QuadeTixDictionary.UprWorkPayTypeTable UprWorkPayType
+			public MekormaMicrDictionary.UprWorkPayTypeTable UprWorkPayType
 			{
 				get
 				{
-					return QuadeTixDictionary.UprWorkPayTypeTable._Instance;
+					return MekormaMicrDictionary.UprWorkPayTypeTable._Instance;
 				}
 			}
 
@@ -940,11 +940,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_WORK_Deduction table.
 			/// </summary>
 			[OriginalName("UPR_WORK_Deduction")]
-			public QuadeTixDictionary.UprWorkDeductionTable UprWorkDeduction
+			public MekormaMicrDictionary.UprWorkDeductionTable UprWorkDeduction
 			{
 				get
 				{
-					return QuadeTixDictionary.UprWorkDeductionTable._Instance;
+					return MekormaMicrDictionary.UprWorkDeductionTable._Instance;
 				}
 			}
 
@@ -952,11 +952,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_WORK_Benefit table.
 			/// </summary>
 			[OriginalName("UPR_WORK_Benefit")]
-			public QuadeTixDictionary.UprWorkBenefitTable UprWorkBenefit
+			public MekormaMicrDictionary.UprWorkBenefitTable UprWorkBenefit
 			{
 				get
 				{
-					return QuadeTixDictionary.UprWorkBenefitTable._Instance;
+					return MekormaMicrDictionary.UprWorkBenefitTable._Instance;
 				}
 			}
 
@@ -964,11 +964,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_WORK_State_Tax table.
 			/// </summary>
 			[OriginalName("UPR_WORK_State_Tax")]
-			public QuadeTixDictionary.UprWorkStateTaxTable UprWorkStateTax
+			public MekormaMicrDictionary.UprWorkStateTaxTable UprWorkStateTax
 			{
 				get
 				{
-					return QuadeTixDictionary.UprWorkStateTaxTable._Instance;
+					return MekormaMicrDictionary.UprWorkStateTaxTable._Instance;
 				}
 			}
 
@@ -976,11 +976,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_SETP_Local_Tax table.
 			/// </summary>
 			[OriginalName("UPR_SETP_Local_Tax")]
-			public QuadeTixDictionary.UprSetpLocalTaxTable UprSetpLocalTax
+			public MekormaMicrDictionary.UprSetpLocalTaxTable UprSetpLocalTax
 			{
 				get
 				{
-					return QuadeTixDictionary.UprSetpLocalTaxTable._Instance;
+					return MekormaMicrDictionary.UprSetpLocalTaxTable._Instance;
 				}
 			}
 
@@ -988,11 +988,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_SETP_State_Code table.
 			/// </summary>
 			[OriginalName("UPR_SETP_State_Code")]
-			public QuadeTixDictionary.UprSetpStateCodeTable UprSetpStateCode
+			public MekormaMicrDictionary.UprSetpStateCodeTable UprSetpStateCode
 			{
 				get
 				{
-					return QuadeTixDictionary.UprSetpStateCodeTable._Instance;
+					return MekormaMicrDictionary.UprSetpStateCodeTable._Instance;
 				}
 			}
 
@@ -1000,11 +1000,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_WORK_Local_Tax table.
 			/// </summary>
 			[OriginalName("UPR_WORK_Local_Tax")]
-			public QuadeTixDictionary.UprWorkLocalTaxTable UprWorkLocalTax
+			public MekormaMicrDictionary.UprWorkLocalTaxTable UprWorkLocalTax
 			{
 				get
 				{
-					return QuadeTixDictionary.UprWorkLocalTaxTable._Instance;
+					return MekormaMicrDictionary.UprWorkLocalTaxTable._Instance;
 				}
 			}
 
@@ -1012,11 +1012,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_Employee_SUM table.
 			/// </summary>
 			[OriginalName("UPR_Employee_SUM")]
-			public QuadeTixDictionary.UprEmployeeSumTable UprEmployeeSum
+			public MekormaMicrDictionary.UprEmployeeSumTable UprEmployeeSum
 			{
 				get
 				{
-					return QuadeTixDictionary.UprEmployeeSumTable._Instance;
+					return MekormaMicrDictionary.UprEmployeeSumTable._Instance;
 				}
 			}
 
@@ -1024,13 +1024,13 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_WORK_MSTR table.
 			/// </summary>
 			[OriginalName("UPR_WORK_MSTR")]
-			public QuadeTixDictionary.UprWorkMstrTable UprWorkMstr
+			public MekormaMicrDictionary.UprWorkMstrTable UprWorkMstr
 			{
 				// UprWorkMstr and UprMstr return distinct types even though their names differ
 				// only by WORK. Code that picks one of them by name must keep the two apart.
 				get
 				{
-					return QuadeTixDictionary.UprWorkMstrTable._Instance;
+					return MekormaMicrDictionary.UprWorkMstrTable._Instance;
 				}
 			}
 
@@ -1038,14 +1038,14 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides access to the UPR_MSTR table.
 			/// </summary>
 			[OriginalName("UPR_MSTR")]
-			public QuadeTixDictionary.UprMstrTable UprMstr
+			public MekormaMicrDictionary.UprMstrTable UprMstr
 			{
 				// This is the last property in the region. A new table property should follow the
 				// same shape: an OriginalName attribute holding the exact table name, and a getter
 				// that returns the matching type's _Instance.
 				get
 				{
-					return QuadeTixDictionary.UprMstrTable._Instance;
+					return MekormaMicrDictionary.UprMstrTable._Instance;
 				}
 			}
 

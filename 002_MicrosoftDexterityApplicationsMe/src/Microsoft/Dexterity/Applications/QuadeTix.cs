@@ -2,18 +2,18 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    public sealed partial class QuadeTix
+    public sealed partial class MekormaMicr
     {
-		public partial class QuadeTixTables
+		public partial class MekormaMicrTables
 		{
 			// ***AUTOGEN TABLE PROPERTIES START***
 			[OriginalName(@"ME_SignatureFiles")]
-			public QuadeTixDictionary.MeSignatureFilesTable MeSignatureFiles
+			public MekormaMicrDictionary.MeSignatureFilesTable MeSignatureFiles
 			{
 				// Every accessor in this class returns the static _Instance of its table type, so
 				// all callers share one table object per table and no property ever builds a new
 				// one.
-				get { return QuadeTixDictionary.MeSignatureFilesTable._Instance; }
+				get { return MekormaMicrDictionary.MeSignatureFilesTable._Instance; }
 			}
 			/// <summary>
 			/// The OriginalName attribute carries the table name exactly as the dictionary spells
@@ -22,92 +22,92 @@ namespace Microsoft.Dexterity.Applications
 			/// the property is renamed.
 			/// </summary>
 			[OriginalName(@"ME_Signature_Setup_3_TEMP")]
-			public QuadeTixDictionary.MeSignatureSetup3TempTable MeSignatureSetup3Temp
+			public MekormaMicrDictionary.MeSignatureSetup3TempTable MeSignatureSetup3Temp
 			{
 				// A table whose name ends in TEMP is still reached through the same shared
 				// _Instance as the permanent tables, so any state set on the returned object is
 				// seen by every other caller in the process.
-				get { return QuadeTixDictionary.MeSignatureSetup3TempTable._Instance; }
+				get { return MekormaMicrDictionary.MeSignatureSetup3TempTable._Instance; }
 			}
 			[OriginalName(@"ME_Signature_Setup_4")]
-			public QuadeTixDictionary.MeSignatureSetup4Table MeSignatureSetup4
+			public MekormaMicrDictionary.MeSignatureSetup4Table MeSignatureSetup4
 			{
-				get { return QuadeTixDictionary.MeSignatureSetup4Table._Instance; }
+				get { return MekormaMicrDictionary.MeSignatureSetup4Table._Instance; }
 			}
 			[OriginalName(@"ME_Signature_Transfer_Temp")]
-			public QuadeTixDictionary.MeSignatureTransferTempTable MeSignatureTransferTemp
+			public MekormaMicrDictionary.MeSignatureTransferTempTable MeSignatureTransferTemp
 			{
-				get { return QuadeTixDictionary.MeSignatureTransferTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeSignatureTransferTempTable._Instance; }
 			}
 			[OriginalName(@"ME_UserSignatureSetup_4")]
-			public QuadeTixDictionary.MeUserSignatureSetup4Table MeUserSignatureSetup4
+			public MekormaMicrDictionary.MeUserSignatureSetup4Table MeUserSignatureSetup4
 			{
-				get { return QuadeTixDictionary.MeUserSignatureSetup4Table._Instance; }
+				get { return MekormaMicrDictionary.MeUserSignatureSetup4Table._Instance; }
 			}
 			[OriginalName(@"ME_VendorClassSetup")]
-			public QuadeTixDictionary.MeVendorClassSetupTable MeVendorClassSetup
+			public MekormaMicrDictionary.MeVendorClassSetupTable MeVendorClassSetup
 			{
-				get { return QuadeTixDictionary.MeVendorClassSetupTable._Instance; }
+				get { return MekormaMicrDictionary.MeVendorClassSetupTable._Instance; }
 			}
 			[OriginalName(@"ME_VendorClassSetup_1")]
-			public QuadeTixDictionary.MeVendorClassSetup1Table MeVendorClassSetup1
+			public MekormaMicrDictionary.MeVendorClassSetup1Table MeVendorClassSetup1
 			{
-				get { return QuadeTixDictionary.MeVendorClassSetup1Table._Instance; }
+				get { return MekormaMicrDictionary.MeVendorClassSetup1Table._Instance; }
 			}
 			[OriginalName(@"ME_VendorClassSetup_2")]
-			public QuadeTixDictionary.MeVendorClassSetup2Table MeVendorClassSetup2
+			public MekormaMicrDictionary.MeVendorClassSetup2Table MeVendorClassSetup2
 			{
-				get { return QuadeTixDictionary.MeVendorClassSetup2Table._Instance; }
+				get { return MekormaMicrDictionary.MeVendorClassSetup2Table._Instance; }
 			}
 			[OriginalName(@"ME_WebSecurity")]
-			public QuadeTixDictionary.MeWebSecurityTable MeWebSecurity
+			public MekormaMicrDictionary.MeWebSecurityTable MeWebSecurity
 			{
-				get { return QuadeTixDictionary.MeWebSecurityTable._Instance; }
+				get { return MekormaMicrDictionary.MeWebSecurityTable._Instance; }
 			}
 			[OriginalName(@"ME_pmEditCheckBatchDebitTemp")]
-			public QuadeTixDictionary.MePmEditCheckBatchDebitTempTable MePmEditCheckBatchDebitTemp
+			public MekormaMicrDictionary.MePmEditCheckBatchDebitTempTable MePmEditCheckBatchDebitTemp
 			{
-				get { return QuadeTixDictionary.MePmEditCheckBatchDebitTempTable._Instance; }
+				get { return MekormaMicrDictionary.MePmEditCheckBatchDebitTempTable._Instance; }
 			}
 			[OriginalName(@"ME_pmEditCheckBatchVendorTemp")]
-			public QuadeTixDictionary.MePmEditCheckBatchVendorTempTable MePmEditCheckBatchVendorTemp
+			public MekormaMicrDictionary.MePmEditCheckBatchVendorTempTable MePmEditCheckBatchVendorTemp
 			{
-				get { return QuadeTixDictionary.MePmEditCheckBatchVendorTempTable._Instance; }
+				get { return MekormaMicrDictionary.MePmEditCheckBatchVendorTempTable._Instance; }
 			}
 			[OriginalName(@"MEM02_UPR_WORK_HDR_Temp")]
-			public QuadeTixDictionary.MeM02UprWorkHdrTempTable MeM02UprWorkHdrTemp
+			public MekormaMicrDictionary.MeM02UprWorkHdrTempTable MeM02UprWorkHdrTemp
 			{
-				get { return QuadeTixDictionary.MeM02UprWorkHdrTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeM02UprWorkHdrTempTable._Instance; }
 			}
 			[OriginalName(@"ME_Additional_Feature_Options")]
-			public QuadeTixDictionary.MeAdditionalFeatureOptionsTable MeAdditionalFeatureOptions
+			public MekormaMicrDictionary.MeAdditionalFeatureOptionsTable MeAdditionalFeatureOptions
 			{
-				get { return QuadeTixDictionary.MeAdditionalFeatureOptionsTable._Instance; }
+				get { return MekormaMicrDictionary.MeAdditionalFeatureOptionsTable._Instance; }
 			}
 			[OriginalName(@"ME_Attachment1")]
-			public QuadeTixDictionary.MeAttachment1Table MeAttachment1
+			public MekormaMicrDictionary.MeAttachment1Table MeAttachment1
 			{
-				get { return QuadeTixDictionary.MeAttachment1Table._Instance; }
+				get { return MekormaMicrDictionary.MeAttachment1Table._Instance; }
 			}
 			[OriginalName(@"ME_Attachment2")]
-			public QuadeTixDictionary.MeAttachment2Table MeAttachment2
+			public MekormaMicrDictionary.MeAttachment2Table MeAttachment2
 			{
-				get { return QuadeTixDictionary.MeAttachment2Table._Instance; }
+				get { return MekormaMicrDictionary.MeAttachment2Table._Instance; }
 			}
 			[OriginalName(@"ME_Attachment3")]
-			public QuadeTixDictionary.MeAttachment3Table MeAttachment3
+			public MekormaMicrDictionary.MeAttachment3Table MeAttachment3
 			{
-				get { return QuadeTixDictionary.MeAttachment3Table._Instance; }
+				get { return MekormaMicrDictionary.MeAttachment3Table._Instance; }
 			}
 			[OriginalName(@"ME_CheckAudit1")]
-			public QuadeTixDictionary.MeCheckAudit1Table MeCheckAudit1
+			public MekormaMicrDictionary.MeCheckAudit1Table MeCheckAudit1
 			{
-				get { return QuadeTixDictionary.MeCheckAudit1Table._Instance; }
+				get { return MekormaMicrDictionary.MeCheckAudit1Table._Instance; }
 			}
 			[OriginalName(@"ME_CheckAudit2")]
-			public QuadeTixDictionary.MeCheckAudit2Table MeCheckAudit2
+			public MekormaMicrDictionary.MeCheckAudit2Table MeCheckAudit2
 			{
-				get { return QuadeTixDictionary.MeCheckAudit2Table._Instance; }
+				get { return MekormaMicrDictionary.MeCheckAudit2Table._Instance; }
 			}
 			/// <summary>
 			/// The dictionary name uses HIST1, and the generated property splits it as HisT1 rather
@@ -115,132 +115,132 @@ namespace Microsoft.Dexterity.Applications
 			/// split or it will not find this member.
 			/// </summary>
 			[OriginalName(@"ME_CheckAudit_HIST1")]
-			public QuadeTixDictionary.MeCheckAuditHisT1Table MeCheckAuditHisT1
+			public MekormaMicrDictionary.MeCheckAuditHisT1Table MeCheckAuditHisT1
 			{
-				get { return QuadeTixDictionary.MeCheckAuditHisT1Table._Instance; }
+				get { return MekormaMicrDictionary.MeCheckAuditHisT1Table._Instance; }
 			}
 			/// <summary>
 			/// Same split as the table above: ME_CheckAudit_HIST2 maps to MeCheckAuditHisT2, unlike
 			/// the later HIST tables, which map to Hist.
 			/// </summary>
 			[OriginalName(@"ME_CheckAudit_HIST2")]
-			public QuadeTixDictionary.MeCheckAuditHisT2Table MeCheckAuditHisT2
+			public MekormaMicrDictionary.MeCheckAuditHisT2Table MeCheckAuditHisT2
 			{
-				get { return QuadeTixDictionary.MeCheckAuditHisT2Table._Instance; }
+				get { return MekormaMicrDictionary.MeCheckAuditHisT2Table._Instance; }
 			}
 			[OriginalName(@"ME_DefaultCompanyPrinters")]
-			public QuadeTixDictionary.MeDefaultCompanyPrintersTable MeDefaultCompanyPrinters
+			public MekormaMicrDictionary.MeDefaultCompanyPrintersTable MeDefaultCompanyPrinters
 			{
-				get { return QuadeTixDictionary.MeDefaultCompanyPrintersTable._Instance; }
+				get { return MekormaMicrDictionary.MeDefaultCompanyPrintersTable._Instance; }
 			}
 			[OriginalName(@"ME_DefaultUserPrinters")]
-			public QuadeTixDictionary.MeDefaultUserPrintersTable MeDefaultUserPrinters
+			public MekormaMicrDictionary.MeDefaultUserPrintersTable MeDefaultUserPrinters
 			{
-				get { return QuadeTixDictionary.MeDefaultUserPrintersTable._Instance; }
+				get { return MekormaMicrDictionary.MeDefaultUserPrintersTable._Instance; }
 			}
 			[OriginalName(@"ME_Employee_Checkbook")]
-			public QuadeTixDictionary.MeEmployeeCheckbookTable MeEmployeeCheckbook
+			public MekormaMicrDictionary.MeEmployeeCheckbookTable MeEmployeeCheckbook
 			{
-				get { return QuadeTixDictionary.MeEmployeeCheckbookTable._Instance; }
+				get { return MekormaMicrDictionary.MeEmployeeCheckbookTable._Instance; }
 			}
 			[OriginalName(@"ME_LaunchFileTemp")]
-			public QuadeTixDictionary.MeLaunchFileTempTable MeLaunchFileTemp
+			public MekormaMicrDictionary.MeLaunchFileTempTable MeLaunchFileTemp
 			{
-				get { return QuadeTixDictionary.MeLaunchFileTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeLaunchFileTempTable._Instance; }
 			}
 			[OriginalName(@"ME_MultiFacility_Setup")]
-			public QuadeTixDictionary.MeMultiFacilitySetupTable MeMultiFacilitySetup
+			public MekormaMicrDictionary.MeMultiFacilitySetupTable MeMultiFacilitySetup
 			{
-				get { return QuadeTixDictionary.MeMultiFacilitySetupTable._Instance; }
+				get { return MekormaMicrDictionary.MeMultiFacilitySetupTable._Instance; }
 			}
 			[OriginalName(@"ME_MultiFacility_Temp")]
-			public QuadeTixDictionary.MeMultiFacilityTempTable MeMultiFacilityTemp
+			public MekormaMicrDictionary.MeMultiFacilityTempTable MeMultiFacilityTemp
 			{
-				get { return QuadeTixDictionary.MeMultiFacilityTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeMultiFacilityTempTable._Instance; }
 			}
 			[OriginalName(@"ME_Stub_File_Cache1")]
-			public QuadeTixDictionary.MeStubFileCache1Table MeStubFileCache1
+			public MekormaMicrDictionary.MeStubFileCache1Table MeStubFileCache1
 			{
-				get { return QuadeTixDictionary.MeStubFileCache1Table._Instance; }
+				get { return MekormaMicrDictionary.MeStubFileCache1Table._Instance; }
 			}
 			[OriginalName(@"ME_Stub_File_Cache2")]
-			public QuadeTixDictionary.MeStubFileCache2Table MeStubFileCache2
+			public MekormaMicrDictionary.MeStubFileCache2Table MeStubFileCache2
 			{
-				get { return QuadeTixDictionary.MeStubFileCache2Table._Instance; }
+				get { return MekormaMicrDictionary.MeStubFileCache2Table._Instance; }
 			}
 			[OriginalName(@"ME_Stub_File_Cache3")]
-			public QuadeTixDictionary.MeStubFileCache3Table MeStubFileCache3
+			public MekormaMicrDictionary.MeStubFileCache3Table MeStubFileCache3
 			{
-				get { return QuadeTixDictionary.MeStubFileCache3Table._Instance; }
+				get { return MekormaMicrDictionary.MeStubFileCache3Table._Instance; }
 			}
 			[OriginalName(@"ME_WizardApproverAssignment")]
-			public QuadeTixDictionary.MeWizardApproverAssignmentTable MeWizardApproverAssignment
+			public MekormaMicrDictionary.MeWizardApproverAssignmentTable MeWizardApproverAssignment
 			{
-				get { return QuadeTixDictionary.MeWizardApproverAssignmentTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardApproverAssignmentTable._Instance; }
 			}
 			[OriginalName(@"ME_WizardCheckbook_TEMP")]
-			public QuadeTixDictionary.MeWizardCheckbookTempTable MeWizardCheckbookTemp
+			public MekormaMicrDictionary.MeWizardCheckbookTempTable MeWizardCheckbookTemp
 			{
-				get { return QuadeTixDictionary.MeWizardCheckbookTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardCheckbookTempTable._Instance; }
 			}
 			[OriginalName(@"ME_WizardCompanySelection")]
-			public QuadeTixDictionary.MeWizardCompanySelectionTable MeWizardCompanySelection
+			public MekormaMicrDictionary.MeWizardCompanySelectionTable MeWizardCompanySelection
 			{
-				get { return QuadeTixDictionary.MeWizardCompanySelectionTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardCompanySelectionTable._Instance; }
 			}
 			/// <summary>
 			/// The dictionary spells MICR in capitals and the property writes it as Micr; only the
 			/// attribute string keeps the dictionary form.
 			/// </summary>
 			[OriginalName(@"ME_WizardMICRLineSetup")]
-			public QuadeTixDictionary.MeWizardMicrLineSetupTable MeWizardMicrLineSetup
+			public MekormaMicrDictionary.MeWizardMicrLineSetupTable MeWizardMicrLineSetup
 			{
-				get { return QuadeTixDictionary.MeWizardMicrLineSetupTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardMicrLineSetupTable._Instance; }
 			}
 			[OriginalName(@"ME_WizardMasterCompany")]
-			public QuadeTixDictionary.MeWizardMasterCompanyTable MeWizardMasterCompany
+			public MekormaMicrDictionary.MeWizardMasterCompanyTable MeWizardMasterCompany
 			{
-				get { return QuadeTixDictionary.MeWizardMasterCompanyTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardMasterCompanyTable._Instance; }
 			}
 			[OriginalName(@"ME_WizardProcess_Report_TEMP")]
-			public QuadeTixDictionary.MeWizardProcessReportTempTable MeWizardProcessReportTemp
+			public MekormaMicrDictionary.MeWizardProcessReportTempTable MeWizardProcessReportTemp
 			{
-				get { return QuadeTixDictionary.MeWizardProcessReportTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardProcessReportTempTable._Instance; }
 			}
 			[OriginalName(@"ME_WizardSecurity")]
-			public QuadeTixDictionary.MeWizardSecurityTable MeWizardSecurity
+			public MekormaMicrDictionary.MeWizardSecurityTable MeWizardSecurity
 			{
-				get { return QuadeTixDictionary.MeWizardSecurityTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardSecurityTable._Instance; }
 			}
 			[OriginalName(@"ME_WizardSignatureFiles")]
-			public QuadeTixDictionary.MeWizardSignatureFilesTable MeWizardSignatureFiles
+			public MekormaMicrDictionary.MeWizardSignatureFilesTable MeWizardSignatureFiles
 			{
-				get { return QuadeTixDictionary.MeWizardSignatureFilesTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardSignatureFilesTable._Instance; }
 			}
 			[OriginalName(@"ME_WizardUserSignature")]
-			public QuadeTixDictionary.MeWizardUserSignatureTable MeWizardUserSignature
+			public MekormaMicrDictionary.MeWizardUserSignatureTable MeWizardUserSignature
 			{
-				get { return QuadeTixDictionary.MeWizardUserSignatureTable._Instance; }
+				get { return MekormaMicrDictionary.MeWizardUserSignatureTable._Instance; }
 			}
 			[OriginalName(@"ME_SignatureReportTemp")]
-			public QuadeTixDictionary.MeSignatureReportTempTable MeSignatureReportTemp
+			public MekormaMicrDictionary.MeSignatureReportTempTable MeSignatureReportTemp
 			{
-				get { return QuadeTixDictionary.MeSignatureReportTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeSignatureReportTempTable._Instance; }
 			}
 			[OriginalName(@"ME_TableVersion_MSTR")]
-			public QuadeTixDictionary.MeTableVersionMstrTable MeTableVersionMstr
+			public MekormaMicrDictionary.MeTableVersionMstrTable MeTableVersionMstr
 			{
-				get { return QuadeTixDictionary.MeTableVersionMstrTable._Instance; }
+				get { return MekormaMicrDictionary.MeTableVersionMstrTable._Instance; }
 			}
 			[OriginalName(@"ME_UpgradeHistory")]
-			public QuadeTixDictionary.MeUpgradeHistoryTable MeUpgradeHistory
+			public MekormaMicrDictionary.MeUpgradeHistoryTable MeUpgradeHistory
 			{
-				get { return QuadeTixDictionary.MeUpgradeHistoryTable._Instance; }
+				get { return MekormaMicrDictionary.MeUpgradeHistoryTable._Instance; }
 			}
 			[OriginalName(@"ME_UpgradeTableHistory")]
-			public QuadeTixDictionary.MeUpgradeTableHistoryTable MeUpgradeTableHistory
+			public MekormaMicrDictionary.MeUpgradeTableHistoryTable MeUpgradeTableHistory
 			{
-				get { return QuadeTixDictionary.MeUpgradeTableHistoryTable._Instance; }
+				get { return MekormaMicrDictionary.MeUpgradeTableHistoryTable._Instance; }
 			}
 			/// <summary>
 			/// These three tables start with MMM rather than ME, and their properties start with
@@ -248,187 +248,187 @@ namespace Microsoft.Dexterity.Applications
 			/// for the ME prefix alone will miss them.
 			/// </summary>
 			[OriginalName(@"MMM_Logging_DTL")]
-			public QuadeTixDictionary.MmmLoggingDtlTable MmmLoggingDtl
+			public MekormaMicrDictionary.MmmLoggingDtlTable MmmLoggingDtl
 			{
-				get { return QuadeTixDictionary.MmmLoggingDtlTable._Instance; }
+				get { return MekormaMicrDictionary.MmmLoggingDtlTable._Instance; }
 			}
 			[OriginalName(@"MMM_Logging_MSTR")]
-			public QuadeTixDictionary.MmmLoggingMstrTable MmmLoggingMstr
+			public MekormaMicrDictionary.MmmLoggingMstrTable MmmLoggingMstr
 			{
-				get { return QuadeTixDictionary.MmmLoggingMstrTable._Instance; }
+				get { return MekormaMicrDictionary.MmmLoggingMstrTable._Instance; }
 			}
 			[OriginalName(@"MMM_Logging_TEMP")]
-			public QuadeTixDictionary.MmmLoggingTempTable MmmLoggingTemp
+			public MekormaMicrDictionary.MmmLoggingTempTable MmmLoggingTemp
 			{
-				get { return QuadeTixDictionary.MmmLoggingTempTable._Instance; }
+				get { return MekormaMicrDictionary.MmmLoggingTempTable._Instance; }
 			}
 			[OriginalName(@"ME_BLOB")]
-			public QuadeTixDictionary.MeBlobTable MeBlob
+			public MekormaMicrDictionary.MeBlobTable MeBlob
 			{
-				get { return QuadeTixDictionary.MeBlobTable._Instance; }
+				get { return MekormaMicrDictionary.MeBlobTable._Instance; }
 			}
 			[OriginalName(@"ME_Check_STB_Setup")]
-			public QuadeTixDictionary.MeCheckStbSetupTable MeCheckStbSetup
+			public MekormaMicrDictionary.MeCheckStbSetupTable MeCheckStbSetup
 			{
-				get { return QuadeTixDictionary.MeCheckStbSetupTable._Instance; }
+				get { return MekormaMicrDictionary.MeCheckStbSetupTable._Instance; }
 			}
 			[OriginalName(@"ME_Check_STB_Setup_TEMP")]
-			public QuadeTixDictionary.MeCheckStbSetupTempTable MeCheckStbSetupTemp
+			public MekormaMicrDictionary.MeCheckStbSetupTempTable MeCheckStbSetupTemp
 			{
-				get { return QuadeTixDictionary.MeCheckStbSetupTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeCheckStbSetupTempTable._Instance; }
 			}
 			[OriginalName(@"ME_Global_Security_TEMP")]
-			public QuadeTixDictionary.MeGlobalSecurityTempTable MeGlobalSecurityTemp
+			public MekormaMicrDictionary.MeGlobalSecurityTempTable MeGlobalSecurityTemp
 			{
-				get { return QuadeTixDictionary.MeGlobalSecurityTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeGlobalSecurityTempTable._Instance; }
 			}
 			/// <summary>
 			/// The dictionary name ends in MICR and the property in Micr, following the same
 			/// capitalisation change as the wizard MICR line setup table.
 			/// </summary>
 			[OriginalName(@"ME_HandleCompaniesMICR")]
-			public QuadeTixDictionary.MeHandleCompaniesMicrTable MeHandleCompaniesMicr
+			public MekormaMicrDictionary.MeHandleCompaniesMicrTable MeHandleCompaniesMicr
 			{
-				get { return QuadeTixDictionary.MeHandleCompaniesMicrTable._Instance; }
+				get { return MekormaMicrDictionary.MeHandleCompaniesMicrTable._Instance; }
 			}
 			[OriginalName(@"ME_HandleSystemMICR")]
-			public QuadeTixDictionary.MeHandleSystemMicrTable MeHandleSystemMicr
+			public MekormaMicrDictionary.MeHandleSystemMicrTable MeHandleSystemMicr
 			{
-				get { return QuadeTixDictionary.MeHandleSystemMicrTable._Instance; }
+				get { return MekormaMicrDictionary.MeHandleSystemMicrTable._Instance; }
 			}
 			[OriginalName(@"ME_ThresholdApproval_TEMP")]
-			public QuadeTixDictionary.MeThresholdApprovalTempTable MeThresholdApprovalTemp
+			public MekormaMicrDictionary.MeThresholdApprovalTempTable MeThresholdApprovalTemp
 			{
-				get { return QuadeTixDictionary.MeThresholdApprovalTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdApprovalTempTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_Approval_HIST")]
-			public QuadeTixDictionary.MeThresholdApprovalHistTable MeThresholdApprovalHist
+			public MekormaMicrDictionary.MeThresholdApprovalHistTable MeThresholdApprovalHist
 			{
-				get { return QuadeTixDictionary.MeThresholdApprovalHistTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdApprovalHistTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_Approval_WORK")]
-			public QuadeTixDictionary.MeThresholdApprovalWorkTable MeThresholdApprovalWork
+			public MekormaMicrDictionary.MeThresholdApprovalWorkTable MeThresholdApprovalWork
 			{
-				get { return QuadeTixDictionary.MeThresholdApprovalWorkTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdApprovalWorkTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_DTL")]
-			public QuadeTixDictionary.MeThresholdDtlTable MeThresholdDtl
+			public MekormaMicrDictionary.MeThresholdDtlTable MeThresholdDtl
 			{
-				get { return QuadeTixDictionary.MeThresholdDtlTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdDtlTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_HDR")]
-			public QuadeTixDictionary.MeThresholdHdrTable MeThresholdHdr
+			public MekormaMicrDictionary.MeThresholdHdrTable MeThresholdHdr
 			{
-				get { return QuadeTixDictionary.MeThresholdHdrTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdHdrTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_Notification_TEMP")]
-			public QuadeTixDictionary.MeThresholdNotificationTempTable MeThresholdNotificationTemp
+			public MekormaMicrDictionary.MeThresholdNotificationTempTable MeThresholdNotificationTemp
 			{
-				get { return QuadeTixDictionary.MeThresholdNotificationTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdNotificationTempTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_Transactions_TEMP")]
-			public QuadeTixDictionary.MeThresholdTransactionsTempTable MeThresholdTransactionsTemp
+			public MekormaMicrDictionary.MeThresholdTransactionsTempTable MeThresholdTransactionsTemp
 			{
-				get { return QuadeTixDictionary.MeThresholdTransactionsTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdTransactionsTempTable._Instance; }
 			}
 			[OriginalName(@"ME_UserApproval_TEMP")]
-			public QuadeTixDictionary.MeUserApprovalTempTable MeUserApprovalTemp
+			public MekormaMicrDictionary.MeUserApprovalTempTable MeUserApprovalTemp
 			{
-				get { return QuadeTixDictionary.MeUserApprovalTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeUserApprovalTempTable._Instance; }
 			}
 			[OriginalName(@"ME_UserPreferences")]
-			public QuadeTixDictionary.MeUserPreferencesTable MeUserPreferences
+			public MekormaMicrDictionary.MeUserPreferencesTable MeUserPreferences
 			{
-				get { return QuadeTixDictionary.MeUserPreferencesTable._Instance; }
+				get { return MekormaMicrDictionary.MeUserPreferencesTable._Instance; }
 			}
 			/// <summary>
 			/// The trailing IDs keeps its capital D in both the dictionary name and the property,
 			/// unlike other all-capital parts such as MICR or HIST, which become Micr or Hist.
 			/// </summary>
 			[OriginalName(@"ME_UserThresholdTaskIDs")]
-			public QuadeTixDictionary.MeUserThresholdTaskIDsTable MeUserThresholdTaskIDs
+			public MekormaMicrDictionary.MeUserThresholdTaskIDsTable MeUserThresholdTaskIDs
 			{
-				get { return QuadeTixDictionary.MeUserThresholdTaskIDsTable._Instance; }
+				get { return MekormaMicrDictionary.MeUserThresholdTaskIDsTable._Instance; }
 			}
 			[OriginalName(@"ME_PowerApproval")]
-			public QuadeTixDictionary.MePowerApprovalTable MePowerApproval
+			public MekormaMicrDictionary.MePowerApprovalTable MePowerApproval
 			{
-				get { return QuadeTixDictionary.MePowerApprovalTable._Instance; }
+				get { return MekormaMicrDictionary.MePowerApprovalTable._Instance; }
 			}
 			[OriginalName(@"ME_PowerApprovalDetail")]
-			public QuadeTixDictionary.MePowerApprovalDetailTable MePowerApprovalDetail
+			public MekormaMicrDictionary.MePowerApprovalDetailTable MePowerApprovalDetail
 			{
-				get { return QuadeTixDictionary.MePowerApprovalDetailTable._Instance; }
+				get { return MekormaMicrDictionary.MePowerApprovalDetailTable._Instance; }
 			}
 			[OriginalName(@"ME_QuickRejectReason")]
-			public QuadeTixDictionary.MeQuickRejectReasonTable MeQuickRejectReason
+			public MekormaMicrDictionary.MeQuickRejectReasonTable MeQuickRejectReason
 			{
-				get { return QuadeTixDictionary.MeQuickRejectReasonTable._Instance; }
+				get { return MekormaMicrDictionary.MeQuickRejectReasonTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_Approval_WORK_DTL")]
-			public QuadeTixDictionary.MeThresholdApprovalWorkDtlTable MeThresholdApprovalWorkDtl
+			public MekormaMicrDictionary.MeThresholdApprovalWorkDtlTable MeThresholdApprovalWorkDtl
 			{
-				get { return QuadeTixDictionary.MeThresholdApprovalWorkDtlTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdApprovalWorkDtlTable._Instance; }
 			}
 			[OriginalName(@"ME_Threshold_Approval_HIST_DTL")]
-			public QuadeTixDictionary.MeThresholdApprovalHistDtlTable MeThresholdApprovalHistDtl
+			public MekormaMicrDictionary.MeThresholdApprovalHistDtlTable MeThresholdApprovalHistDtl
 			{
-				get { return QuadeTixDictionary.MeThresholdApprovalHistDtlTable._Instance; }
+				get { return MekormaMicrDictionary.MeThresholdApprovalHistDtlTable._Instance; }
 			}
 			[OriginalName(@"ME_PowerApproval_Users")]
-			public QuadeTixDictionary.MePowerApprovalUsersTable MePowerApprovalUsers
+			public MekormaMicrDictionary.MePowerApprovalUsersTable MePowerApprovalUsers
 			{
-				get { return QuadeTixDictionary.MePowerApprovalUsersTable._Instance; }
+				get { return MekormaMicrDictionary.MePowerApprovalUsersTable._Instance; }
 			}
 			[OriginalName(@"ME_PowerApproval_Email")]
-			public QuadeTixDictionary.MePowerApprovalEmailTable MePowerApprovalEmail
+			public MekormaMicrDictionary.MePowerApprovalEmailTable MePowerApprovalEmail
 			{
-				get { return QuadeTixDictionary.MePowerApprovalEmailTable._Instance; }
+				get { return MekormaMicrDictionary.MePowerApprovalEmailTable._Instance; }
 			}
 			[OriginalName(@"ME_RejectedPayments_TEMP")]
-			public QuadeTixDictionary.MeRejectedPaymentsTempTable MeRejectedPaymentsTemp
+			public MekormaMicrDictionary.MeRejectedPaymentsTempTable MeRejectedPaymentsTemp
 			{
-				get { return QuadeTixDictionary.MeRejectedPaymentsTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeRejectedPaymentsTempTable._Instance; }
 			}
 			[OriginalName(@"ME_VoucherRejectReason")]
-			public QuadeTixDictionary.MeVoucherRejectReasonTable MeVoucherRejectReason
+			public MekormaMicrDictionary.MeVoucherRejectReasonTable MeVoucherRejectReason
 			{
-				get { return QuadeTixDictionary.MeVoucherRejectReasonTable._Instance; }
+				get { return MekormaMicrDictionary.MeVoucherRejectReasonTable._Instance; }
 			}
 			[OriginalName(@"ME_TaskSplitBatches_TEMP")]
-			public QuadeTixDictionary.MeTaskSplitBatchesTempTable MeTaskSplitBatchesTemp
+			public MekormaMicrDictionary.MeTaskSplitBatchesTempTable MeTaskSplitBatchesTemp
 			{
-				get { return QuadeTixDictionary.MeTaskSplitBatchesTempTable._Instance; }
+				get { return MekormaMicrDictionary.MeTaskSplitBatchesTempTable._Instance; }
 			}
 			[OriginalName(@"ME_PowerApps_Setup")]
-			public QuadeTixDictionary.MePowerAppsSetupTable MePowerAppsSetup
+			public MekormaMicrDictionary.MePowerAppsSetupTable MePowerAppsSetup
 			{
-				get { return QuadeTixDictionary.MePowerAppsSetupTable._Instance; }
+				get { return MekormaMicrDictionary.MePowerAppsSetupTable._Instance; }
 			}
 			[OriginalName(@"ME_PowerApproval_Notification")]
-			public QuadeTixDictionary.MePowerApprovalNotificationTable MePowerApprovalNotification
+			public MekormaMicrDictionary.MePowerApprovalNotificationTable MePowerApprovalNotification
 			{
-				get { return QuadeTixDictionary.MePowerApprovalNotificationTable._Instance; }
+				get { return MekormaMicrDictionary.MePowerApprovalNotificationTable._Instance; }
 			}
 			[OriginalName(@"ME_MEM_Users")]
-			public QuadeTixDictionary.MeMemUsersTable MeMemUsers
+			public MekormaMicrDictionary.MeMemUsersTable MeMemUsers
 			{
-				get { return QuadeTixDictionary.MeMemUsersTable._Instance; }
+				get { return MekormaMicrDictionary.MeMemUsersTable._Instance; }
 			}
 			[OriginalName(@"ME_Notification_Roles")]
-			public QuadeTixDictionary.MeNotificationRolesTable MeNotificationRoles
+			public MekormaMicrDictionary.MeNotificationRolesTable MeNotificationRoles
 			{
-				get { return QuadeTixDictionary.MeNotificationRolesTable._Instance; }
+				get { return MekormaMicrDictionary.MeNotificationRolesTable._Instance; }
 			}
 			[OriginalName(@"ME_PowerApps_Setup_EXT")]
-			public QuadeTixDictionary.MePowerAppsSetupExtTable MePowerAppsSetupExt
+			public MekormaMicrDictionary.MePowerAppsSetupExtTable MePowerAppsSetupExt
 			{
-				get { return QuadeTixDictionary.MePowerAppsSetupExtTable._Instance; }
+				get { return MekormaMicrDictionary.MePowerAppsSetupExtTable._Instance; }
 			}
 			[OriginalName(@"ME_Notification_Assignments")]
-			public QuadeTixDictionary.MeNotificationAssignmentsTable MeNotificationAssignments
+			public MekormaMicrDictionary.MeNotificationAssignmentsTable MeNotificationAssignments
 			{
-				get { return QuadeTixDictionary.MeNotificationAssignmentsTable._Instance; }
+				get { return MekormaMicrDictionary.MeNotificationAssignmentsTable._Instance; }
 			}
 			/// <summary>
 			/// This and the next two tables share one name stem and differ only in the
@@ -437,27 +437,27 @@ namespace Microsoft.Dexterity.Applications
 			/// attribute is the only reliable key for telling them apart.
 			/// </summary>
 			[OriginalName(@"ME_CheckAuditCurrencyDetail_HIST_Archive")]
-			public QuadeTixDictionary.MeCheckAuditCurrencyDetailHistArchiveTable MeCheckAuditCurrencyDetailHistArchive
+			public MekormaMicrDictionary.MeCheckAuditCurrencyDetailHistArchiveTable MeCheckAuditCurrencyDetailHistArchive
 			{
-				get { return QuadeTixDictionary.MeCheckAuditCurrencyDetailHistArchiveTable._Instance; }
+				get { return MekormaMicrDictionary.MeCheckAuditCurrencyDetailHistArchiveTable._Instance; }
 			}
 			/// <summary>
 			/// The lower-case v in the dictionary name becomes an upper-case V in the property
 			/// name.
 			/// </summary>
 			[OriginalName(@"ME_CheckAuditCurrencyDetail_vHIST")]
-			public QuadeTixDictionary.MeCheckAuditCurrencyDetailVHistTable MeCheckAuditCurrencyDetailVHist
+			public MekormaMicrDictionary.MeCheckAuditCurrencyDetailVHistTable MeCheckAuditCurrencyDetailVHist
 			{
-				get { return QuadeTixDictionary.MeCheckAuditCurrencyDetailVHistTable._Instance; }
+				get { return MekormaMicrDictionary.MeCheckAuditCurrencyDetailVHistTable._Instance; }
 			}
 			/// <summary>
 			/// The lower-case x in the dictionary name becomes an upper-case X in the property
 			/// name.
 			/// </summary>
 			[OriginalName(@"ME_CheckAuditCurrencyDetail_xHIST")]
-			public QuadeTixDictionary.MeCheckAuditCurrencyDetailXHistTable MeCheckAuditCurrencyDetailXHist
+			public MekormaMicrDictionary.MeCheckAuditCurrencyDetailXHistTable MeCheckAuditCurrencyDetailXHist
 			{
-				get { return QuadeTixDictionary.MeCheckAuditCurrencyDetailXHistTable._Instance; }
+				get { return MekormaMicrDictionary.MeCheckAuditCurrencyDetailXHistTable._Instance; }
 			}
 			// ***AUTOGEN TABLE PROPERTIES END***
 		}

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class QuadeTixDictionary {
+    namespace MekormaMicrDictionary {
 
         [OriginalName("ME_CheckAuditDetail")]
         public partial class MeCheckAuditDetailForm : FormProxy, IDisposable {

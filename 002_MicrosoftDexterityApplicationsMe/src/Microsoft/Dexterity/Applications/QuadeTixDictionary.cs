@@ -6,9 +6,8 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    public partial class QuadeTixDictionary
+    namespace MekormaMicrDictionary
     {
-        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ME_PE")]
         public partial class MePeForm : FormProxy, IDisposable
         {
             public partial class IsEftFunction : FunctionBase 

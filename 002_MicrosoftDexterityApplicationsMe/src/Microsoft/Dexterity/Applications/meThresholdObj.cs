@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		public partial class MeThresholdObjForm : FormProxy, IDisposable {
 			#region Declarations
 			
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications {
 			// NoCallbacks is passed on every call here, so invoking the procedure from an add-in
 			// does not fire the Pre/Post handlers attached through AddEventHandler; hooks only see
 			// calls made inside the host application.
-			WrappedScript.Invoke(args, InvokeOptions.NoCallbacks);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 							// Copy-back runs only for fields that are not anchored, so a Field
 							// bound to a live window or table field is left for the host to update
 							// and is not overwritten with the argument value.
@@ -240,15 +240,15 @@ namespace Microsoft.Dexterity.Applications {
 	#endregion
 			
 		/// <summary>
-		/// Handlers added here run before the script body (AttachType.Pre); both events remove
+		/// Handlers added here run before the script body (AttachType.Before); both events remove
 		/// through the same base call, whichever attach type was used.
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { base.AddEventHandler(value, AttachType.Pre); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove {  base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.Post); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		private RemoveWorkRecordsProcedure() {}
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications {
 		// Slot order must follow the script's parameter list: batch number, batch source, then
 		// payment number.
 		args[2] = PrimitiveToArgument(OiPaymentNumber);
-			WrappedScript.Invoke(args, InvokeOptions.NoCallbacks);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 							return;
 			}
 		
@@ -349,11 +349,11 @@ namespace Microsoft.Dexterity.Applications {
 	#endregion
 			
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { base.AddEventHandler(value, AttachType.Pre); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove {  base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.Post); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		private UpdateTransactionStatusProcedure() {}
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications {
 		// The target status goes last; swapping slots 2 and 3 would send the current status as the
 		// new one.
 		args[3] = PrimitiveToArgument(InSetStatusTo);
-			WrappedScript.Invoke(args, InvokeOptions.NoCallbacks);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 							return;
 			}
 		
@@ -462,11 +462,11 @@ namespace Microsoft.Dexterity.Applications {
 	#endregion
 			
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { base.AddEventHandler(value, AttachType.Pre); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove {  base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.Post); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		private MoveVendorPaymentsProcedure() {}
@@ -493,7 +493,7 @@ namespace Microsoft.Dexterity.Applications {
 		args[3] = PrimitiveToArgument(InRejectionReason);
 		// The optional rejector id always fills slot 4, even when the caller leaves it out.
 		args[4] = PrimitiveToArgument(OiRejectorUserId);
-			WrappedScript.Invoke(args, InvokeOptions.NoCallbacks);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 							return;
 			}
 		
@@ -580,11 +580,11 @@ namespace Microsoft.Dexterity.Applications {
 	#endregion
 			
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { base.AddEventHandler(value, AttachType.Pre); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove {  base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.Post); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		private AugmentActionStatusProcedure() {}
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications {
 		// Slots 5 to 7 are always filled, so the script always receives eight arguments whether or
 		// not the optional ones were supplied.
 		args[7] = PrimitiveToArgument(OiThresholdId);
-			WrappedScript.Invoke(args, InvokeOptions.NoCallbacks);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 							return;
 			}
 		

@@ -1,0 +1,55 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    
+    
+    public class DuCompanyVersionsTable : Microsoft.Dexterity.Bridge.TableProxy {
+        
+        private string formName;
+        
+        private static DuCompanyVersionsTable instance;
+        
+        private Microsoft.Dexterity.Bridge.Table wrappedTable;
+
+        public DuCompanyVersionsTable Clone() {
+            DuCompanyVersionsTable clone = new DuCompanyVersionsTable();
+            clone.wrappedTable = WrappedTable.Clone();
+            return clone;
+        }
+
+        public DuCompanyVersionsTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
+            DuCompanyVersionsTable clone = new DuCompanyVersionsTable();
+            clone.wrappedTable = WrappedTable.Clone(arg);
+            return clone;
+        }
+        
+        internal DuCompanyVersionsTable(string formName) {
+            this.formName = formName;
+        }
+        
+        private DuCompanyVersionsTable() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Table WrappedTable {
+            get {
+                if ((this.wrappedTable == null)) {
+                    if ((this.formName == null)) {
+                        this.wrappedTable = root.Dictionary.Tables["duCompanyVersions"];
+                    }
+                    else {
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["duCompanyVersions"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static DuCompanyVersionsTable _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new DuCompanyVersionsTable();
+                }
+                return instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    
+    
+    public class SyCompanyMstrTable : Microsoft.Dexterity.Bridge.TableProxy {
+        
+        private string formName;
+        
+        private static SyCompanyMstrTable instance;
+        
+        private Microsoft.Dexterity.Bridge.Table wrappedTable;
+
+        public SyCompanyMstrTable Clone() {
+            SyCompanyMstrTable clone = new SyCompanyMstrTable();
+            clone.wrappedTable = WrappedTable.Clone();
+            return clone;
+        }
+
+        public SyCompanyMstrTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
+            SyCompanyMstrTable clone = new SyCompanyMstrTable();
+            clone.wrappedTable = WrappedTable.Clone(arg);
+            return clone;
+        }
+        
+        internal SyCompanyMstrTable(string formName) {
+            this.formName = formName;
+        }
+        
+        private SyCompanyMstrTable() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Table WrappedTable {
+            get {
+                if ((this.wrappedTable == null)) {
+                    if ((this.formName == null)) {
+                        this.wrappedTable = root.Dictionary.Tables["SY_Company_MSTR"];
+                    }
+                    else {
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Company_MSTR"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static SyCompanyMstrTable _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new SyCompanyMstrTable();
+                }
+                return instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
+    
+    
+    public class SySecurityMstrTaskTable : Microsoft.Dexterity.Bridge.TableProxy {
+        
+        private string formName;
+        
+        private static SySecurityMstrTaskTable instance;
+        
+        private Microsoft.Dexterity.Bridge.Table wrappedTable;
+
+        public SySecurityMstrTaskTable Clone() {
+            SySecurityMstrTaskTable clone = new SySecurityMstrTaskTable();
+            clone.wrappedTable = WrappedTable.Clone();
+            return clone;
+        }
+
+        public SySecurityMstrTaskTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
+            SySecurityMstrTaskTable clone = new SySecurityMstrTaskTable();
+            clone.wrappedTable = WrappedTable.Clone(arg);
+            return clone;
+        }
+        
+        internal SySecurityMstrTaskTable(string formName) {
+            this.formName = formName;
+        }
+        
+        private SySecurityMstrTaskTable() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Table WrappedTable {
+            get {
+                if ((this.wrappedTable == null)) {
+                    if ((this.formName == null)) {
+                        this.wrappedTable = root.Dictionary.Tables["sySecurityMSTRTask"];
+                    }
+                    else {
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["sySecurityMSTRTask"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static SySecurityMstrTaskTable _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new SySecurityMstrTaskTable();
+                }
+                return instance;
+            }
+        }
+    }
+}

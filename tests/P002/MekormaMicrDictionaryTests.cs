@@ -1,0 +1,138 @@
+using System.Collections.Generic;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.MekormaMicrDictionary;
+using Microsoft.Dexterity.Bridge;
+using Xunit;
+
+namespace Enterprise.Tests.P002
+{
+    /// <summary>
+    /// The MekormaMicr dictionary wrapper (product 2404) on the host stand-in: .NET code reaching the
+    /// dictionary's procedures, functions, tables and windows through the wrapper's generated classes.
+    /// </summary>
+    public class MekormaMicrDictionaryTests
+    {
+        [Fact]
+        public void ProcedureWithTableAndFieldArgumentsRunsBeforeThenAfterHandlersAndHandsBackTheOutValue()
+        {
+            var procedure = MekormaMicr.Forms.MePrintProcessing.Procedures.TableBufferUprCheckSetup;
+            var checkSetup = MekormaMicr.Forms.MePrintProcessing.Tables.MeCheckSetup;
+            var seen = new List<string>();
+            MePrintProcessingForm.TableBufferUprCheckSetupProcedure.InvokeEventHandler before = (sender, e) =>
+            {
+                seen.Add("before " + e.inParam1 + " " + e.outParam3);
+                Assert.Same(checkSetup.Buffer, e.inoutParam2.Buffer);
+            };
+            MePrintProcessingForm.TableBufferUprCheckSetupProcedure.InvokeEventHandler after = (sender, e) =>
+            {
+                seen.Add("after " + e.outParam3);
+                e.outParam3 = 7;
+            };
+            procedure.InvokeBeforeOriginal += before;
+            procedure.InvokeAfterOriginal += after;
+            try
+            {
+                short error;
+                procedure.Invoke("FIRST NATIONAL", checkSetup, out error);
+
+                Assert.Equal(new[] { "before FIRST NATIONAL 0", "after 0" }, seen);
+                Assert.Equal((short)7, error);
+            }
+            finally
+            {
+                procedure.InvokeBeforeOriginal -= before;
+                procedure.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void FunctionReturnsTheValueOfItsScriptAndHandsBackInOutFields()
+        {
+            var function = MekormaMicr.Forms.Me.Functions.GetProductVersion;
+            MekormaMicr.Dictionary.Forms["ME"].Functions["GetProductVersion"].SetResult(new[] { "*" }, "18.7.2404");
+            MeForm.GetProductVersionFunction.InvokeEventHandler after = (sender, e) => e.inoutOptionalParam1 = 18;
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                short? major = 0, minor = 0, build = 0;
+                string version = function.Invoke(ref major, ref minor, ref build, (short)2404, false);
+
+                Assert.Equal("18.7.2404", version);
+                Assert.Equal((short)18, major);
+                Assert.Equal((short)0, minor);
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void OmittedInOutArgumentsAreAcceptedAndAfterHandlerReplacesTheResult()
+        {
+            var function = MekormaMicr.Forms.Me.Functions.GetProductVersion;
+            MeForm.GetProductVersionFunction.InvokeEventHandler after = (sender, e) => e.result = e.result + " (patched)";
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                short? major = null, minor = null, build = null;
+                Assert.EndsWith(" (patched)", function.Invoke(ref major, ref minor, ref build, (short)2404, true));
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void TableRowSavedThroughTheWrapperIsReadBackByKey()
+        {
+            var users = MekormaMicr.Tables.MeMemUsers.Clone();
+            users.Clear();
+            users.UserId.Value = "P002USER";
+            users.MeFacilityId.Value = "EAST";
+            users.CompanyId.Value = 3;
+            Assert.Equal(TableError.NoError, users.Save());
+
+            var reader = MekormaMicr.Tables.MeMemUsers.Clone();
+            reader.Clear();
+            reader.UserId.Value = "P002USER";
+            Assert.Equal(TableError.NoError, reader.Get());
+            Assert.Equal("EAST", reader.MeFacilityId.Value);
+            Assert.Equal((short)3, reader.CompanyId.Value);
+
+            reader.Clear();
+            reader.UserId.Value = "NOSUCHUSER";
+            Assert.Equal(TableError.RecordNotOnFile, reader.Get());
+        }
+
+        [Fact]
+        public void WindowEventsAndModalDialogResponseReachTheWrappersHandlers()
+        {
+            var main = MekormaMicr.Forms.Micr.Main;
+            var seen = new List<string>();
+            System.EventHandler opened = (sender, e) => seen.Add("open");
+            System.EventHandler<BeforeModalDialogEventArgs> dialog = (sender, e) =>
+            {
+                seen.Add("dialog " + e.Message);
+                e.Response = DialogResponse.Button2;
+            };
+            main.OpenAfterOriginal += opened;
+            main.BeforeModalDialog += dialog;
+            try
+            {
+                main.Open();
+                DialogResponse response = MekormaMicr.Dictionary.Forms["MICR"].Windows["Main"].ShowModalDialog("Print checks now?");
+
+                Assert.Equal(new[] { "open", "dialog Print checks now?" }, seen);
+                Assert.Equal(DialogResponse.Button2, response);
+            }
+            finally
+            {
+                main.OpenAfterOriginal -= opened;
+                main.BeforeModalDialog -= dialog;
+                main.Close();
+            }
+        }
+    }
+}
