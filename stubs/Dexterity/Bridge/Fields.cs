@@ -210,6 +210,16 @@ namespace Microsoft.Dexterity.Bridge
             lock (elements) elements[index] = value;
         }
 
+        internal void ClearElements()
+        {
+            lock (elements) elements.Clear();
+        }
+
+        internal IList<KeyValuePair<int, object>> Elements
+        {
+            get { lock (elements) return elements.OrderBy(e => e.Key).ToList(); }
+        }
+
         /// <summary>The number of elements (one past the highest index set; no dictionary gives the declared size).</summary>
         internal int Length { get { lock (elements) return elements.Count == 0 ? 0 : elements.Keys.Max() + 1; } }
     }

@@ -175,6 +175,8 @@ namespace Microsoft.Dexterity.Bridge
 
         protected DictionaryForm WrappedForm { get; }
 
+        internal DictionaryForm Form { get { return WrappedForm; } }
+
         public bool IsOpen { get { return WrappedForm.IsOpen; } }
 
         public void Open() { WrappedForm.Open(); }
@@ -193,6 +195,8 @@ namespace Microsoft.Dexterity.Bridge
         protected WindowProxy(Window window) { WrappedWindow = window; }
 
         protected Window WrappedWindow { get; }
+
+        internal Window Window { get { return WrappedWindow; } }
 
         public BaseNamedCollection<FieldBase> Fields { get { return WrappedWindow.Fields; } }
 

@@ -44,6 +44,11 @@ namespace Microsoft.Dexterity.Bridge
         public override string ToString() { return Convert.ToString(Value); }
     }
 
+    /// <summary>What Script.Invoke hands back (callers only keep it).</summary>
+    public class InvokeResult
+    {
+    }
+
     /// <summary>An optional argument left out of a call.</summary>
     public class MissingArgument : Argument
     {
@@ -80,12 +85,12 @@ namespace Microsoft.Dexterity.Bridge
 
         public DictionaryRoot Dictionary { get { return dictionary.Root; } }
 
-        public void Invoke(Argument[] args)
+        public InvokeResult Invoke(Argument[] args)
         {
-            Invoke(args, InvokeOptions.None);
+            return Invoke(args, InvokeOptions.None);
         }
 
-        public void Invoke(Argument[] args, InvokeOptions options)
+        public InvokeResult Invoke(Argument[] args, InvokeOptions options)
         {
             if (args == null) args = new Argument[0];
             for (int i = 0; i < args.Length; i++)
@@ -110,6 +115,7 @@ namespace Microsoft.Dexterity.Bridge
 
             foreach (Argument a in args)
                 if (a.Field != null && a.Field.IsAnchored) a.Field.SetObject(a.Value);
+            return new InvokeResult();
         }
 
         private void Fire(AttachType type, Argument[] parameters, Argument returnValue)
@@ -172,6 +178,8 @@ namespace Microsoft.Dexterity.Bridge
         private Dictionary<string, string> userProperties;
 
         protected abstract Script WrappedScript { get; }
+
+        internal Script Script { get { return WrappedScript; } }
 
         protected void AddEventHandler(Delegate handler, AttachType attachType)
         {

@@ -28,8 +28,7 @@ namespace Microsoft.Dexterity.Bridge
             Fields = new BaseNamedCollection<FieldBase>(n =>
             {
                 FieldBase f = FieldBase.Create(dictionary, name, n);
-                object v;
-                if (current != null && current.TryGetValue(n, out v)) f.SetObject(v);
+                if (current != null) LoadField(f, current);
                 lastRead[n] = f.GetObject();
                 return f;
             });
@@ -69,18 +68,38 @@ namespace Microsoft.Dexterity.Bridge
         private Dictionary<string, object> Snapshot()
         {
             var row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-            foreach (FieldBase f in Fields) row[f.Name] = f.GetObject();
+            foreach (FieldBase f in Fields)
+            {
+                row[f.Name] = f.GetObject();
+                // Array elements are kept as "Name[1]", "Name[2]", ... (element 1 is the wrapper's index 0).
+                var array = f as ArrayField;
+                if (array != null)
+                    foreach (var e in array.Elements) row[f.Name + "[" + (e.Key + 1) + "]"] = e.Value;
+            }
             return row;
         }
 
         private void Load(Dictionary<string, object> row)
         {
-            foreach (FieldBase f in Fields)
-            {
-                object v;
-                f.SetObject(row.TryGetValue(f.Name, out v) ? v : f.DefaultValue);
-            }
+            foreach (FieldBase f in Fields) LoadField(f, row);
             lastRead = Snapshot();
+        }
+
+        private static void LoadField(FieldBase f, Dictionary<string, object> row)
+        {
+            object v;
+            f.SetObject(row.TryGetValue(f.Name, out v) ? v : f.DefaultValue);
+            var array = f as ArrayField;
+            if (array == null) return;
+            array.ClearElements();
+            string prefix = f.Name + "[";
+            foreach (var cell in row)
+            {
+                int index;
+                if (cell.Key.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && cell.Key.EndsWith("]")
+                    && int.TryParse(cell.Key.Substring(prefix.Length, cell.Key.Length - prefix.Length - 1), out index))
+                    array.SetElement(index - 1, cell.Value);
+            }
         }
 
         /// <summary>The fields whose value differs from what was last read or cleared: the caller's key.</summary>
@@ -216,7 +235,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public TableError Clear()
         {
-            foreach (FieldBase f in Fields) f.SetObject(f.DefaultValue);
+            foreach (FieldBase f in Fields) { f.SetObject(f.DefaultValue); (f as ArrayField)?.ClearElements(); }
             current = null;
             lastRead = Snapshot();
             return TableError.NoError;
@@ -284,7 +303,12 @@ namespace Microsoft.Dexterity.Bridge
         internal void AddRow(IDictionary<string, object> values)
         {
             var row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-            foreach (var v in values) row[v.Key] = FieldBase.ConvertTo(v.Value, Fields[v.Key].ValueType);
+            foreach (var v in values)
+            {
+                int bracket = v.Key.IndexOf('[');
+                string fieldName = bracket > 0 ? v.Key.Substring(0, bracket) : v.Key;
+                row[v.Key] = FieldBase.ConvertTo(v.Value, Fields[fieldName].ValueType);
+            }
             lock (Rows) Rows.Add(row);
         }
     }
