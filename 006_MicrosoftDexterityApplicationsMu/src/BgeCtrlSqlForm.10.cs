@@ -34,9 +34,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    // CalledByExternalCodePre runs the handler before the dictionary script.
+                    // AttachType.Before runs the handler before the dictionary script.
                     // Handlers attached here see the return value before the script has set it.
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -50,9 +50,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    // CalledByExternalCodePost runs the handler after the dictionary script, so
+                    // AttachType.After runs the handler after the dictionary script, so
                     // the result is already filled in and may be replaced through result.
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePost);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 RSPhyNme = ((string)(null));
                 args[0] = PrimitiveToArgument(RSPhyNme);
                 args[1] = PrimitiveToArgument(InSField);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The result is read back from slot 0 only when the field is not anchored. An
                 // anchored field is left exactly as the script left it, with no copy from the
                 // argument.
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePost);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 args[1] = PrimitiveToArgument(InSUserId);
                 args[2] = PrimitiveToArgument(InSDbName);
                 args[3] = PrimitiveToArgument(InSRole);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The flag is copied back from slot 0 only for an unanchored field. The cast to
                 // bool throws if the script left a null there.
                 if ((RBDone.IsAnchored == false))
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePost);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 RSCurrency = ((string)(null));
                 args[0] = PrimitiveToArgument(RSCurrency);
                 args[1] = PrimitiveToArgument(InCAmount);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // For an unanchored field the text is copied from slot 0, and a null there comes
                 // back as null.
                 if ((RSCurrency.IsAnchored == false))
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePost);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -673,7 +673,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 RSQuoted = ((string)(null));
                 args[0] = PrimitiveToArgument(RSQuoted);
                 args[1] = PrimitiveToArgument(InDDate);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only an unanchored result field is refreshed from slot 0 after the script runs.
                 if ((RSQuoted.IsAnchored == false))
                 {
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePost);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 RSQuoted = ((string)(null));
                 args[0] = PrimitiveToArgument(RSQuoted);
                 args[1] = PrimitiveToArgument(InSUnquoted);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The quoted string is copied back from slot 0 only when the field is not
                 // anchored.
                 if ((RSQuoted.IsAnchored == false))
@@ -900,7 +900,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -912,7 +912,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePost);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -990,7 +990,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 RTxtQuoted = ((string)(null));
                 args[0] = PrimitiveToArgument(RTxtQuoted);
                 args[1] = PrimitiveToArgument(InTxtUnquoted);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Refreshed from slot 0 only for an unanchored field, and a null from the script
                 // passes straight through.
                 if ((RTxtQuoted.IsAnchored == false))
@@ -1055,7 +1055,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1067,7 +1067,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.CalledByExternalCodePost);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1155,7 +1155,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 RSQuoted = ((string)(null));
                 args[0] = PrimitiveToArgument(RSQuoted);
                 args[1] = PrimitiveToArgument(InTTime);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only an unanchored result field is copied back from slot 0.
                 if ((RSQuoted.IsAnchored == false))
                 {

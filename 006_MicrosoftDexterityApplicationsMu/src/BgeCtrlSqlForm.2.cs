@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				get {
 					// Resolves the script by form and procedure name each time; a renamed
 					// procedure fails here rather than at construction.
-					return Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<DexScript>(Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<Microsoft.Dexterity.Bridge.DictionaryForm>(base.root.Dictionary.Forms, "BGE_Ctrl_SQL").Procedures, "Update_BGE_DropTable");
+					return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_DropTable"];
 				}
 			}
 			

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			protected override DexScript WrappedScript {
 				get {
 					// Name lookup of form and procedure happens on every access to this property.
-					return Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<DexScript>(Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<Microsoft.Dexterity.Bridge.DictionaryForm>(base.root.Dictionary.Forms, "BGE_Ctrl_SQL").Procedures, "Update_BGE_LoadTable");
+					return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_LoadTable"];
 				}
 			}
 			

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			protected override DexScript WrappedScript {
 				get {
-					return Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<DexScript>(Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<Microsoft.Dexterity.Bridge.DictionaryForm>(base.root.Dictionary.Forms, "BGE_Ctrl_SQL").Procedures, "Update_SQLTrigger");
+					return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_SQLTrigger"];
 				}
 			}
 			

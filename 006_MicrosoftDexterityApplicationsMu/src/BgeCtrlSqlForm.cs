@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				get {
 					// The form and procedure are looked up by name on every access, so both names
 					// must match the dictionary exactly.
-					return Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<DexScript>(Microsoft.Dexterity.Bridge.BaseNamedCollection.ItemOf<Microsoft.Dexterity.Bridge.DictionaryForm>(base.root.Dictionary.Forms, "BGE_Ctrl_SQL").Procedures, "Update_BGE_DropIndexes");
+					return root.Dictionary.Forms["BGE_Ctrl_SQL"].Procedures["Update_BGE_DropIndexes"];
 				}
 			}
 			

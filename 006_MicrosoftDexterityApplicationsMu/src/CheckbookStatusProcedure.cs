@@ -67,12 +67,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
 		    public event InvokeEventHandler InvokeBeforeOriginal
 		    {
-		        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+		        add { AddEventHandler(value, AttachType.Before); }
 		        remove { RemoveEventHandler(value); }
 		    }
 		    public event InvokeEventHandler InvokeAfterOriginal
 		    {
-		        add { AddEventHandler(value, AttachType.AfterOriginal); }
+		        add { AddEventHandler(value, AttachType.After); }
 		        remove { RemoveEventHandler(value); }
 		    }
 

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Close"];
+                return root.Dictionary.Functions["Close"];
             }
         }
         

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Get_BatchID_From_BatchComment"];
+                return root.Dictionary.Functions["Get_BatchID_From_BatchComment"];
             }
         }
         

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Utilities.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 {

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsSourceCompileMode"];
+                return root.Dictionary.Functions["IsSourceCompileMode"];
             }
         }
         

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 					// renamed or removed field on the form fails here at run time rather than at
 					// compile time; the string must match the OriginalName attribute above
 					// exactly.
-					return ((PushButton)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) Notinterested"]);
+					return ((PushButton)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) Notinterested"]);
 				}
 			}
 			/// <summary>
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((PushButton)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) HideMe[1]"]);
+					return ((PushButton)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) HideMe[1]"]);
 				}
 			}
 			[OriginalName("(L) HideMe[2]")]
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((PushButton)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) HideMe[2]"]);
+					return ((PushButton)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) HideMe[2]"]);
 				}
 			}
 			[OriginalName("(L) HideMe[3]")]
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((PushButton)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) HideMe[3]"]);
+					return ((PushButton)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) HideMe[3]"]);
 				}
 			}
 			[OriginalName("(L) SingleCompany")]
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					// The cast to FieldWithEvents<bool> must agree with the field's storage type
 					// on the form, or the cast throws InvalidCastException.
-					return ((FieldWithEvents<bool>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) SingleCompany"]);
+					return ((FieldWithEvents<bool>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].Fields["(L) SingleCompany"]);
 				}
 			}
 			#endregion //Local Fields
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				{
 					// Resolved afresh on each use, so every event and property of this class acts
 					// on the BatchScroll scrolling window of the Main window of MPP_PrintAndPost.
-					return this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"];
+					return root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"];
 				}
 			}
 			#endregion // Scrolling Window Properties
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Number"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Number"]);
 				}
 			}
 			[OriginalName("Company Name")]
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company Name"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company Name"]);
 				}
 			}
 			[OriginalName("Checkbook ID")]
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Checkbook ID"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Checkbook ID"]);
 				}
 			}
 			[OriginalName("(L) PaymentType")]
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) PaymentType"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) PaymentType"]);
 				}
 			}
 			[OriginalName("Document Date")]
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Document Date"]);
+					return ((FieldWithEvents<System.DateTime>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Document Date"]);
 				}
 			}
 			[OriginalName("GL Posting Date")]
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["GL Posting Date"]);
+					return ((FieldWithEvents<System.DateTime>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["GL Posting Date"]);
 				}
 			}
 			/// <summary>
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<int>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Number Of TRX"]);
+					return ((FieldWithEvents<int>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Number Of TRX"]);
 				}
 			}
 			/// <summary>
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<decimal>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Total"]);
+					return ((FieldWithEvents<decimal>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Total"]);
 				}
 			}
 			[OriginalName("MPP_Batch_Status_Desc")]
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status_Desc"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status_Desc"]);
 				}
 			}
 			[OriginalName("Intercompany ID")]
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Intercompany ID"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Intercompany ID"]);
 				}
 			}
 			[OriginalName("Marked To Process")]
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<bool>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Marked To Process"]);
+					return ((FieldWithEvents<bool>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Marked To Process"]);
 				}
 			}
 			/// <summary>
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<short>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company ID"]);
+					return ((FieldWithEvents<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company ID"]);
 				}
 			}
 			[OriginalName("Batch Source")]
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Source"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Source"]);
 				}
 			}
 			/// <summary>
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<short>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status"]);
+					return ((FieldWithEvents<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status"]);
 				}
 			}
 			/// <summary>
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((SingleSelectList<short>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Status"]);
+					return ((SingleSelectList<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Status"]);
 				}
 			}
 			[OriginalName("(L) ToolTip")]
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((PushButton)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) ToolTip"]);
+					return ((PushButton)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) ToolTip"]);
 				}
 			}
 			[OriginalName("Originating Batch Total")]
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<decimal>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Batch Total"]);
+					return ((FieldWithEvents<decimal>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Batch Total"]);
 				}
 			}
 			[OriginalName("Currency Index")]
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<short>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency Index"]);
+					return ((FieldWithEvents<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency Index"]);
 				}
 			}
 			[OriginalName("Currency ID")]
@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency ID"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Currency ID"]);
 				}
 			}
 			[OriginalName("Originating Currency Index")]
@@ -442,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<short>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency Index"]);
+					return ((FieldWithEvents<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency Index"]);
 				}
 			}
 			[OriginalName("Originating Currency ID")]
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency ID"]);
+					return ((FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Originating Currency ID"]);
 				}
 			}
 			[OriginalName("(L) VS_Fake_Button")]
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((PushButton)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Fake_Button"]);
+					return ((PushButton)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Fake_Button"]);
 				}
 			}
 			/// <summary>
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((SingleSelectList<short>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_PreprintedIndicator"]);
+					return ((SingleSelectList<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_PreprintedIndicator"]);
 				}
 			}
 			[OriginalName("MPP_PreprintedSettings")]
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<short>)this.root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_PreprintedSettings"]);
+					return ((FieldWithEvents<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_PreprintedSettings"]);
 				}
 			}
 			

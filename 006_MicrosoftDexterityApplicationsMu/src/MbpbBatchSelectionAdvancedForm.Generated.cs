@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Pre attaches the handler to run before the procedure body.
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal takes no attach type, so the same call serves handlers added before
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 add {
                     // Post attaches the handler to run after the procedure body, so it sees what
                     // the procedure left in its inout table.
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 add {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 add {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 add {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -599,7 +599,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 add {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -748,7 +748,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 add {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -865,7 +865,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -878,7 +878,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 add {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -978,7 +978,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -991,7 +991,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 add {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

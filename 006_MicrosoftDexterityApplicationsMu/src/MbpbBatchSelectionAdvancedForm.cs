@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // against.
                 Argument[] args = new Argument[1];
                 args[0] = base.PrimitiveToArgument<string>(OiButtonText);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // The slot order must follow the procedure's parameter order, since arguments are
                 // matched by position rather than by name.
                 args[0] = base.PrimitiveToArgument<string>(OiColumnToShow);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // When the flag is omitted its default value is sent, so the procedure receives a
                 // value in both slots on every call.
                 args[1] = base.PrimitiveToArgument<bool>(OiDetailOnly);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // up with the procedure's parameters.
                 args[0] = base.PrimitiveToArgument<short>(InPaymentMethod);
                 args[1] = base.PrimitiveToArgument<bool>(InCopyLinkedLines);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -689,7 +689,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // A zero-length array keeps the argument count matched to the parameterless
                 // procedure.
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -785,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -881,7 +881,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             _arguments[2] = PrimitiveToArgument(InCheckbookId);
             _arguments[3] = PrimitiveToArgument(IoCheckbookStatus);
             _arguments[4] = PrimitiveToArgument(OiUserId);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // The status is copied back from slot 3 only when the caller's field is not anchored.
             if ((IoCheckbookStatus.IsAnchored == false)) {
                 IoCheckbookStatus.Value = ((int)(_arguments[3].Value));

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using DictionarySdk = Microsoft.Dexterity.Bridge.Dictionary;
-using DictionarySdkBase = Microsoft.Dexterity.Bridge.Dictionary;
 
 #pragma warning disable 1591
 

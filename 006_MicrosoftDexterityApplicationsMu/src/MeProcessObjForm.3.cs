@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 args[1] = Table.ToArgument(MppCompanyBatches);
                 // The call is synchronous with default options. Any before and after handlers
                 // attached through the base class run around this call.
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Argument[] args = new Argument[2];
                 args[0] = Table.ToArgument(MppCompanyBatchesShadow);
                 args[1] = Table.ToArgument(MppCompanyBatches);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Argument[] args = new Argument[2];
                 args[0] = Table.ToArgument(MppCompanyBatches);
                 args[1] = Table.ToArgument(MppCompanyBatchesShadow);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -629,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] args = new Argument[0];
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {

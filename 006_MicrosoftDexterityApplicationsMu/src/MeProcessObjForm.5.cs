@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // gets null back.
                 var _LSql = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 _arguments[0] = base.PrimitiveToArgument(_LSql);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DirectFunctionInvoke);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The query string is copied from slot 0 only when the field is not anchored. An
                 // anchored field already has its value and must not be overwritten.
                 if ((!_LSql.IsAnchored)) {
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // unset.
                 var _Result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 _arguments[0] = base.PrimitiveToArgument(_Result);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DirectFunctionInvoke);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied from slot 0 only for an unanchored field.
                 if ((!_Result.IsAnchored)) {
                     _Result.Value = ((bool)(_arguments[0].Value));
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 _arguments[1] = base.PrimitiveToArgument(InterId);
                 _arguments[2] = base.PrimitiveToArgument(BatchNumber);
                 _arguments[3] = base.PrimitiveToArgument(UserId);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DirectFunctionInvoke);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The user id is read back only when the caller's field is not anchored. An
                 // anchored field is left as the bridge set it, so this copy must not be forced.
                 if ((!UserId.IsAnchored)) {
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 _arguments[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(MppCompanyBatchesShadow);
                 // SelectedPhase is read-only and is not read back after the call.
                 _arguments[3] = base.PrimitiveToArgument(SelectedPhase);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DirectFunctionInvoke);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The flag is copied from slot 0 only for an unanchored field. The two tables are
                 // passed by reference and need no copy-back here.
                 if ((!_IsCached.IsAnchored)) {
@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // it.
                 var _Status = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
                 _arguments[0] = base.PrimitiveToArgument(_Status);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DirectFunctionInvoke);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The status is copied from slot 0 only for an unanchored field.
                 if ((!_Status.IsAnchored)) {
                     _Status.Value = ((int)(_arguments[0].Value));
@@ -934,7 +934,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // it.
                 var _LResult = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 _arguments[0] = base.PrimitiveToArgument(_LResult);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DirectFunctionInvoke);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied from slot 0 only for an unanchored field.
                 if ((!_LResult.IsAnchored)) {
                     _LResult.Value = ((bool)(_arguments[0].Value));

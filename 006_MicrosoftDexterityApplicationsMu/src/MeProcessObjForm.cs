@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			}
 			if (Disposed_ == false)
 			{
-				root.Dictionary.Forms.Remove(root.Dictionary.Forms.get_Item("meProcessObj"));
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["meProcessObj"]);
 				Disposed_ = true;
 				// Clearing the cached singleton makes the next read of Instance build a fresh
 				// proxy over the form, while any reference still held to this one stays disposed.
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		/// same string.
 		/// </summary>
 		protected MeProcessObjForm() : 
-				base(root.Dictionary.Forms.get_Item("meProcessObj"))
+				base(root.Dictionary.Forms["meProcessObj"])
 		{
 		}
 		
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		{
 			
 			protected internal DummyWindow() : 
-					base(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy"))
+					base(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"])
 			{
 			}
 			
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Payment Method")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Payment Method"]));
 				}
 			}
 			
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Batch Number")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Batch Number"]));
 				}
 			}
 			
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Checkbook ID")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Checkbook ID"]));
 				}
 			}
 			
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Batch Total")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Batch Total"]));
 				}
 			}
 			
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Document Date")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Document Date"]));
 				}
 			}
 			
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("GL Posting Date")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["GL Posting Date"]));
 				}
 			}
 			
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) Print EFT")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) Print EFT"]));
 				}
 			}
 			
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) Send EFT")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) Send EFT"]));
 				}
 			}
 			
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) Using EFT Numbering")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) Using EFT Numbering"]));
 				}
 			}
 			
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) Post EFT")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) Post EFT"]));
 				}
 			}
 			
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) Generate EFT")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) Generate EFT"]));
 				}
 			}
 			
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) EFT Batch")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) EFT Batch"]));
 				}
 			}
 			
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) MPP Phase")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) MPP Phase"]));
 				}
 			}
 			
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Currency ID")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Currency ID"]));
 				}
 			}
 			
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Currency Index")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Currency Index"]));
 				}
 			}
 			
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("Originating Batch Total")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["Originating Batch Total"]));
 				}
 			}
 			
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("(L) NOPRINTDIALOG")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["(L) NOPRINTDIALOG"]));
 				}
 			}
 			
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms.get_Item("meProcessObj").Windows.get_Item("Dummy").Fields.get_Item("MBPB_Criteria_ID")));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["meProcessObj"].Windows["Dummy"].Fields["MBPB_Criteria_ID"]));
 				}
 			}
 		}
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms.get_Item("meProcessObj").Procedures.get_Item("ContinueAutomation");
+					return root.Dictionary.Forms["meProcessObj"].Procedures["ContinueAutomation"];
 				}
 			}
 			
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args = new Microsoft.Dexterity.Bridge.Argument[2];
 				args[0] = ((Microsoft.Dexterity.Bridge.Argument)(Microsoft.Dexterity.Bridge.Table.ToArgument(((Microsoft.Dexterity.Bridge.TableProxy)(MppCompanyBatchesShadow)))));
 				args[1] = ((Microsoft.Dexterity.Bridge.Argument)(Microsoft.Dexterity.Bridge.Table.ToArgument(((Microsoft.Dexterity.Bridge.TableProxy)(MppCompanyBatches)))));
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.WaitAndReset);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms.get_Item("meProcessObj").Procedures.get_Item("Destroy");
+					return root.Dictionary.Forms["meProcessObj"].Procedures["Destroy"];
 				}
 			}
 			
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args;
 				args = new Microsoft.Dexterity.Bridge.Argument[0];
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.WaitAndReset);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms.get_Item("meProcessObj").Procedures.get_Item("Preprocess");
+					return root.Dictionary.Forms["meProcessObj"].Procedures["Preprocess"];
 				}
 			}
 			
@@ -693,7 +693,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args = new Microsoft.Dexterity.Bridge.Argument[2];
 				args[0] = ((Microsoft.Dexterity.Bridge.Argument)(Microsoft.Dexterity.Bridge.Table.ToArgument(((Microsoft.Dexterity.Bridge.TableProxy)(MppCompanyBatchesShadow)))));
 				args[1] = ((Microsoft.Dexterity.Bridge.Argument)(Microsoft.Dexterity.Bridge.Table.ToArgument(((Microsoft.Dexterity.Bridge.TableProxy)(MppCompanyBatches)))));
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.WaitAndReset);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms.get_Item("meProcessObj").Procedures.get_Item("ProcessNextCompany");
+					return root.Dictionary.Forms["meProcessObj"].Procedures["ProcessNextCompany"];
 				}
 			}
 			

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[1] = base.PrimitiveToArgument(BatchSource) ;
                 arguments[2] = base.PrimitiveToArgument(BatchNumber) ;
                 arguments[3] = base.PrimitiveToArgument(CompanyId) ;
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal) ;
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
                 if (!CompanyId.IsAnchored) {
                     CompanyId.Value = ((short)(arguments[3].Value)) ;
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[1] = base.PrimitiveToArgument(CcId) ;
                 arguments[2] = CcObj.ToArgument() ;
                 arguments[3] = base.PrimitiveToArgument(CompanyId) ;
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal) ;
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
                 if (!CompanyId.IsAnchored) {
                     CompanyId.Value = ((short)(arguments[3].Value)) ;
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[0] = base.PrimitiveToArgument(returnValue) ;
                 arguments[1] = base.PrimitiveToArgument(Checkbook) ;
                 arguments[2] = base.PrimitiveToArgument(CoId) ;
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal) ;
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
                 if (!CoId.IsAnchored) {
                     CoId.Value = ((short)(arguments[2].Value)) ;
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[0] = base.PrimitiveToArgument(returnValue) ;
                 arguments[1] = base.PrimitiveToArgument(InterCompanyId) ;
                 arguments[2] = CheckbookObj.ToArgument() ;
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal) ;
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(arguments[0].Value)) ;
@@ -774,7 +774,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[0] = base.PrimitiveToArgument(returnValue) ;
                 arguments[1] = base.PrimitiveToArgument(ProductId) ;
                 arguments[2] = base.PrimitiveToArgument(ResourceName) ;
-                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal) ;
+                WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
                 if (!returnValue.IsAnchored) {
                     returnValue.Value = ((bool)(arguments[0].Value)) ;

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[2] = ArrayOfPrimitivesToArgument(CheckbookArray);
 				arguments[3] = PrimitiveToArgument(Elements);
 				arguments[4] = PrimitiveToArgument(CoId);
-				WrappedScript.Invoke(arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Out values are copied back only into fields that are not anchored; an anchored
 				// field is bound elsewhere and keeps its own value.
 				if (!CoId.IsAnchored) {
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[1] = PrimitiveToArgument(BatchNumber);
 				arguments[2] = PrimitiveToArgument(BatchSource);
 				arguments[3] = PrimitiveToArgument(CoId);
-				WrappedScript.Invoke(arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!CoId.IsAnchored) {
 					CoId.Value = (short)arguments[3].Value;
 				}
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[1] = PrimitiveToArgument(BatchNumber);
 				arguments[2] = PrimitiveToArgument(BatchSource);
 				arguments[3] = PrimitiveToArgument(CoId);
-				WrappedScript.Invoke(arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!CoId.IsAnchored) {
 					CoId.Value = (short)arguments[3].Value;
 				}
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[2] = PrimitiveToArgument(NoTrx);
 				arguments[3] = PrimitiveToArgument(BchTotal);
 				arguments[4] = PrimitiveToArgument(CompanyId);
-				WrappedScript.Invoke(arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!CompanyId.IsAnchored) {
 					CompanyId.Value = (short)arguments[4].Value;
 				}
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[0] = PrimitiveToArgument(result);
 				arguments[1] = BatchObj.ToArgument();
 				arguments[2] = PrimitiveToArgument(CoId);
-				WrappedScript.Invoke(arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!CoId.IsAnchored) {
 					CoId.Value = (short)arguments[2].Value;
 				}

@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
 
     /// <summary>
     /// The meResourcesLib form.
@@ -230,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meResourcesLib"].Functions["SetSeparateRemittance"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["SetSeparateRemittance"];
                 }
             }
             
@@ -420,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meResourcesLib"].Functions["EftRemitMicrOptions"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["EftRemitMicrOptions"];
                 }
             }
             
@@ -581,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meResourcesLib"].Functions["IsEnableOmit0ChecksPayables"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["IsEnableOmit0ChecksPayables"];
                 }
             }
             
@@ -760,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["meResourcesLib"].Functions["CheckbookMEMMatchesUser"];
+                    return root.Dictionary.Forms["meResourcesLib"].Functions["CheckbookMEMMatchesUser"];
                 }
             }
             

@@ -53,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 					{
 						// The global temp buffer is shared by every default proxy, so parallel
 						// users of _Instance see each other's current row.
-						this.wrappedTable = RootNamespace.Dictionary.Tables["ME_TaskSplitBatches_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["ME_TaskSplitBatches_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = RootNamespace.Dictionary.Forms[this.formName].Tables["ME_TaskSplitBatches_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_TaskSplitBatches_TEMP"];
 					}
 				}
 				return this.wrappedTable;

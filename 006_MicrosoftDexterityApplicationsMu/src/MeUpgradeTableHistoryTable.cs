@@ -59,13 +59,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 					// not picked up by this instance.
 					if ((this.formName == null))
 					{
-						this.wrappedTable = RootNamespace.Dictionary.Tables["ME_UpgradeTableHistory"];
+						this.wrappedTable = root.Dictionary.Tables["ME_UpgradeTableHistory"];
 					}
 					else
 					{
 						// Throws from the indexer if the form or its table is not found; the
 						// failure surfaces on first field access, not at construction.
-						this.wrappedTable = RootNamespace.Dictionary.Forms[this.formName].Tables["ME_UpgradeTableHistory"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_UpgradeTableHistory"];
 					}
 				}
 				return this.wrappedTable;

@@ -972,7 +972,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["MEP_API"].Procedures["IsZalvarioProduct"];
+                    return root.Dictionary.Forms["MEP_API"].Procedures["IsMekormaProduct"];
                 }
             }
             
@@ -5212,7 +5212,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 }
             }
             
-            [OriginalNameAttribute("IsZalvarioProduct")]
+            [OriginalNameAttribute("IsMekormaProduct")]
             public MepApiForm.IsZalvarioProductProcedure IsZalvarioProduct
             {
                 get

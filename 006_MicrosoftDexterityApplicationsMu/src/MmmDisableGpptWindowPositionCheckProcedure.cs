@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Microsoft.Dexterity.Bridge;
-using Attributes = Microsoft.Dexterity.Bridge.Attributes;
 #endregion
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
@@ -15,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         Dictionary<string, string> userProperties;
         string documentation;
         private MmmDisableGpptWindowPositionCheckProcedure () { }
-        protected override Script WrappedScript => Dictionary.Procedures["MMM_Disable_GPPT_WindowPositionCheck"];
+        protected override Script WrappedScript => root.Dictionary.Procedures["MMM_Disable_GPPT_WindowPositionCheck"];
         [CLSCompliant(false)]
         public static MmmDisableGpptWindowPositionCheckProcedure _Instance {
             get {

@@ -51,13 +51,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 					{
 						// Global buffer, used when no form name was given; all default-constructed
 						// proxies of this table resolve to it.
-						this.wrappedTable = RootNamespace.Dictionary.Tables["MMM_MEM_Entities_SETP"];
+						this.wrappedTable = root.Dictionary.Tables["MMM_MEM_Entities_SETP"];
 					}
 					else
 					{
 						// A form-scoped buffer keeps its own current record, separate from the
 						// global one.
-						this.wrappedTable = RootNamespace.Dictionary.Forms[this.formName].Tables["MMM_MEM_Entities_SETP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MMM_MEM_Entities_SETP"];
 					}
 				}
 				return this.wrappedTable;

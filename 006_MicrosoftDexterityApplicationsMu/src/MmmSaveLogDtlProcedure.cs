@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.before);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.after);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);

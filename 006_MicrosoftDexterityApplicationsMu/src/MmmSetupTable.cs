@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 					{
 						// Resolved lazily on first field access, so constructing the proxy does
 						// not touch the dictionary.
-						this.wrappedTable = RootNamespace.Dictionary.Tables["MMM_Setup"];
+						this.wrappedTable = root.Dictionary.Tables["MMM_Setup"];
 					}
 					else
 					{
-						this.wrappedTable = RootNamespace.Dictionary.Forms[this.formName].Tables["MMM_Setup"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MMM_Setup"];
 					}
 				}
 				return this.wrappedTable;

@@ -55,13 +55,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 					{
 						// Falls back to the global table whenever no form name was supplied,
 						// including via _Instance and Clone.
-						this.wrappedTable = RootNamespace.Dictionary.Tables["MPP_Company_Printer_SETP"];
+						this.wrappedTable = root.Dictionary.Tables["MPP_Company_Printer_SETP"];
 					}
 					else
 					{
 						// Scoped to the named form; the form must define this table or the lookup
 						// throws.
-						this.wrappedTable = RootNamespace.Dictionary.Forms[this.formName].Tables["MPP_Company_Printer_SETP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MPP_Company_Printer_SETP"];
 					}
 				}
 				return this.wrappedTable;

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             if ((this.Disposed_ == false)) {
                 // Removes this form from the dictionary's Forms collection, so later lookups by
                 // "MPP_Company_Printers" no longer find this entry.
-                global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["MPP_Company_Printers"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MPP_Company_Printers"]);
                 this.Disposed_ = true;
                 // Clears the shared instance so that the next read of Instance builds a fresh
                 // proxy rather than returning this disposed one.
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         /// name must match the dictionary exactly.
         /// </summary>
         protected MppCompanyPrintersForm() : 
-                base(global::root.Dictionary.Forms["MPP_Company_Printers"]) {
+                base(root.Dictionary.Forms["MPP_Company_Printers"]) {
         }
         
         /// <summary>
@@ -162,41 +162,41 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public class MainWindow : WindowProxy {
             
             protected internal MainWindow() : 
-                    base(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"]) {
+                    base(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"]) {
             }
             
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Redisplay Button"]));
                 }
             }
             
             [OriginalNameAttribute("Mark All")]
             public PushButton MarkAll {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Mark All"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Mark All"]));
                 }
             }
             
             [OriginalNameAttribute("Mark None")]
             public PushButton MarkNone {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Mark None"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Mark None"]));
                 }
             }
             
             [OriginalNameAttribute("(L) PB_SelectPrinters")]
             public PushButton LocalPbSelectPrinters {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) PB_SelectPrinters"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) PB_SelectPrinters"]));
                 }
             }
             
@@ -207,49 +207,49 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             [OriginalNameAttribute("(L) DDL_MasterPrinterList")]
             public SingleSelectList<short> LocalDdlMasterPrinterList {
                 get {
-                    return ((SingleSelectList<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) DDL_MasterPrinterList"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) DDL_MasterPrinterList"]));
                 }
             }
             
             [OriginalNameAttribute("Company ID")]
             public FieldWithEvents<short> CompanyId {
                 get {
-                    return ((FieldWithEvents<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Company ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["Company ID"]));
                 }
             }
             
             [OriginalNameAttribute("(L) DDL_MasterBinList_ALL")]
             public SingleSelectList<short> LocalDdlMasterBinListAll {
                 get {
-                    return ((SingleSelectList<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) DDL_MasterBinList_ALL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) DDL_MasterBinList_ALL"]));
                 }
             }
             
             [OriginalNameAttribute("(L) DDL_PrinterForLevel")]
             public SingleSelectList<short> LocalDdlPrinterForLevel {
                 get {
-                    return ((SingleSelectList<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) DDL_PrinterForLevel"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) DDL_PrinterForLevel"]));
                 }
             }
             
             [OriginalNameAttribute("User ID")]
             public FieldWithEvents<string> UserId {
                 get {
-                    return ((FieldWithEvents<string>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["User ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["User ID"]));
                 }
             }
             
             [OriginalNameAttribute("(L) CB_UserCanEdit")]
             public FieldWithEvents<bool> LocalCbUserCanEdit {
                 get {
-                    return ((FieldWithEvents<bool>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) CB_UserCanEdit"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["(L) CB_UserCanEdit"]));
                 }
             }
             
             [OriginalNameAttribute("MICR_InformationButtons[1]")]
             public PushButton MicrInformationButtons1 {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Main"].Fields["MICR_InformationButtons[1]"]));
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             private MppCompanyPrintersForm.SelectionScrollScrollingWindow _SelectionScroll;
             
             protected internal SelectionWindow() : 
-                    base(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"]) {
+                    base(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"]) {
             }
             
             [OriginalNameAttribute("SelectionScroll")]
@@ -284,84 +284,84 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             [OriginalNameAttribute("Save Button")]
             public PushButton SaveButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Save Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Save Button"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Redisplay Button"]));
                 }
             }
             
             [OriginalNameAttribute("Company ID")]
             public FieldWithEvents<short> CompanyId {
                 get {
-                    return ((FieldWithEvents<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Company ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Company ID"]));
                 }
             }
             
             [OriginalNameAttribute("(L) DDL_SelectedCompanies")]
             public SingleSelectList<short> LocalDdlSelectedCompanies {
                 get {
-                    return ((SingleSelectList<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) DDL_SelectedCompanies"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) DDL_SelectedCompanies"]));
                 }
             }
             
             [OriginalNameAttribute("(L) VS_PrinterStatus")]
             public SingleSelectList<short> LocalVsPrinterStatus {
                 get {
-                    return ((SingleSelectList<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) VS_PrinterStatus"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) VS_PrinterStatus"]));
                 }
             }
             
             [OriginalNameAttribute("String 132")]
             public FieldWithEvents<string> String132 {
                 get {
-                    return ((FieldWithEvents<string>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["String 132"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["String 132"]));
                 }
             }
             
             [OriginalNameAttribute("(L) DDL_EntityCompany")]
             public SingleSelectList<short> LocalDdlEntityCompany {
                 get {
-                    return ((SingleSelectList<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) DDL_EntityCompany"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) DDL_EntityCompany"]));
                 }
             }
             
             [OriginalNameAttribute("Save Record")]
             public FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Save Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Save Record"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SelectionHeader")]
             public FieldWithEvents<string> LocalSelectionHeader {
                 get {
-                    return ((FieldWithEvents<string>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) SelectionHeader"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["(L) SelectionHeader"]));
                 }
             }
             
             [OriginalNameAttribute("Delete Row Button")]
             public PushButton DeleteRowButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Delete Row Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["Delete Row Button"]));
                 }
             }
             
             [OriginalNameAttribute("MICR_InformationButtons[1]")]
             public PushButton MicrInformationButtons1 {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["MICR_InformationButtons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].Fields["MICR_InformationButtons[1]"]));
                 }
             }
         }
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             private ScrollingWindow scroll {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].ScrollingWindows["SelectionScroll"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Windows["Selection"].ScrollingWindows["SelectionScroll"];
                 }
             }
             
@@ -597,34 +597,34 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public class LookupWindow : WindowProxy {
             
             protected internal LookupWindow() : 
-                    base(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"]) {
+                    base(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"]) {
             }
             
             [OriginalNameAttribute("Select Button")]
             public PushButton SelectButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["Select Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["Select Button"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("Print Type")]
             public FieldWithEvents<short> PrintType {
                 get {
-                    return ((FieldWithEvents<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["Print Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["Print Type"]));
                 }
             }
             
             [OriginalNameAttribute("(L) DDL_Bins")]
             public SingleSelectList<short> LocalDdlBins {
                 get {
-                    return ((SingleSelectList<short>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["(L) DDL_Bins"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Lookup"].Fields["(L) DDL_Bins"]));
                 }
             }
         }
@@ -637,48 +637,48 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public class RedirectWindow : WindowProxy {
             
             protected internal RedirectWindow() : 
-                    base(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"]) {
+                    base(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"]) {
             }
             
             [OriginalNameAttribute("Save Button")]
             public PushButton SaveButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["Save Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["Save Button"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("MPP_PrRedir_Active")]
             public FieldWithEvents<bool> MppPrRedirActive {
                 get {
-                    return ((FieldWithEvents<bool>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["MPP_PrRedir_Active"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["MPP_PrRedir_Active"]));
                 }
             }
             
             [OriginalNameAttribute("MPP_PrRedir_Search")]
             public FieldWithEvents<string> MppPrRedirSearch {
                 get {
-                    return ((FieldWithEvents<string>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["MPP_PrRedir_Search"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["MPP_PrRedir_Search"]));
                 }
             }
             
             [OriginalNameAttribute("(L) CB_Activate")]
             public FieldWithEvents<bool> LocalCbActivate {
                 get {
-                    return ((FieldWithEvents<bool>)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["(L) CB_Activate"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["(L) CB_Activate"]));
                 }
             }
             
             [OriginalNameAttribute("MICR_InformationButtons[1]")]
             public PushButton MicrInformationButtons1 {
                 get {
-                    return ((PushButton)(global::root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["MICR_InformationButtons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MPP_Company_Printers"].Windows["Redirect"].Fields["MICR_InformationButtons[1]"]));
                 }
             }
         }
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["CreateSystemPrinters"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["CreateSystemPrinters"];
                 }
             }
             
@@ -825,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Get_MMM_Printer_Information"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Get_MMM_Printer_Information"];
                 }
             }
             
@@ -1090,7 +1090,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["MarkAll_Status"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["MarkAll_Status"];
                 }
             }
             
@@ -1187,7 +1187,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["OpenPrinterSelection"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["OpenPrinterSelection"];
                 }
             }
             
@@ -1284,7 +1284,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Populate_PrinterView"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Populate_PrinterView"];
                 }
             }
             
@@ -1391,7 +1391,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Open"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Open"];
                 }
             }
             
@@ -1489,7 +1489,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Set_MMM_Printer_Information"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Set_MMM_Printer_Information"];
                 }
             }
             
@@ -1649,7 +1649,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Set_SelectPrinters_Status"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Set_SelectPrinters_Status"];
                 }
             }
             
@@ -1736,7 +1736,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Prepare_TempTable"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Prepare_TempTable"];
                 }
             }
             
@@ -1824,7 +1824,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Delete_MMM_Printer"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["Delete_MMM_Printer"];
                 }
             }
             
@@ -1965,7 +1965,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Procedures["RedisplaySelection"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Procedures["RedisplaySelection"];
                 }
             }
             
@@ -2139,7 +2139,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["GetCompanyPrinterStatus"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["GetCompanyPrinterStatus"];
                 }
             }
             
@@ -2287,7 +2287,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["GetPrinterTypeName"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["GetPrinterTypeName"];
                 }
             }
             
@@ -2404,7 +2404,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["IsCopyPrinter"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["IsCopyPrinter"];
                 }
             }
             
@@ -2521,7 +2521,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["Printer_Settings"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["Printer_Settings"];
                 }
             }
             
@@ -2647,7 +2647,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["SetSelectionBin"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["SetSelectionBin"];
                 }
             }
             
@@ -2763,7 +2763,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["SetSelectionPrinter"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["SetSelectionPrinter"];
                 }
             }
             
@@ -2880,7 +2880,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["EditingMultipleCompanies"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["EditingMultipleCompanies"];
                 }
             }
             
@@ -2986,7 +2986,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["SetSelectionNumberOfCopies"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["SetSelectionNumberOfCopies"];
                 }
             }
             
@@ -3102,7 +3102,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["HandleChanges"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["HandleChanges"];
                 }
             }
             
@@ -3209,7 +3209,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["ForUserID"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["ForUserID"];
                 }
             }
             
@@ -3315,7 +3315,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["UserCanEditGeneralPrinters"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["UserCanEditGeneralPrinters"];
                 }
             }
             
@@ -3421,7 +3421,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::root.Dictionary.Forms["MPP_Company_Printers"].Functions["DoesPrinterExist"];
+                    return root.Dictionary.Forms["MPP_Company_Printers"].Functions["DoesPrinterExist"];
                 }
             }
             

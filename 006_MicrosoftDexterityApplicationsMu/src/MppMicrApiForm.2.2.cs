@@ -45,12 +45,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 		    /// </summary>
 		    public event InvokeEventHandler InvokeBeforeOriginal
 		    {
-		        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+		        add { AddEventHandler(value, AttachType.Before); }
 		        remove { RemoveEventHandler(value); }
 		    }
 		    public event InvokeEventHandler InvokeAfterOriginal
 		    {
-		        add { AddEventHandler(value, AttachType.AfterOriginal); }
+		        add { AddEventHandler(value, AttachType.After); }
 		        remove { RemoveEventHandler(value); }
 		    }
 		}

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     /// <summary>
     /// MPP_MICR_API_Form
     /// </summary>
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MPP_MICR_API")]
     public partial class MppMicrApiForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         /// <summary>
@@ -70,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 args[13] = this.PrimitiveToArgument(OioUsePrePrintedChecks);
                 // The script may change slots 3 through 13 in place. Slots 0 through 2 are inputs
                 // only and are never read back.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The values are copied back from the argument array after the script has run, so
                 // callers see what the procedure left in each in/out slot. A field is only
                 // overwritten when IsAnchored is false, so an anchored field keeps its own value.
@@ -382,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_MICR_API"].Procedures["SplitBatches"];
+                    return root.Dictionary.Forms["MPP_MICR_API"].Procedures["SplitBatches"];
                 }
             }
             
@@ -451,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 args[1] = this.PrimitiveToArgument(IoBatchOneApprover);
                 args[2] = this.PrimitiveToArgument(IoBatchTwoApprovers);
                 args[3] = this.PrimitiveToArgument(IoStatus);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Write-back follows the same rule as above: only fields that are not anchored
                 // take the procedure's result.
                 if ((IoStatus.IsAnchored == false)) {
@@ -561,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_MICR_API"].Procedures["IsThresholdSecurity"];
+                    return root.Dictionary.Forms["MPP_MICR_API"].Procedures["IsThresholdSecurity"];
                 }
             }
             
@@ -617,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument(IoReturn);
                 args[1] = this.PrimitiveToArgument(IoSuccess);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Success is read back before the return flag. Each reads only its own slot, so
                 // the order does not change the results.
                 if ((IoSuccess.IsAnchored == false)) {
@@ -701,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["MPP_MICR_API"].Procedures["Notifications_SendENotifications"];
+                    return root.Dictionary.Forms["MPP_MICR_API"].Procedures["Notifications_SendENotifications"];
                 }
             }
             

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using MB = Microsoft.Dexterity.Bridge;
-using DynamicsDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 {
     public partial class MppMicrApiForm : FormProxy, System.IDisposable

@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Default);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -362,12 +362,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             }
             
             /// <summary>
-            /// Handlers attached here run after the form's own script, as PostScript handlers, and
+            /// Handlers attached here run after the form's own script, as After handlers, and
             /// so see the value the script produced.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.PostScript);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				// The procedure takes no parameters, so an empty argument array is passed.
 				Argument[] invokeArgs = new Argument[0];
-				WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+				WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			}
 		}
 		public class FormProcedures
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Field<string> temp_ReturnValue = (string)null;
 				invokeArgs[0] = PrimitiveToArgument(temp_ReturnValue);
 				invokeArgs[1] = PrimitiveToArgument(MacroName);
-				WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+				WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 				// If the field is anchored, the script has already written into it; otherwise the
 				// result is copied back out of the argument array.
 				if (!temp_ReturnValue.IsAnchored)
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// Defaults to false until the script or the copy-back below sets it.
 				Field<bool> temp_ReturnValue = (bool)false;
 				invokeArgs[0] = PrimitiveToArgument(temp_ReturnValue);
-				WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+				WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 				if (!temp_ReturnValue.IsAnchored)
 					temp_ReturnValue.Value = (bool)invokeArgs[0].Value;
 				return temp_ReturnValue;

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     
     
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MPP_PrintAndPost")]
     public partial class MppPrintAndPostForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         public partial class PopulateRequestApprovalListViewProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -11,9 +10,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // Handlers added here run after the script has finished, so they see the tables as
                 // the script left them.
                 add {
-                    // PostfixInvoke is what makes this handler run after the script and not before
+                    // AttachType.After is what makes this handler run after the script and not before
                     // it.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     // Removal does not need to know the attach type. The same delegate instance
@@ -109,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // IgnoreRedefinedProcedures runs the form procedure as the dictionary defines it,
                 // not any redefinition of it. Handlers attached through the events below still run
                 // around the call.
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreRedefinedProcedures);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -190,9 +189,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but before the Dynamics GP Script is run.</summary>
             public event MppPrintAndPostForm.ValidateMainAreaDatesProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    // PrefixInvoke runs the handler before the script, which is where outParam2
+                    // AttachType.Before runs the handler before the script, which is where outParam2
                     // and outParam3 can be set ahead of the call.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PrefixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -203,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event MppPrintAndPostForm.ValidateMainAreaDatesProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // A postfix handler reads the results after the script has set them.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -293,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 parameters[2] = this.PrimitiveToArgument(OResultGlDate);
                 // The call above returns only after the script has finished, so the parameters
                 // array already holds its final values when the copy-back starts.
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreRedefinedProcedures);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Each result is copied back only when its field is not anchored. An anchored
                 // field is bound to a window or table field, so the script has already written to
                 // it directly. The GL date result is copied before the document date result. The
@@ -421,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 add {
                     // Prefix handlers run before the list is filled and can work on the same table
                     // buffers the script will use.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PrefixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -431,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but after the Dynamics GP Script  is run.</summary>
             public event MppPrintAndPostForm.PopulatePrintAndPostListViewProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -510,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 parameters[2] = this.PrimitiveToArgument(FillMode);
                 // The fill mode is passed as read-only. Only the table buffers can carry changes
                 // back to the caller.
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreRedefinedProcedures);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -583,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but before the Dynamics GP Script is run.</summary>
             public event MppPrintAndPostForm.PopulateGeneralListViewProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PrefixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -593,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but after the Dynamics GP Script  is run.</summary>
             public event MppPrintAndPostForm.PopulateGeneralListViewProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -671,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 parameters[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MppCompanyBatchesShadow);
                 // Both tables are passed as references, so any rows the script fills are visible
                 // through the caller's table objects after the call.
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreRedefinedProcedures);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -732,7 +731,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event MppPrintAndPostForm.ListViewMarkBatchProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // A prefix handler runs before the batch on the given line is marked.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PrefixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -742,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but after the Dynamics GP Script  is run.</summary>
             public event MppPrintAndPostForm.ListViewMarkBatchProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -817,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[1];
                 parameters[0] = this.PrimitiveToArgument(InLvLine);
                 // The line number passed here is the one a prefix handler receives as inParam1.
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreRedefinedProcedures);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -865,7 +864,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public event MppPrintAndPostForm.McChangeCurrencyViewProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // A prefix handler runs before the currency view changes.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PrefixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -875,7 +874,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but after the Dynamics GP Script  is run.</summary>
             public event MppPrintAndPostForm.McChangeCurrencyViewProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -951,7 +950,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 parameters[0] = this.PrimitiveToArgument(NCyView);
                 // The view number is sent unchanged. Its meaning is set by the toolbar list
                 // described on inParam1.
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreRedefinedProcedures);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -1001,7 +1000,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 add {
                     // This procedure has no arguments, so prefix and postfix handlers get only the
                     // sender.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PrefixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1011,7 +1010,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but after the Dynamics GP Script  is run.</summary>
             public event MppPrintAndPostForm.ValidateMassDateProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1086,7 +1085,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[0];
                 // Like the other procedures here, this runs the dictionary definition and ignores
                 // any redefinition.
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreRedefinedProcedures);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -1117,8 +1116,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but before the Dynamics GP Script is run.</summary>
             public event MppPrintAndPostForm.ListViewUnMarkBatchProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    // PrefixInvoke handlers run before the script that unmarks the batch.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PrefixInvoke);
+                    // AttachType.Before handlers run before the script that unmarks the batch.
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1128,7 +1127,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// <summary>Occurs when the Invoke method is called, but after the Dynamics GP Script  is run.</summary>
             public event MppPrintAndPostForm.ListViewUnMarkBatchProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PostfixInvoke);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

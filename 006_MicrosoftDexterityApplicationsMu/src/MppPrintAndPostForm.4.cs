@@ -1,8 +1,5 @@
-using Application = Microsoft.Dexterity.Bridge.Application;
-using Array = Microsoft.Dexterity.Bridge.Array;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SourceConversion;
 using Microsoft.Dexterity.Shell;
 using MultiBatchManagement = Microsoft.Dexterity.Applications.MultiBatchManagement;
 using System;
@@ -115,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] args = new Argument[1];
 				args[0] = PrimitiveToArgument<int>(InLvLine);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 #endregion
@@ -246,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			public void Invoke()
 			{
 				Argument[] args = new Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 #endregion
@@ -370,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] args = new Argument[1];
 				args[0] = PrimitiveToArgument<short>(NCyView);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 #endregion
@@ -514,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				Argument[] args = new Argument[2];
 				args[0] = Table.ToArgument(MppCompanyBatches);
 				args[1] = Table.ToArgument(MppCompanyBatchesShadow);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 #endregion
@@ -700,7 +697,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[2] = PrimitiveToArgument<short>(CoId);
 				args[3] = PrimitiveToArgument<short>(InDateField);
 				args[4] = PrimitiveToArgument<DateTime>(InDate);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// The wrapped procedure may change the batch object and company ID in place, so
 				// their results are copied back after the call; an anchored field is bound to a
 				// live window or table field and is left as the call set it.
@@ -837,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			public void Invoke()
 			{
 				Argument[] args = new Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 #endregion
@@ -948,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			public void Invoke()
 			{
 				Argument[] args = new Argument[0];
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 #endregion
@@ -1075,7 +1072,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				Argument[] args = new Argument[1];
 				args[0] = Table.ToArgument(MppCompanyBatches);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 #endregion

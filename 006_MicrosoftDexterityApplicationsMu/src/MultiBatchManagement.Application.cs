@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             // singleton cleared at most once per instance.
             if (!this.Disposed_)
             {
-                global::Microsoft.Dexterity.Bridge.Dictionary dictionary;
+                global::Microsoft.Dexterity.Bridge.DictionaryRoot dictionary;
                 global::Microsoft.Dexterity.Bridge.DictionaryFormCollection formCollection;
                 
                 dictionary = root.Dictionary;

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RW_BatchPrintProcessComment"];
+                return root.Dictionary.Functions["RW_BatchPrintProcessComment"];
             }
         }
         

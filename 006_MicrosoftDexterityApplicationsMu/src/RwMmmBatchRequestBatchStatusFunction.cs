@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RW_MMM_Batch_Request_Batch_Status"];
+                return root.Dictionary.Functions["RW_MMM_Batch_Request_Batch_Status"];
             }
         }
         

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using IMDDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
     
     /// <summary>
     /// Wraps the parameterless dictionary procedure Startup_MICR so add-in code can call it or run
@@ -49,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             get {
                 // Resolved by name on each access; the name must match the dictionary entry
                 // exactly.
-                return this.root.Dictionary.Procedures["Startup_MICR"];
+                return root.Dictionary.Procedures["Startup_MICR"];
             }
         }
 

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             Argument[] _arguments = new Argument[1];
             Dexterity.Bridge.Field<bool> _result = (false);
             _arguments[0] = PrimitiveToArgument(_result);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // The return value is copied back only when the result field is not anchored.
             if ((_result.IsAnchored == false)) {
                 _result.Value = ((bool)(_arguments[0].Value));

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             _arguments[2] = Table.ToArgument(SyPostingJournalDestination);
             _arguments[3] = DestStructure.ToArgument();
             _arguments[4] = PrimitiveToArgument(Operation);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // Results are copied back only for values that are not anchored; an anchored value is
             // left as it is after the call.
             if ((DestStructure.IsAnchored == false)) {

@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             // The result starts at 0 and keeps that value if the result field is anchored.
             Dexterity.Bridge.Field<short> _result = ((short)(0));
             _arguments[0] = PrimitiveToArgument(_result);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             if ((_result.IsAnchored == false)) {
                 _result.Value = ((short)(_arguments[0].Value));
             }

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Microsoft.Dexterity.Bridge;
-using Attributes = Microsoft.Dexterity.Bridge.Attributes;
 #endregion
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
@@ -16,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         Dictionary<string, string> userProperties;
         string documentation;
         private TriggerPostingRptDestWdwProcedure () { }
-        protected override Script WrappedScript => Dictionary.Procedures["TRIGGER_PostingRptDestWdw"];
+        protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_PostingRptDestWdw"];
         [CLSCompliant(false)]
         public static TriggerPostingRptDestWdwProcedure _Instance {
             // Created lazily on first access with no locking, so two threads reaching this at once

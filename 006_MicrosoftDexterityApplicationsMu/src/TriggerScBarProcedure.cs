@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using IMDDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
     
     /// <summary>
     /// Wraps the dictionary procedure TRIGGER_ScBar so add-in code can call it with typed
@@ -57,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["TRIGGER_ScBar"];
+                return root.Dictionary.Procedures["TRIGGER_ScBar"];
             }
         }
 

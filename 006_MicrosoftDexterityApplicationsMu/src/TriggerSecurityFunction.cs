@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["TRIGGER_Security"];
+                return root.Dictionary.Functions["TRIGGER_Security"];
             }
         }
         

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Microsoft.Dexterity.Bridge;
-using Attributes = Microsoft.Dexterity.Bridge.Attributes;
 #endregion
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
@@ -16,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         Dictionary<string, string> userProperties;
         string documentation;
         private TriggerSmCleanupFilesBeforeLoginAfterProcedure () { }
-        protected override Script WrappedScript => Dictionary.Procedures["TRIGGER_smCleanupFilesBeforeLogin_AFTER"];
+        protected override Script WrappedScript => root.Dictionary.Procedures["TRIGGER_smCleanupFilesBeforeLogin_AFTER"];
         [CLSCompliant(false)]
         public static TriggerSmCleanupFilesBeforeLoginAfterProcedure _Instance {
             get {

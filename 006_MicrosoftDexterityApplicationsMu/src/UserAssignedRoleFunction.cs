@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             _arguments[1] = PrimitiveToArgument(InRoleId);
             _arguments[2] = PrimitiveToArgument(OiUserId);
             _arguments[3] = PrimitiveToArgument(OiCoId);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // The return is read back only when the result field is not anchored.
             if ((_result.IsAnchored == false)) {
                 _result.Value = ((bool)(_arguments[0].Value));

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Security;
 using Microsoft.Dexterity.Bridge;
-using Attributes = Microsoft.Dexterity.Bridge.Attributes;
 #endregion
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
@@ -16,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         Dictionary<string, string> userProperties;
         string documentation;
         private WdcProgressMessagesProcedure () { }
-        protected override Script WrappedScript => Dictionary.Procedures["WDC_Progress_Messages"];
+        protected override Script WrappedScript => root.Dictionary.Procedures["WDC_Progress_Messages"];
         [CLSCompliant(false)]
         public static WdcProgressMessagesProcedure _Instance {
             get {

@@ -4,8 +4,6 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
     using System.Collections.Generic;
     using System.Numerics;
     using System.Runtime.InteropServices;
-    using DexDateTime = Microsoft.Dexterity.Bridge.DateTime;
-    using DexDecimal = Microsoft.Dexterity.Bridge.Decimal;
     using Boolean = System.Boolean;
     using Byte = System.Byte;
     using Char = System.Char;

@@ -43,12 +43,12 @@ namespace MeepConnectorInterface
         private void MeepVcardManagement_BeforeModalDialog(object sender, BeforeModalDialogEventArgs e)
         {
 
-            if ((bool)ZalvarioEnhancedEPayments.Globals.MeepSuppressVoidMessages)
+            if ((bool)MekormaEnhancedEPayments.Globals.MeepSuppressVoidMessages)
             {
                 // Only the two warnings whose text matches these GP message numbers are
                 // auto-answered with the first button; other dialogs are left for the user.
-                if (e.Message == ZalvarioEnhancedEPayments.Functions.GetGpMessage.Invoke((short)MSG_CONTAIN_RECONCILED_PAYMENTS) ||
-                    e.Message == ZalvarioEnhancedEPayments.Functions.GetGpMessage.Invoke((short)MSG_CONTAIN_CC_PAYMENTS))
+                if (e.Message == MekormaEnhancedEPayments.Functions.GetGpMessage.Invoke((short)MSG_CONTAIN_RECONCILED_PAYMENTS) ||
+                    e.Message == MekormaEnhancedEPayments.Functions.GetGpMessage.Invoke((short)MSG_CONTAIN_CC_PAYMENTS))
                     e.Response = DialogResponse.Button1;
             }
         }
@@ -63,7 +63,7 @@ namespace MeepConnectorInterface
                 NOT_FOUND = "MEEP8209.dic";
                 // Reading this global throws when the extension's dictionary is absent or a
                 // mismatched version, which is the actual installation test.
-                var installed = ZalvarioEnhancedEPayments.Globals.MeRegistered;
+                var installed = MekormaEnhancedEPayments.Globals.MeRegistered;
 
                 NOT_FOUND = string.Empty;
             }

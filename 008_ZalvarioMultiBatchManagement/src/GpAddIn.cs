@@ -281,9 +281,8 @@ Mekorma will not function properly until this has been resolved.";
                     rangeIndex = searchString.IndexOf(redirPointer);
                     if (rangeIndex >= 0)
                     {
-                        // This removes the first three characters, not the text up to "-->", so it
-                        // only works when "-->" starts the trimmed key.
-                        searchString = searchString.Substring(redirPointer.Length).Trim();
+                        // Only the text after "-->" is kept.
+                        searchString = searchString.Substring(rangeIndex + redirPointer.Length).Trim();
                     }
 
                     var lastPrinterMatchOffset = -1;

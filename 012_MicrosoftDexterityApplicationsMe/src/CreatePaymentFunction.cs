@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Form)(Dictionary.Forms["MEEP_Trx_PM_Payment"])).Functions["CreatePayment"];
+					return root.Dictionary.Forms["MEEP_Trx_PM_Payment"].Functions["CreatePayment"];
 				}
 			}
 			

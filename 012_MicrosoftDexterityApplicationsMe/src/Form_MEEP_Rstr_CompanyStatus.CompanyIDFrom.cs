@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// When the caller omits the optional ID, this argument is built from null.
 				args[2] = PrimitiveToArgument(InIFrom);
 				// Runs the function and any attached handlers.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Copies the composite back from slot 1 only when it is not anchored to live
 				// fields.
 				if (!Me.IsAnchored) Me.FromResult((ComponentValueCollection)args[1].Value);

@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// An omitted end ID is passed as null.
 				args[2] = PrimitiveToArgument(InITo);
 				// Runs the function and any attached handlers.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Copies the composite back only when it is not anchored to live fields.
 				if (!Me.IsAnchored) Me.FromResult((ComponentValueCollection)args[1].Value);
 				// Reads the result, including any handler override, from slot 0.

@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// Slot 0 is where the function writes the new composite.
 				args[0] = _Me.ToArgument();
 				// Runs the function and any attached handlers.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Reads the produced composite back only when it is not anchored to live fields.
 				if (!_Me.IsAnchored) _Me.FromResult((ComponentValueCollection)args[0].Value);
 				// Returns plain data, so the caller holds no field-backed composite.

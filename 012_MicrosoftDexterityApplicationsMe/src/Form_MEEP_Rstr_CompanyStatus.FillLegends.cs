@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// Marshals all 30 elements as one array argument.
 				args[1] = ArrayOfPrimitivesToArgument(SLegends);
 				// Runs the procedure and any attached before and after handlers.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Anchored arrays are bound to live fields and need no copy back. Only detached
 				// arrays are refreshed from the result.
 				if (!SLegends.IsAnchored)

@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[0] = PrimitiveToArgument(_RBYes);
 				args[1] = Me.ToArgument();
 				// Runs the function and any attached handlers.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Copies the composite back only when it is not anchored to live fields.
 				if (!Me.IsAnchored) Me.FromResult((ComponentValueCollection)args[1].Value);
 				// Reads the answer, including any handler override, from slot 0.

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Form)(Dictionary.Forms["MEEP_Trx_PM_Payment"])).Functions["GetMCDefStrucuture"];
+					return root.Dictionary.Forms["MEEP_Trx_PM_Payment"].Functions["GetMCDefStrucuture"];
 				}
 			}
 			

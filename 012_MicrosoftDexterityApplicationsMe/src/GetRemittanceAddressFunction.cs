@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Form)(Dictionary.Forms["MEEP_Trx_PM_Payment"])).Functions["GetRemittanceAddress"];
+					return root.Dictionary.Forms["MEEP_Trx_PM_Payment"].Functions["GetRemittanceAddress"];
 				}
 			}
 			

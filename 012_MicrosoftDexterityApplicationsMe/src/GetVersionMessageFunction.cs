@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 // Looked up in Functions, not Procedures, so the name must match a function in the
                 // dictionary.
-                return this.root.Dictionary.Functions["GetVersionMessage"];
+                return root.Dictionary.Functions["GetVersionMessage"];
             }
         }
         

@@ -194,10 +194,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     throw new System.ArgumentException(error, "SLegends");
                 }
                 args[1] = this.ArrayOfPrimitivesToArgument(SLegends);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((SLegends.IsAnchored == false)) {
                     for (int i= 29; (i >= 0); i = (i - 1)) {
-                        SLegends[i].Value = ((Microsoft.Dexterity.Bridge.Argument[])(args[1].Value))[i].Value;
+                        SLegends[i].Value = (string)((Microsoft.Dexterity.Bridge.Argument[])(args[1].Value))[i].Value;
                     }
                 }
                 if ((Me.IsAnchored == false)) {
@@ -362,10 +362,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     throw new System.ArgumentException(error, "Prompts");
                 }
                 args[0] = this.ArrayOfPrimitivesToArgument(Prompts);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Prompts.IsAnchored == false)) {
                     for (int i= 19; (i >= 0); i = (i - 1)) {
-                        Prompts[i].Value = ((Microsoft.Dexterity.Bridge.Argument[])(args[0].Value))[i].Value;
+                        Prompts[i].Value = (string)((Microsoft.Dexterity.Bridge.Argument[])(args[0].Value))[i].Value;
                     }
                 }
             }
@@ -539,7 +539,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = this.PrimitiveToArgument(RLFrom);
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InLFrom);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -725,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = this.PrimitiveToArgument(RLTo);
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InLTo);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -923,7 +923,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[3] = this.PrimitiveToArgument(InSFld1);
                 args[4] = this.PrimitiveToArgument(InIOp2);
                 args[5] = this.PrimitiveToArgument(InSFld2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -1150,7 +1150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args= new Microsoft.Dexterity.Bridge.Argument[1];
                 MeepRstrVcardsInvoiceComposite Me= default(MeepRstrVcardsInvoiceCompositeData);
                 args[0] = Me.ToArgument();
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
                 }
@@ -1277,7 +1277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> RBYes= ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = this.PrimitiveToArgument(RBYes);
                 args[1] = Me.ToArgument();
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -1436,7 +1436,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> RSList= ((Microsoft.Dexterity.Bridge.Field<string>)(null));
                 args[0] = this.PrimitiveToArgument(RSList);
                 args[1] = Me.ToArgument();
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -1595,7 +1595,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> RSList= ((Microsoft.Dexterity.Bridge.Field<string>)(null));
                 args[0] = this.PrimitiveToArgument(RSList);
                 args[1] = Me.ToArgument();
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -1758,7 +1758,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = this.PrimitiveToArgument(RDdlStates);
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InDdlStates);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -1948,7 +1948,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InIVcardInvoiceStatus);
                 args[3] = this.PrimitiveToArgument(InBSet);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -2150,7 +2150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = this.PrimitiveToArgument(RMslVcardInvoiceStatusSelector);
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InMslVcardInvoiceStatusSelector);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -2336,7 +2336,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = this.PrimitiveToArgument(RDFrom);
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InDFrom);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -2522,7 +2522,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = this.PrimitiveToArgument(RDTo);
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InDTo);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -2720,7 +2720,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[3] = this.PrimitiveToArgument(InSFld1);
                 args[4] = this.PrimitiveToArgument(InIOp2);
                 args[5] = this.PrimitiveToArgument(InSFld2);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -2959,7 +2959,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InIVendorPaymentType);
                 args[3] = this.PrimitiveToArgument(InBSet);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -3161,7 +3161,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = this.PrimitiveToArgument(RMslVendorPaymentTypeSelector);
                 args[1] = Me.ToArgument();
                 args[2] = this.PrimitiveToArgument(InMslVendorPaymentTypeSelector);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
@@ -3354,7 +3354,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     throw new System.ArgumentException(error, "Arr");
                 }
                 args[2] = this.ArrayOfPrimitivesToArgument(Arr);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.First);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false)) {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }

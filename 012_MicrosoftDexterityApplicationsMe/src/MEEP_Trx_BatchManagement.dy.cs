@@ -8,7 +8,6 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
-    [OriginalName("MEEP_Trx_BatchManagement")]
     public partial class MeepTrxBatchManagementForm : FormProxy, IDisposable
     {
         public partial class ProcessBatchBeforeCheckPrintFunction : FunctionBase

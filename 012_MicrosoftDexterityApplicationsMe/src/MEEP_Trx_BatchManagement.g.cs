@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 scriptArgs[0] = PrimitiveToArgument(DatabaseName);
                 scriptArgs[1] = PrimitiveToArgument(BatchNumber);
                 scriptArgs[2] = PrimitiveToArgument(FileStatus);
-                WrappedScript.Invoke(scriptArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(scriptArgs, InvokeOptions.None);
                 if ((FileStatus.IsAnchored == false)) {
                     FileStatus.Value = ((short)(scriptArgs[2].Value));
                 }
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 scriptArgs[0] = PrimitiveToArgument(DatabaseName);
                 scriptArgs[1] = PrimitiveToArgument(BatchNumber);
                 scriptArgs[2] = PrimitiveToArgument(PmtFileRcdId);
-                WrappedScript.Invoke(scriptArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(scriptArgs, InvokeOptions.None);
                 if ((PmtFileRcdId.IsAnchored == false)) {
                     PmtFileRcdId.Value = ((int)(scriptArgs[2].Value));
                 }
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 scriptArgs[0] = PrimitiveToArgument(DatabaseName);
                 scriptArgs[1] = PrimitiveToArgument(BatchNumber);
                 scriptArgs[2] = PrimitiveToArgument(FileStatus);
-                WrappedScript.Invoke(scriptArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(scriptArgs, InvokeOptions.None);
                 if ((FileStatus.IsAnchored == false)) {
                     FileStatus.Value = ((short)(scriptArgs[2].Value));
                 }
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 scriptArgs[0] = PrimitiveToArgument(FileStatus);
                 scriptArgs[1] = PrimitiveToArgument(Can);
                 scriptArgs[2] = PrimitiveToArgument(BWithPrompt);
-                WrappedScript.Invoke(scriptArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(scriptArgs, InvokeOptions.None);
                 if ((BWithPrompt.IsAnchored == false)) {
                     BWithPrompt.Value = ((bool)(scriptArgs[2].Value));
                 }
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 var scriptArgs = new Argument[2];
                 scriptArgs[0] = PrimitiveToArgument(FileStatus);
                 scriptArgs[1] = PrimitiveToArgument(CanReprintBatch);
-                WrappedScript.Invoke(scriptArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(scriptArgs, InvokeOptions.None);
                 if ((CanReprintBatch.IsAnchored == false)) {
                     CanReprintBatch.Value = ((bool)(scriptArgs[1].Value));
                 }
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 var scriptArgs = new Argument[2];
                 scriptArgs[0] = PrimitiveToArgument(DatabaseName);
                 scriptArgs[1] = PrimitiveToArgument(HasBatches);
-                WrappedScript.Invoke(scriptArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(scriptArgs, InvokeOptions.None);
                 if ((HasBatches.IsAnchored == false)) {
                     HasBatches.Value = ((bool)(scriptArgs[1].Value));
                 }

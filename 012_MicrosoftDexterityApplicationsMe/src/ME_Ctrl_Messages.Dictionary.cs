@@ -135,8 +135,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// Pre handlers run before the host function and Post handlers after it. Both kinds are
 			/// removed through the same call.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
 				InvokeEventHandler f = (InvokeEventHandler)handler;
@@ -235,8 +235,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			}
 
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
 				InvokeEventHandler f = (InvokeEventHandler)handler;
@@ -325,8 +325,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			}
 
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
 				InvokeEventHandler f = (InvokeEventHandler)handler;
@@ -414,8 +414,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			}
 
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
 				InvokeEventHandler f = (InvokeEventHandler)handler;
@@ -504,8 +504,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			}
 
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
 				InvokeEventHandler f = (InvokeEventHandler)handler;
@@ -590,8 +590,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// These events use InvokeEventHandler and InvokeEventArgs, which are declared in
 			/// another part of this partial class.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Each registered handler is called separately. Each call gets a new InvokeEventArgs

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             [OriginalNameAttribute("fileName")]
             public FieldWithEvents<string> FileName {
                 get {
-                    return root.Dictionary.Forms["ME_Ctrl_Diagnostics"].Windows["ME_Ctrl_Diagnostics"].Fields["fileName"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["ME_Ctrl_Diagnostics"].Windows["ME_Ctrl_Diagnostics"].Fields["fileName"];
                 }
             }
         }

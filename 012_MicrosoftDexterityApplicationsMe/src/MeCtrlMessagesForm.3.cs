@@ -2,11 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary;
-using DictApp = Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.DictionaryPackage;
 
 namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
-	[OriginalNameAttribute("ME_Ctrl_Messages")]
 	public partial class MeCtrlMessagesForm: FormProxy, IDisposable {
 		public partial class FormatMonthFunction: FunctionBase {
 

@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 add
                 {
                     #pragma warning disable 612
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                     #pragma warning restore 612
                 }
                 #pragma warning disable 612
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 add
                 {
                     #pragma warning disable 612
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                     #pragma warning restore 612
                 }
                 #pragma warning disable 612
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 add
                 {
                     #pragma warning disable 612
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                     #pragma warning restore 612
                 }
                 #pragma warning disable 612
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 add
                 {
                     #pragma warning disable 612
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                     #pragma warning restore 612
                 }
                 #pragma warning disable 612
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 add
                 {
                     #pragma warning disable 612
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                     #pragma warning restore 612
                 }
                 #pragma warning disable 612
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 add
                 {
                     #pragma warning disable 612
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                     #pragma warning restore 612
                 }
                 #pragma warning disable 612

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				return;
 			}
 			if ((this.Disposed_ == false)) {
-				global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Ctrl_XML"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Ctrl_XML"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		private MeCtrlXmlForm.FormCommands commands = new MeCtrlXmlForm.FormCommands();
 		
 		protected MeCtrlXmlForm() : 
-				base(global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Ctrl_XML"]) {
+				base(root.Dictionary.Forms["ME_Ctrl_XML"]) {
 		}
 		
 		public MeCtrlXmlForm.FormProcedures Procedures {
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		public class MeCtrlXmlDllWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
 			
 			protected internal MeCtrlXmlDllWindow() : 
-					base(global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Ctrl_XML"].Windows["ME_Ctrl_XML_DLL"]) {
+					base(root.Dictionary.Forms["ME_Ctrl_XML"].Windows["ME_Ctrl_XML_DLL"]) {
 			}
 		}
 		
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Ctrl_XML"].Functions["Compact"];
+					return root.Dictionary.Forms["ME_Ctrl_XML"].Functions["Compact"];
 				}
 			}
 			
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Ctrl_XML"].Functions["Use_Com"];
+					return root.Dictionary.Forms["ME_Ctrl_XML"].Functions["Use_Com"];
 				}
 			}
 			

@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				// that offset is handled by the bridge and must stay here.
 				args[0] = base.PrimitiveToArgument(RSMsg);
 				args[1] = base.PrimitiveToArgument(InSCaption);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Dynamic);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Dexterity may bind the return field to a live value. Only an unanchored field
 				// needs the result copied out of args[0] after the call, because otherwise it
 				// still holds the null it started with.
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<bool> RBYes = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
 				args[0] = base.PrimitiveToArgument(RBYes);
 				args[1] = base.PrimitiveToArgument(InSType);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Dynamic);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(RBYes)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(RBYes)).Value = ((bool)(args[0].Value));
 				}
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				args[4] = base.PrimitiveToArgument(SParm3);
 				args[5] = base.PrimitiveToArgument(SParm4);
 				args[6] = base.PrimitiveToArgument(SParm5);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Dynamic);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(SOut)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(SOut)).Value = ((string)(args[0].Value));
 				}
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				args[4] = base.PrimitiveToArgument(SParm3);
 				args[5] = base.PrimitiveToArgument(SParm4);
 				args[6] = base.PrimitiveToArgument(SParm5);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Dynamic);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(SOut)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(SOut)).Value = ((string)(args[0].Value));
 				}
@@ -792,7 +792,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> RSMsg = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
 				args[0] = base.PrimitiveToArgument(RSMsg);
 				args[1] = base.PrimitiveToArgument(InSCaption);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Dynamic);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(RSMsg)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(RSMsg)).Value = ((string)(args[0].Value));
 				}
@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				Microsoft.Dexterity.Bridge.Field<bool> RBTrue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
 				args[0] = base.PrimitiveToArgument(RBTrue);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Dynamic);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(RBTrue)).IsAnchored) {
 					((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(RBTrue)).Value = ((bool)(args[0].Value));
 				}

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				// Removing the form from the dictionary's collection drops the cached form object,
 				// so a later lookup builds a fresh one.
-				Microsoft.Dexterity.Bridge.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"ME_Mstr_Batch"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"ME_Mstr_Batch"]);
 				this.Disposed_ = true;
 				// Clearing the shared instance lets the next access to Instance create a new
 				// wrapper instead of returning a disposed one.
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 		/// The constructor is protected so callers go through Instance instead of creating extra
 		/// wrappers over the same form.
 		/// </summary>
-		protected MeMstrBatchForm() : base(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"ME_Mstr_Batch"])
+		protected MeMstrBatchForm() : base(root.Dictionary.Forms[@"ME_Mstr_Batch"])
 		{
 		}
 		
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				get
 				{
-					return Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Add_OnTheFly"];
+					return root.Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Add_OnTheFly"];
 				}
 			}
 			
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				get
 				{
-					return Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Delete_IfEmpty"];
+					return root.Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Delete_IfEmpty"];
 				}
 			}
 			
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				get
 				{
-					return Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Edit"];
+					return root.Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Edit"];
 				}
 			}
 			
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				get
 				{
-					return Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Lookup"];
+					return root.Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Lookup"];
 				}
 			}
 			
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				get
 				{
-					return Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Update_Batch"];
+					return root.Dictionary.Forms[@"ME_Mstr_Batch"].Procedures[@"Update_Batch"];
 				}
 			}
 			
@@ -840,7 +840,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				get
 				{
-					return Dictionary.Forms[@"ME_Mstr_Batch"].Functions[@"Exists"];
+					return root.Dictionary.Forms[@"ME_Mstr_Batch"].Functions[@"Exists"];
 				}
 			}
 			
@@ -999,7 +999,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			{
 				get
 				{
-					return Dictionary.Forms[@"ME_Mstr_Batch"].Functions[@"Get_KeyName"];
+					return root.Dictionary.Forms[@"ME_Mstr_Batch"].Functions[@"Get_KeyName"];
 				}
 			}
 			

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				return;
 			}
 			if ((this.Disposed_ == false)) {
-				global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Mstr_Company"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Mstr_Company"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 		private MeMstrCompanyForm.FormCommands commands = new MeMstrCompanyForm.FormCommands();
 		
 		protected MeMstrCompanyForm() : 
-				base(global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Mstr_Company"]) {
+				base(root.Dictionary.Forms["ME_Mstr_Company"]) {
 		}
 		
 		public MeMstrCompanyForm.FormProcedures Procedures {
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Mstr_Company"].Functions["Exists"];
+					return root.Dictionary.Forms["ME_Mstr_Company"].Functions["Exists"];
 				}
 			}
 			
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Mstr_Company"].Functions["Format_CrmCredentialsMethod"];
+					return root.Dictionary.Forms["ME_Mstr_Company"].Functions["Format_CrmCredentialsMethod"];
 				}
 			}
 			
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return global::Microsoft.Dexterity.Bridge.Dex.root.Dictionary.Forms["ME_Mstr_Company"].Functions["Import_CrmCredentialsMethod"];
+					return root.Dictionary.Forms["ME_Mstr_Company"].Functions["Import_CrmCredentialsMethod"];
 				}
 			}
 			

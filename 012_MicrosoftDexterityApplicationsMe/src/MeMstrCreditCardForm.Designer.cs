@@ -118,11 +118,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
@@ -201,11 +201,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
@@ -284,11 +284,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {

@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				// InvokeOnly runs the function without raising the before and after events
 				// declared below, so handlers attached through this wrapper do not fire for calls
 				// made through Invoke.
-				WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// An anchored field is bound to the script argument itself, so its value is
 				// already current after the call; only a free-standing field has to be copied back
 				// from slot 0.
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Field<bool> result_ = false;
 				arguments[0] = PrimitiveToArgument(result_);
 				arguments[1] = PrimitiveToArgument(InSObjId);
-				WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!result_.IsAnchored) {
 					result_.Value = (bool)(arguments[0].Value);
 				}
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				Field<string> result_ = null;
 				arguments[0] = PrimitiveToArgument(result_);
 				arguments[1] = PrimitiveToArgument(InSVendorId);
-				WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// A null result field would make this IsAnchored access throw; the code relies on
 				// the implicit conversion from null producing a Field object rather than a null
 				// reference.
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -501,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);

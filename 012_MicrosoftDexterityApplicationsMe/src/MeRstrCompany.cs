@@ -361,7 +361,7 @@ MeStringCompareComposite cResult = (MeStringCompareComposite)default(MeStringCom
       args[4] = PrimitiveToArgument<Int16>(InIOp2);
       args[5] = PrimitiveToArgument<String>(InSFld2);
 // Blocks until the dictionary script and any attached before/after handlers have finished.
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       // An anchored composite is bound to live engine storage and is already current; only a
       // detached copy needs the values read back from the argument array.
       if (!Me.IsAnchored)
@@ -594,7 +594,7 @@ Field<Int16>  result = (Int16)0;
       args[0] = PrimitiveToArgument<Int16>(result);
       args[1] = Me.ToArgument();
       args[2] = PrimitiveToArgument<Int16>(InDdlStates);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       if (!Me.IsAnchored)
          Me.FromResult((ComponentValueCollection)args[1].Value);
       // A detached field is refreshed from slot 0; an anchored one already tracks engine storage
@@ -795,7 +795,7 @@ public class IsUnrestrictedFunction: FunctionBase
 Field<Boolean>  result = (Boolean)false;
       args[0] = PrimitiveToArgument<Boolean>(result);
       args[1] = Me.ToArgument();
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       if (!Me.IsAnchored)
          Me.FromResult((ComponentValueCollection)args[1].Value);
       if (!result.IsAnchored)
@@ -1041,7 +1041,7 @@ MeStringCompareComposite cResult = (MeStringCompareComposite)default(MeStringCom
       args[3] = PrimitiveToArgument<String>(InSFld1);
       args[4] = PrimitiveToArgument<Int16>(InIOp2);
       args[5] = PrimitiveToArgument<String>(InSFld2);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       // Only detached composites need copying back; anchored ones already read through to engine
       // storage.
       if (!Me.IsAnchored)
@@ -1294,7 +1294,7 @@ MeStringCompareComposite cResult = (MeStringCompareComposite)default(MeStringCom
       args[3] = PrimitiveToArgument<String>(InSFld1);
       args[4] = PrimitiveToArgument<Int16>(InIOp2);
       args[5] = PrimitiveToArgument<String>(InSFld2);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       // A detached record is refreshed from slot 1 after the script has run.
       if (!Me.IsAnchored)
          Me.FromResult((ComponentValueCollection)args[1].Value);
@@ -1543,7 +1543,7 @@ MeStringCompareComposite cResult = (MeStringCompareComposite)default(MeStringCom
       args[3] = PrimitiveToArgument<String>(InSFld1);
       args[4] = PrimitiveToArgument<Int16>(InIOp2);
       args[5] = PrimitiveToArgument<String>(InSFld2);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       // Refresh applies only when the record is a detached copy.
       if (!Me.IsAnchored)
          Me.FromResult((ComponentValueCollection)args[1].Value);
@@ -1791,7 +1791,7 @@ MeStringCompareComposite cResult = (MeStringCompareComposite)default(MeStringCom
       args[3] = PrimitiveToArgument<String>(InSFld1);
       args[4] = PrimitiveToArgument<Int16>(InIOp2);
       args[5] = PrimitiveToArgument<String>(InSFld2);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       // Only detached copies are refreshed from the argument array.
       if (!Me.IsAnchored)
          Me.FromResult((ComponentValueCollection)args[1].Value);
@@ -1995,7 +1995,7 @@ Field<Int16>  result = (Int16)0;
       args[0] = PrimitiveToArgument<Int16>(result);
       args[1] = Me.ToArgument();
       args[2] = PrimitiveToArgument<Int16>(InIFrom);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       if (!Me.IsAnchored)
          Me.FromResult((ComponentValueCollection)args[1].Value);
       if (!result.IsAnchored)
@@ -2189,7 +2189,7 @@ Field<Int16>  result = (Int16)0;
       args[0] = PrimitiveToArgument<Int16>(result);
       args[1] = Me.ToArgument();
       args[2] = PrimitiveToArgument<Int16>(InITo);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       if (!Me.IsAnchored)
          Me.FromResult((ComponentValueCollection)args[1].Value);
       if (!result.IsAnchored)
@@ -2357,7 +2357,7 @@ public class CreateFunction: FunctionBase
 // Starts from the default data value, which the script fills in.
 MeRstrCompanyComposite cResult = (MeRstrCompanyComposite)default(MeRstrCompanyCompositeData);
       args[0] = cResult.ToArgument();
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       // Only a detached structure needs reading back from slot 0.
       if (!cResult.IsAnchored)
          cResult.FromResult((ComponentValueCollection)args[0].Value);
@@ -2536,7 +2536,7 @@ public class FillLegendsProcedure: ProcedureBase
       }
       // Each of the 30 strings becomes its own Argument inside the one array argument.
       args[1] = ArrayOfPrimitivesToArgument<String>(SLegends);
-WrappedScript.Invoke(args, InvokeOptions.Default);
+WrappedScript.Invoke(args, InvokeOptions.None);
       // A detached array is refreshed element by element from the nested Argument array after the
       // script has run; an anchored one already reflects engine storage.
       if (!SLegends.IsAnchored)

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public event MeSetpUserCompanyForm.UserHasCompanyAccessFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // These handlers run before the wrapped script.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal does not take the attach type, so the same call detaches a handler
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 add {
                     // These handlers run after the wrapped script, once the script has produced
                     // its result.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using d = Microsoft.Dexterity.Bridge.SimpleTypes;
 namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 {
     [OriginalName("ME_Trx_PmDocument")]

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		public class MarkApplyLineProcedure : ProcedureBase
 		{
 			private MarkApplyLineProcedure() { }
-			protected override Script WrappedScript { get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Trx_PMPayment"].Procedures["_MarkApplyLine"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Trx_PMPayment"].Procedures["_MarkApplyLine"]; } }
 			
 			[CLSCompliant(false)]
 			public static MarkApplyLineProcedure _Instance
@@ -38,13 +38,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				Argument[] args = new Argument[0];
 				// The procedure takes no parameters, so an empty argument array is passed;
 				// LiveScript runs the script against the running form.
-				WrappedScript.Invoke(args, InvokeOptions.LiveScript);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		public class ExistsFunction : FunctionBase
 		{
 			private ExistsFunction() { }
-			protected override Script WrappedScript { get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["Exists"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["Exists"]; } }
 			
 			[CLSCompliant(false)]
 			public static ExistsFunction _Instance
@@ -137,13 +137,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[0] = PrimitiveToArgument((FieldReadOnly<short>)_RIStatus);
 				args[1] = PrimitiveToArgument((FieldReadOnly<string>)InSObjId);
 				
-				WrappedScript.Invoke(args, InvokeOptions.LiveScript);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// An anchored field is bound to a window field that the script updates directly.
 				// Only a free-standing field needs its value copied back from the argument array.
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		public class GetRemittanceAddressIdFunction : FunctionBase
 		{
 			private GetRemittanceAddressIdFunction() { }
-			protected override Script WrappedScript { get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["Get_RemittanceAddressID"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["Get_RemittanceAddressID"]; } }
 			
 			[CLSCompliant(false)]
 			public static GetRemittanceAddressIdFunction _Instance
@@ -250,13 +250,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[0] = PrimitiveToArgument((FieldReadOnly<string>)_RSAddrId);
 				args[1] = PrimitiveToArgument((FieldReadOnly<string>)InSDocNumber);
 				
-				WrappedScript.Invoke(args, InvokeOptions.LiveScript);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!((FieldReadOnly<string>)_RSAddrId).IsAnchored)
 				{
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		public class AllocatePaymentNoFunction : FunctionBase
 		{
 			private AllocatePaymentNoFunction() { }
-			protected override Script WrappedScript { get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["_Allocate_PaymentNo"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["_Allocate_PaymentNo"]; } }
 			
 			[CLSCompliant(false)]
 			public static AllocatePaymentNoFunction _Instance
@@ -357,13 +357,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// number.
 				args[0] = PrimitiveToArgument((FieldReadOnly<string>)_RSPmtNo);
 				
-				WrappedScript.Invoke(args, InvokeOptions.LiveScript);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!((FieldReadOnly<string>)_RSPmtNo).IsAnchored)
 				{
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		public class IsVoidedFunction : FunctionBase
 		{
 			private IsVoidedFunction() { }
-			protected override Script WrappedScript { get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["IsVoided"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_Trx_PMPayment"].Functions["IsVoided"]; } }
 			
 			[CLSCompliant(false)]
 			public static IsVoidedFunction _Instance
@@ -458,13 +458,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[1] = PrimitiveToArgument((FieldReadOnly<string>)PaymentNumber);
 				args[2] = PrimitiveToArgument((FieldReadOnly<short>)DocumentStatus);
 				
-				WrappedScript.Invoke(args, InvokeOptions.LiveScript);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// The status is an in-out argument, so the value the script leaves in position 2
 				// is written back to the caller's field.
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				if (!Disposed_)
 				{
-					Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Trx_PMPayment"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Trx_PMPayment"]);
 					Disposed_ = true;
 					instance = null;
 				}
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		/// Binds the proxy to the form that is registered under this name when the object is
 		/// constructed; callers reach it through Instance rather than through this constructor.
 		/// </summary>
-		protected MeTrxPmPaymentForm() : base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["ME_Trx_PMPayment"]) {}
+		protected MeTrxPmPaymentForm() : base(root.Dictionary.Forms["ME_Trx_PMPayment"]) {}
 		
 		/// <summary>
 		/// Created lazily on first access and shared afterwards, until Dispose clears it.

@@ -153,10 +153,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 			}
 			/// <summary>
-			/// The script is looked up through Instance on every access. After Dispose clears the
-			/// singleton, the next call rebuilds the form proxy instead of using the removed one.
+			/// The script is looked up by form name in the dictionary on every access, so it never
+			/// goes through a proxy that Dispose has removed.
 			/// </summary>
-			protected override Script WrappedScript { get { return MeepCtrlMeepVendorPaymentApplyForm.Instance.Procedures["ApplyMeepBatchPayments"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEEP_Ctrl_MEEPVendorPaymentApply"].Procedures["ApplyMeepBatchPayments"]; } }
 			[CLSCompliant(false)]
 			public static ApplyMeepBatchPaymentsProcedure _Instance
 			{ get { if (instance == null) instance = new ApplyMeepBatchPaymentsProcedure(); return instance; } }
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			/// The script is resolved through Instance each time, so it always follows the current
 			/// form proxy.
 			/// </summary>
-			protected override Script WrappedScript { get { return MeepCtrlMeepVendorPaymentApplyForm.Instance.Procedures["_InitiateApplyLoop"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEEP_Ctrl_MEEPVendorPaymentApply"].Procedures["_InitiateApplyLoop"]; } }
 			[CLSCompliant(false)]
 			public static InitiateApplyLoopProcedure _Instance
 			{ get { if (instance == null) instance = new InitiateApplyLoopProcedure(); return instance; } }
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			/// The script is resolved through Instance each time, so it always follows the current
 			/// form proxy.
 			/// </summary>
-			protected override Script WrappedScript { get { return MeepCtrlMeepVendorPaymentApplyForm.Instance.Procedures["ApplyNextMeepPaymentVoucher"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEEP_Ctrl_MEEPVendorPaymentApply"].Procedures["ApplyNextMeepPaymentVoucher"]; } }
 			[CLSCompliant(false)]
 			public static ApplyNextMeepPaymentVoucherProcedure _Instance
 			{ get { if (instance == null) instance = new ApplyNextMeepPaymentVoucherProcedure(); return instance; } }
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			/// The lookup goes through Functions, not Procedures, because this script returns a
 			/// value.
 			/// </summary>
-			protected override Script WrappedScript { get { return MeepCtrlMeepVendorPaymentApplyForm.Instance.Functions["GetAllApplyRecords"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEEP_Ctrl_MEEPVendorPaymentApply"].Functions["GetAllApplyRecords"]; } }
 			[CLSCompliant(false)]
 			public static GetAllApplyRecordsFunction _Instance
 			{ get { if (instance == null) instance = new GetAllApplyRecordsFunction(); return instance; } }
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			private GetUnappliedFileIdByPaymentNumberFunction()
 			{
 			}
-			protected override Script WrappedScript { get { return MeepCtrlMeepVendorPaymentApplyForm.Instance.Functions["GetUnappliedFileIdByPaymentNumber"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEEP_Ctrl_MEEPVendorPaymentApply"].Functions["GetUnappliedFileIdByPaymentNumber"]; } }
 			[CLSCompliant(false)]
 			public static GetUnappliedFileIdByPaymentNumberFunction _Instance
 			{ get { if (instance == null) instance = new GetUnappliedFileIdByPaymentNumberFunction(); return instance; } }
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			private GetUnappliedVoucherNumberFunction()
 			{
 			}
-			protected override Script WrappedScript { get { return MeepCtrlMeepVendorPaymentApplyForm.Instance.Functions["GetUnappliedVoucherNumber"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEEP_Ctrl_MEEPVendorPaymentApply"].Functions["GetUnappliedVoucherNumber"]; } }
 			[CLSCompliant(false)]
 			public static GetUnappliedVoucherNumberFunction _Instance
 			{ get { if (instance == null) instance = new GetUnappliedVoucherNumberFunction(); return instance; } }
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			private GetUnappliedFileIdByBatchNumberFunction()
 			{
 			}
-			protected override Script WrappedScript { get { return MeepCtrlMeepVendorPaymentApplyForm.Instance.Functions["GetUnappliedFileIdByBatchNumber"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["MEEP_Ctrl_MEEPVendorPaymentApply"].Functions["GetUnappliedFileIdByBatchNumber"]; } }
 			[CLSCompliant(false)]
 			public static GetUnappliedFileIdByBatchNumberFunction _Instance
 			{ get { if (instance == null) instance = new GetUnappliedFileIdByBatchNumberFunction(); return instance; } }

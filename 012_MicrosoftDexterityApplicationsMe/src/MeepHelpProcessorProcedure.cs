@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 // Fetched from the dictionary on every access rather than cached, so the procedure
                 // must be present in this dictionary each time.
-                return Dictionary.Procedures["MEEP_HelpProcessor"];
+                return root.Dictionary.Procedures["MEEP_HelpProcessor"];
             }
         }
         

@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public PushButton ZoomButtons2
 			{
 				get {
-					return (PushButton)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Zoom Buttons[2]"];
+					return (PushButton)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Zoom Buttons[2]"];
 				}
 				
 			}
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public PushButton ZoomButtons1
 			{
 				get {
-					return (PushButton)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Zoom Buttons[1]"];
+					return (PushButton)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Zoom Buttons[1]"];
 				}
 				
 			}
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<string> BatchNumber
 			{
 				get {
-					return (FieldWithEvents<string>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Batch Number"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Batch Number"];
 				}
 				
 			}
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<string> CheckbookId
 			{
 				get {
-					return (FieldWithEvents<string>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Checkbook ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["Checkbook ID"];
 				}
 				
 			}
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<string> MeepFileOwner
 			{
 				get {
-					return (FieldWithEvents<string>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_FileOwner"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_FileOwner"];
 				}
 				
 			}
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<int> MeepRemoteBatchId
 			{
 				get {
-					return (FieldWithEvents<int>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_RemoteBatchId"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_RemoteBatchId"];
 				}
 				
 			}
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<int> MeepPmtFileRcdId
 			{
 				get {
-					return (FieldWithEvents<int>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PmtFileRcdId"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PmtFileRcdId"];
 				}
 				
 			}
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public SingleSelectList<short> MeepFileStatus
 			{
 				get {
-					return (SingleSelectList<short>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_FileStatus"];
+					return (SingleSelectList<short>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_FileStatus"];
 				}
 				
 			}
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<string> MeepAchFileName
 			{
 				get {
-					return (FieldWithEvents<string>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_AchFileName"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_AchFileName"];
 				}
 				
 			}
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<string> MeepAchFilePath
 			{
 				get {
-					return (FieldWithEvents<string>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_AchFilePath"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_AchFilePath"];
 				}
 				
 			}
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<string> MeepPositivePayFileName
 			{
 				get {
-					return (FieldWithEvents<string>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PositivePayFileName"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PositivePayFileName"];
 				}
 				
 			}
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public PushButton OkButtonK
 			{
 				get {
-					return (PushButton)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["OK Button K"];
+					return (PushButton)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["OK Button K"];
 				}
 				
 			}
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary{
 			public FieldWithEvents<string> MeepPositivePayFilePath
 			{
 				get {
-					return (FieldWithEvents<string>)((DictionaryRoot)root).Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PositivePayFilePath"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MEEP_IntegrationFiles"].Windows["MEEP_IntegrationFiles"].Fields["MEEP_PositivePayFilePath"];
 				}
 				
 			}

@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> BatchNumber) {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Args[0] = this.PrimitiveToArgument(BatchNumber);
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Args[0] = this.PrimitiveToArgument(BatchNumber);
                 Args[1] = this.PrimitiveToArgument(Status);
                 Args[2] = this.PrimitiveToArgument(Description);
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Description.IsAnchored == false)) {
                     Description.Value = ((string)(Args[2].Value));
                 }
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Args[1] = this.PrimitiveToArgument(BatchNumber);
                 Args[2] = this.PrimitiveToArgument(VoidWithPrompt);
                 Args[3] = this.PrimitiveToArgument(Performed);
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Performed.IsAnchored == false)) {
                     Performed.Value = ((bool)(Args[3].Value));
                 }
@@ -1021,7 +1021,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> Operation) {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Args[0] = this.PrimitiveToArgument(Operation);
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1113,7 +1113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1196,7 +1196,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1343,7 +1343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<short> ICount = ((Microsoft.Dexterity.Bridge.Field<short>)(0));
                 Args[0] = this.PrimitiveToArgument(ICount);
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ICount.IsAnchored == false)) {
                     ICount.Value = ((short)(Args[0].Value));
                 }
@@ -1445,7 +1445,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] Args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<int> BatchCount = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
                 Args[0] = this.PrimitiveToArgument(BatchCount);
-                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((BatchCount.IsAnchored == false)) {
                     BatchCount.Value = ((int)(Args[0].Value));
                 }

@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeepCompanyVendorsTemp);
                 arguments[1] = this.PrimitiveToArgument(DatabaseName);
                 arguments[2] = this.PrimitiveToArgument(DeleteUnselected);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> SVendorId) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = this.PrimitiveToArgument(SVendorId);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> SVendorId) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
                 arguments[0] = this.PrimitiveToArgument(SVendorId);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[1] = this.PrimitiveToArgument(VendorStatusBits);
                 arguments[2] = this.PrimitiveToArgument(NameLike);
                 arguments[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeepVendorEnrollmentTemp);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RBYes.IsAnchored == false)) {
                     RBYes.Value = ((bool)(arguments[0].Value));
                 }
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> RBYes = false;
                 arguments[0] = this.PrimitiveToArgument(RBYes);
                 arguments[1] = this.PrimitiveToArgument(InSVendorId);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RBYes.IsAnchored == false)) {
                     RBYes.Value = ((bool)(arguments[0].Value));
                 }
@@ -739,7 +739,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> RSName = null;
                 arguments[0] = this.PrimitiveToArgument(RSName);
                 arguments[1] = this.PrimitiveToArgument(InIEnrollmentStatus);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RSName.IsAnchored == false)) {
                     RSName.Value = ((string)(arguments[0].Value));
                 }
@@ -854,7 +854,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<short> RIEnrollmentStatus = 0;
                 arguments[0] = this.PrimitiveToArgument(RIEnrollmentStatus);
                 arguments[1] = this.PrimitiveToArgument(InSEnrollmentStatus);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RIEnrollmentStatus.IsAnchored == false)) {
                     RIEnrollmentStatus.Value = ((short)(arguments[0].Value));
                 }
@@ -969,7 +969,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<short> RIStatus = 0;
                 arguments[0] = this.PrimitiveToArgument(RIStatus);
                 arguments[1] = this.PrimitiveToArgument(InSVendorId);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RIStatus.IsAnchored == false)) {
                     RIStatus.Value = ((short)(arguments[0].Value));
                 }
@@ -1086,7 +1086,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[1] = this.PrimitiveToArgument(DatabaseName);
                 arguments[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeepCompanyVendorsTemp);
                 arguments[3] = this.PrimitiveToArgument(LoadAll);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Success.IsAnchored == false)) {
                     Success.Value = ((bool)(arguments[0].Value));
                 }
@@ -1219,7 +1219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> Success = false;
                 arguments[0] = this.PrimitiveToArgument(Success);
                 arguments[1] = this.PrimitiveToArgument(SMessage);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((SMessage.IsAnchored == false)) {
                     SMessage.Value = ((string)(arguments[1].Value));
                 }
@@ -1351,7 +1351,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 arguments[0] = this.PrimitiveToArgument(Success);
                 arguments[1] = this.PrimitiveToArgument(ChangesOnly);
                 arguments[2] = this.PrimitiveToArgument(Message);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Message.IsAnchored == false)) {
                     Message.Value = ((string)(arguments[2].Value));
                 }
@@ -1493,7 +1493,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> Success = false;
                 arguments[0] = this.PrimitiveToArgument(Success);
                 arguments[1] = this.PrimitiveToArgument(Message);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Message.IsAnchored == false)) {
                     Message.Value = ((string)(arguments[1].Value));
                 }
@@ -1624,7 +1624,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> RSName = null;
                 arguments[0] = this.PrimitiveToArgument(RSName);
                 arguments[1] = this.PrimitiveToArgument(InIEnrollmentStatus);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RSName.IsAnchored == false)) {
                     RSName.Value = ((string)(arguments[0].Value));
                 }
@@ -1739,7 +1739,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> RSName = null;
                 arguments[0] = this.PrimitiveToArgument(RSName);
                 arguments[1] = this.PrimitiveToArgument(InIEnrollmentStatus);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RSName.IsAnchored == false)) {
                     RSName.Value = ((string)(arguments[0].Value));
                 }

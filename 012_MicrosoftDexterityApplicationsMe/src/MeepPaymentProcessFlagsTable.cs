@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     // A null form name means the global table buffer, separate from the buffer any
                     // form holds.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MEEP_PaymentProcessFlags"];
+                        this.wrappedTable = root.Dictionary.Tables["MEEP_PaymentProcessFlags"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MEEP_PaymentProcessFlags"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEEP_PaymentProcessFlags"];
                     }
                 }
                 return this.wrappedTable;

@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
 				// Runs the screen's own procedure with default options, which also triggers any
 				// before and after handlers attached above.
-				WrappedScript.Invoke(__args, InvokeOptions.Default);
+				WrappedScript.Invoke(__args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -907,7 +907,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// parameter list.
 				__args[0] = PrimitiveToArgument(BatchNumber);
 
-				WrappedScript.Invoke(__args, InvokeOptions.Default);
+				WrappedScript.Invoke(__args, InvokeOptions.None);
 			}
 			#endregion
 

@@ -40,10 +40,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 // read below go to the same buffer.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MEEP_PaymentStatusLog"];
+                        this.wrappedTable = root.Dictionary.Tables["MEEP_PaymentStatusLog"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MEEP_PaymentStatusLog"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEEP_PaymentStatusLog"];
                     }
                 }
                 return this.wrappedTable;

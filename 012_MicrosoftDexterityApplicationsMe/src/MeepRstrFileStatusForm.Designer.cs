@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     _SLegendsWriteBack = (SLegends.IsAnchored == false);
                     if((_SLegendsWriteBack == true)) {
                         for (int arrIndex0 = (29); (arrIndex0 >= 0); arrIndex0 = (arrIndex0 - 1)) {
-                            SLegends[arrIndex0].Value = ((Argument[])_arguments[1].Value)[arrIndex0].Value;
+                            SLegends[arrIndex0].Value = (string)((Argument[])_arguments[1].Value)[arrIndex0].Value;
                         }
                     }
                     if((Me.IsAnchored == false)) {

@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "SLegends", "30"), "SLegends");
                 }
                 args[1] = ArrayOfPrimitivesToArgument(SLegends);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((SLegends.IsAnchored == false))
                 {
                     for (int SLegendsIndex = 29; (SLegendsIndex >= 0); SLegendsIndex = (SLegendsIndex + -1))
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RCFrom);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InCFrom);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RCTo);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InCTo);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RDFrom);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InDFrom);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -901,7 +901,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RDTo);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InDTo);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -1081,7 +1081,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InIAdjustmentType);
                 args[3] = PrimitiveToArgument(InBSet);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -1272,7 +1272,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RMslAdjustmentTypeSelector);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InMslAdjustmentTypeSelector);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -1449,7 +1449,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 MeepRstrPaymentAdjustmentComposite Me = ((MeepRstrPaymentAdjustmentComposite)(default(MeepRstrPaymentAdjustmentCompositeData)));
                 args[0] = Me.ToArgument();
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[0].Value)));
@@ -1577,7 +1577,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InIDocumentType);
                 args[3] = PrimitiveToArgument(InBSet);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -1768,7 +1768,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RMslDocumentTypeSelector);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InMslDocumentTypeSelector);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -1946,7 +1946,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> RBYes = default(bool);
                 args[0] = PrimitiveToArgument(RBYes);
                 args[1] = Me.ToArgument();
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -2100,7 +2100,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> SList = default(string);
                 args[0] = PrimitiveToArgument(SList);
                 args[1] = Me.ToArgument();
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -2254,7 +2254,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> SList = default(string);
                 args[0] = PrimitiveToArgument(SList);
                 args[1] = Me.ToArgument();
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -2409,7 +2409,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RLFrom);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InLFrom);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -2588,7 +2588,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RLTo);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InLTo);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -2767,7 +2767,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[0] = PrimitiveToArgument(RDdlStates);
                 args[1] = Me.ToArgument();
                 args[2] = PrimitiveToArgument(InDdlStates);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -2949,7 +2949,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[3] = PrimitiveToArgument(InSFld1);
                 args[4] = PrimitiveToArgument(InIOp2);
                 args[5] = PrimitiveToArgument(InSFld2);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
@@ -3174,7 +3174,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 args[3] = PrimitiveToArgument(InSFld1);
                 args[4] = PrimitiveToArgument(InIOp2);
                 args[5] = PrimitiveToArgument(InSFld2);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((Me.IsAnchored == false))
                 {
                     Me.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));

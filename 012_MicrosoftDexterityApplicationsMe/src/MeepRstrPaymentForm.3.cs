@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 add
                 {
                     // The only difference between the two events is the attach type passed here.
-                    this.AddEventHandler((Delegate)value, AttachType.Prefix);
+                    this.AddEventHandler((Delegate)value, AttachType.Before);
                 }
                 remove
                 {
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Postfix);
+                    this.AddEventHandler((Delegate)value, AttachType.After);
                 }
                 remove
                 {
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     // Looked up by name on every access. A renamed form or function in the
                     // dictionary fails here at call time, not at build time.
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["ListPaymentMethodSelector"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["ListPaymentMethodSelector"];
                 }
             }
 
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Prefix);
+                    this.AddEventHandler((Delegate)value, AttachType.Before);
                 }
                 remove
                 {
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Postfix);
+                    this.AddEventHandler((Delegate)value, AttachType.After);
                 }
                 remove
                 {
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentAmountFrom"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentAmountFrom"];
                 }
             }
 
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Prefix);
+                    this.AddEventHandler((Delegate)value, AttachType.Before);
                 }
                 remove
                 {
@@ -533,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Postfix);
+                    this.AddEventHandler((Delegate)value, AttachType.After);
                 }
                 remove
                 {
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentAmountTo"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentAmountTo"];
                 }
             }
 
@@ -703,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Prefix);
+                    this.AddEventHandler((Delegate)value, AttachType.Before);
                 }
                 remove
                 {
@@ -715,7 +715,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Postfix);
+                    this.AddEventHandler((Delegate)value, AttachType.After);
                 }
                 remove
                 {
@@ -731,7 +731,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentDateFrom"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentDateFrom"];
                 }
             }
 
@@ -889,7 +889,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Prefix);
+                    this.AddEventHandler((Delegate)value, AttachType.Before);
                 }
                 remove
                 {
@@ -901,7 +901,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler((Delegate)value, AttachType.Postfix);
+                    this.AddEventHandler((Delegate)value, AttachType.After);
                 }
                 remove
                 {
@@ -917,7 +917,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentDateTo"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["PaymentDateTo"];
                 }
             }
 

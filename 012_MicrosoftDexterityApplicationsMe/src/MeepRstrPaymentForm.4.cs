@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
     /// <summary>
     /// Represents a form within a dictionary
     /// </summary>
-    [OriginalName(@"MEEP_Rstr_Payment")]
     public partial class MeepRstrPaymentForm : FormProxy, System.IDisposable {
     }
 }

@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // The composite is passed as an argument so the script can change it in place.
                 // Those changes are copied back below.
                 args[1] = Me.ToArgument();
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored composite is already bound to the live form values, so only an
                 // unanchored copy needs refreshing from the script's output.
                 if(!Me.IsAnchored)
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // A null InCFrom is passed through as an omitted optional parameter rather than as
                 // a value.
                 args[2] = base.PrimitiveToArgument(InCFrom);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only an unanchored composite is refreshed from the script's output, because an
                 // anchored one already reflects live form values.
                 if(!Me.IsAnchored)
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[0] = base.PrimitiveToArgument(RCTo);
                 args[1] = Me.ToArgument();
                 args[2] = base.PrimitiveToArgument(InCTo);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Anchored composites track the live form, so only unanchored ones copy back the
                 // script's changes.
                 if(!Me.IsAnchored)
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[1] = Me.ToArgument();
                 // A null InDFrom marks the optional date as not supplied.
                 args[2] = base.PrimitiveToArgument(InDFrom);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only an unanchored composite is refreshed, since an anchored one is bound to
                 // live form values.
                 if(!Me.IsAnchored)
@@ -1024,7 +1024,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[1] = Me.ToArgument();
                 // A null InDTo is passed as an omitted optional parameter.
                 args[2] = base.PrimitiveToArgument(InDTo);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Refreshes the composite from the script's output only when it is not anchored to
                 // live data.
                 if(!Me.IsAnchored)

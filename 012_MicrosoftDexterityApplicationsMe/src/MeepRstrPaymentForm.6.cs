@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             add
             {
                 // Handlers added here run before the dictionary's own function body.
-                base.AddEventHandler(value, AttachType.OriginalBefore);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 // Handlers added here run after the dictionary's own function body, when the
                 // result can still be changed.
-                base.AddEventHandler(value, AttachType.OriginalAfter);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     // The script is looked up by form and function name on every access, so
                     // renaming either in the dictionary breaks this wrapper at run time, not at
                     // compile time.
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardModelSelector"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardModelSelector"];
                 }
                 
             }
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalBefore);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalAfter);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     // Bound by name to the dictionary function; a mismatch surfaces only when the
                     // script is first used.
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatus"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatus"];
                 }
                 
             }
@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalBefore);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalAfter);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     // Looked up by name each time it is used; the names must match the dictionary
                     // exactly.
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatusSelector"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardRemoteStatusSelector"];
                 }
                 
             }
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalBefore);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -703,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalAfter);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     // A rename of the form or function in the dictionary breaks this lookup at run
                     // time.
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardStatus"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardStatus"];
                 }
                 
             }
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalBefore);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -889,7 +889,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
             add
             {
-                base.AddEventHandler(value, AttachType.OriginalAfter);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -907,7 +907,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 get 
                 {
                     // The selector function is resolved by name on each use.
-                    return this.root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardStatusSelector"];
+                    return root.Dictionary.Forms["MEEP_Rstr_Payment"].Functions["VcardStatusSelector"];
                 }
                 
             }

@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 // later changes.
                 if (!IsAnchored)
                     return new FieldReadWrite<Int16>(_CompositeStruct.MeSelectionStates,
-new ValueSynchronizer<Int16>(synchronize_MeSelectionStates));
+new ValueSynchronizer<Int16>(synchronize_MeSelectionStates, null));
                 // When anchored, the live dictionary field is looked up by its dictionary name and
                 // cast. That name must match the component name in the dictionary exactly.
                 return (FieldReadWrite<Int16>)_CompositeField.Value["ME_SelectionStates"];
@@ -351,7 +351,7 @@ new ValueSynchronizer<Int16>(synchronize_MeSelectionStates));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<Int16>(_CompositeStruct.MeepBatchSourceOp1,
-new ValueSynchronizer<Int16>(synchronize_MeepBatchSourceOp1));
+new ValueSynchronizer<Int16>(synchronize_MeepBatchSourceOp1, null));
                 return (FieldReadWrite<Int16>)_CompositeField.Value["MEEP_BatchSourceOp1"];
             }
         }
@@ -365,7 +365,7 @@ new ValueSynchronizer<Int16>(synchronize_MeepBatchSourceOp1));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<string>(_CompositeStruct.MeepBatchSource1,
-new ValueSynchronizer<string>(synchronize_MeepBatchSource1));
+new ValueSynchronizer<string>(synchronize_MeepBatchSource1, null));
                 return (FieldReadWrite<string>)_CompositeField.Value["MEEP_BatchSource1"];
             }
         }
@@ -379,7 +379,7 @@ new ValueSynchronizer<string>(synchronize_MeepBatchSource1));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<Int16>(_CompositeStruct.MeepBatchSourceOp2,
-new ValueSynchronizer<Int16>(synchronize_MeepBatchSourceOp2));
+new ValueSynchronizer<Int16>(synchronize_MeepBatchSourceOp2, null));
                 return (FieldReadWrite<Int16>)_CompositeField.Value["MEEP_BatchSourceOp2"];
             }
         }
@@ -393,7 +393,7 @@ new ValueSynchronizer<Int16>(synchronize_MeepBatchSourceOp2));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<string>(_CompositeStruct.MeepBatchSource2,
-new ValueSynchronizer<string>(synchronize_MeepBatchSource2));
+new ValueSynchronizer<string>(synchronize_MeepBatchSource2, null));
                 return (FieldReadWrite<string>)_CompositeField.Value["MEEP_BatchSource2"];
             }
         }
@@ -407,7 +407,7 @@ new ValueSynchronizer<string>(synchronize_MeepBatchSource2));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<Int32>(_CompositeStruct.MeepPaymentProcessTypeSlctr,
-new ValueSynchronizer<Int32>(synchronize_MeepPaymentProcessTypeSlctr));
+new ValueSynchronizer<Int32>(synchronize_MeepPaymentProcessTypeSlctr, null));
                 return (FieldReadWrite<Int32>)_CompositeField.Value["MEEP_PaymentProcessType_Slctr"];
             }
         }
@@ -421,7 +421,7 @@ new ValueSynchronizer<Int32>(synchronize_MeepPaymentProcessTypeSlctr));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<Int16>(_CompositeStruct.MeepPaymentNumberOp1,
-new ValueSynchronizer<Int16>(synchronize_MeepPaymentNumberOp1));
+new ValueSynchronizer<Int16>(synchronize_MeepPaymentNumberOp1, null));
                 return (FieldReadWrite<Int16>)_CompositeField.Value["MEEP_PaymentNumberOp1"];
             }
         }
@@ -435,7 +435,7 @@ new ValueSynchronizer<Int16>(synchronize_MeepPaymentNumberOp1));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<string>(_CompositeStruct.MeepPaymentNumber1,
-new ValueSynchronizer<string>(synchronize_MeepPaymentNumber1));
+new ValueSynchronizer<string>(synchronize_MeepPaymentNumber1, null));
                 return (FieldReadWrite<string>)_CompositeField.Value["MEEP_PaymentNumber1"];
             }
         }
@@ -449,7 +449,7 @@ new ValueSynchronizer<string>(synchronize_MeepPaymentNumber1));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<Int16>(_CompositeStruct.MeepPaymentNumberOp2,
-new ValueSynchronizer<Int16>(synchronize_MeepPaymentNumberOp2));
+new ValueSynchronizer<Int16>(synchronize_MeepPaymentNumberOp2, null));
                 return (FieldReadWrite<Int16>)_CompositeField.Value["MEEP_PaymentNumberOp2"];
             }
         }
@@ -463,7 +463,7 @@ new ValueSynchronizer<Int16>(synchronize_MeepPaymentNumberOp2));
             {
                 if (!IsAnchored)
                     return new FieldReadWrite<string>(_CompositeStruct.MeepPaymentNumber2,
-new ValueSynchronizer<string>(synchronize_MeepPaymentNumber2));
+new ValueSynchronizer<string>(synchronize_MeepPaymentNumber2, null));
                 return (FieldReadWrite<string>)_CompositeField.Value["MEEP_PaymentNumber2"];
             }
         }

@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // anchored field is left as it is.
                 if (false == _RBYes.IsAnchored)
                 {
-                    _RBYes.Value = args[0].Value;
+                    _RBYes.Value = (bool)args[0].Value;
                 }
 
                 // The Field<bool> is returned as a plain bool, so the caller gets a copy of the
@@ -535,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // Only an unanchored field takes the value the script wrote into args[0].
                 if (false == _RSName.IsAnchored)
                 {
-                    _RSName.Value = args[0].Value;
+                    _RSName.Value = (string)args[0].Value;
                 }
 
                 return _RSName;
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // The result is copied from args[0] only when the field is not anchored.
                 if (false == _RICompanyStatus.IsAnchored)
                 {
-                    _RICompanyStatus.Value = args[0].Value;
+                    _RICompanyStatus.Value = (short)args[0].Value;
                 }
 
                 return _RICompanyStatus;

@@ -183,9 +183,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    // Handlers added through this event are attached with AttachType.Body, while
+                    // Handlers added through this event are attached with AttachType.Before, while
                     // InvokeAfterOriginal uses AttachType.After.
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -775,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -932,7 +932,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1087,7 +1087,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1242,7 +1242,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1396,7 +1396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1549,7 +1549,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1702,7 +1702,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1856,7 +1856,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2009,7 +2009,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2149,7 +2149,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Body);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {

@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             args[1] = Table.ToArgument(PmPaymentWork);
             args[2] = Table.ToArgument(PmVendorMstr);
             args[3] = Table.ToArgument(McPmTransactions);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
     }

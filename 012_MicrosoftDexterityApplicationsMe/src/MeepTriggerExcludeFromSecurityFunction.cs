@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 // Looked up in Functions, not Procedures, so the name must match a function in the
                 // dictionary.
-                return this.root.Dictionary.Functions["MEEP_Trigger_ExcludeFromSecurity"];
+                return root.Dictionary.Functions["MEEP_Trigger_ExcludeFromSecurity"];
             }
         }
         

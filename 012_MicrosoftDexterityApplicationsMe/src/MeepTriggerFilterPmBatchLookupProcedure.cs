@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             // The argument array is empty because the procedure has no parameters. Its length must
             // match the script's parameter list.
             Dexterity.Bridge.Argument[] args = new Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
     }

@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             // The flag goes in by value inside the argument, so it has to be copied back
             // explicitly after the call.
             args[2] = PrimitiveToArgument(IoBatchMustBeSorted);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The copy-back is skipped when the field is anchored. An anchored field is bound to a
             // dictionary field rather than a local value.
             if (!IoBatchMustBeSorted.IsAnchored) IoBatchMustBeSorted.Value = (Boolean)args[2].Value;

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             // one slot for Phase.
             Dexterity.Bridge.Argument[] args = new Dexterity.Bridge.Argument[1];
             args[0] = PrimitiveToArgument(Phase);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
     }

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             // The array has zero length because the procedure declares no parameters.
             Dexterity.Bridge.Argument[] args = new Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
     }

@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             args[0] = PrimitiveToArgument(NStatus);
             args[1] = PrimitiveToArgument(SVendor);
             args[2] = PrimitiveToArgument(NApply);
-            args[3] = PmTransactionOpenTable.ToArgument(PmTransactionOpen);
+            args[3] = Table.ToArgument(PmTransactionOpen);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is already bound to the argument and has been updated in place.
             // Only an unbound one needs the value copied back from slot 0.

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 // The name is looked up on every access, so it must match the procedure name in
                 // the dictionary exactly.
-                return this.root.Dictionary.Procedures["MEEP_Trigger_PMVendorAddress_SaveRecord"];
+                return root.Dictionary.Procedures["MEEP_Trigger_PMVendorAddress_SaveRecord"];
             }
         }
         

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 // The name is looked up on every access, so it must match the procedure name in
                 // the dictionary exactly.
-                return this.root.Dictionary.Procedures["MEEP_Trigger_PMVendorMaintenance_SaveFunction_Delayed"];
+                return root.Dictionary.Procedures["MEEP_Trigger_PMVendorMaintenance_SaveFunction_Delayed"];
             }
         }
         

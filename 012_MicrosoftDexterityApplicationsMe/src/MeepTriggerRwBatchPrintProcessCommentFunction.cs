@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, AttachType.InvokeBefore);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, AttachType.InvokeAfter);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);

@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             args[0] = PrimitiveToArgument(RBYes);
             // The table is passed by reference, so the script works on the caller's table
             // instance.
-            args[1] = PmKeyMstrTable.ToArgument(PmKeyMstr);
+            args[1] = Table.ToArgument(PmKeyMstr);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // Only a field that is not anchored needs its value copied back from slot 0.
             if (!RBYes.IsAnchored)

@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             // The table is passed by reference through Table.ToArgument. A single slot matches the
             // procedure's single parameter.
             args[0] = Table.ToArgument(PmTransactionOpen);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
     }

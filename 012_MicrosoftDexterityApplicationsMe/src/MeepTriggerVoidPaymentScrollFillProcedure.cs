@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         {
             // An empty array matches the procedure's empty parameter list.
             Dexterity.Bridge.Argument[] args = new Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
     }

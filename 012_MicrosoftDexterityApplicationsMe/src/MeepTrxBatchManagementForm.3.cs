@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 actualArgs[6] = PrimitiveToArgument(Message);
                 actualArgs[7] = PrimitiveToArgument(ForceReprocess);
                 actualArgs[8] = PrimitiveToArgument(BatchSource);
-                WrappedScript.Invoke(actualArgs, InvokeOptions.NoOptions);
+                WrappedScript.Invoke(actualArgs, InvokeOptions.None);
                 // Arguments are copied back only after the script returns, and only into fields
                 // that are not anchored; an anchored field keeps its own binding and is left
                 // untouched here.
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 // stays in slot 2.
                 actualArgs[1] = PrimitiveToArgument(BatchSource);
                 actualArgs[2] = PrimitiveToArgument(BatchNumber);
-                WrappedScript.Invoke(actualArgs, InvokeOptions.NoOptions);
+                WrappedScript.Invoke(actualArgs, InvokeOptions.None);
                 // The result field is created unanchored in this method, so this copy from slot 0
                 // always runs.
                 if ((result.IsAnchored == false)) {
@@ -540,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 actualArgs[1] = PrimitiveToArgument(BatchSource);
                 actualArgs[2] = PrimitiveToArgument(BatchNumber);
                 actualArgs[3] = PrimitiveToArgument(ConfirmNotExists);
-                WrappedScript.Invoke(actualArgs, InvokeOptions.NoOptions);
+                WrappedScript.Invoke(actualArgs, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(actualArgs[0].Value));
                 }
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 actualArgs[1] = PrimitiveToArgument(PaymentNumber);
                 actualArgs[2] = PrimitiveToArgument(BatchSource);
                 actualArgs[3] = PrimitiveToArgument(ToBatchNumber);
-                WrappedScript.Invoke(actualArgs, InvokeOptions.NoOptions);
+                WrappedScript.Invoke(actualArgs, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(actualArgs[0].Value));
                 }

@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[0] = base.PrimitiveToArgument<short>(Count);
                 args[1] = base.PrimitiveToArgument<string>(BatchNumber);
                 args[2] = base.PrimitiveToArgument<bool>(MeepPaymentsOnly);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to a live Dexterity field and skips this copy. Only a
                 // free-standing field like this local one needs its value read back from slot 0
                 // after the call.
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     // BeforeOriginal handlers run before the Dynamics GP script, and AfterOriginal
                     // ones run after it. Removal below takes no attach type, so the same handler
                     // is removed whichever way it was attached.
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[1] = base.PrimitiveToArgument<string>(DatabaseName);
                 args[2] = base.PrimitiveToArgument<string>(BatchNumber);
                 args[3] = base.PrimitiveToArgument<short>(FileStatus);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The returned record id is read back only for an unanchored field. The local
                 // field starts at 0, which is what the caller gets if the script sets nothing.
                 if ((!PmtFileRcdId.IsAnchored))
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[0] = base.PrimitiveToArgument<decimal>(CurrentTransactionAmount);
                 args[1] = base.PrimitiveToArgument<string>(BatchNumber);
                 args[2] = base.PrimitiveToArgument<bool>(MeepPaymentsOnly);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only an unanchored field is refreshed from slot 0. The cast then assumes the
                 // script left a decimal there.
                 if ((!CurrentTransactionAmount.IsAnchored))
@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -587,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Microsoft.Dexterity.Bridge.Field<bool> Exists = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = base.PrimitiveToArgument<bool>(Exists);
                 args[1] = base.PrimitiveToArgument<string>(BatchNumber);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((!Exists.IsAnchored))
                 {
                     Exists.Value = ((bool)(args[0].Value));
@@ -760,7 +760,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -852,7 +852,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[0] = base.PrimitiveToArgument<bool>(Probably);
                 args[1] = base.PrimitiveToArgument<string>(CurrentBatchNumber);
                 args[2] = base.PrimitiveToArgument<string>(OriginalBatchNumber);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The out value is copied back before the result. Each copy reads its own slot, so
                 // the order does not change either value.
                 if ((!OriginalBatchNumber.IsAnchored))
@@ -929,7 +929,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -941,7 +941,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1030,7 +1030,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 args[3] = base.PrimitiveToArgument<System.DateTime>(PaymentDate);
                 args[4] = base.PrimitiveToArgument<string>(NextCheckNumber);
                 args[5] = base.PrimitiveToArgument<string>(Message);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Message and NextCheckNumber are both read back even when Success is false. The
                 // caller should check Message when the result is false.
                 if ((!Message.IsAnchored))

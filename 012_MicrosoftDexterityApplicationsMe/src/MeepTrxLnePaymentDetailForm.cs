@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[0] = PrimitiveToArgument(InLNextId);
 				// The script runs with autocommit off. Any commit is left to the caller or to the
 				// script itself.
-				this.WrappedScript.Invoke(args, InvokeOptions.AutocommitOff);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[0] = PrimitiveToArgument(RBYes);
 				args[1] = PrimitiveToArgument(InLPmtRcdId);
 				args[2] = PrimitiveToArgument(InLPmtDtlRcdId);
-				this.WrappedScript.Invoke(args, InvokeOptions.AutocommitOff);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				// The value is copied back only when the field is not anchored. An anchored field
 				// already reflects the script's write.
 				if (!RBYes.IsAnchored)
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				args[0] = PrimitiveToArgument(RSName);
 				args[1] = PrimitiveToArgument(InIDocumentType);
 				// Same autocommit setting as the other wrappers on this form.
-				this.WrappedScript.Invoke(args, InvokeOptions.AutocommitOff);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RSName.IsAnchored)
 				{
 					// This cast expects the script to leave a string or null in the return slot.
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				
 				args[0] = PrimitiveToArgument(RIApplyToDocumentType);
 				args[1] = PrimitiveToArgument(InSApplyToDocumentType);
-				this.WrappedScript.Invoke(args, InvokeOptions.AutocommitOff);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RIApplyToDocumentType.IsAnchored)
 				{
 					// Copied back only for an unanchored field. The cast requires the boxed value
@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				
 				args[0] = PrimitiveToArgument(RIDocumentType);
 				args[1] = PrimitiveToArgument(InSDocumentType);
-				this.WrappedScript.Invoke(args, InvokeOptions.AutocommitOff);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RIDocumentType.IsAnchored)
 				{
 					// Unboxing expects exactly a short in the return slot.

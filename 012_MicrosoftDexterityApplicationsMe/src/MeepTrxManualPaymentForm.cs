@@ -173,13 +173,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// Handlers attached here run before the form's own function and may change the inout
 			/// arguments or the result.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 			#endregion
 			#region InvokeAfterOriginal event
 			/// <summary>
 			/// Handlers attached here run after the form's function and see the values it produced.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 			#endregion
 			/// <summary>
 			/// Overload taking Field wrappers. The two ref parameters, PaymentNumber and

@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					_RemoteBatchId = ((int)(System.Convert.ChangeType(args[4].Value, typeof(int))));
 					// Handlers get a copy made by Clone on the shared temp-table instance, not the
 					// caller's own object.
-					_MeepPaymentFileTemp = MeepPaymentFileTempTable._Instance.Clone(args[5].Value);
+					_MeepPaymentFileTemp = MeepPaymentFileTempTable._Instance.Clone((TableReferenceValue)args[5].Value);
 				}
 
 				/// <summary>
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					_UserId = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
 					// As in GetFilesOwnedByUser, the handler sees a table cloned through the
 					// shared instance.
-					_MeepPaymentFileTemp = MeepPaymentFileTempTable._Instance.Clone(args[1].Value);
+					_MeepPaymentFileTemp = MeepPaymentFileTempTable._Instance.Clone((TableReferenceValue)args[1].Value);
 				}
 
 				/// <summary>

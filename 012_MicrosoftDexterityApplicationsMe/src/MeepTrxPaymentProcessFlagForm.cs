@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             if (!(this.Disposed_)) {
                 // This indexes the collection by the form's dictionary name. The name must match
                 // the OriginalName on the class and the lookups in the nested wrappers.
-                RootView.Dictionary.Forms.Remove(RootView.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// Instance, so there is one proxy per process until Dispose.
         /// </summary>
         protected MeepTrxPaymentProcessFlagForm() : 
-                base(RootView.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"]) {
+                base(root.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"]) {
         }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return RootView.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"].Procedures["ClearUserLog"];
+                    return root.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"].Procedures["ClearUserLog"];
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return RootView.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"].Procedures["ShowProcessFlagReport"];
+                    return root.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"].Procedures["ShowProcessFlagReport"];
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return RootView.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"].Functions["Exists"];
+                    return root.Dictionary.Forms["MEEP_Trx_PaymentProcessFlag"].Functions["Exists"];
                 }
             }
             

@@ -186,9 +186,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 Field<bool> RBYes = false; args[0] = PrimitiveToArgument<bool>(RBYes);
                 args[1] = PrimitiveToArgument<string>(InSBatchSource);
                 args[2] = PrimitiveToArgument<string>(InSPaymentNumber);
-                // InvokeOptions.Original runs the script's own body, so Before and After handlers
+                // InvokeOptions.None runs the script's own body, so Before and After handlers
                 // attached through this wrapper fire around it rather than replacing it.
-                WrappedScript.Invoke(args, InvokeOptions.Original);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is bound to a live window or table field and is written by the
                 // script itself, so only an unanchored local field is copied back from the
                 // argument slot.
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // receives null rather than an empty string.
                 Field<string> RSName = (string)null; args[0] = PrimitiveToArgument<string>(RSName);
                 args[1] = PrimitiveToArgument<short>(InIPaymentProcessType);
-                WrappedScript.Invoke(args, InvokeOptions.Original);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The value is copied back only when the field is not anchored to a form field,
                 // which would be written directly by the script.
                 if (!RSName.IsAnchored) RSName.Value = (string)args[0].Value;
@@ -496,7 +496,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // return slot.
                 Field<short> RIPaymentProcessType = (short)0; args[0] = PrimitiveToArgument<short>(RIPaymentProcessType);
                 args[1] = PrimitiveToArgument<string>(InSPaymentProcessType);
-                WrappedScript.Invoke(args, InvokeOptions.Original);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The cast to short assumes the script returns an integer the size of a short; any
                 // other boxed type throws InvalidCastException here.
                 if (!RIPaymentProcessType.IsAnchored) RIPaymentProcessType.Value = (short)args[0].Value;

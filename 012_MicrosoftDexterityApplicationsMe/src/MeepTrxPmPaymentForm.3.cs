@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				// Removes the form's registration from the dictionary. Wrappers that look it up
 				// afterward depend on it being registered again.
-				Dictionary.Forms.Remove(Dictionary.Forms["MEEP_Trx_PM_Payment"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEEP_Trx_PM_Payment"]);
 				Disposed_ = true;
 				// Clearing the singleton means the next Instance access builds a new proxy, which
 				// re-registers the form through the base constructor.
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 		/// The lookup by name happens at construction time, so the form must be resolvable in
 		/// Dictionary.Forms when Instance is first read.
 		/// </summary>
-		protected MeepTrxPmPaymentForm(): base(Dictionary.Forms["MEEP_Trx_PM_Payment"]) { }
+		protected MeepTrxPmPaymentForm(): base(root.Dictionary.Forms["MEEP_Trx_PM_Payment"]) { }
 		
 		/// <summary>
 		/// Like the wrappers, this is lazy and unlocked. Concurrent first access could create two

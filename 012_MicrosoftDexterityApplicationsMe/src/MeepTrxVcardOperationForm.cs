@@ -6,7 +6,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 	 [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MEEP_Trx_VcardOperation")]
 	public class MeepTrxVcardOperationForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
 		protected MeepTrxVcardOperationForm() : 
-				base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms))["MEEP_Trx_VcardOperation"]) {
+				base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Trx_VcardOperation"]) {
 		}
 		
 		private static MeepTrxVcardOperationForm instance;
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			if (Disposed_)
 				return;
 
-			((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms)).Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms))["MEEP_Trx_VcardOperation"]);
+			((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms)).Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Trx_VcardOperation"]);
 			Disposed_ = true;
 			// Clearing the static field lets the next access to Instance build a fresh proxy
 			// instead of returning the disposed one.
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms))["MEEP_Trx_VcardOperation"].Procedures))["Reset_Numbering"];
+					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Trx_VcardOperation"].Procedures))["Reset_Numbering"];
 				}
 			}
 			
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary.root.Dictionary.Forms))["MEEP_Trx_VcardOperation"].Functions))["Exists"];
+					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["MEEP_Trx_VcardOperation"].Functions))["Exists"];
 				}
 			}
 			

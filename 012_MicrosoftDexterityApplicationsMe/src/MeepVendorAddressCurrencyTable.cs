@@ -40,10 +40,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 // table, otherwise that form's copy.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["MEEP_Vendor_Address_Currency"];
+                        this.wrappedTable = root.Dictionary.Tables["MEEP_Vendor_Address_Currency"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["MEEP_Vendor_Address_Currency"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEEP_Vendor_Address_Currency"];
                     }
                 }
                 return this.wrappedTable;

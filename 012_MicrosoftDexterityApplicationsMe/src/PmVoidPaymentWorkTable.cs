@@ -71,12 +71,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                     if ((this.formName == null)) {
                         // Looked up by its dictionary name; a rename in the dictionary breaks this
                         // only at run time, not at compile time.
-                        this.wrappedTable = Dictionary.Tables["PM_Void_Payment_WORK"];
+                        this.wrappedTable = root.Dictionary.Tables["PM_Void_Payment_WORK"];
                     }
                     else {
                         // The form name must exist in this dictionary, and the form must hold a
                         // table named PM_Void_Payment_WORK, or the lookup fails at run time.
-                        this.wrappedTable = Dictionary.Forms[this.formName].Tables["PM_Void_Payment_WORK"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["PM_Void_Payment_WORK"];
                     }
                 }
                 return this.wrappedTable;

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Form)(Dictionary.Forms["MEEP_Trx_PM_Payment"])).Procedures["RemoveFromCashManagement"];
+					return root.Dictionary.Forms["MEEP_Trx_PM_Payment"].Procedures["RemoveFromCashManagement"];
 				}
 			}
 			

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 			{
 				get
 				{
-					return ((Form)(Dictionary.Forms["MEEP_Trx_PM_Payment"])).Functions["SwitchPaymentSupportInfo"];
+					return root.Dictionary.Forms["MEEP_Trx_PM_Payment"].Functions["SwitchPaymentSupportInfo"];
 				}
 			}
 			

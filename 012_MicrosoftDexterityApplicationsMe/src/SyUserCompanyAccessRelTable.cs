@@ -38,10 +38,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_User_Company_Access_REL"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_User_Company_Access_REL"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_User_Company_Access_REL"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_User_Company_Access_REL"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using d = Microsoft.Dexterity.Bridge.SimpleTypes;
 namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 {
     [OriginalName("WDC_Return")]

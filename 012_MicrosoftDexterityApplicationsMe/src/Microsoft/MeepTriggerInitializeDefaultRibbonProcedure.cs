@@ -3,7 +3,7 @@
 namespace Microsoft {
     namespace Dexterity {
         namespace Applications {
-            namespace TalveNoDictionary {
+            namespace MekormaEnhancedEPaymentsDictionary {
                 using System;
                 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
                 
@@ -143,7 +143,7 @@ namespace Microsoft {
                         ((Microsoft.Dexterity.Bridge.Argument[])(args))[12] = base.PrimitiveToArgument<System.Int16>(ClFormMenu);
                         // Runs the procedure synchronously; the copy-back below reads the values
                         // it left in args after it returns.
-                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                         // Anchored fields are not written back; only unanchored fields receive the
                         // procedure's output. The copy-back goes from index 12 down to 3, the
                         // reverse of the fill order, and each slot maps only to its own field.

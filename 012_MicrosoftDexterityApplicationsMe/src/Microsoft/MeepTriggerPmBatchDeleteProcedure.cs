@@ -3,7 +3,7 @@
 namespace Microsoft {
     namespace Dexterity {
         namespace Applications {
-            namespace TalveNoDictionary {
+            namespace MekormaEnhancedEPaymentsDictionary {
                 using System;
                 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
                 
@@ -110,7 +110,7 @@ namespace Microsoft {
                         // Empty array because the procedure declares no parameters; adding entries
                         // would not match its signature.
                         Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     }
                     
                     /// <summary>

@@ -3,7 +3,7 @@
 namespace Microsoft {
     namespace Dexterity {
         namespace Applications {
-            namespace TalveNoDictionary {
+            namespace MekormaEnhancedEPaymentsDictionary {
                 using System;
                 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
                 
@@ -107,7 +107,7 @@ namespace Microsoft {
                     public void Invoke() {
                         // No arguments, because the procedure declares none.
                         Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     }
                     
                     /// <summary>

@@ -3,7 +3,7 @@
 namespace Microsoft {
     namespace Dexterity {
         namespace Applications {
-            namespace TalveNoDictionary {
+            namespace MekormaEnhancedEPaymentsDictionary {
                 using System;
                 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
                 
@@ -108,7 +108,7 @@ namespace Microsoft {
                     public void Invoke() {
                         // Empty argument array, matching the procedure's parameter list.
                         Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     }
                     
                     /// <summary>

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications
             [OriginalName(@"OK Button")]
             public PushButton OkButton
             {
-                get { return (PushButton)(Base.Fields[@"OK Button"]); }
+                get { return (PushButton)(root.Dictionary.Forms[@"MBPB_Message"].Windows[@"Main"].Fields[@"OK Button"]); }
             }
             /// <summary>
             /// Text Field '(L) Txt_Message'.
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications
             [OriginalName(@"(L) Txt_Message")]
             public FieldWithEvents<String> LocalTxtMessage
             {
-                get { return (FieldWithEvents<String>)Base.Fields[@"(L) Txt_Message"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms[@"MBPB_Message"].Windows[@"Main"].Fields[@"(L) Txt_Message"]; }
             }
             /// <summary>
             /// Text Field '(L) MessageTitle'.
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications
             [OriginalName(@"(L) MessageTitle")]
             public FieldWithEvents<String> LocalMessageTitle
             {
-                get { return (FieldWithEvents<String>)Base.Fields[@"(L) MessageTitle"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms[@"MBPB_Message"].Windows[@"Main"].Fields[@"(L) MessageTitle"]; }
             }
             /// <summary>
             /// Single Select List '(L) VS_Icon'.
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications
             [OriginalName(@"(L) VS_Icon")]
             public SingleSelectList<short> LocalVsIcon
             {
-                get { return (SingleSelectList<short>)Base.Fields[@"(L) VS_Icon"]; }
+                get { return (SingleSelectList<short>)root.Dictionary.Forms[@"MBPB_Message"].Windows[@"Main"].Fields[@"(L) VS_Icon"]; }
             }
         }
 
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications
                 args[0] = base.PrimitiveToArgument(InTitle);
                 args[1] = base.PrimitiveToArgument(InMessageText);
                 args[2] = base.PrimitiveToArgument(OiIcon);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications
                 args[0] = base.PrimitiveToArgument(InTitle);
                 args[1] = base.PrimitiveToArgument(InMessageText);
                 args[2] = base.PrimitiveToArgument(OiIcon);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>

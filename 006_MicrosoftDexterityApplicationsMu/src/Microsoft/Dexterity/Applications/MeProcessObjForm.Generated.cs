@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 protected override Script WrappedScript {
                     get {
-                        return (((Script)(this.root.Dictionary.Forms["meProcessObj"].Procedures["VerifyRequired"])));
+                        return (((Script)(root.Dictionary.Forms["meProcessObj"].Procedures["VerifyRequired"])));
                     }
                 }
                 [global::System.CLSCompliant(false)]
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications {
                     // marked batches, continue flag). Reordering the three PrimitiveToArgument
                     // calls would swap values between parameters, and the casts below would then
                     // fail or read the wrong slot.
-                    this.WrappedScript.Invoke(invokeList, InvokeOptions.InvokeOnly);
+                    this.WrappedScript.Invoke(invokeList, InvokeOptions.None);
                     // Write-back checks IsAnchored first, so an anchored field keeps its value and
                     // does not take the value the procedure left in its slot.
                     if (!ContinueProcessing.IsAnchored) {
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications {
                 }
                 protected override Script WrappedScript {
                     get {
-                        return (((Script)(this.root.Dictionary.Forms["meProcessObj"].Procedures["_Process_Build_Pending_SQL"])));
+                        return (((Script)(root.Dictionary.Forms["meProcessObj"].Procedures["_Process_Build_Pending_SQL"])));
                     }
                 }
                 [global::System.CLSCompliant(false)]
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications {
                     // InvokeEventArgs.
                     invokeList[1] = Table.ToArgument(MppCompanyBatchesShadow);
                     invokeList[2] = this.PrimitiveToArgument(InMarkedToProcess);
-                    this.WrappedScript.Invoke(invokeList, InvokeOptions.InvokeOnly);
+                    this.WrappedScript.Invoke(invokeList, InvokeOptions.None);
                 }
             }
             public class SetMeepInterruptedStatusProcedure : ProcedureBase {
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications {
                 }
                 protected override Script WrappedScript {
                     get {
-                        return (((Script)(this.root.Dictionary.Forms["meProcessObj"].Procedures["SetMeepInterruptedStatus"])));
+                        return (((Script)(root.Dictionary.Forms["meProcessObj"].Procedures["SetMeepInterruptedStatus"])));
                     }
                 }
                 [global::System.CLSCompliant(false)]
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// </summary>
                 public void Invoke() {
                     Argument[] invokeList = new Argument[0];
-                    this.WrappedScript.Invoke(invokeList, InvokeOptions.InvokeOnly);
+                    this.WrappedScript.Invoke(invokeList, InvokeOptions.None);
                 }
             }
             public class ProcessActionMeepUpdateProcedure : ProcedureBase {
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications {
                 }
                 protected override Script WrappedScript {
                     get {
-                        return (((Script)(this.root.Dictionary.Forms["meProcessObj"].Procedures["_ProcessAction_MEEP_Update"])));
+                        return (((Script)(root.Dictionary.Forms["meProcessObj"].Procedures["_ProcessAction_MEEP_Update"])));
                     }
                 }
                 [global::System.CLSCompliant(false)]
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] invokeList = new Argument[2];
                     invokeList[0] = Table.ToArgument(MppCompanyBatchesShadow);
                     invokeList[1] = Table.ToArgument(MppCompanyBatches);
-                    this.WrappedScript.Invoke(invokeList, InvokeOptions.InvokeOnly);
+                    this.WrappedScript.Invoke(invokeList, InvokeOptions.None);
                 }
             }
             public class ProcessActionRequestBatchApprovalProcedure : ProcedureBase {
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications {
                 }
                 protected override Script WrappedScript {
                     get {
-                        return (((Script)(this.root.Dictionary.Forms["meProcessObj"].Procedures["_ProcessAction_RequestBatchApproval"])));
+                        return (((Script)(root.Dictionary.Forms["meProcessObj"].Procedures["_ProcessAction_RequestBatchApproval"])));
                     }
                 }
                 [global::System.CLSCompliant(false)]
@@ -555,7 +555,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] invokeList = new Argument[2];
                     invokeList[0] = Table.ToArgument(MppCompanyBatchesShadow);
                     invokeList[1] = Table.ToArgument(MppCompanyBatches);
-                    this.WrappedScript.Invoke(invokeList, InvokeOptions.InvokeOnly);
+                    this.WrappedScript.Invoke(invokeList, InvokeOptions.None);
                 }
             }
             public class ProcessRequestApprovalSqlProcedure : ProcedureBase {
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications {
                 }
                 protected override Script WrappedScript {
                     get {
-                        return (((Script)(this.root.Dictionary.Forms["meProcessObj"].Procedures["_Process_RequestApproval_SQL"])));
+                        return (((Script)(root.Dictionary.Forms["meProcessObj"].Procedures["_Process_RequestApproval_SQL"])));
                     }
                 }
                 [global::System.CLSCompliant(false)]
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications {
                     invokeList[0] = this.PrimitiveToArgument(InProcessId);
                     invokeList[1] = Table.ToArgument(MppCompanyBatchesShadow);
                     invokeList[2] = this.PrimitiveToArgument(InMarkedToProcess);
-                    this.WrappedScript.Invoke(invokeList, InvokeOptions.InvokeOnly);
+                    this.WrappedScript.Invoke(invokeList, InvokeOptions.None);
                 }
             }
             public partial class FormProcedures {

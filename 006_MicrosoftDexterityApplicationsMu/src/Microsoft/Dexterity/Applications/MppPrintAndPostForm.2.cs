@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
                         // Handlers added here run before the script body does.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove {
                         // Removal takes no attach type, so the same handler is removed whether it
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
                         // Handlers added here run after the script body has finished.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove {
                         this.RemoveEventHandler(((global::System.Delegate)(value)));
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
                         // Handlers added here run before the script body does.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove {
                         this.RemoveEventHandler(((global::System.Delegate)(value)));
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
                         // Handlers added here run after the script body has finished.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove {
                         this.RemoveEventHandler(((global::System.Delegate)(value)));
@@ -942,7 +942,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
                         // Handlers added here run before the script body does.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove {
                         this.RemoveEventHandler(((global::System.Delegate)(value)));
@@ -955,7 +955,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
                         // Handlers added here run after the script body has finished.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove {
                         this.RemoveEventHandler(((global::System.Delegate)(value)));
@@ -1103,7 +1103,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeBeforeOriginal {
                     add {
                         // Handlers added here run before the script body does.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
                     remove {
                         this.RemoveEventHandler(((global::System.Delegate)(value)));
@@ -1116,7 +1116,7 @@ namespace Microsoft.Dexterity.Applications {
                 public event InvokeEventHandler InvokeAfterOriginal {
                     add {
                         // Handlers added here run after the script body has finished.
-                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        this.AddEventHandler(((global::System.Delegate)(value)), global::Microsoft.Dexterity.Bridge.AttachType.After);
                     }
                     remove {
                         this.RemoveEventHandler(((global::System.Delegate)(value)));

@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
     
-    namespace TalveNoDictionary {
+    namespace MekormaEnhancedEPaymentsDictionary {
         
         /// <summary>
         /// Proxy for the host form that hands out record numbers. One shared instance exposes its

@@ -7,7 +7,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace TalveNoDictionary {
+	namespace MekormaEnhancedEPaymentsDictionary {
 		#region MeRstrPmTransactionOpenForm Class
 		[OriginalName("ME_Rstr_PmTransactionOpen")]
 		public class MeRstrPmTransactionOpenForm : FormProxy, IDisposable {

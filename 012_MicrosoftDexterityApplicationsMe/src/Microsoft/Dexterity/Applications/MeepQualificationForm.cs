@@ -5,7 +5,7 @@ using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications
 {
-    namespace TalveNoDictionary
+    namespace MekormaEnhancedEPaymentsDictionary
     {
         [OriginalName("MEEP_Qualification")]
         public class MeepQualificationForm : FormProxy, IDisposable
@@ -3439,5 +3439,5 @@ namespace Microsoft.Dexterity.Applications
                 }
             } // FormCommands
         } // MeepQualificationForm
-    } // TalveNoDictionary
+    } // MekormaEnhancedEPaymentsDictionary
 } // Microsoft.Dexterity.Applications

@@ -6,7 +6,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace TalveNoDictionary {
+    namespace MekormaEnhancedEPaymentsDictionary {
         
         /// <summary>
         /// Proxy for the form that restricts the virtual-card invoice detail report. It exposes the

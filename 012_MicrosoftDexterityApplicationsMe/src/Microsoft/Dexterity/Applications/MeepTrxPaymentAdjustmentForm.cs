@@ -12,7 +12,7 @@ using Microsoft.
 namespace Microsoft.Dexterity.Applications
 {
     
-    namespace TalveNoDictionary
+    namespace MekormaEnhancedEPaymentsDictionary
     {
         /// <summary>Provides access to members of the MEEP_Trx_PaymentAdjustment form</summary>
         [OriginalNameAttribute("MEEP_Trx_PaymentAdjustment")]
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications
                     // The parameter is marked optional. A caller that omits it passes the default
                     // of the FieldReadOnly<int> type, and that value is converted as given.
                     args[0] = PrimitiveToArgument(InLNextId);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 /// <summary>Provides data for the Invoke event that is fired for a Procedure</summary>
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<bool> RBYes = ((Field<bool>)(false));
                     args[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(RBYes)));
                     args[1] = PrimitiveToArgument(InLPmtAdjRcdId);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // An unanchored field is a plain local value, so the script's result has to be
                     // copied back from the argument. An anchored field is tied to a live window
                     // field, which the script has already updated in place.
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<string> RSName = ((Field<string>)(null));
                     args[0] = PrimitiveToArgument(((FieldReadOnly<string>)(RSName)));
                     args[1] = PrimitiveToArgument(InIAdjustmentType);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // Same copy-back rule as Exists: only an unanchored local needs the script's
                     // slot-0 value copied into it.
                     if ((((FieldReadOnly<string>)(RSName)).IsAnchored == false))
@@ -760,7 +760,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<string> RSName = ((Field<string>)(null));
                     args[0] = PrimitiveToArgument(((FieldReadOnly<string>)(RSName)));
                     args[1] = PrimitiveToArgument(InIDocumentType);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // Copy-back happens only for an unanchored field. An anchored one already
                     // holds the script's value.
                     if ((((FieldReadOnly<string>)(RSName)).IsAnchored == false))
@@ -914,7 +914,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<short> RIAdjustmentType = ((Field<short>)(0));
                     args[0] = PrimitiveToArgument(((FieldReadOnly<short>)(RIAdjustmentType)));
                     args[1] = PrimitiveToArgument(InSAdjustmentType);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // Same copy-back rule: the script's slot-0 value is copied only into an
                     // unanchored local.
                     if ((((FieldReadOnly<short>)(RIAdjustmentType)).IsAnchored == false))
@@ -1071,7 +1071,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<short> RIDocumentType = ((Field<short>)(0));
                     args[0] = PrimitiveToArgument(((FieldReadOnly<short>)(RIDocumentType)));
                     args[1] = PrimitiveToArgument(InSDocumentType);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // Copy-back applies only when the field is not anchored to a window field.
                     if ((((FieldReadOnly<short>)(RIDocumentType)).IsAnchored == false))
                     {

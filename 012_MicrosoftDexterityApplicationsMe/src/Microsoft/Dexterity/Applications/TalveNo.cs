@@ -7,13 +7,13 @@ using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 namespace Microsoft.Dexterity.Applications
 {
 	/// <summary>
-	/// This is the definition for the TalveNo application.
+	/// This is the definition for the MekormaEnhancedEPayments application.
 	/// It provides access to the application's tables, globals, procedures, functions and forms.
 	/// </summary>
-	public sealed partial class TalveNo
+	public sealed partial class MekormaEnhancedEPayments
 	{
 		/// <summary>
-		/// Tables group. Each property returns the static _Instance of a nested TalveNoDictionary
+		/// Tables group. Each property returns the static _Instance of a nested MekormaEnhancedEPaymentsDictionary
 		/// type whose name is the property name with Table appended. For example,
 		/// MeCompanySelectionTemp returns MeCompanySelectionTempTable._Instance. The OriginalName
 		/// attribute keeps the dictionary name next to the .NET name, and the two follow a fixed
@@ -25,596 +25,596 @@ namespace Microsoft.Dexterity.Applications
 		/// The list mixes names with ME and MEEP prefixes with names carrying other prefixes, such
 		/// as PM, SY, GL, CM and MC, and all of them are reached the same way.
 		/// </summary>
-		public class TalveNoTables {
+		public class MekormaEnhancedEPaymentsTables {
 			/// <summary>
 			/// The constructor is protected internal. Code in this assembly, or a class derived
-			/// from TalveNoTables anywhere, can create an instance; other code cannot. TalveNo
+			/// from MekormaEnhancedEPaymentsTables anywhere, can create an instance; other code cannot. MekormaEnhancedEPayments
 			/// creates exactly one instance, in its static tables field. The class has no fields,
 			/// so any other instance would behave identically.
 			/// </summary>
-			protected internal TalveNoTables() { }
+			protected internal MekormaEnhancedEPaymentsTables() { }
 
 			/// <summary>
 			/// ME_CompanySelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_CompanySelection_TEMP")]
-			public TalveNoDictionary.MeCompanySelectionTempTable MeCompanySelectionTemp { get { return TalveNoDictionary.MeCompanySelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCompanySelectionTempTable MeCompanySelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeCompanySelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// ME_RecordNumbering (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_RecordNumbering")]
-			public TalveNoDictionary.MeRecordNumberingTable MeRecordNumbering { get { return TalveNoDictionary.MeRecordNumberingTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeRecordNumberingTable MeRecordNumbering { get { return MekormaEnhancedEPaymentsDictionary.MeRecordNumberingTable._Instance; } }
 
 			/// <summary>
 			/// ME_TableVersion_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_TableVersion_MSTR")]
-			public TalveNoDictionary.MeTableVersionMstrTable MeTableVersionMstr { get { return TalveNoDictionary.MeTableVersionMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeTableVersionMstrTable MeTableVersionMstr { get { return MekormaEnhancedEPaymentsDictionary.MeTableVersionMstrTable._Instance; } }
 
 			/// <summary>
 			/// ME_UpgradeHistory (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_UpgradeHistory")]
-			public TalveNoDictionary.MeUpgradeHistoryTable MeUpgradeHistory { get { return TalveNoDictionary.MeUpgradeHistoryTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeUpgradeHistoryTable MeUpgradeHistory { get { return MekormaEnhancedEPaymentsDictionary.MeUpgradeHistoryTable._Instance; } }
 
 			/// <summary>
 			/// ME_UpgradeTableHistory (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_UpgradeTableHistory")]
-			public TalveNoDictionary.MeUpgradeTableHistoryTable MeUpgradeTableHistory { get { return TalveNoDictionary.MeUpgradeTableHistoryTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeUpgradeTableHistoryTable MeUpgradeTableHistory { get { return MekormaEnhancedEPaymentsDictionary.MeUpgradeTableHistoryTable._Instance; } }
 
 			/// <summary>
 			/// ME_UserPreferences_SETP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_UserPreferences_SETP")]
-			public TalveNoDictionary.MeUserPreferencesSetpTable MeUserPreferencesSetp { get { return TalveNoDictionary.MeUserPreferencesSetpTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeUserPreferencesSetpTable MeUserPreferencesSetp { get { return MekormaEnhancedEPaymentsDictionary.MeUserPreferencesSetpTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_CompanyStatus_SETP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_CompanyStatus_SETP")]
-			public TalveNoDictionary.MeepCompanyStatusSetpTable MeepCompanyStatusSetp { get { return TalveNoDictionary.MeepCompanyStatusSetpTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCompanyStatusSetpTable MeepCompanyStatusSetp { get { return MekormaEnhancedEPaymentsDictionary.MeepCompanyStatusSetpTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_CompanyStatusSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_CompanyStatusSelection_TEMP")]
-			public TalveNoDictionary.MeepCompanyStatusSelectionTempTable MeepCompanyStatusSelectionTemp { get { return TalveNoDictionary.MeepCompanyStatusSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCompanyStatusSelectionTempTable MeepCompanyStatusSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepCompanyStatusSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_ConfigCheckbook_SETP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_ConfigCheckbook_SETP")]
-			public TalveNoDictionary.MeepConfigCheckbookSetpTable MeepConfigCheckbookSetp { get { return TalveNoDictionary.MeepConfigCheckbookSetpTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepConfigCheckbookSetpTable MeepConfigCheckbookSetp { get { return MekormaEnhancedEPaymentsDictionary.MeepConfigCheckbookSetpTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_Configuration_SETP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Configuration_SETP")]
-			public TalveNoDictionary.MeepConfigurationSetpTable MeepConfigurationSetp { get { return TalveNoDictionary.MeepConfigurationSetpTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepConfigurationSetpTable MeepConfigurationSetp { get { return MekormaEnhancedEPaymentsDictionary.MeepConfigurationSetpTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_FileStatus (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_FileStatus")]
-			public TalveNoDictionary.MeepFileStatusTable MeepFileStatus { get { return TalveNoDictionary.MeepFileStatusTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepFileStatusTable MeepFileStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepFileStatusTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_FileStatusSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_FileStatusSelection_TEMP")]
-			public TalveNoDictionary.MeepFileStatusSelectionTempTable MeepFileStatusSelectionTemp { get { return TalveNoDictionary.MeepFileStatusSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepFileStatusSelectionTempTable MeepFileStatusSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepFileStatusSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_Payment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Payment")]
-			public TalveNoDictionary.MeepPaymentTable MeepPayment { get { return TalveNoDictionary.MeepPaymentTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentTable MeepPayment { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentApplyInfo_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentApplyInfo_TEMP")]
-			public TalveNoDictionary.MeepPaymentApplyInfoTempTable MeepPaymentApplyInfoTemp { get { return TalveNoDictionary.MeepPaymentApplyInfoTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentApplyInfoTempTable MeepPaymentApplyInfoTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentApplyInfoTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentDetail (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentDetail")]
-			public TalveNoDictionary.MeepPaymentDetailTable MeepPaymentDetail { get { return TalveNoDictionary.MeepPaymentDetailTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentDetailTable MeepPaymentDetail { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentDetailTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentDetailSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentDetailSelection_TEMP")]
-			public TalveNoDictionary.MeepPaymentDetailSelectionTempTable MeepPaymentDetailSelectionTemp { get { return TalveNoDictionary.MeepPaymentDetailSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentDetailSelectionTempTable MeepPaymentDetailSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentDetailSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentFile (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentFile")]
-			public TalveNoDictionary.MeepPaymentFileTable MeepPaymentFile { get { return TalveNoDictionary.MeepPaymentFileTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentFileTable MeepPaymentFile { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentFileTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentFileSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentFileSelection_TEMP")]
-			public TalveNoDictionary.MeepPaymentFileSelectionTempTable MeepPaymentFileSelectionTemp { get { return TalveNoDictionary.MeepPaymentFileSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentFileSelectionTempTable MeepPaymentFileSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentFileSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentSelection_TEMP")]
-			public TalveNoDictionary.MeepPaymentSelectionTempTable MeepPaymentSelectionTemp { get { return TalveNoDictionary.MeepPaymentSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentSelectionTempTable MeepPaymentSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_Response_Check_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Response_Check_TEMP")]
-			public TalveNoDictionary.MeepResponseCheckTempTable MeepResponseCheckTemp { get { return TalveNoDictionary.MeepResponseCheckTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepResponseCheckTempTable MeepResponseCheckTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepResponseCheckTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_Vendor_Enrollment_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Vendor_Enrollment_TEMP")]
-			public TalveNoDictionary.MeepVendorEnrollmentTempTable MeepVendorEnrollmentTemp { get { return TalveNoDictionary.MeepVendorEnrollmentTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorEnrollmentTempTable MeepVendorEnrollmentTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorEnrollmentTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VendorChangesPending (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VendorChangesPending")]
-			public TalveNoDictionary.MeepVendorChangesPendingTable MeepVendorChangesPending { get { return TalveNoDictionary.MeepVendorChangesPendingTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorChangesPendingTable MeepVendorChangesPending { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorChangesPendingTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VendorChangesQueued (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VendorChangesQueued")]
-			public TalveNoDictionary.MeepVendorChangesQueuedTable MeepVendorChangesQueued { get { return TalveNoDictionary.MeepVendorChangesQueuedTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorChangesQueuedTable MeepVendorChangesQueued { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorChangesQueuedTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VendorEnrollment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VendorEnrollment")]
-			public TalveNoDictionary.MeepVendorEnrollmentTable MeepVendorEnrollment { get { return TalveNoDictionary.MeepVendorEnrollmentTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorEnrollmentTable MeepVendorEnrollment { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorEnrollmentTable._Instance; } }
 
 			/// <summary>
 			/// ME_Diagnostics_LOG (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Diagnostics_LOG")]
-			public TalveNoDictionary.MeDiagnosticsLogTable MeDiagnosticsLog { get { return TalveNoDictionary.MeDiagnosticsLogTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeDiagnosticsLogTable MeDiagnosticsLog { get { return MekormaEnhancedEPaymentsDictionary.MeDiagnosticsLogTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VendorList_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VendorList_TEMP")]
-			public TalveNoDictionary.MeepVendorListTempTable MeepVendorListTemp { get { return TalveNoDictionary.MeepVendorListTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorListTempTable MeepVendorListTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorListTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentFile_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentFile_TEMP")]
-			public TalveNoDictionary.MeepPaymentFileTempTable MeepPaymentFileTemp { get { return TalveNoDictionary.MeepPaymentFileTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentFileTempTable MeepPaymentFileTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentFileTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_CompanyVendors_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_CompanyVendors_TEMP")]
-			public TalveNoDictionary.MeepCompanyVendorsTempTable MeepCompanyVendorsTemp { get { return TalveNoDictionary.MeepCompanyVendorsTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCompanyVendorsTempTable MeepCompanyVendorsTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepCompanyVendorsTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_BatchMaintenance_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_BatchMaintenance_TEMP")]
-			public TalveNoDictionary.MeepBatchMaintenanceTempTable MeepBatchMaintenanceTemp { get { return TalveNoDictionary.MeepBatchMaintenanceTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepBatchMaintenanceTempTable MeepBatchMaintenanceTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepBatchMaintenanceTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_RemoteBankAcc_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_RemoteBankAcc_MSTR")]
-			public TalveNoDictionary.MeepRemoteBankAccMstrTable MeepRemoteBankAccMstr { get { return TalveNoDictionary.MeepRemoteBankAccMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRemoteBankAccMstrTable MeepRemoteBankAccMstr { get { return MekormaEnhancedEPaymentsDictionary.MeepRemoteBankAccMstrTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_AutoApply_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_AutoApply_TEMP")]
-			public TalveNoDictionary.MeepAutoApplyTempTable MeepAutoApplyTemp { get { return TalveNoDictionary.MeepAutoApplyTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepAutoApplyTempTable MeepAutoApplyTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepAutoApplyTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentAdjustment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentAdjustment")]
-			public TalveNoDictionary.MeepPaymentAdjustmentTable MeepPaymentAdjustment { get { return TalveNoDictionary.MeepPaymentAdjustmentTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentAdjustmentTable MeepPaymentAdjustment { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentAdjustmentTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentAdjustmentSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentAdjustmentSelection_TEMP")]
-			public TalveNoDictionary.MeepPaymentAdjustmentSelectionTempTable MeepPaymentAdjustmentSelectionTemp { get { return TalveNoDictionary.MeepPaymentAdjustmentSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentAdjustmentSelectionTempTable MeepPaymentAdjustmentSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentAdjustmentSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardOperation (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardOperation")]
-			public TalveNoDictionary.MeepVcardOperationTable MeepVcardOperation { get { return TalveNoDictionary.MeepVcardOperationTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardOperationTable MeepVcardOperation { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardOperationTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardOperationSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardOperationSelection_TEMP")]
-			public TalveNoDictionary.MeepVcardOperationSelectionTempTable MeepVcardOperationSelectionTemp { get { return TalveNoDictionary.MeepVcardOperationSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardOperationSelectionTempTable MeepVcardOperationSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardOperationSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardsInvoice (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardsInvoice")]
-			public TalveNoDictionary.MeepVcardsInvoiceTable MeepVcardsInvoice { get { return TalveNoDictionary.MeepVcardsInvoiceTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardsInvoiceTable MeepVcardsInvoice { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardsInvoiceTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardsInvoiceDetail (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardsInvoiceDetail")]
-			public TalveNoDictionary.MeepVcardsInvoiceDetailTable MeepVcardsInvoiceDetail { get { return TalveNoDictionary.MeepVcardsInvoiceDetailTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardsInvoiceDetailTable MeepVcardsInvoiceDetail { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardsInvoiceDetailTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardsInvoiceSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardsInvoiceSelection_TEMP")]
-			public TalveNoDictionary.MeepVcardsInvoiceSelectionTempTable MeepVcardsInvoiceSelectionTemp { get { return TalveNoDictionary.MeepVcardsInvoiceSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardsInvoiceSelectionTempTable MeepVcardsInvoiceSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardsInvoiceSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// ME_PmTransactionOpenSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_PmTransactionOpenSelection_TEMP")]
-			public TalveNoDictionary.MePmTransactionOpenSelectionTempTable MePmTransactionOpenSelectionTemp { get { return TalveNoDictionary.MePmTransactionOpenSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MePmTransactionOpenSelectionTempTable MePmTransactionOpenSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MePmTransactionOpenSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentProcessType (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentProcessType")]
-			public TalveNoDictionary.MeepPaymentProcessTypeTable MeepPaymentProcessType { get { return TalveNoDictionary.MeepPaymentProcessTypeTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessTypeTable MeepPaymentProcessType { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessTypeTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentProcessTypeSelection_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentProcessTypeSelection_TEMP")]
-			public TalveNoDictionary.MeepPaymentProcessTypeSelectionTempTable MeepPaymentProcessTypeSelectionTemp { get { return TalveNoDictionary.MeepPaymentProcessTypeSelectionTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessTypeSelectionTempTable MeepPaymentProcessTypeSelectionTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessTypeSelectionTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_Payment_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Payment_TEMP")]
-			public TalveNoDictionary.MeepPaymentTempTable MeepPaymentTemp { get { return TalveNoDictionary.MeepPaymentTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentTempTable MeepPaymentTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentTempTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentProcessFlags (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentProcessFlags")]
-			public TalveNoDictionary.MeepPaymentProcessFlagsTable MeepPaymentProcessFlags { get { return TalveNoDictionary.MeepPaymentProcessFlagsTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessFlagsTable MeepPaymentProcessFlags { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessFlagsTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentStatusLog (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentStatusLog")]
-			public TalveNoDictionary.MeepPaymentStatusLogTable MeepPaymentStatusLog { get { return TalveNoDictionary.MeepPaymentStatusLogTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentStatusLogTable MeepPaymentStatusLog { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentStatusLogTable._Instance; } }
 
 			/// <summary>
 			/// MEEP_Vendor_Address_Currency (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Vendor_Address_Currency")]
-			public TalveNoDictionary.MeepVendorAddressCurrencyTable MeepVendorAddressCurrency { get { return TalveNoDictionary.MeepVendorAddressCurrencyTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorAddressCurrencyTable MeepVendorAddressCurrency { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorAddressCurrencyTable._Instance; } }
 
 			/// <summary>
 			/// SY_User_Company_Access_REL (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_User_Company_Access_REL")]
-			public TalveNoDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel { get { return TalveNoDictionary.SyUserCompanyAccessRelTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel { get { return MekormaEnhancedEPaymentsDictionary.SyUserCompanyAccessRelTable._Instance; } }
 
 			/// <summary>
 			/// SY_Company_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Company_MSTR")]
-			public TalveNoDictionary.SyCompanyMstrTable SyCompanyMstr { get { return TalveNoDictionary.SyCompanyMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyCompanyMstrTable SyCompanyMstr { get { return MekormaEnhancedEPaymentsDictionary.SyCompanyMstrTable._Instance; } }
 
 			/// <summary>
 			/// duCompanyVersions (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("duCompanyVersions")]
-			public TalveNoDictionary.DuCompanyVersionsTable DuCompanyVersions { get { return TalveNoDictionary.DuCompanyVersionsTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.DuCompanyVersionsTable DuCompanyVersions { get { return MekormaEnhancedEPaymentsDictionary.DuCompanyVersionsTable._Instance; } }
 
 			/// <summary>
 			/// SY_Error_Messages_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Error_Messages_MSTR")]
-			public TalveNoDictionary.SyErrorMessagesMstrTable SyErrorMessagesMstr { get { return TalveNoDictionary.SyErrorMessagesMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyErrorMessagesMstrTable SyErrorMessagesMstr { get { return MekormaEnhancedEPaymentsDictionary.SyErrorMessagesMstrTable._Instance; } }
 
 			/// <summary>
 			/// SY_File_Maintenance_Error_Log (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_File_Maintenance_Error_Log")]
-			public TalveNoDictionary.SyFileMaintenanceErrorLogTable SyFileMaintenanceErrorLog { get { return TalveNoDictionary.SyFileMaintenanceErrorLogTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyFileMaintenanceErrorLogTable SyFileMaintenanceErrorLog { get { return MekormaEnhancedEPaymentsDictionary.SyFileMaintenanceErrorLogTable._Instance; } }
 
 			/// <summary>
 			/// SY_Record_Notes_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Record_Notes_MSTR")]
-			public TalveNoDictionary.SyRecordNotesMstrTable SyRecordNotesMstr { get { return TalveNoDictionary.SyRecordNotesMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyRecordNotesMstrTable SyRecordNotesMstr { get { return MekormaEnhancedEPaymentsDictionary.SyRecordNotesMstrTable._Instance; } }
 
 			/// <summary>
 			/// SY_Credit_Card_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Credit_Card_MSTR")]
-			public TalveNoDictionary.SyCreditCardMstrTable SyCreditCardMstr { get { return TalveNoDictionary.SyCreditCardMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyCreditCardMstrTable SyCreditCardMstr { get { return MekormaEnhancedEPaymentsDictionary.SyCreditCardMstrTable._Instance; } }
 
 			/// <summary>
 			/// PM_Vendor_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Vendor_MSTR")]
-			public TalveNoDictionary.PmVendorMstrTable PmVendorMstr { get { return TalveNoDictionary.PmVendorMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmVendorMstrTable PmVendorMstr { get { return MekormaEnhancedEPaymentsDictionary.PmVendorMstrTable._Instance; } }
 
 			/// <summary>
 			/// MC_Currency_SETP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MC_Currency_SETP")]
-			public TalveNoDictionary.McCurrencySetpTable McCurrencySetp { get { return TalveNoDictionary.McCurrencySetpTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.McCurrencySetpTable McCurrencySetp { get { return MekormaEnhancedEPaymentsDictionary.McCurrencySetpTable._Instance; } }
 
 			/// <summary>
 			/// MC_Exchange_Rate_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MC_Exchange_Rate_MSTR")]
-			public TalveNoDictionary.McExchangeRateMstrTable McExchangeRateMstr { get { return TalveNoDictionary.McExchangeRateMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.McExchangeRateMstrTable McExchangeRateMstr { get { return MekormaEnhancedEPaymentsDictionary.McExchangeRateMstrTable._Instance; } }
 
 			/// <summary>
 			/// MC_SETP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MC_SETP")]
-			public TalveNoDictionary.McSetpTable McSetp { get { return TalveNoDictionary.McSetpTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.McSetpTable McSetp { get { return MekormaEnhancedEPaymentsDictionary.McSetpTable._Instance; } }
 
 			/// <summary>
 			/// GL_Account_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("GL_Account_MSTR")]
-			public TalveNoDictionary.GlAccountMstrTable GlAccountMstr { get { return TalveNoDictionary.GlAccountMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.GlAccountMstrTable GlAccountMstr { get { return MekormaEnhancedEPaymentsDictionary.GlAccountMstrTable._Instance; } }
 
 			/// <summary>
 			/// GL_Account_Index_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("GL_Account_Index_MSTR")]
-			public TalveNoDictionary.GlAccountIndexMstrTable GlAccountIndexMstr { get { return TalveNoDictionary.GlAccountIndexMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.GlAccountIndexMstrTable GlAccountIndexMstr { get { return MekormaEnhancedEPaymentsDictionary.GlAccountIndexMstrTable._Instance; } }
 
 			/// <summary>
 			/// SY_Payment_Terms_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Payment_Terms_MSTR")]
-			public TalveNoDictionary.SyPaymentTermsMstrTable SyPaymentTermsMstr { get { return TalveNoDictionary.SyPaymentTermsMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyPaymentTermsMstrTable SyPaymentTermsMstr { get { return MekormaEnhancedEPaymentsDictionary.SyPaymentTermsMstrTable._Instance; } }
 
 			/// <summary>
 			/// SY_Shipping_Methods_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Shipping_Methods_MSTR")]
-			public TalveNoDictionary.SyShippingMethodsMstrTable SyShippingMethodsMstr { get { return TalveNoDictionary.SyShippingMethodsMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyShippingMethodsMstrTable SyShippingMethodsMstr { get { return MekormaEnhancedEPaymentsDictionary.SyShippingMethodsMstrTable._Instance; } }
 
 			/// <summary>
 			/// TX_Schedule_MSTR_HDR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("TX_Schedule_MSTR_HDR")]
-			public TalveNoDictionary.TxScheduleMstrHdrTable TxScheduleMstrHdr { get { return TalveNoDictionary.TxScheduleMstrHdrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.TxScheduleMstrHdrTable TxScheduleMstrHdr { get { return MekormaEnhancedEPaymentsDictionary.TxScheduleMstrHdrTable._Instance; } }
 
 			/// <summary>
 			/// AddressEFT (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("AddressEFT")]
-			public TalveNoDictionary.AddressEftTable AddressEft { get { return TalveNoDictionary.AddressEftTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.AddressEftTable AddressEft { get { return MekormaEnhancedEPaymentsDictionary.AddressEftTable._Instance; } }
 
 			/// <summary>
 			/// PM_Address_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Address_MSTR")]
-			public TalveNoDictionary.PmAddressMstrTable PmAddressMstr { get { return TalveNoDictionary.PmAddressMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmAddressMstrTable PmAddressMstr { get { return MekormaEnhancedEPaymentsDictionary.PmAddressMstrTable._Instance; } }
 
 			/// <summary>
 			/// PM_Vendor_MSTR_Period_SUM (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Vendor_MSTR_Period_SUM")]
-			public TalveNoDictionary.PmVendorMstrPeriodSumTable PmVendorMstrPeriodSum { get { return TalveNoDictionary.PmVendorMstrPeriodSumTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmVendorMstrPeriodSumTable PmVendorMstrPeriodSum { get { return MekormaEnhancedEPaymentsDictionary.PmVendorMstrPeriodSumTable._Instance; } }
 
 			/// <summary>
 			/// PM_Vendor_MSTR_SUM (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Vendor_MSTR_SUM")]
-			public TalveNoDictionary.PmVendorMstrSumTable PmVendorMstrSum { get { return TalveNoDictionary.PmVendorMstrSumTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmVendorMstrSumTable PmVendorMstrSum { get { return MekormaEnhancedEPaymentsDictionary.PmVendorMstrSumTable._Instance; } }
 
 			/// <summary>
 			/// PM_Class_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Class_MSTR")]
-			public TalveNoDictionary.PmClassMstrTable PmClassMstr { get { return TalveNoDictionary.PmClassMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmClassMstrTable PmClassMstr { get { return MekormaEnhancedEPaymentsDictionary.PmClassMstrTable._Instance; } }
 
 			/// <summary>
 			/// PM_Key_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Key_MSTR")]
-			public TalveNoDictionary.PmKeyMstrTable PmKeyMstr { get { return TalveNoDictionary.PmKeyMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmKeyMstrTable PmKeyMstr { get { return MekormaEnhancedEPaymentsDictionary.PmKeyMstrTable._Instance; } }
 
 			/// <summary>
 			/// SY_Registration (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Registration")]
-			public TalveNoDictionary.SyRegistrationTable SyRegistration { get { return TalveNoDictionary.SyRegistrationTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyRegistrationTable SyRegistration { get { return MekormaEnhancedEPaymentsDictionary.SyRegistrationTable._Instance; } }
 
 			/// <summary>
 			/// SY_Users_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Users_MSTR")]
-			public TalveNoDictionary.SyUsersMstrTable SyUsersMstr { get { return TalveNoDictionary.SyUsersMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyUsersMstrTable SyUsersMstr { get { return MekormaEnhancedEPaymentsDictionary.SyUsersMstrTable._Instance; } }
 
 			/// <summary>
 			/// CM_Checkbook_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("CM_Checkbook_MSTR")]
-			public TalveNoDictionary.CmCheckbookMstrTable CmCheckbookMstr { get { return TalveNoDictionary.CmCheckbookMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.CmCheckbookMstrTable CmCheckbookMstr { get { return MekormaEnhancedEPaymentsDictionary.CmCheckbookMstrTable._Instance; } }
 
 			/// <summary>
 			/// SY_Posting_Account_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Posting_Account_MSTR")]
-			public TalveNoDictionary.SyPostingAccountMstrTable SyPostingAccountMstr { get { return TalveNoDictionary.SyPostingAccountMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyPostingAccountMstrTable SyPostingAccountMstr { get { return MekormaEnhancedEPaymentsDictionary.SyPostingAccountMstrTable._Instance; } }
 
 			/// <summary>
 			/// PM_Distribution_WORK_OPEN (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Distribution_WORK_OPEN")]
-			public TalveNoDictionary.PmDistributionWorkOpenTable PmDistributionWorkOpen { get { return TalveNoDictionary.PmDistributionWorkOpenTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmDistributionWorkOpenTable PmDistributionWorkOpen { get { return MekormaEnhancedEPaymentsDictionary.PmDistributionWorkOpenTable._Instance; } }
 
 			/// <summary>
 			/// SY_Posting_Journal_Settings (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Posting_Journal_Settings")]
-			public TalveNoDictionary.SyPostingJournalSettingsTable SyPostingJournalSettings { get { return TalveNoDictionary.SyPostingJournalSettingsTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyPostingJournalSettingsTable SyPostingJournalSettings { get { return MekormaEnhancedEPaymentsDictionary.SyPostingJournalSettingsTable._Instance; } }
 
 			/// <summary>
 			/// SY_Batch_Activity_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Batch_Activity_MSTR")]
-			public TalveNoDictionary.SyBatchActivityMstrTable SyBatchActivityMstr { get { return TalveNoDictionary.SyBatchActivityMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyBatchActivityMstrTable SyBatchActivityMstr { get { return MekormaEnhancedEPaymentsDictionary.SyBatchActivityMstrTable._Instance; } }
 
 			/// <summary>
 			/// PM_Payment_Apply_WORK (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Payment_Apply_WORK")]
-			public TalveNoDictionary.PmPaymentApplyWorkTable PmPaymentApplyWork { get { return TalveNoDictionary.PmPaymentApplyWorkTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmPaymentApplyWorkTable PmPaymentApplyWork { get { return MekormaEnhancedEPaymentsDictionary.PmPaymentApplyWorkTable._Instance; } }
 
 			/// <summary>
 			/// PM_Apply_To_WORK_OPEN (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Apply_To_WORK_OPEN")]
-			public TalveNoDictionary.PmApplyToWorkOpenTable PmApplyToWorkOpen { get { return TalveNoDictionary.PmApplyToWorkOpenTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmApplyToWorkOpenTable PmApplyToWorkOpen { get { return MekormaEnhancedEPaymentsDictionary.PmApplyToWorkOpenTable._Instance; } }
 
 			/// <summary>
 			/// PM_Transaction_OPEN (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Transaction_OPEN")]
-			public TalveNoDictionary.PmTransactionOpenTable PmTransactionOpen { get { return TalveNoDictionary.PmTransactionOpenTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmTransactionOpenTable PmTransactionOpen { get { return MekormaEnhancedEPaymentsDictionary.PmTransactionOpenTable._Instance; } }
 
 			/// <summary>
 			/// Batch_Headers_DUP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("Batch_Headers_DUP")]
-			public TalveNoDictionary.BatchHeadersDupTable BatchHeadersDup { get { return TalveNoDictionary.BatchHeadersDupTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.BatchHeadersDupTable BatchHeadersDup { get { return MekormaEnhancedEPaymentsDictionary.BatchHeadersDupTable._Instance; } }
 
 			/// <summary>
 			/// Batch_Headers (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("Batch_Headers")]
-			public TalveNoDictionary.BatchHeadersTable BatchHeaders { get { return TalveNoDictionary.BatchHeadersTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.BatchHeadersTable BatchHeaders { get { return MekormaEnhancedEPaymentsDictionary.BatchHeadersTable._Instance; } }
 
 			/// <summary>
 			/// PM_Payment_WORK (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Payment_WORK")]
-			public TalveNoDictionary.PmPaymentWorkTable PmPaymentWork { get { return TalveNoDictionary.PmPaymentWorkTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmPaymentWorkTable PmPaymentWork { get { return MekormaEnhancedEPaymentsDictionary.PmPaymentWorkTable._Instance; } }
 
 			/// <summary>
 			/// MC_PM_Transactions (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MC_PM_Transactions")]
-			public TalveNoDictionary.McPmTransactionsTable McPmTransactions { get { return TalveNoDictionary.McPmTransactionsTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.McPmTransactionsTable McPmTransactions { get { return MekormaEnhancedEPaymentsDictionary.McPmTransactionsTable._Instance; } }
 
 			/// <summary>
 			/// PM_SETP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_SETP")]
-			public TalveNoDictionary.PmSetpTable PmSetp { get { return TalveNoDictionary.PmSetpTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmSetpTable PmSetp { get { return MekormaEnhancedEPaymentsDictionary.PmSetpTable._Instance; } }
 
 			/// <summary>
 			/// popPOPrepaymentWorkHist (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("popPOPrepaymentWorkHist")]
-			public TalveNoDictionary.PopPoPrepaymentWorkHistTable PopPoPrepaymentWorkHist { get { return TalveNoDictionary.PopPoPrepaymentWorkHistTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PopPoPrepaymentWorkHistTable PopPoPrepaymentWorkHist { get { return MekormaEnhancedEPaymentsDictionary.PopPoPrepaymentWorkHistTable._Instance; } }
 
 			/// <summary>
 			/// PM_Apply_To_OPEN_OPEN (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Apply_To_OPEN_OPEN")]
-			public TalveNoDictionary.PmApplyToOpenOpenTable PmApplyToOpenOpen { get { return TalveNoDictionary.PmApplyToOpenOpenTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmApplyToOpenOpenTable PmApplyToOpenOpen { get { return MekormaEnhancedEPaymentsDictionary.PmApplyToOpenOpenTable._Instance; } }
 
 			/// <summary>
 			/// PM_Manual_Payment_WORK (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Manual_Payment_WORK")]
-			public TalveNoDictionary.PmManualPaymentWorkTable PmManualPaymentWork { get { return TalveNoDictionary.PmManualPaymentWorkTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmManualPaymentWorkTable PmManualPaymentWork { get { return MekormaEnhancedEPaymentsDictionary.PmManualPaymentWorkTable._Instance; } }
 
 			/// <summary>
 			/// CM_Journal (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("CM_Journal")]
-			public TalveNoDictionary.CmJournalTable CmJournal { get { return TalveNoDictionary.CmJournalTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.CmJournalTable CmJournal { get { return MekormaEnhancedEPaymentsDictionary.CmJournalTable._Instance; } }
 
 			/// <summary>
 			/// CM_Transaction (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("CM_Transaction")]
-			public TalveNoDictionary.CmTransactionTable CmTransaction { get { return TalveNoDictionary.CmTransactionTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.CmTransactionTable CmTransaction { get { return MekormaEnhancedEPaymentsDictionary.CmTransactionTable._Instance; } }
 
 			/// <summary>
 			/// PM_Paid_Transaction_HIST (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Paid_Transaction_HIST")]
-			public TalveNoDictionary.PmPaidTransactionHistTable PmPaidTransactionHist { get { return TalveNoDictionary.PmPaidTransactionHistTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmPaidTransactionHistTable PmPaidTransactionHist { get { return MekormaEnhancedEPaymentsDictionary.PmPaidTransactionHistTable._Instance; } }
 
 			/// <summary>
 			/// PM_Transaction_WORK (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Transaction_WORK")]
-			public TalveNoDictionary.PmTransactionWorkTable PmTransactionWork { get { return TalveNoDictionary.PmTransactionWorkTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmTransactionWorkTable PmTransactionWork { get { return MekormaEnhancedEPaymentsDictionary.PmTransactionWorkTable._Instance; } }
 
 			/// <summary>
 			/// RM_Batch_History (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("RM_Batch_History")]
-			public TalveNoDictionary.RmBatchHistoryTable RmBatchHistory { get { return TalveNoDictionary.RmBatchHistoryTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.RmBatchHistoryTable RmBatchHistory { get { return MekormaEnhancedEPaymentsDictionary.RmBatchHistoryTable._Instance; } }
 
 			/// <summary>
 			/// SOP_HDR_WORK (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SOP_HDR_WORK")]
-			public TalveNoDictionary.SopHdrWorkTable SopHdrWork { get { return TalveNoDictionary.SopHdrWorkTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SopHdrWorkTable SopHdrWork { get { return MekormaEnhancedEPaymentsDictionary.SopHdrWorkTable._Instance; } }
 
 			/// <summary>
 			/// SY_Transaction_Source_MSTR (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("SY_Transaction_Source_MSTR")]
-			public TalveNoDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr { get { return TalveNoDictionary.SyTransactionSourceMstrTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr { get { return MekormaEnhancedEPaymentsDictionary.SyTransactionSourceMstrTable._Instance; } }
 
 			/// <summary>
 			/// PM_Apply_To_HIST (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Apply_To_HIST")]
-			public TalveNoDictionary.PmApplyToHistTable PmApplyToHist { get { return TalveNoDictionary.PmApplyToHistTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmApplyToHistTable PmApplyToHist { get { return MekormaEnhancedEPaymentsDictionary.PmApplyToHistTable._Instance; } }
 
 			/// <summary>
 			/// PM_Tax_WORK (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Tax_WORK")]
-			public TalveNoDictionary.PmTaxWorkTable PmTaxWork { get { return TalveNoDictionary.PmTaxWorkTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmTaxWorkTable PmTaxWork { get { return MekormaEnhancedEPaymentsDictionary.PmTaxWorkTable._Instance; } }
 
 			/// <summary>
 			/// PM_Vendor_MSTR_TEMP (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Vendor_MSTR_TEMP")]
-			public TalveNoDictionary.PmVendorMstrTempTable PmVendorMstrTemp { get { return TalveNoDictionary.PmVendorMstrTempTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmVendorMstrTempTable PmVendorMstrTemp { get { return MekormaEnhancedEPaymentsDictionary.PmVendorMstrTempTable._Instance; } }
 
 			/// <summary>
 			/// PM_Void_Payment_WORK (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("PM_Void_Payment_WORK")]
-			public TalveNoDictionary.PmVoidPaymentWorkTable PmVoidPaymentWork { get { return TalveNoDictionary.PmVoidPaymentWorkTable._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.PmVoidPaymentWorkTable PmVoidPaymentWork { get { return MekormaEnhancedEPaymentsDictionary.PmVoidPaymentWorkTable._Instance; } }
 		}
 
 		/// <summary>
 		/// Read-only views of the dictionary's global values. This group works differently from the
 		/// others. The table, procedure, function and form groups hand back a static member of a
-		/// nested TalveNoDictionary type. Each property here instead looks its global up by name in
+		/// nested MekormaEnhancedEPaymentsDictionary type. Each property here instead looks its global up by name in
 		/// root.Dictionary.Globals every time it is read, and nothing is cached. These properties
 		/// carry no OriginalName attribute, so the string key is the only link between a property
 		/// and its global. Renaming a property leaves the lookup unchanged. A misspelt key, or a
@@ -622,8 +622,8 @@ namespace Microsoft.Dexterity.Applications
 		/// is read. Keep each key spelled exactly as the name in the summary above it, including
 		/// the case of ID in MEEP_PollGroupID and MEEP_ControlCheckbookID.
 		/// </summary>
-		public class TalveNoGlobals {
-			protected internal TalveNoGlobals() { }
+		public class MekormaEnhancedEPaymentsGlobals {
+			protected internal MekormaEnhancedEPaymentsGlobals() { }
 			/// <summary>
 			/// ME_CompanyReady (original Dynamics GP name)
 			/// </summary>
@@ -676,281 +676,281 @@ namespace Microsoft.Dexterity.Applications
 		/// are separate dictionary procedures with their own nested types, not options on the
 		/// non-delayed ones.
 		/// </summary>
-		public class TalveNoProcedures {
+		public class MekormaEnhancedEPaymentsProcedures {
 			/// <summary>
-			/// Only TalveNo's static procedures field creates this group. The constructor's
+			/// Only MekormaEnhancedEPayments's static procedures field creates this group. The constructor's
 			/// protected internal access limits creation outside the assembly to derived classes.
 			/// </summary>
-			protected internal TalveNoProcedures() { }
+			protected internal MekormaEnhancedEPaymentsProcedures() { }
 			/// <summary>
 			/// MEEP_HelpProcessor (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_HelpProcessor")]
-			public TalveNoDictionary.MeepHelpProcessorProcedure MeepHelpProcessor { get { return TalveNoDictionary.MeepHelpProcessorProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepHelpProcessorProcedure MeepHelpProcessor { get { return MekormaEnhancedEPaymentsDictionary.MeepHelpProcessorProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_CloseCommandForms (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_CloseCommandForms")]
-			public TalveNoDictionary.MeepTriggerCloseCommandFormsProcedure MeepTriggerCloseCommandForms { get { return TalveNoDictionary.MeepTriggerCloseCommandFormsProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerCloseCommandFormsProcedure MeepTriggerCloseCommandForms { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerCloseCommandFormsProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_CreateDefaultMenuStructure (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_CreateDefaultMenuStructure")]
-			public TalveNoDictionary.MeepTriggerCreateDefaultMenuStructureProcedure MeepTriggerCreateDefaultMenuStructure { get { return TalveNoDictionary.MeepTriggerCreateDefaultMenuStructureProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerCreateDefaultMenuStructureProcedure MeepTriggerCreateDefaultMenuStructure { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerCreateDefaultMenuStructureProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_OpenAboutBox (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_OpenAboutBox")]
-			public TalveNoDictionary.MeepTriggerOpenAboutBoxProcedure MeepTriggerOpenAboutBox { get { return TalveNoDictionary.MeepTriggerOpenAboutBoxProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerOpenAboutBoxProcedure MeepTriggerOpenAboutBox { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerOpenAboutBoxProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_OpenCommandForms (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_OpenCommandForms")]
-			public TalveNoDictionary.MeepTriggerOpenCommandFormsProcedure MeepTriggerOpenCommandForms { get { return TalveNoDictionary.MeepTriggerOpenCommandFormsProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerOpenCommandFormsProcedure MeepTriggerOpenCommandForms { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerOpenCommandFormsProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMPrintComputerChecks_PrintButton (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMPrintComputerChecks_PrintButton")]
-			public TalveNoDictionary.MeepTriggerPmPrintComputerChecksPrintButtonProcedure MeepTriggerPmPrintComputerChecksPrintButton { get { return TalveNoDictionary.MeepTriggerPmPrintComputerChecksPrintButtonProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmPrintComputerChecksPrintButtonProcedure MeepTriggerPmPrintComputerChecksPrintButton { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmPrintComputerChecksPrintButtonProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_pmPopulateSelectChecksVendorTemp (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_pmPopulateSelectChecksVendorTemp")]
-			public TalveNoDictionary.MeepTriggerPmPopulateSelectChecksVendorTempProcedure MeepTriggerPmPopulateSelectChecksVendorTemp { get { return TalveNoDictionary.MeepTriggerPmPopulateSelectChecksVendorTempProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmPopulateSelectChecksVendorTempProcedure MeepTriggerPmPopulateSelectChecksVendorTemp { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmPopulateSelectChecksVendorTempProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_VendorMaintenanceAdditional (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_VendorMaintenanceAdditional")]
-			public TalveNoDictionary.MeepTriggerVendorMaintenanceAdditionalProcedure MeepTriggerVendorMaintenanceAdditional { get { return TalveNoDictionary.MeepTriggerVendorMaintenanceAdditionalProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerVendorMaintenanceAdditionalProcedure MeepTriggerVendorMaintenanceAdditional { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerVendorMaintenanceAdditionalProcedure._Instance; } }
 
 			/// <summary>
 			/// Startup (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("Startup")]
-			public TalveNoDictionary.StartupProcedure Startup { get { return TalveNoDictionary.StartupProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.StartupProcedure Startup { get { return MekormaEnhancedEPaymentsDictionary.StartupProcedure._Instance; } }
 
 			/// <summary>
 			/// UserCompanyLogin (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("UserCompanyLogin")]
-			public TalveNoDictionary.UserCompanyLoginProcedure UserCompanyLogin { get { return TalveNoDictionary.UserCompanyLoginProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.UserCompanyLoginProcedure UserCompanyLogin { get { return MekormaEnhancedEPaymentsDictionary.UserCompanyLoginProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PM_Apply_Document_Pre (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PM_Apply_Document_Pre")]
-			public TalveNoDictionary.MeepTriggerPmApplyDocumentPreProcedure MeepTriggerPmApplyDocumentPre { get { return TalveNoDictionary.MeepTriggerPmApplyDocumentPreProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmApplyDocumentPreProcedure MeepTriggerPmApplyDocumentPre { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmApplyDocumentPreProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_Post_PM_Batch (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_Post_PM_Batch")]
-			public TalveNoDictionary.MeepTriggerPostPmBatchProcedure MeepTriggerPostPmBatch { get { return TalveNoDictionary.MeepTriggerPostPmBatchProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPostPmBatchProcedure MeepTriggerPostPmBatch { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPostPmBatchProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PM_Applied_Document_Scroll_Fill (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PM_Applied_Document_Scroll_Fill")]
-			public TalveNoDictionary.MeepTriggerPmAppliedDocumentScrollFillProcedure MeepTriggerPmAppliedDocumentScrollFill { get { return TalveNoDictionary.MeepTriggerPmAppliedDocumentScrollFillProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmAppliedDocumentScrollFillProcedure MeepTriggerPmAppliedDocumentScrollFill { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmAppliedDocumentScrollFillProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PM_Applied_Document_Scroll_Pre (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PM_Applied_Document_Scroll_Pre")]
-			public TalveNoDictionary.MeepTriggerPmAppliedDocumentScrollPreProcedure MeepTriggerPmAppliedDocumentScrollPre { get { return TalveNoDictionary.MeepTriggerPmAppliedDocumentScrollPreProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmAppliedDocumentScrollPreProcedure MeepTriggerPmAppliedDocumentScrollPre { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmAppliedDocumentScrollPreProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_ContextMenu (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_ContextMenu")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceContextMenuProcedure MeepTriggerPmVendorMaintenanceContextMenu { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceContextMenuProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceContextMenuProcedure MeepTriggerPmVendorMaintenanceContextMenu { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceContextMenuProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_FormPost (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_FormPost")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceFormPostProcedure MeepTriggerPmVendorMaintenanceFormPost { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceFormPostProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceFormPostProcedure MeepTriggerPmVendorMaintenanceFormPost { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceFormPostProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_FormPre (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_FormPre")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceFormPreProcedure MeepTriggerPmVendorMaintenanceFormPre { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceFormPreProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceFormPreProcedure MeepTriggerPmVendorMaintenanceFormPre { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceFormPreProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_VoidChecks (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_VoidChecks")]
-			public TalveNoDictionary.MeepTriggerVoidChecksProcedure MeepTriggerVoidChecks { get { return TalveNoDictionary.MeepTriggerVoidChecksProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerVoidChecksProcedure MeepTriggerVoidChecks { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerVoidChecksProcedure._Instance; } }
 
 			/// <summary>
 			/// UserCompanyLogout (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("UserCompanyLogout")]
-			public TalveNoDictionary.UserCompanyLogoutProcedure UserCompanyLogout { get { return TalveNoDictionary.UserCompanyLogoutProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.UserCompanyLogoutProcedure UserCompanyLogout { get { return MekormaEnhancedEPaymentsDictionary.UserCompanyLogoutProcedure._Instance; } }
 
 			/// <summary>
-			/// MEEP_Trigger_AddToZalvarioMenu (original Dynamics GP name)
+			/// MEEP_Trigger_AddToMekormaMenu (original Dynamics GP name)
 			/// </summary>
-			[OriginalName("MEEP_Trigger_AddToZalvarioMenu")]
-			public TalveNoDictionary.MeepTriggerAddToZalvarioMenuProcedure MeepTriggerAddToZalvarioMenu { get { return TalveNoDictionary.MeepTriggerAddToZalvarioMenuProcedure._Instance; } }
+			[OriginalName("MEEP_Trigger_AddToMekormaMenu")]
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerAddToMekormaMenuProcedure MeepTriggerAddToMekormaMenu { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerAddToMekormaMenuProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_ClearButton (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_ClearButton")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceClearButtonProcedure MeepTriggerPmVendorMaintenanceClearButton { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceClearButtonProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceClearButtonProcedure MeepTriggerPmVendorMaintenanceClearButton { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceClearButtonProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_DisplayExistingRecord (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_DisplayExistingRecord")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceDisplayExistingRecordProcedure MeepTriggerPmVendorMaintenanceDisplayExistingRecord { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceDisplayExistingRecordProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceDisplayExistingRecordProcedure MeepTriggerPmVendorMaintenanceDisplayExistingRecord { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceDisplayExistingRecordProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_HandleChanges_Before (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_HandleChanges_Before")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceHandleChangesBeforeProcedure MeepTriggerPmVendorMaintenanceHandleChangesBefore { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceHandleChangesBeforeProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceHandleChangesBeforeProcedure MeepTriggerPmVendorMaintenanceHandleChangesBefore { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceHandleChangesBeforeProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_MenuOpenVendorStatus (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_MenuOpenVendorStatus")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceMenuOpenVendorStatusProcedure MeepTriggerPmVendorMaintenanceMenuOpenVendorStatus { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceMenuOpenVendorStatusProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceMenuOpenVendorStatusProcedure MeepTriggerPmVendorMaintenanceMenuOpenVendorStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceMenuOpenVendorStatusProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_SaveRecord (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_SaveRecord")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceSaveRecordProcedure MeepTriggerPmVendorMaintenanceSaveRecord { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceSaveRecordProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceSaveRecordProcedure MeepTriggerPmVendorMaintenanceSaveRecord { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceSaveRecordProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PaymentApplyZoom_Context (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PaymentApplyZoom_Context")]
-			public TalveNoDictionary.MeepTriggerPaymentApplyZoomContextProcedure MeepTriggerPaymentApplyZoomContext { get { return TalveNoDictionary.MeepTriggerPaymentApplyZoomContextProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPaymentApplyZoomContextProcedure MeepTriggerPaymentApplyZoomContext { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPaymentApplyZoomContextProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_TRIGGER_PM_Batch_Lookup_READ (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_TRIGGER_PM_Batch_Lookup_READ")]
-			public TalveNoDictionary.MeepTriggerPmBatchLookupReadProcedure MeepTriggerPmBatchLookupRead { get { return TalveNoDictionary.MeepTriggerPmBatchLookupReadProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmBatchLookupReadProcedure MeepTriggerPmBatchLookupRead { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmBatchLookupReadProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_FilterPMBatchLookup (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_FilterPMBatchLookup")]
-			public TalveNoDictionary.MeepTriggerFilterPmBatchLookupProcedure MeepTriggerFilterPmBatchLookup { get { return TalveNoDictionary.MeepTriggerFilterPmBatchLookupProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerFilterPmBatchLookupProcedure MeepTriggerFilterPmBatchLookup { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerFilterPmBatchLookupProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_Void_Payment_SCROLL_FILL (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_Void_Payment_SCROLL_FILL")]
-			public TalveNoDictionary.MeepTriggerVoidPaymentScrollFillProcedure MeepTriggerVoidPaymentScrollFill { get { return TalveNoDictionary.MeepTriggerVoidPaymentScrollFillProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerVoidPaymentScrollFillProcedure MeepTriggerVoidPaymentScrollFill { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerVoidPaymentScrollFillProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMPrintComputerChecksAdditional (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMPrintComputerChecksAdditional")]
-			public TalveNoDictionary.MeepTriggerPmPrintComputerChecksAdditionalProcedure MeepTriggerPmPrintComputerChecksAdditional { get { return TalveNoDictionary.MeepTriggerPmPrintComputerChecksAdditionalProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmPrintComputerChecksAdditionalProcedure MeepTriggerPmPrintComputerChecksAdditional { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmPrintComputerChecksAdditionalProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_TRIGGER_MPP_ProcessReporting (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_TRIGGER_MPP_ProcessReporting")]
-			public TalveNoDictionary.MeepTriggerMppProcessReportingProcedure MeepTriggerMppProcessReporting { get { return TalveNoDictionary.MeepTriggerMppProcessReportingProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerMppProcessReportingProcedure MeepTriggerMppProcessReporting { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerMppProcessReportingProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_CM_Post_PM_Computer_Checks_After (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_CM_Post_PM_Computer_Checks_After")]
-			public TalveNoDictionary.MeepTriggerCmPostPmComputerChecksAfterProcedure MeepTriggerCmPostPmComputerChecksAfter { get { return TalveNoDictionary.MeepTriggerCmPostPmComputerChecksAfterProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerCmPostPmComputerChecksAfterProcedure MeepTriggerCmPostPmComputerChecksAfter { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerCmPostPmComputerChecksAfterProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_MICR_ThirdPartyBatchMustBeSorted (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_MICR_ThirdPartyBatchMustBeSorted")]
-			public TalveNoDictionary.MeepTriggerMicrThirdPartyBatchMustBeSortedProcedure MeepTriggerMicrThirdPartyBatchMustBeSorted { get { return TalveNoDictionary.MeepTriggerMicrThirdPartyBatchMustBeSortedProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerMicrThirdPartyBatchMustBeSortedProcedure MeepTriggerMicrThirdPartyBatchMustBeSorted { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerMicrThirdPartyBatchMustBeSortedProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_VcardsVendorPaymentFullyApplied (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_VcardsVendorPaymentFullyApplied")]
-			public TalveNoDictionary.MeepTriggerVcardsVendorPaymentFullyAppliedProcedure MeepTriggerVcardsVendorPaymentFullyApplied { get { return TalveNoDictionary.MeepTriggerVcardsVendorPaymentFullyAppliedProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerVcardsVendorPaymentFullyAppliedProcedure MeepTriggerVcardsVendorPaymentFullyApplied { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerVcardsVendorPaymentFullyAppliedProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_InitializeDefaultRibbon (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_InitializeDefaultRibbon")]
-			public TalveNoDictionary.MeepTriggerInitializeDefaultRibbonProcedure MeepTriggerInitializeDefaultRibbon { get { return TalveNoDictionary.MeepTriggerInitializeDefaultRibbonProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerInitializeDefaultRibbonProcedure MeepTriggerInitializeDefaultRibbon { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerInitializeDefaultRibbonProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PmBatchDelete (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PmBatchDelete")]
-			public TalveNoDictionary.MeepTriggerPmBatchDeleteProcedure MeepTriggerPmBatchDelete { get { return TalveNoDictionary.MeepTriggerPmBatchDeleteProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmBatchDeleteProcedure MeepTriggerPmBatchDelete { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmBatchDeleteProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PmVoidCompCheck_DummyVoid_ChgPre (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PmVoidCompCheck_DummyVoid_ChgPre")]
-			public TalveNoDictionary.MeepTriggerPmVoidCompCheckDummyVoidChgPreProcedure MeepTriggerPmVoidCompCheckDummyVoidChgPre { get { return TalveNoDictionary.MeepTriggerPmVoidCompCheckDummyVoidChgPreProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVoidCompCheckDummyVoidChgPreProcedure MeepTriggerPmVoidCompCheckDummyVoidChgPre { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVoidCompCheckDummyVoidChgPreProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PmVoidPayments_VoidBtn_ChgPre (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PmVoidPayments_VoidBtn_ChgPre")]
-			public TalveNoDictionary.MeepTriggerPmVoidPaymentsVoidBtnChgPreProcedure MeepTriggerPmVoidPaymentsVoidBtnChgPre { get { return TalveNoDictionary.MeepTriggerPmVoidPaymentsVoidBtnChgPreProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVoidPaymentsVoidBtnChgPreProcedure MeepTriggerPmVoidPaymentsVoidBtnChgPre { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVoidPaymentsVoidBtnChgPreProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorAddress_WinPre (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorAddress_WinPre")]
-			public TalveNoDictionary.MeepTriggerPmVendorAddressWinPreProcedure MeepTriggerPmVendorAddressWinPre { get { return TalveNoDictionary.MeepTriggerPmVendorAddressWinPreProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressWinPreProcedure MeepTriggerPmVendorAddressWinPre { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressWinPreProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorAddress_FormPost (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorAddress_FormPost")]
-			public TalveNoDictionary.MeepTriggerPmVendorAddressFormPostProcedure MeepTriggerPmVendorAddressFormPost { get { return TalveNoDictionary.MeepTriggerPmVendorAddressFormPostProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressFormPostProcedure MeepTriggerPmVendorAddressFormPost { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressFormPostProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorAddress_DisplayRecordPost (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorAddress_DisplayRecordPost")]
-			public TalveNoDictionary.MeepTriggerPmVendorAddressDisplayRecordPostProcedure MeepTriggerPmVendorAddressDisplayRecordPost { get { return TalveNoDictionary.MeepTriggerPmVendorAddressDisplayRecordPostProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressDisplayRecordPostProcedure MeepTriggerPmVendorAddressDisplayRecordPost { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressDisplayRecordPostProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_SaveFunction (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_SaveFunction")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionProcedure MeepTriggerPmVendorMaintenanceSaveFunction { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionProcedure MeepTriggerPmVendorMaintenanceSaveFunction { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorAddress_SaveRecord (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorAddress_SaveRecord")]
-			public TalveNoDictionary.MeepTriggerPmVendorAddressSaveRecordProcedure MeepTriggerPmVendorAddressSaveRecord { get { return TalveNoDictionary.MeepTriggerPmVendorAddressSaveRecordProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressSaveRecordProcedure MeepTriggerPmVendorAddressSaveRecord { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressSaveRecordProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorAddress_SaveRecord_Delayed (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorAddress_SaveRecord_Delayed")]
-			public TalveNoDictionary.MeepTriggerPmVendorAddressSaveRecordDelayedProcedure MeepTriggerPmVendorAddressSaveRecordDelayed { get { return TalveNoDictionary.MeepTriggerPmVendorAddressSaveRecordDelayedProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressSaveRecordDelayedProcedure MeepTriggerPmVendorAddressSaveRecordDelayed { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorAddressSaveRecordDelayedProcedure._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PMVendorMaintenance_SaveFunction_Delayed (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PMVendorMaintenance_SaveFunction_Delayed")]
-			public TalveNoDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionDelayedProcedure MeepTriggerPmVendorMaintenanceSaveFunctionDelayed { get { return TalveNoDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionDelayedProcedure._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionDelayedProcedure MeepTriggerPmVendorMaintenanceSaveFunctionDelayed { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmVendorMaintenanceSaveFunctionDelayedProcedure._Instance; } }
 		}
 		/// <summary>
 		/// Functions group. Properties return the nested type's _Instance, and the nested type name
@@ -962,101 +962,101 @@ namespace Microsoft.Dexterity.Applications
 		/// GetCompileVersion. Capital runs are lowered as elsewhere, so
 		/// MEEP_TRIGGER_RW_BatchPrintProcessComment becomes MeepTriggerRwBatchPrintProcessComment.
 		/// </summary>
-		public class TalveNoFunctions {
+		public class MekormaEnhancedEPaymentsFunctions {
 			/// <summary>
 			/// This constructor follows the same access rule as the other groups. The single
-			/// instance lives in TalveNo's static functions field.
+			/// instance lives in MekormaEnhancedEPayments's static functions field.
 			/// </summary>
-			protected internal TalveNoFunctions() { }
+			protected internal MekormaEnhancedEPaymentsFunctions() { }
 			/// <summary>
 			/// GetVersionMessage (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("GetVersionMessage")]
-			public TalveNoDictionary.GetVersionMessageFunction GetVersionMessage { get { return TalveNoDictionary.GetVersionMessageFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.GetVersionMessageFunction GetVersionMessage { get { return MekormaEnhancedEPaymentsDictionary.GetVersionMessageFunction._Instance; } }
 
 			/// <summary>
 			/// IsSourceCompileMode (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("IsSourceCompileMode")]
-			public TalveNoDictionary.IsSourceCompileModeFunction IsSourceCompileMode { get { return TalveNoDictionary.IsSourceCompileModeFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.IsSourceCompileModeFunction IsSourceCompileMode { get { return MekormaEnhancedEPaymentsDictionary.IsSourceCompileModeFunction._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_ExcludeFromSecurity (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_ExcludeFromSecurity")]
-			public TalveNoDictionary.MeepTriggerExcludeFromSecurityFunction MeepTriggerExcludeFromSecurity { get { return TalveNoDictionary.MeepTriggerExcludeFromSecurityFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerExcludeFromSecurityFunction MeepTriggerExcludeFromSecurity { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerExcludeFromSecurityFunction._Instance; } }
 
 			/// <summary>
 			/// ProductIsLoaded (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ProductIsLoaded")]
-			public TalveNoDictionary.ProductIsLoadedFunction ProductIsLoaded { get { return TalveNoDictionary.ProductIsLoadedFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.ProductIsLoadedFunction ProductIsLoaded { get { return MekormaEnhancedEPaymentsDictionary.ProductIsLoadedFunction._Instance; } }
 
 			/// <summary>
 			/// IsMmmProcessing (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("IsMmmProcessing")]
-			public TalveNoDictionary.IsMmmProcessingFunction IsMmmProcessing { get { return TalveNoDictionary.IsMmmProcessingFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.IsMmmProcessingFunction IsMmmProcessing { get { return MekormaEnhancedEPaymentsDictionary.IsMmmProcessingFunction._Instance; } }
 
 			/// <summary>
 			/// IsMicrPrinting (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("IsMicrPrinting")]
-			public TalveNoDictionary.IsMicrPrintingFunction IsMicrPrinting { get { return TalveNoDictionary.IsMicrPrintingFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.IsMicrPrintingFunction IsMicrPrinting { get { return MekormaEnhancedEPaymentsDictionary.IsMicrPrintingFunction._Instance; } }
 
 			/// <summary>
 			/// UserHasAccessToAlternateForm (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("UserHasAccessToAlternateForm")]
-			public TalveNoDictionary.UserHasAccessToAlternateFormFunction UserHasAccessToAlternateForm { get { return TalveNoDictionary.UserHasAccessToAlternateFormFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.UserHasAccessToAlternateFormFunction UserHasAccessToAlternateForm { get { return MekormaEnhancedEPaymentsDictionary.UserHasAccessToAlternateFormFunction._Instance; } }
 
 			/// <summary>
 			/// MEEP_TRIGGER_RW_BatchPrintProcessComment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_TRIGGER_RW_BatchPrintProcessComment")]
-			public TalveNoDictionary.MeepTriggerRwBatchPrintProcessCommentFunction MeepTriggerRwBatchPrintProcessComment { get { return TalveNoDictionary.MeepTriggerRwBatchPrintProcessCommentFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerRwBatchPrintProcessCommentFunction MeepTriggerRwBatchPrintProcessComment { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerRwBatchPrintProcessCommentFunction._Instance; } }
 
 			/// <summary>
 			/// GetGpMessage (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("GetGpMessage")]
-			public TalveNoDictionary.GetGpMessageFunction GetGpMessage { get { return TalveNoDictionary.GetGpMessageFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.GetGpMessageFunction GetGpMessage { get { return MekormaEnhancedEPaymentsDictionary.GetGpMessageFunction._Instance; } }
 
 			/// <summary>
 			/// IsDevTestMode (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("IsDevTestMode")]
-			public TalveNoDictionary.IsDevTestModeFunction IsDevTestMode { get { return TalveNoDictionary.IsDevTestModeFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.IsDevTestModeFunction IsDevTestMode { get { return MekormaEnhancedEPaymentsDictionary.IsDevTestModeFunction._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_PM_RangeOpenTrxToApply (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_PM_RangeOpenTrxToApply")]
-			public TalveNoDictionary.MeepTriggerPmRangeOpenTrxToApplyFunction MeepTriggerPmRangeOpenTrxToApply { get { return TalveNoDictionary.MeepTriggerPmRangeOpenTrxToApplyFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerPmRangeOpenTrxToApplyFunction MeepTriggerPmRangeOpenTrxToApply { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerPmRangeOpenTrxToApplyFunction._Instance; } }
 
 			/// <summary>
 			/// GetCompileVersion (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("GetCompileVersion")]
-			public TalveNoDictionary.GetCompileVersionFunction GetCompileVersion { get { return TalveNoDictionary.GetCompileVersionFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.GetCompileVersionFunction GetCompileVersion { get { return MekormaEnhancedEPaymentsDictionary.GetCompileVersionFunction._Instance; } }
 
 			/// <summary>
 			/// UserHasRole (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("UserHasRole")]
-			public TalveNoDictionary.UserHasRoleFunction UserHasRole { get { return TalveNoDictionary.UserHasRoleFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.UserHasRoleFunction UserHasRole { get { return MekormaEnhancedEPaymentsDictionary.UserHasRoleFunction._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_MMM_ClearReports (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_MMM_ClearReports")]
-			public TalveNoDictionary.MeepTriggerMmmClearReportsFunction MeepTriggerMmmClearReports { get { return TalveNoDictionary.MeepTriggerMmmClearReportsFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerMmmClearReportsFunction MeepTriggerMmmClearReports { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerMmmClearReportsFunction._Instance; } }
 
 			/// <summary>
 			/// MEEP_Trigger_SafePay_CheckIsEft_After (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trigger_SafePay_CheckIsEft_After")]
-			public TalveNoDictionary.MeepTriggerSafePayCheckIsEftAfterFunction MeepTriggerSafePayCheckIsEftAfter { get { return TalveNoDictionary.MeepTriggerSafePayCheckIsEftAfterFunction._Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTriggerSafePayCheckIsEftAfterFunction MeepTriggerSafePayCheckIsEftAfter { get { return MekormaEnhancedEPaymentsDictionary.MeepTriggerSafePayCheckIsEftAfterFunction._Instance; } }
 		}
 		/// <summary>
 		/// Forms group. Unlike the table, procedure and function groups, which read a nested type's
@@ -1069,650 +1069,655 @@ namespace Microsoft.Dexterity.Applications
 		/// as MEEP_Rstr_PaymentDetail and MEEP_TrxLne_PaymentDetail. The prefix is part of the
 		/// name, so each is a distinct property and nested type.
 		/// </summary>
-		public class TalveNoForms {
+		public class MekormaEnhancedEPaymentsForms {
 			/// <summary>
-			/// Only TalveNo's static forms field creates this group, which is the last one
+			/// Only MekormaEnhancedEPayments's static forms field creates this group, which is the last one
 			/// initialized. The empty constructor must stay free of reads through the other static
 			/// properties, for the ordering reason given on that field.
 			/// </summary>
-			protected internal TalveNoForms() { }
+			protected internal MekormaEnhancedEPaymentsForms() { }
 			/// <summary>
 			/// ME (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME")]
-			public TalveNoDictionary.MeForm Me { get { return TalveNoDictionary.MeForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeForm Me { get { return MekormaEnhancedEPaymentsDictionary.MeForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_Diagnostics (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_Diagnostics")]
-			public TalveNoDictionary.MeCtrlDiagnosticsForm MeCtrlDiagnostics { get { return TalveNoDictionary.MeCtrlDiagnosticsForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlDiagnosticsForm MeCtrlDiagnostics { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlDiagnosticsForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_DuCompanyVersion (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_DuCompanyVersion")]
-			public TalveNoDictionary.MeCtrlDuCompanyVersionForm MeCtrlDuCompanyVersion { get { return TalveNoDictionary.MeCtrlDuCompanyVersionForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlDuCompanyVersionForm MeCtrlDuCompanyVersion { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlDuCompanyVersionForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_Messages (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_Messages")]
-			public TalveNoDictionary.MeCtrlMessagesForm MeCtrlMessages { get { return TalveNoDictionary.MeCtrlMessagesForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlMessagesForm MeCtrlMessages { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlMessagesForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_RecordNumbering (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_RecordNumbering")]
-			public TalveNoDictionary.MeCtrlRecordNumberingForm MeCtrlRecordNumbering { get { return TalveNoDictionary.MeCtrlRecordNumberingForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlRecordNumberingForm MeCtrlRecordNumbering { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlRecordNumberingForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_Restriction (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_Restriction")]
-			public TalveNoDictionary.MeCtrlRestrictionForm MeCtrlRestriction { get { return TalveNoDictionary.MeCtrlRestrictionForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlRestrictionForm MeCtrlRestriction { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlRestrictionForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_SQL (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_SQL")]
-			public TalveNoDictionary.MeCtrlSqlForm MeCtrlSql { get { return TalveNoDictionary.MeCtrlSqlForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlSqlForm MeCtrlSql { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlSqlForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_Table (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_Table")]
-			public TalveNoDictionary.MeCtrlTableForm MeCtrlTable { get { return TalveNoDictionary.MeCtrlTableForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlTableForm MeCtrlTable { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlTableForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_TableMaintenance (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_TableMaintenance")]
-			public TalveNoDictionary.MeCtrlTableMaintenanceForm MeCtrlTableMaintenance { get { return TalveNoDictionary.MeCtrlTableMaintenanceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlTableMaintenanceForm MeCtrlTableMaintenance { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlTableMaintenanceForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_TableVersion (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_TableVersion")]
-			public TalveNoDictionary.MeCtrlTableVersionForm MeCtrlTableVersion { get { return TalveNoDictionary.MeCtrlTableVersionForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlTableVersionForm MeCtrlTableVersion { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlTableVersionForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_XML (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_XML")]
-			public TalveNoDictionary.MeCtrlXmlForm MeCtrlXml { get { return TalveNoDictionary.MeCtrlXmlForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlXmlForm MeCtrlXml { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlXmlForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_Company (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_Company")]
-			public TalveNoDictionary.MeMstrCompanyForm MeMstrCompany { get { return TalveNoDictionary.MeMstrCompanyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrCompanyForm MeMstrCompany { get { return MekormaEnhancedEPaymentsDictionary.MeMstrCompanyForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_CreditCard (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_CreditCard")]
-			public TalveNoDictionary.MeMstrCreditCardForm MeMstrCreditCard { get { return TalveNoDictionary.MeMstrCreditCardForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrCreditCardForm MeMstrCreditCard { get { return MekormaEnhancedEPaymentsDictionary.MeMstrCreditCardForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_Currency (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_Currency")]
-			public TalveNoDictionary.MeMstrCurrencyForm MeMstrCurrency { get { return TalveNoDictionary.MeMstrCurrencyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrCurrencyForm MeMstrCurrency { get { return MekormaEnhancedEPaymentsDictionary.MeMstrCurrencyForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_GLAccount (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_GLAccount")]
-			public TalveNoDictionary.MeMstrGlAccountForm MeMstrGlAccount { get { return TalveNoDictionary.MeMstrGlAccountForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrGlAccountForm MeMstrGlAccount { get { return MekormaEnhancedEPaymentsDictionary.MeMstrGlAccountForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_PaymentTerms (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_PaymentTerms")]
-			public TalveNoDictionary.MeMstrPaymentTermsForm MeMstrPaymentTerms { get { return TalveNoDictionary.MeMstrPaymentTermsForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrPaymentTermsForm MeMstrPaymentTerms { get { return MekormaEnhancedEPaymentsDictionary.MeMstrPaymentTermsForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_ShippingMethod (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_ShippingMethod")]
-			public TalveNoDictionary.MeMstrShippingMethodForm MeMstrShippingMethod { get { return TalveNoDictionary.MeMstrShippingMethodForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrShippingMethodForm MeMstrShippingMethod { get { return MekormaEnhancedEPaymentsDictionary.MeMstrShippingMethodForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_TaxSchedule (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_TaxSchedule")]
-			public TalveNoDictionary.MeMstrTaxScheduleForm MeMstrTaxSchedule { get { return TalveNoDictionary.MeMstrTaxScheduleForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrTaxScheduleForm MeMstrTaxSchedule { get { return MekormaEnhancedEPaymentsDictionary.MeMstrTaxScheduleForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_Vendor (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_Vendor")]
-			public TalveNoDictionary.MeMstrVendorForm MeMstrVendor { get { return TalveNoDictionary.MeMstrVendorForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrVendorForm MeMstrVendor { get { return MekormaEnhancedEPaymentsDictionary.MeMstrVendorForm.Instance; } }
 
 			/// <summary>
 			/// ME_ProgressControl (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_ProgressControl")]
-			public TalveNoDictionary.MeProgressControlForm MeProgressControl { get { return TalveNoDictionary.MeProgressControlForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeProgressControlForm MeProgressControl { get { return MekormaEnhancedEPaymentsDictionary.MeProgressControlForm.Instance; } }
 
 			/// <summary>
 			/// ME_Rstr_Company (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Rstr_Company")]
-			public TalveNoDictionary.MeRstrCompanyForm MeRstrCompany { get { return TalveNoDictionary.MeRstrCompanyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeRstrCompanyForm MeRstrCompany { get { return MekormaEnhancedEPaymentsDictionary.MeRstrCompanyForm.Instance; } }
 
 			/// <summary>
 			/// MEP_API (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEP_API")]
-			public TalveNoDictionary.MepApiForm MepApi { get { return TalveNoDictionary.MepApiForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MepApiForm MepApi { get { return MekormaEnhancedEPaymentsDictionary.MepApiForm.Instance; } }
 
 			/// <summary>
 			/// MEP_Ctrl_UpgradeLog (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEP_Ctrl_UpgradeLog")]
-			public TalveNoDictionary.MepCtrlUpgradeLogForm MepCtrlUpgradeLog { get { return TalveNoDictionary.MepCtrlUpgradeLogForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MepCtrlUpgradeLogForm MepCtrlUpgradeLog { get { return MekormaEnhancedEPaymentsDictionary.MepCtrlUpgradeLogForm.Instance; } }
 
 			/// <summary>
 			/// MEP_Interface (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEP_Interface")]
-			public TalveNoDictionary.MepInterfaceForm MepInterface { get { return TalveNoDictionary.MepInterfaceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MepInterfaceForm MepInterface { get { return MekormaEnhancedEPaymentsDictionary.MepInterfaceForm.Instance; } }
 
 			/// <summary>
 			/// MEP_ProductInfo (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEP_ProductInfo")]
-			public TalveNoDictionary.MepProductInfoForm MepProductInfo { get { return TalveNoDictionary.MepProductInfoForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MepProductInfoForm MepProductInfo { get { return MekormaEnhancedEPaymentsDictionary.MepProductInfoForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_About (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_About")]
-			public TalveNoDictionary.MeepAboutForm MeepAbout { get { return TalveNoDictionary.MeepAboutForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepAboutForm MeepAbout { get { return MekormaEnhancedEPaymentsDictionary.MeepAboutForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Qualification (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Qualification")]
-			public TalveNoDictionary.MeepQualificationForm MeepQualification { get { return TalveNoDictionary.MeepQualificationForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepQualificationForm MeepQualification { get { return MekormaEnhancedEPaymentsDictionary.MeepQualificationForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Command (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Command")]
-			public TalveNoDictionary.MeepCommandForm MeepCommand { get { return TalveNoDictionary.MeepCommandForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCommandForm MeepCommand { get { return MekormaEnhancedEPaymentsDictionary.MeepCommandForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Configuration (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Configuration")]
-			public TalveNoDictionary.MeepConfigurationForm MeepConfiguration { get { return TalveNoDictionary.MeepConfigurationForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepConfigurationForm MeepConfiguration { get { return MekormaEnhancedEPaymentsDictionary.MeepConfigurationForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Configuration_Wizard (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Configuration_Wizard")]
-			public TalveNoDictionary.MeepConfigurationWizardForm MeepConfigurationWizard { get { return TalveNoDictionary.MeepConfigurationWizardForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepConfigurationWizardForm MeepConfigurationWizard { get { return MekormaEnhancedEPaymentsDictionary.MeepConfigurationWizardForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_BatchManagement (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_BatchManagement")]
-			public TalveNoDictionary.MeepTrxBatchManagementForm MeepTrxBatchManagement { get { return TalveNoDictionary.MeepTrxBatchManagementForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxBatchManagementForm MeepTrxBatchManagement { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxBatchManagementForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_ExternalResponse (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_ExternalResponse")]
-			public TalveNoDictionary.MeepTrxExternalResponseForm MeepTrxExternalResponse { get { return TalveNoDictionary.MeepTrxExternalResponseForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxExternalResponseForm MeepTrxExternalResponse { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxExternalResponseForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_ManualPayment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_ManualPayment")]
-			public TalveNoDictionary.MeepTrxManualPaymentForm MeepTrxManualPayment { get { return TalveNoDictionary.MeepTrxManualPaymentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxManualPaymentForm MeepTrxManualPayment { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxManualPaymentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_PM_Payment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_PM_Payment")]
-			public TalveNoDictionary.MeepTrxPmPaymentForm MeepTrxPmPayment { get { return TalveNoDictionary.MeepTrxPmPaymentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxPmPaymentForm MeepTrxPmPayment { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxPmPaymentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Mstr_VendorEnrollment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Mstr_VendorEnrollment")]
-			public TalveNoDictionary.MeepMstrVendorEnrollmentForm MeepMstrVendorEnrollment { get { return TalveNoDictionary.MeepMstrVendorEnrollmentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepMstrVendorEnrollmentForm MeepMstrVendorEnrollment { get { return MekormaEnhancedEPaymentsDictionary.MeepMstrVendorEnrollmentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_CompanyStatus (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_CompanyStatus")]
-			public TalveNoDictionary.MeepRstrCompanyStatusForm MeepRstrCompanyStatus { get { return TalveNoDictionary.MeepRstrCompanyStatusForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrCompanyStatusForm MeepRstrCompanyStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrCompanyStatusForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_FileStatus (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_FileStatus")]
-			public TalveNoDictionary.MeepRstrFileStatusForm MeepRstrFileStatus { get { return TalveNoDictionary.MeepRstrFileStatusForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrFileStatusForm MeepRstrFileStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrFileStatusForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_Payment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_Payment")]
-			public TalveNoDictionary.MeepRstrPaymentForm MeepRstrPayment { get { return TalveNoDictionary.MeepRstrPaymentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentForm MeepRstrPayment { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_PaymentDetail (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_PaymentDetail")]
-			public TalveNoDictionary.MeepRstrPaymentDetailForm MeepRstrPaymentDetail { get { return TalveNoDictionary.MeepRstrPaymentDetailForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentDetailForm MeepRstrPaymentDetail { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentDetailForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_PaymentFile (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_PaymentFile")]
-			public TalveNoDictionary.MeepRstrPaymentFileForm MeepRstrPaymentFile { get { return TalveNoDictionary.MeepRstrPaymentFileForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentFileForm MeepRstrPaymentFile { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentFileForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_VendorEnrollment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_VendorEnrollment")]
-			public TalveNoDictionary.MeepRstrVendorEnrollmentForm MeepRstrVendorEnrollment { get { return TalveNoDictionary.MeepRstrVendorEnrollmentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrVendorEnrollmentForm MeepRstrVendorEnrollment { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrVendorEnrollmentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Setp_CompanyStatus (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Setp_CompanyStatus")]
-			public TalveNoDictionary.MeepSetpCompanyStatusForm MeepSetpCompanyStatus { get { return TalveNoDictionary.MeepSetpCompanyStatusForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepSetpCompanyStatusForm MeepSetpCompanyStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepSetpCompanyStatusForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Setp_ConfigCheckbook (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Setp_ConfigCheckbook")]
-			public TalveNoDictionary.MeepSetpConfigCheckbookForm MeepSetpConfigCheckbook { get { return TalveNoDictionary.MeepSetpConfigCheckbookForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepSetpConfigCheckbookForm MeepSetpConfigCheckbook { get { return MekormaEnhancedEPaymentsDictionary.MeepSetpConfigCheckbookForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Setp_Configuration (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Setp_Configuration")]
-			public TalveNoDictionary.MeepSetpConfigurationForm MeepSetpConfiguration { get { return TalveNoDictionary.MeepSetpConfigurationForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepSetpConfigurationForm MeepSetpConfiguration { get { return MekormaEnhancedEPaymentsDictionary.MeepSetpConfigurationForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_Payment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_Payment")]
-			public TalveNoDictionary.MeepTrxPaymentForm MeepTrxPayment { get { return TalveNoDictionary.MeepTrxPaymentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentForm MeepTrxPayment { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_PaymentFile (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_PaymentFile")]
-			public TalveNoDictionary.MeepTrxPaymentFileForm MeepTrxPaymentFile { get { return TalveNoDictionary.MeepTrxPaymentFileForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentFileForm MeepTrxPaymentFile { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentFileForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_TrxLne_FileStatus (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_TrxLne_FileStatus")]
-			public TalveNoDictionary.MeepTrxLneFileStatusForm MeepTrxLneFileStatus { get { return TalveNoDictionary.MeepTrxLneFileStatusForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxLneFileStatusForm MeepTrxLneFileStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxLneFileStatusForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_TrxLne_PaymentDetail (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_TrxLne_PaymentDetail")]
-			public TalveNoDictionary.MeepTrxLnePaymentDetailForm MeepTrxLnePaymentDetail { get { return TalveNoDictionary.MeepTrxLnePaymentDetailForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxLnePaymentDetailForm MeepTrxLnePaymentDetail { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxLnePaymentDetailForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Vendor_Enrollment_Inquiry (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Vendor_Enrollment_Inquiry")]
-			public TalveNoDictionary.MeepVendorEnrollmentInquiryForm MeepVendorEnrollmentInquiry { get { return TalveNoDictionary.MeepVendorEnrollmentInquiryForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorEnrollmentInquiryForm MeepVendorEnrollmentInquiry { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorEnrollmentInquiryForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Integration_Interface (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Integration_Interface")]
-			public TalveNoDictionary.MeepIntegrationInterfaceForm MeepIntegrationInterface { get { return TalveNoDictionary.MeepIntegrationInterfaceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepIntegrationInterfaceForm MeepIntegrationInterface { get { return MekormaEnhancedEPaymentsDictionary.MeepIntegrationInterfaceForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Ctrl_MEEPVendorPaymentApply (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Ctrl_MEEPVendorPaymentApply")]
-			public TalveNoDictionary.MeepCtrlMeepVendorPaymentApplyForm MeepCtrlMeepVendorPaymentApply { get { return TalveNoDictionary.MeepCtrlMeepVendorPaymentApplyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCtrlMeepVendorPaymentApplyForm MeepCtrlMeepVendorPaymentApply { get { return MekormaEnhancedEPaymentsDictionary.MeepCtrlMeepVendorPaymentApplyForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_Batch (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_Batch")]
-			public TalveNoDictionary.MeMstrBatchForm MeMstrBatch { get { return TalveNoDictionary.MeMstrBatchForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrBatchForm MeMstrBatch { get { return MekormaEnhancedEPaymentsDictionary.MeMstrBatchForm.Instance; } }
 
 			/// <summary>
 			/// ME_Trx_PMPayment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Trx_PMPayment")]
-			public TalveNoDictionary.MeTrxPmPaymentForm MeTrxPmPayment { get { return TalveNoDictionary.MeTrxPmPaymentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeTrxPmPaymentForm MeTrxPmPayment { get { return MekormaEnhancedEPaymentsDictionary.MeTrxPmPaymentForm.Instance; } }
 
 			/// <summary>
 			/// ME_Trx_PMVoucher (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Trx_PMVoucher")]
-			public TalveNoDictionary.MeTrxPmVoucherForm MeTrxPmVoucher { get { return TalveNoDictionary.MeTrxPmVoucherForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeTrxPmVoucherForm MeTrxPmVoucher { get { return MekormaEnhancedEPaymentsDictionary.MeTrxPmVoucherForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Ctrl_UI_Driver (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Ctrl_UI_Driver")]
-			public TalveNoDictionary.MeepCtrlUiDriverForm MeepCtrlUiDriver { get { return TalveNoDictionary.MeepCtrlUiDriverForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCtrlUiDriverForm MeepCtrlUiDriver { get { return MekormaEnhancedEPaymentsDictionary.MeepCtrlUiDriverForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Integration_Status (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Integration_Status")]
-			public TalveNoDictionary.MeepIntegrationStatusForm MeepIntegrationStatus { get { return TalveNoDictionary.MeepIntegrationStatusForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepIntegrationStatusForm MeepIntegrationStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepIntegrationStatusForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Ctrl_Enrollment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Ctrl_Enrollment")]
-			public TalveNoDictionary.MeepCtrlEnrollmentForm MeepCtrlEnrollment { get { return TalveNoDictionary.MeepCtrlEnrollmentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCtrlEnrollmentForm MeepCtrlEnrollment { get { return MekormaEnhancedEPaymentsDictionary.MeepCtrlEnrollmentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_FileMaintenance (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_FileMaintenance")]
-			public TalveNoDictionary.MeepFileMaintenanceForm MeepFileMaintenance { get { return TalveNoDictionary.MeepFileMaintenanceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepFileMaintenanceForm MeepFileMaintenance { get { return MekormaEnhancedEPaymentsDictionary.MeepFileMaintenanceForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Ctrl_Security (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Ctrl_Security")]
-			public TalveNoDictionary.MeepCtrlSecurityForm MeepCtrlSecurity { get { return TalveNoDictionary.MeepCtrlSecurityForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCtrlSecurityForm MeepCtrlSecurity { get { return MekormaEnhancedEPaymentsDictionary.MeepCtrlSecurityForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_VendorStatus (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VendorStatus")]
-			public TalveNoDictionary.MeepVendorStatusForm MeepVendorStatus { get { return TalveNoDictionary.MeepVendorStatusForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVendorStatusForm MeepVendorStatus { get { return MekormaEnhancedEPaymentsDictionary.MeepVendorStatusForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Utilities (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Utilities")]
-			public TalveNoDictionary.MeepUtilitiesForm MeepUtilities { get { return TalveNoDictionary.MeepUtilitiesForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepUtilitiesForm MeepUtilities { get { return MekormaEnhancedEPaymentsDictionary.MeepUtilitiesForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Test (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Test")]
-			public TalveNoDictionary.MeepTestForm MeepTest { get { return TalveNoDictionary.MeepTestForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTestForm MeepTest { get { return MekormaEnhancedEPaymentsDictionary.MeepTestForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_BatchMaintenance (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_BatchMaintenance")]
-			public TalveNoDictionary.MeepBatchMaintenanceForm MeepBatchMaintenance { get { return TalveNoDictionary.MeepBatchMaintenanceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepBatchMaintenanceForm MeepBatchMaintenance { get { return MekormaEnhancedEPaymentsDictionary.MeepBatchMaintenanceForm.Instance; } }
 
 			/// <summary>
 			/// MEM_Interface (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEM_Interface")]
-			public TalveNoDictionary.MemInterfaceForm MemInterface { get { return TalveNoDictionary.MemInterfaceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MemInterfaceForm MemInterface { get { return MekormaEnhancedEPaymentsDictionary.MemInterfaceForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_IntegrationFiles (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_IntegrationFiles")]
-			public TalveNoDictionary.MeepIntegrationFilesForm MeepIntegrationFiles { get { return TalveNoDictionary.MeepIntegrationFilesForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepIntegrationFilesForm MeepIntegrationFiles { get { return MekormaEnhancedEPaymentsDictionary.MeepIntegrationFilesForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardManagement (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardManagement")]
-			public TalveNoDictionary.MeepVcardManagementForm MeepVcardManagement { get { return TalveNoDictionary.MeepVcardManagementForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardManagementForm MeepVcardManagement { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardManagementForm.Instance; } }
 
 			/// <summary>
 			/// MICR_API (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MICR_API")]
-			public TalveNoDictionary.MicrApiForm MicrApi { get { return TalveNoDictionary.MicrApiForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MicrApiForm MicrApi { get { return MekormaEnhancedEPaymentsDictionary.MicrApiForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Ctrl_AutoApply (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Ctrl_AutoApply")]
-			public TalveNoDictionary.MeepCtrlAutoApplyForm MeepCtrlAutoApply { get { return TalveNoDictionary.MeepCtrlAutoApplyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCtrlAutoApplyForm MeepCtrlAutoApply { get { return MekormaEnhancedEPaymentsDictionary.MeepCtrlAutoApplyForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_AutoApply (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_AutoApply")]
-			public TalveNoDictionary.MeepRstrAutoApplyForm MeepRstrAutoApply { get { return TalveNoDictionary.MeepRstrAutoApplyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrAutoApplyForm MeepRstrAutoApply { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrAutoApplyForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_PaymentAdjustment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_PaymentAdjustment")]
-			public TalveNoDictionary.MeepRstrPaymentAdjustmentForm MeepRstrPaymentAdjustment { get { return TalveNoDictionary.MeepRstrPaymentAdjustmentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentAdjustmentForm MeepRstrPaymentAdjustment { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentAdjustmentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_VcardOperation (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_VcardOperation")]
-			public TalveNoDictionary.MeepRstrVcardOperationForm MeepRstrVcardOperation { get { return TalveNoDictionary.MeepRstrVcardOperationForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrVcardOperationForm MeepRstrVcardOperation { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrVcardOperationForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_VcardsInvoice (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_VcardsInvoice")]
-			public TalveNoDictionary.MeepRstrVcardsInvoiceForm MeepRstrVcardsInvoice { get { return TalveNoDictionary.MeepRstrVcardsInvoiceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrVcardsInvoiceForm MeepRstrVcardsInvoice { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrVcardsInvoiceForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_VcardsInvoiceDetail (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_VcardsInvoiceDetail")]
-			public TalveNoDictionary.MeepRstrVcardsInvoiceDetailForm MeepRstrVcardsInvoiceDetail { get { return TalveNoDictionary.MeepRstrVcardsInvoiceDetailForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrVcardsInvoiceDetailForm MeepRstrVcardsInvoiceDetail { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrVcardsInvoiceDetailForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_TrxLne_VcardsInvoiceDetail (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_TrxLne_VcardsInvoiceDetail")]
-			public TalveNoDictionary.MeepTrxLneVcardsInvoiceDetailForm MeepTrxLneVcardsInvoiceDetail { get { return TalveNoDictionary.MeepTrxLneVcardsInvoiceDetailForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxLneVcardsInvoiceDetailForm MeepTrxLneVcardsInvoiceDetail { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxLneVcardsInvoiceDetailForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_PaymentAdjustment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_PaymentAdjustment")]
-			public TalveNoDictionary.MeepTrxPaymentAdjustmentForm MeepTrxPaymentAdjustment { get { return TalveNoDictionary.MeepTrxPaymentAdjustmentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentAdjustmentForm MeepTrxPaymentAdjustment { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentAdjustmentForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_VcardOperation (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_VcardOperation")]
-			public TalveNoDictionary.MeepTrxVcardOperationForm MeepTrxVcardOperation { get { return TalveNoDictionary.MeepTrxVcardOperationForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxVcardOperationForm MeepTrxVcardOperation { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxVcardOperationForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_VcardsInvoice (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_VcardsInvoice")]
-			public TalveNoDictionary.MeepTrxVcardsInvoiceForm MeepTrxVcardsInvoice { get { return TalveNoDictionary.MeepTrxVcardsInvoiceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxVcardsInvoiceForm MeepTrxVcardsInvoice { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxVcardsInvoiceForm.Instance; } }
 
 			/// <summary>
 			/// ME_Ctrl_VoidPostedPayment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Ctrl_VoidPostedPayment")]
-			public TalveNoDictionary.MeCtrlVoidPostedPaymentForm MeCtrlVoidPostedPayment { get { return TalveNoDictionary.MeCtrlVoidPostedPaymentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeCtrlVoidPostedPaymentForm MeCtrlVoidPostedPayment { get { return MekormaEnhancedEPaymentsDictionary.MeCtrlVoidPostedPaymentForm.Instance; } }
 
 			/// <summary>
 			/// ME_Rstr_PmTransactionOpen (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Rstr_PmTransactionOpen")]
-			public TalveNoDictionary.MeRstrPmTransactionOpenForm MeRstrPmTransactionOpen { get { return TalveNoDictionary.MeRstrPmTransactionOpenForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeRstrPmTransactionOpenForm MeRstrPmTransactionOpen { get { return MekormaEnhancedEPaymentsDictionary.MeRstrPmTransactionOpenForm.Instance; } }
 
 			/// <summary>
 			/// ME_Trx_PmTransactionOpen (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Trx_PmTransactionOpen")]
-			public TalveNoDictionary.MeTrxPmTransactionOpenForm MeTrxPmTransactionOpen { get { return TalveNoDictionary.MeTrxPmTransactionOpenForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeTrxPmTransactionOpenForm MeTrxPmTransactionOpen { get { return MekormaEnhancedEPaymentsDictionary.MeTrxPmTransactionOpenForm.Instance; } }
 
 			/// <summary>
 			/// ME_Trx_PmDocument (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Trx_PmDocument")]
-			public TalveNoDictionary.MeTrxPmDocumentForm MeTrxPmDocument { get { return TalveNoDictionary.MeTrxPmDocumentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeTrxPmDocumentForm MeTrxPmDocument { get { return MekormaEnhancedEPaymentsDictionary.MeTrxPmDocumentForm.Instance; } }
 
 			/// <summary>
 			/// WDC_Return (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("WDC_Return")]
-			public TalveNoDictionary.WdcReturnForm WdcReturn { get { return TalveNoDictionary.WdcReturnForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.WdcReturnForm WdcReturn { get { return MekormaEnhancedEPaymentsDictionary.WdcReturnForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_PaymentProcess (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_PaymentProcess")]
-			public TalveNoDictionary.MeepPaymentProcessForm MeepPaymentProcess { get { return TalveNoDictionary.MeepPaymentProcessForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessForm MeepPaymentProcess { get { return MekormaEnhancedEPaymentsDictionary.MeepPaymentProcessForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_PaymentProcessType (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_PaymentProcessType")]
-			public TalveNoDictionary.MeepRstrPaymentProcessTypeForm MeepRstrPaymentProcessType { get { return TalveNoDictionary.MeepRstrPaymentProcessTypeForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentProcessTypeForm MeepRstrPaymentProcessType { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentProcessTypeForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_PaymentProcessType (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_PaymentProcessType")]
-			public TalveNoDictionary.MeepTrxPaymentProcessTypeForm MeepTrxPaymentProcessType { get { return TalveNoDictionary.MeepTrxPaymentProcessTypeForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentProcessTypeForm MeepTrxPaymentProcessType { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentProcessTypeForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardInvoicePaymentReminders (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardInvoicePaymentReminders")]
-			public TalveNoDictionary.MeepVcardInvoicePaymentRemindersForm MeepVcardInvoicePaymentReminders { get { return TalveNoDictionary.MeepVcardInvoicePaymentRemindersForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardInvoicePaymentRemindersForm MeepVcardInvoicePaymentReminders { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardInvoicePaymentRemindersForm.Instance; } }
 
 			/// <summary>
 			/// ME_Rstr_PMPayment (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Rstr_PMPayment")]
-			public TalveNoDictionary.MeRstrPmPaymentForm MeRstrPmPayment { get { return TalveNoDictionary.MeRstrPmPaymentForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeRstrPmPaymentForm MeRstrPmPayment { get { return MekormaEnhancedEPaymentsDictionary.MeRstrPmPaymentForm.Instance; } }
 
 			/// <summary>
 			/// ME_Setp_UserCompany (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Setp_UserCompany")]
-			public TalveNoDictionary.MeSetpUserCompanyForm MeSetpUserCompany { get { return TalveNoDictionary.MeSetpUserCompanyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeSetpUserCompanyForm MeSetpUserCompany { get { return MekormaEnhancedEPaymentsDictionary.MeSetpUserCompanyForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Rstr_PaymentProcessFlag (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Rstr_PaymentProcessFlag")]
-			public TalveNoDictionary.MeepRstrPaymentProcessFlagForm MeepRstrPaymentProcessFlag { get { return TalveNoDictionary.MeepRstrPaymentProcessFlagForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentProcessFlagForm MeepRstrPaymentProcessFlag { get { return MekormaEnhancedEPaymentsDictionary.MeepRstrPaymentProcessFlagForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Trx_PaymentProcessFlag (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Trx_PaymentProcessFlag")]
-			public TalveNoDictionary.MeepTrxPaymentProcessFlagForm MeepTrxPaymentProcessFlag { get { return TalveNoDictionary.MeepTrxPaymentProcessFlagForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentProcessFlagForm MeepTrxPaymentProcessFlag { get { return MekormaEnhancedEPaymentsDictionary.MeepTrxPaymentProcessFlagForm.Instance; } }
 
 			/// <summary>
 			/// MMM_API (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MMM_API")]
-			public TalveNoDictionary.MmmApiForm MmmApi { get { return TalveNoDictionary.MmmApiForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MmmApiForm MmmApi { get { return MekormaEnhancedEPaymentsDictionary.MmmApiForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_VcardStatusMaintenance (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_VcardStatusMaintenance")]
-			public TalveNoDictionary.MeepVcardStatusMaintenanceForm MeepVcardStatusMaintenance { get { return TalveNoDictionary.MeepVcardStatusMaintenanceForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepVcardStatusMaintenanceForm MeepVcardStatusMaintenance { get { return MekormaEnhancedEPaymentsDictionary.MeepVcardStatusMaintenanceForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Ctrl_PmVoidComputerChecks (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Ctrl_PmVoidComputerChecks")]
-			public TalveNoDictionary.MeepCtrlPmVoidComputerChecksForm MeepCtrlPmVoidComputerChecks { get { return TalveNoDictionary.MeepCtrlPmVoidComputerChecksForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepCtrlPmVoidComputerChecksForm MeepCtrlPmVoidComputerChecks { get { return MekormaEnhancedEPaymentsDictionary.MeepCtrlPmVoidComputerChecksForm.Instance; } }
 
 			/// <summary>
 			/// ME_Mstr_Checkbook (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("ME_Mstr_Checkbook")]
-			public TalveNoDictionary.MeMstrCheckbookForm MeMstrCheckbook { get { return TalveNoDictionary.MeMstrCheckbookForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeMstrCheckbookForm MeMstrCheckbook { get { return MekormaEnhancedEPaymentsDictionary.MeMstrCheckbookForm.Instance; } }
 
 			/// <summary>
 			/// MEEP_Setp_Vendor_Address_Currency (original Dynamics GP name)
 			/// </summary>
 			[OriginalName("MEEP_Setp_Vendor_Address_Currency")]
-			public TalveNoDictionary.MeepSetpVendorAddressCurrencyForm MeepSetpVendorAddressCurrency { get { return TalveNoDictionary.MeepSetpVendorAddressCurrencyForm.Instance; } }
+			public MekormaEnhancedEPaymentsDictionary.MeepSetpVendorAddressCurrencyForm MeepSetpVendorAddressCurrency { get { return MekormaEnhancedEPaymentsDictionary.MeepSetpVendorAddressCurrencyForm.Instance; } }
 		}
 
 		/// <summary>
 		/// These static initializers give each group its value. C# runs them in textual order when
-		/// the TalveNo type is initialized, which happens before any static property below first
+		/// the MekormaEnhancedEPayments type is initialized, which happens before any static property below first
 		/// returns. The group constructors are empty today, so the order has no effect. If a group
 		/// constructor ever read another group through Tables, Globals, Procedures, Functions or
 		/// Forms, it would see null for any group declared after its own field. For example, an
-		/// TalveNoTables constructor that touched Forms would get null, because forms is assigned
+		/// MekormaEnhancedEPaymentsTables constructor that touched Forms would get null, because forms is assigned
 		/// last. Keep any cross-group work out of the constructors, or order these fields to match.
 		/// </summary>
-		private static TalveNoTables tables = new TalveNoTables();
+		private static MekormaEnhancedEPaymentsTables tables = new MekormaEnhancedEPaymentsTables();
 		/// <summary>
 		/// The globals group holds no fields. Every property in it reads the dictionary when
 		/// called, so this one object serves all callers for as long as the type stays loaded.
 		/// </summary>
-		private static TalveNoGlobals globals = new TalveNoGlobals();
+		private static MekormaEnhancedEPaymentsGlobals globals = new MekormaEnhancedEPaymentsGlobals();
 		/// <summary>
 		/// The procedures group keeps no state of its own. Each property returns the nested
 		/// procedure type's _Instance at the moment it is read.
 		/// </summary>
-		private static TalveNoProcedures procedures = new TalveNoProcedures();
+		private static MekormaEnhancedEPaymentsProcedures procedures = new MekormaEnhancedEPaymentsProcedures();
 		/// <summary>
 		/// The functions group follows the same pattern as procedures. It is created once here and
 		/// carries no fields, so sharing it between callers cannot mix their data.
 		/// </summary>
-		private static TalveNoFunctions functions = new TalveNoFunctions();
+		private static MekormaEnhancedEPaymentsFunctions functions = new MekormaEnhancedEPaymentsFunctions();
 		/// <summary>
 		/// The forms group is declared last. Under textual initialization order it is the last
 		/// group assigned, and the reason for the ordering rule noted on the tables field above.
 		/// </summary>
-		private static TalveNoForms forms = new TalveNoForms();
+		private static MekormaEnhancedEPaymentsForms forms = new MekormaEnhancedEPaymentsForms();
 
 		/// <summary>
 		/// Entry point for tables. It returns the group built during type initialization. The
 		/// tables reached through it are shared by every caller that goes through this property, so
 		/// state changed through one caller's reference is visible to the others.
 		/// </summary>
-		public static TalveNoTables Tables { get { return tables; } }
+		public static MekormaEnhancedEPaymentsTables Tables { get { return tables; } }
 		/// <summary>
 		/// Entry point for global values. Each read through the returned group goes back to the
 		/// dictionary, so successive reads of the same property reflect whatever the dictionary
 		/// holds at that moment, not a snapshot taken at startup.
 		/// </summary>
-		public static TalveNoGlobals Globals { get { return globals; } }
+		public static MekormaEnhancedEPaymentsGlobals Globals { get { return globals; } }
 		/// <summary>
 		/// This provides access to the Dictionary procedures.
 		/// </summary>
-		public static TalveNoProcedures Procedures { get { return procedures; } }
+		public static MekormaEnhancedEPaymentsProcedures Procedures { get { return procedures; } }
 		/// <summary>
 		/// This provides access to the Dictionary functions.
 		/// </summary>
-		public static TalveNoFunctions Functions { get { return functions; } }
+		public static MekormaEnhancedEPaymentsFunctions Functions { get { return functions; } }
 		/// <summary>
 		/// Entry point for forms. The returned group exposes each form through its nested type's
 		/// Instance member rather than _Instance.
 		/// </summary>
-		public static TalveNoForms Forms { get { return forms; } }
+		public static MekormaEnhancedEPaymentsForms Forms { get { return forms; } }
+
+		/// <summary>
+		/// Gets the dictionary handle of MekormaEnhancedEPayments.
+		/// </summary>
+		public static DictionaryRoot Dictionary { get { return root.Dictionary; } }
 
 		/// <summary>
 		/// An explicit private parameterless constructor stops the compiler from adding a public
-		/// default one. Combined with sealed, this means TalveNo can be neither instantiated nor
+		/// default one. Combined with sealed, this means MekormaEnhancedEPayments can be neither instantiated nor
 		/// subclassed from outside its own declaration. All access goes through the static
 		/// properties, which is what makes them the single entry point. Because the class is
 		/// partial, members added in another part must also be static to be reachable, since no
 		/// instance exists to call them on.
 		/// </summary>
-		TalveNo() { }
+		MekormaEnhancedEPayments() { }
 	}
 
 }

@@ -1,0 +1,84 @@
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+    /// <summary>
+    /// The values of a BatchDataObj record, by component name, as passed to and from scripts.
+    /// </summary>
+    public struct BatchDataObjCompositeData {
+        internal Microsoft.Dexterity.Bridge.ComponentValueCollection Components;
+    }
+
+    /// <summary>
+    /// A BatchDataObj composite: anchored to a live field, or holding its values by component name.
+    /// </summary>
+    [Microsoft.Dexterity.Bridge.OriginalName("BatchDataObj")]
+    public class BatchDataObjComposite {
+        
+        internal Microsoft.Dexterity.Bridge.CompositeField _CompositeField;
+        
+        internal BatchDataObjCompositeData _CompositeStruct;
+        
+        public static implicit operator BatchDataObjCompositeData(BatchDataObjComposite composite) {
+            if ((composite == null)) {
+                throw new System.ArgumentNullException("composite");
+            }
+            return composite.Value;
+        }
+        
+        public static implicit operator BatchDataObjComposite(BatchDataObjCompositeData composite) {
+            return new BatchDataObjComposite(composite);
+        }
+        
+        public BatchDataObjComposite(Microsoft.Dexterity.Bridge.CompositeField compositeField) {
+            if ((compositeField == null)) {
+                throw new System.ArgumentNullException("compositeField");
+            }
+            this._CompositeField = compositeField;
+        }
+        
+        public BatchDataObjComposite(BatchDataObjCompositeData compositeStruct) {
+            this._CompositeStruct = compositeStruct;
+        }
+        
+        public BatchDataObjComposite(Microsoft.Dexterity.Bridge.ComponentValueCollection components) {
+            this._CompositeStruct.Components = components;
+        }
+        
+        public bool IsAnchored {
+            get {
+                return !((this._CompositeField == null));
+            }
+        }
+        
+        public BatchDataObjCompositeData Value {
+            get {
+                if ((this.IsAnchored == false)) {
+                    return this._CompositeStruct;
+                }
+                Microsoft.Dexterity.Bridge.ComponentValueCollection components = new Microsoft.Dexterity.Bridge.ComponentValueCollection();
+                foreach (Microsoft.Dexterity.Bridge.FieldBase component in this._CompositeField.Value) {
+                    components.Add(component.Name, component.ToString());
+                }
+                return new BatchDataObjCompositeData() { Components = components };
+            }
+        }
+        
+        /// <summary>
+        /// Takes back the component values a script handed out for an unanchored composite.
+        /// </summary>
+        public void FromResult(Microsoft.Dexterity.Bridge.ComponentValueCollection components) {
+            this._CompositeStruct.Components = components;
+        }
+        
+        public virtual Microsoft.Dexterity.Bridge.Argument ToArgument() {
+            Microsoft.Dexterity.Bridge.Argument tempArg;
+            tempArg = new Microsoft.Dexterity.Bridge.Argument();
+            if (this.IsAnchored) {
+                tempArg.Handle = this._CompositeField.FullName;
+                tempArg.ProductId = this._CompositeField.Dictionary.ProductId;
+            }
+            else {
+                tempArg.Value = this._CompositeStruct.Components ?? new Microsoft.Dexterity.Bridge.ComponentValueCollection();
+            }
+            return tempArg;
+        }
+    }
+}

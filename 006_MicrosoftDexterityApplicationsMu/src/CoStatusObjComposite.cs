@@ -1,0 +1,160 @@
+namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
+    /// <summary>
+    /// The values of a CoStatusObj record, by component name, as passed to and from scripts.
+    /// </summary>
+    public struct CoStatusObjCompositeData {
+        internal Microsoft.Dexterity.Bridge.ComponentValueCollection Components;
+    }
+
+    /// <summary>
+    /// A CoStatusObj composite: anchored to a live field, or holding its values by component name.
+    /// </summary>
+    [Microsoft.Dexterity.Bridge.OriginalName("CoStatusObj")]
+    public class CoStatusObjComposite {
+        
+        internal Microsoft.Dexterity.Bridge.CompositeField _CompositeField;
+        
+        internal CoStatusObjCompositeData _CompositeStruct;
+        
+        public static implicit operator CoStatusObjCompositeData(CoStatusObjComposite composite) {
+            if ((composite == null)) {
+                throw new System.ArgumentNullException("composite");
+            }
+            return composite.Value;
+        }
+        
+        public static implicit operator CoStatusObjComposite(CoStatusObjCompositeData composite) {
+            return new CoStatusObjComposite(composite);
+        }
+        
+        public CoStatusObjComposite(Microsoft.Dexterity.Bridge.CompositeField compositeField) {
+            if ((compositeField == null)) {
+                throw new System.ArgumentNullException("compositeField");
+            }
+            this._CompositeField = compositeField;
+        }
+        
+        public CoStatusObjComposite(CoStatusObjCompositeData compositeStruct) {
+            this._CompositeStruct = compositeStruct;
+        }
+        
+        public CoStatusObjComposite(Microsoft.Dexterity.Bridge.ComponentValueCollection components) {
+            this._CompositeStruct.Components = components;
+        }
+        
+        public bool IsAnchored {
+            get {
+                return !((this._CompositeField == null));
+            }
+        }
+        
+        public CoStatusObjCompositeData Value {
+            get {
+                if ((this.IsAnchored == false)) {
+                    return this._CompositeStruct;
+                }
+                Microsoft.Dexterity.Bridge.ComponentValueCollection components = new Microsoft.Dexterity.Bridge.ComponentValueCollection();
+                foreach (Microsoft.Dexterity.Bridge.FieldBase component in this._CompositeField.Value) {
+                    components.Add(component.Name, component.ToString());
+                }
+                return new CoStatusObjCompositeData() { Components = components };
+            }
+        }
+        
+        /// <summary>
+        /// Takes back the component values a script handed out for an unanchored composite.
+        /// </summary>
+        public void FromResult(Microsoft.Dexterity.Bridge.ComponentValueCollection components) {
+            this._CompositeStruct.Components = components;
+        }
+        
+        public virtual Microsoft.Dexterity.Bridge.Argument ToArgument() {
+            Microsoft.Dexterity.Bridge.Argument tempArg;
+            tempArg = new Microsoft.Dexterity.Bridge.Argument();
+            if (this.IsAnchored) {
+                tempArg.Handle = this._CompositeField.FullName;
+                tempArg.ProductId = this._CompositeField.Dictionary.ProductId;
+            }
+            else {
+                tempArg.Value = this._CompositeStruct.Components ?? new Microsoft.Dexterity.Bridge.ComponentValueCollection();
+            }
+            return tempArg;
+        }
+    }
+
+    /// <summary>
+    /// A CoStatusObj composite: anchored to a live field, or holding its values by component name.
+    /// </summary>
+    [Microsoft.Dexterity.Bridge.OriginalName("CoStatusObj")]
+    public class CoStatusObjCompositeWithEvents {
+        
+        internal Microsoft.Dexterity.Bridge.CompositeField _CompositeField;
+        
+        internal CoStatusObjCompositeData _CompositeStruct;
+        
+        public static implicit operator CoStatusObjCompositeData(CoStatusObjCompositeWithEvents composite) {
+            if ((composite == null)) {
+                throw new System.ArgumentNullException("composite");
+            }
+            return composite.Value;
+        }
+        
+        public static implicit operator CoStatusObjCompositeWithEvents(CoStatusObjCompositeData composite) {
+            return new CoStatusObjCompositeWithEvents(composite);
+        }
+        
+        public CoStatusObjCompositeWithEvents(Microsoft.Dexterity.Bridge.CompositeField compositeField) {
+            if ((compositeField == null)) {
+                throw new System.ArgumentNullException("compositeField");
+            }
+            this._CompositeField = compositeField;
+        }
+        
+        public CoStatusObjCompositeWithEvents(CoStatusObjCompositeData compositeStruct) {
+            this._CompositeStruct = compositeStruct;
+        }
+        
+        public CoStatusObjCompositeWithEvents(Microsoft.Dexterity.Bridge.ComponentValueCollection components) {
+            this._CompositeStruct.Components = components;
+        }
+        
+        public bool IsAnchored {
+            get {
+                return !((this._CompositeField == null));
+            }
+        }
+        
+        public CoStatusObjCompositeData Value {
+            get {
+                if ((this.IsAnchored == false)) {
+                    return this._CompositeStruct;
+                }
+                Microsoft.Dexterity.Bridge.ComponentValueCollection components = new Microsoft.Dexterity.Bridge.ComponentValueCollection();
+                foreach (Microsoft.Dexterity.Bridge.FieldBase component in this._CompositeField.Value) {
+                    components.Add(component.Name, component.ToString());
+                }
+                return new CoStatusObjCompositeData() { Components = components };
+            }
+        }
+        
+        /// <summary>
+        /// Takes back the component values a script handed out for an unanchored composite.
+        /// </summary>
+        public void FromResult(Microsoft.Dexterity.Bridge.ComponentValueCollection components) {
+            this._CompositeStruct.Components = components;
+        }
+        
+        public virtual Microsoft.Dexterity.Bridge.Argument ToArgument() {
+            Microsoft.Dexterity.Bridge.Argument tempArg;
+            tempArg = new Microsoft.Dexterity.Bridge.Argument();
+            if (this.IsAnchored) {
+                tempArg.Handle = this._CompositeField.FullName;
+                tempArg.ProductId = this._CompositeField.Dictionary.ProductId;
+            }
+            else {
+                tempArg.Value = this._CompositeStruct.Components ?? new Microsoft.Dexterity.Bridge.ComponentValueCollection();
+            }
+            return tempArg;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
+using Xunit;
+
+namespace Enterprise.Tests.P006
+{
+    /// <summary>
+    /// The multi-batch wrapper (product 7150) on the host stand-in. These share the dictionary with
+    /// the add-in tests of 008, so they run in one collection with them, never in parallel.
+    /// </summary>
+    [Collection("MultiBatchManagement")]
+    public class MultiBatchManagementDictionaryTests
+    {
+        [Fact]
+        public void ProcedureHandlersRunBeforeAndAfterAndHandBackTheInOutPrinterName()
+        {
+            var procedure = MultiBatchManagement.Forms.MppCompanyPrinters.Procedures.GetMmmPrinterInformation;
+            var seen = new List<string>();
+            MppCompanyPrintersForm.GetMmmPrinterInformationProcedure.InvokeEventHandler before =
+                (sender, e) => seen.Add("before " + e.inParam1 + " " + e.inParam4 + " " + e.inoutParam5);
+            MppCompanyPrintersForm.GetMmmPrinterInformationProcedure.InvokeEventHandler after =
+                (sender, e) => { seen.Add("after " + e.inoutParam5); e.inoutParam5 = "Second Printer"; };
+            procedure.InvokeBeforeOriginal += before;
+            procedure.InvokeAfterOriginal += after;
+            try
+            {
+                string printer = "First Printer", bin = "Tray 1", code = "";
+                short? copies = 1, level = 0;
+                procedure.Invoke("sa", (short)1, "", (short)2, ref printer, ref bin, ref code, ref copies, ref level);
+
+                Assert.Equal(new[] { "before sa 2 First Printer", "after First Printer" }, seen);
+                Assert.Equal("Second Printer", printer);
+                Assert.Equal("Tray 1", bin);
+            }
+            finally
+            {
+                procedure.InvokeBeforeOriginal -= before;
+                procedure.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void FunctionReturnsWhatItsAfterHandlerSets()
+        {
+            var function = MultiBatchManagement.Functions.GetVersionMessage;
+            GetVersionMessageFunction.InvokeEventHandler after = (sender, e) => e.result = e.result + "7150 " + e.inOptionalParam1;
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                Assert.Equal("7150 old", function.Invoke("old"));
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+    }
+}
