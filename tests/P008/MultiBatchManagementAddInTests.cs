@@ -69,20 +69,42 @@ namespace Enterprise.Tests.P008
             }
         }
 
-        [Fact]
-        public void ModalDialogsOfTheThreeWindowsAreLeftToTheUserWhenNoRuleHasTheirText()
+        /// <summary>Serves a StringList of the test's own in place of the shipped one, which holds no rule.</summary>
+        private sealed class RulesResourceManager : System.Resources.ResourceManager
         {
-            // The shipped StringList holds the three dictionaries' sections and no rule, so even while
-            // processing a dialog on each hooked window comes back unanswered.
-            MultiBatchHost.Run("global 7150 MPP_Processing 1");
+            private readonly string stringList;
+            public RulesResourceManager(string stringList) { this.stringList = stringList; }
+            public override string GetString(string name, System.Globalization.CultureInfo culture) =>
+                name == "StringList" ? stringList : base.GetString(name, culture);
+        }
+
+        [Fact]
+        public void ModalDialogsOfTheThreeWindowsAreAnsweredByTheirRulesWhileProcessing()
+        {
+            const string rules = "<Application id=\"Dynamics\">" +
+                "<Dictionary id=\"0\"><Message><DialogText>File already exists</DialogText><DialogResponse>1</DialogResponse></Message></Dictionary>" +
+                "<Dictionary id=\"1235\"><Message><DialogText>Upload failed</DialogText><DialogResponse>3</DialogResponse></Message></Dictionary>" +
+                "<Dictionary id=\"2404\"><Message><DialogText>Printer is offline</DialogText><DialogResponse>2</DialogResponse></Message></Dictionary>" +
+                "</Application>";
+            var field = typeof(Zalvario.MultiBatchManagement.GpAddIn).Assembly.GetType("Zalvario.MultiBatchManagement.Properties.Resources")
+                .GetField("resourceMan", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object shipped = field.GetValue(null);
+            field.SetValue(null, new RulesResourceManager(rules));
             try
             {
-                Assert.Equal("Response: NotCalled", MultiBatchHost.Run("dialog 0 CM_EFT_Generate_Files CM_EFT_Generate_Files \"File already exists\""));
-                Assert.Equal("Response: NotCalled", MultiBatchHost.Run("dialog 2404 PM_Print_Computer_Checks PM_Print_Computer_Checks \"Printer is offline\""));
-                Assert.Equal("Response: NotCalled", MultiBatchHost.Run("dialog 1235 ME_PP_Transactions ME_PP_Transactions \"Upload failed\""));
+                MultiBatchHost.Run("global 7150 MPP_Processing 0");
+                Assert.Equal("Response: NotCalled", MultiBatchHost.Run("dialog 0 CM_EFT_Generate_Files CM_EFT_Generate_Files \"The file already exists.\""));
+
+                MultiBatchHost.Run("global 7150 MPP_Processing 1");
+                Assert.Equal("Response: Button1", MultiBatchHost.Run("dialog 0 CM_EFT_Generate_Files CM_EFT_Generate_Files \"The file already exists.\""));
+                Assert.Equal("Response: Button2", MultiBatchHost.Run("dialog 2404 PM_Print_Computer_Checks PM_Print_Computer_Checks \"PRINTER IS OFFLINE\""));
+                Assert.Equal("Response: Button3", MultiBatchHost.Run("dialog 1235 ME_PP_Transactions ME_PP_Transactions \"Upload failed: retry?\""));
+                // A text that no rule of that window's dictionary holds is left to the user.
+                Assert.Equal("Response: NotCalled", MultiBatchHost.Run("dialog 1235 ME_PP_Transactions ME_PP_Transactions \"Printer is offline\""));
             }
             finally
             {
+                field.SetValue(null, shipped);
                 MultiBatchHost.Run("global 7150 MPP_Processing 0");
             }
         }
