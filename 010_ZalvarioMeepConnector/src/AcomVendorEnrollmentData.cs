@@ -12,7 +12,7 @@ namespace Zalvario.Meep.Connector
         public string PrimaryAddressId { get; set; }
         public string RemitToAddressId { get; set; }
         public string AddressId { get; set; }
-        public AddressPaymentMethod AddressPaymentMethod { get; set; }
+        public PaymentMethod AddressPaymentMethod { get; set; }
         public bool AcceptVcards { get; set; }
         public decimal MaxVcardAmount { get; set; }
         public string BankName { get; set; }
@@ -37,7 +37,7 @@ namespace Zalvario.Meep.Connector
                     PrimaryAddressId = match.Groups["PrimaryAddressId"].Value,
                     RemitToAddressId = match.Groups["RemitToAddressId"].Value,
                     AddressId = match.Groups["AddressId"].Value,
-                    AddressPaymentMethod = (AddressPaymentMethod)Int32.Parse(match.Groups["AddressPaymentMethod"].Value),
+                    AddressPaymentMethod = (PaymentMethod)Int32.Parse(match.Groups["AddressPaymentMethod"].Value),
                     AcceptVcards = match.Groups["AcceptVCards"].Value == "1",
                     MaxVcardAmount = Decimal.Parse(match.Groups["VCardMax"].Value),
                     BankName = match.Groups["BankName"].Value,

@@ -139,7 +139,7 @@ namespace Zalvario.Meep.Connector
 				"declare @invId int, @dtlIdBase int, @dtlCount int" + Environment.NewLine +
 				Environment.NewLine +
 
-				$"set @dtlCount = (select count(*) from dbo.MEEP_Payment pd WHERE pd.MEEP_PmtFileRcdId = @fileId and pd.MEEP_FundingType = {(int)Utils.FundingTypes.BulkPayment})" +
+				$"set @dtlCount = (select count(*) from dbo.MEEP_Payment pd WHERE pd.MEEP_PmtFileRcdId = @fileId and pd.MEEP_FundingType = {(int)FundingType.Bulk})" +
 				Environment.NewLine +
 				"if @dtlCount <= 0 RETURN" + Environment.NewLine + Environment.NewLine +
 
@@ -165,7 +165,7 @@ namespace Zalvario.Meep.Connector
 				"    SELECT MEEP_VcardInvRcdId = @invId" + Environment.NewLine +
 				"         , CHEKBKID = pf.CHEKBKID" + Environment.NewLine +
 				"         , MEEP_Bank_Account_Id = ckb.MEEP_Bank_Account_Id" + Environment.NewLine +
-				$"         , MEEP_VcardInvoiceStatus = {(int)Utils.VcardsInvoiceStatus.OnHold}" + Environment.NewLine +
+				$"         , MEEP_VcardInvoiceStatus = {(int)VcardsInvoiceStatus.Pending}" + Environment.NewLine +
 				"         , MEEP_VcardInvoiceDate = '1900-01-01'" + Environment.NewLine +
 				"         , MEEP_PaymentAmount = SUM (pd.MEEP_PaymentAmount)" + Environment.NewLine +
 				"         , MEEP_VendorPaymentDate = MAX (pd.MEEP_PaymentDate)" + Environment.NewLine +
@@ -174,7 +174,7 @@ namespace Zalvario.Meep.Connector
 				"    FROM dbo.MEEP_PaymentFile pf" + Environment.NewLine +
 				"    JOIN dbo.MEEP_ConfigCheckbook_SETP ckb on ckb.CHEKBKID = pf.CHEKBKID" + Environment.NewLine +
 				"    JOIN dbo.MEEP_Payment pd on pd.MEEP_PmtFileRcdId = pf.MEEP_PmtFileRcdId" + Environment.NewLine +
-				$"    WHERE pf.MEEP_PmtFileRcdId = @fileId and pd.MEEP_FundingType = {(int)Utils.FundingTypes.BulkPayment}" + Environment.NewLine +
+				$"    WHERE pf.MEEP_PmtFileRcdId = @fileId and pd.MEEP_FundingType = {(int)FundingType.Bulk}" + Environment.NewLine +
 				$"    GROUP BY pf.CHEKBKID, ckb.MEEP_Bank_Account_Id" + Environment.NewLine + Environment.NewLine +
 
 				"    if @@ROWCOUNT <> 0 " + Environment.NewLine +
@@ -188,7 +188,7 @@ namespace Zalvario.Meep.Connector
 				"         , MEEP_VcardTrxAmount = pd.MEEP_PaymentAmount" + Environment.NewLine +
 				"         , MEEP_VcardTrxDate = pd.MEEP_PaymentDate" + Environment.NewLine +
 				"    FROM dbo.MEEP_Payment pd" + Environment.NewLine +
-				$"    WHERE pd.MEEP_PmtFileRcdId = @fileId and pd.MEEP_FundingType = {(int)Utils.FundingTypes.BulkPayment}" + Environment.NewLine +
+				$"    WHERE pd.MEEP_PmtFileRcdId = @fileId and pd.MEEP_FundingType = {(int)FundingType.Bulk}" + Environment.NewLine +
 				
 
 				"    COMMIT TRANSACTION" + Environment.NewLine +
@@ -291,7 +291,7 @@ namespace Zalvario.Meep.Connector
 
 			"insert into dbo.MEEP_FileStatus (MEEP_FileStsRcdId, MEEP_PmtFileRcdId, MEEP_FileStatus, MEEP_StatusDate, MEEP_StatusTime, MEEP_StatusUser)" + Environment.NewLine +
 			"select @baseRcdId+rowNumber, FilRcdId, FileStatus, convert (datetime, convert (varchar, getdate(), 101), 101)" + Environment.NewLine +
-			"     , convert (datetime, '1900-01-01 '+convert (varchar, getdate(), 108), 120), left(stuff(SUSER_NAME(), 1, charindex('', SUSER_NAME()),''), 15)" + Environment.NewLine +
+			"     , convert (datetime, '1900-01-01 '+convert (varchar, getdate(), 108), 120), left(stuff(SUSER_NAME(), 1, charindex('\\', SUSER_NAME()),''), 15)" + Environment.NewLine +
 			" from @tmp"+ Environment.NewLine +
 			"END" + Environment.NewLine;
 

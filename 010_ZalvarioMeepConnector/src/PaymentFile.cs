@@ -242,7 +242,7 @@ namespace Zalvario.Meep.Connector
             {
                 var fileDictionary = new Dictionary<string, PaymentFile>();
                 var sql = SqlSelection +
-                          $"where pf.MEEP_FileStatus = {(int)FileStatus.AwaitingResponse}{Environment.NewLine}";
+                          $"where pf.MEEP_FileStatus = {(int)FileStatus.Sent}{Environment.NewLine}";
                 using (var command = conx.CreateCommand())
                 {
                     conx.Open();

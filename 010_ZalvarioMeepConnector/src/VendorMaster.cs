@@ -90,7 +90,7 @@ namespace Zalvario.Meep.Connector
             foreach (var company in CompanyConfiguration.GetCompanies(connectionString))
             {
                 string ftpMessage;
-                generator.Generate(connectionString, company, true, out ftpMessage);
+                generator.Generate(connectionString, company.DatabaseName, true, out ftpMessage);
                 if (!String.IsNullOrEmpty( ftpMessage))
                     throw new Exception(ftpMessage);
             }
@@ -104,7 +104,7 @@ namespace Zalvario.Meep.Connector
             foreach (var company in CompanyConfiguration.GetCompanies(connectionString))
             {
                 string ftpMessage;
-                generator.Generate(connectionString, company, false, out ftpMessage);
+                generator.Generate(connectionString, company.DatabaseName, false, out ftpMessage);
                 if (!String.IsNullOrEmpty(ftpMessage))
                     throw new Exception(ftpMessage);
             }

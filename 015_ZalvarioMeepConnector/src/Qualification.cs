@@ -16,8 +16,8 @@ namespace Zalvario.Meep.Connector
         /// These are the letters of the vendor-table columns that are totalled on each company
         /// sheet and linked from the summary.
         /// </summary>
-        private char ColYearlySpend => 'H';
-        private char ColYearlyCount => 'I';
+        private char ColYearlySpend => 'L';
+        private char ColYearlyCount => 'M';
         private char ColEftSpend => 'N';
         private char ColEftCount => 'O';
         private char ColCcSpend => 'P';
@@ -125,13 +125,13 @@ namespace Zalvario.Meep.Connector
             s.Cells[row, 1].Value = dbName;
             // B1 of each company sheet holds the company name written in
             // FillQualificationCompanyPage.
-            s.Cells[row, 2].Formula = $"={dbName}!B1";
-            s.Cells[row, 3].Formula = $"={dbName}!{ColYearlySpend}{totalRow}";
-            s.Cells[row, 4].Formula = $"={dbName}!{ColYearlyCount}{totalRow}";
-            s.Cells[row, 5].Formula = $"={dbName}!{ColEftSpend}{totalRow}";
-            s.Cells[row, 6].Formula = $"={dbName}!{ColEftCount}{totalRow}";
-            s.Cells[row, 7].Formula = $"={dbName}!{ColCcSpend}{totalRow}";
-            s.Cells[row, 8].Formula = $"={dbName}!{ColCcCount}{totalRow}";
+            s.Cells[row, 2].Formula = $"{dbName}!B1";
+            s.Cells[row, 3].Formula = $"{dbName}!{ColYearlySpend}{totalRow}";
+            s.Cells[row, 4].Formula = $"{dbName}!{ColYearlyCount}{totalRow}";
+            s.Cells[row, 5].Formula = $"{dbName}!{ColEftSpend}{totalRow}";
+            s.Cells[row, 6].Formula = $"{dbName}!{ColEftCount}{totalRow}";
+            s.Cells[row, 7].Formula = $"{dbName}!{ColCcSpend}{totalRow}";
+            s.Cells[row, 8].Formula = $"{dbName}!{ColCcCount}{totalRow}";
         }
 
         private void AddSummaryTotalLine()
@@ -142,20 +142,20 @@ namespace Zalvario.Meep.Connector
             // go to row 6, summing rows 3 to row - 1.
             int row = ExcelPackage.Workbook.Worksheets.Count + 2;
             s.Cells[row, 1].Value = "Total";
-            s.Cells[row, 3].Formula = $"=Sum(C3:C{row - 1})";
+            s.Cells[row, 3].Formula = $"Sum(C3:C{row - 1})";
             s.Column(3).Style.Numberformat.Format = "$#,##0.00";
             s.Column(3).Width = 15;
-            s.Cells[row, 4].Formula = $"=Sum(D3:D{row - 1})";
+            s.Cells[row, 4].Formula = $"Sum(D3:D{row - 1})";
             s.Column(4).Style.Numberformat.Format = "#,##0";
-            s.Cells[row, 5].Formula = $"=Sum(E3:E{row - 1})";
+            s.Cells[row, 5].Formula = $"Sum(E3:E{row - 1})";
             s.Column(5).Style.Numberformat.Format = "$#,##0.00";
             s.Column(5).Width = 15;
-            s.Cells[row, 6].Formula = $"=Sum(F3:F{row - 1})";
+            s.Cells[row, 6].Formula = $"Sum(F3:F{row - 1})";
             s.Column(6).Style.Numberformat.Format = "#,##0";
-            s.Cells[row, 7].Formula = $"=Sum(G3:G{row - 1})";
+            s.Cells[row, 7].Formula = $"Sum(G3:G{row - 1})";
             s.Column(7).Style.Numberformat.Format = "$#,##0.00";
             s.Column(7).Width = 15;
-            s.Cells[row, 8].Formula = $"=Sum(H3:H{row - 1})";
+            s.Cells[row, 8].Formula = $"Sum(H3:H{row - 1})";
             s.Column(8).Style.Numberformat.Format = "#,##0";
             s.Row(row).Style.Font.Bold = true;
             s.Calculate();
@@ -216,30 +216,30 @@ namespace Zalvario.Meep.Connector
             xlSheet.Cells[rows + 3, 1].Value = "Totals";
 
             int col = ColNumber(ColYearlySpend);
-            xlSheet.Cells[rows + 3, col].Formula = $"=SUM({ColYearlySpend}4:{ColYearlySpend}{rows + 2})";
+            xlSheet.Cells[rows + 3, col].Formula = $"SUM({ColYearlySpend}4:{ColYearlySpend}{rows + 2})";
             xlSheet.Column(col).Style.Numberformat.Format = "$#,##0.00";
             xlSheet.Column(col).Width = 15;
 
             col = ColNumber(ColYearlyCount);
-            xlSheet.Cells[rows + 3, col].Formula = $"=SUM({ColYearlyCount}4:{ColYearlyCount}{rows + 2})";
+            xlSheet.Cells[rows + 3, col].Formula = $"SUM({ColYearlyCount}4:{ColYearlyCount}{rows + 2})";
             xlSheet.Column(col).Style.Numberformat.Format = "#,##0";
 
             col = ColNumber(ColEftSpend);
-            xlSheet.Cells[rows + 3, col].Formula = $"=SUM({ColEftSpend}4:{ColEftSpend}{rows + 2})";
+            xlSheet.Cells[rows + 3, col].Formula = $"SUM({ColEftSpend}4:{ColEftSpend}{rows + 2})";
             xlSheet.Column(col).Style.Numberformat.Format = "$#,##0.00";
             xlSheet.Column(col).Width = 15;
 
             col = ColNumber(ColEftCount);
-            xlSheet.Cells[rows + 3, col].Formula = $"=SUM({ColEftCount}4:{ColEftCount}{rows + 2})";
+            xlSheet.Cells[rows + 3, col].Formula = $"SUM({ColEftCount}4:{ColEftCount}{rows + 2})";
             xlSheet.Column(col).Style.Numberformat.Format = "#,##0";
 
             col = ColNumber(ColCcSpend);
-            xlSheet.Cells[rows + 3, col].Formula = $"=SUM({ColCcSpend}4:{ColCcSpend}{rows + 2})";
+            xlSheet.Cells[rows + 3, col].Formula = $"SUM({ColCcSpend}4:{ColCcSpend}{rows + 2})";
             xlSheet.Column(col).Style.Numberformat.Format = "$#,##0.00";
             xlSheet.Column(col).Width = 15;
 
             col = ColNumber(ColCcCount);
-            xlSheet.Cells[rows + 3, col].Formula = $"=SUM({ColCcCount}4:{ColCcCount}{rows + 2})";
+            xlSheet.Cells[rows + 3, col].Formula = $"SUM({ColCcCount}4:{ColCcCount}{rows + 2})";
             xlSheet.Column(col).Style.Numberformat.Format = "#,##0";
             xlSheet.Row(3).Style.Font.Bold = true;
             xlSheet.Row(rows + 3).Style.Font.Bold = true;

@@ -64,3 +64,13 @@ do $$ begin
     create aggregate mssql.tsql_sum(float8) (sfunc = float8pl, stype = float8);
   end if;
 end $$;
+
+-- A catalog name (citext) compared with a text parameter matches in any case, as SQL Server's default collation does
+-- (without this, PostgreSQL would compare as text = text). Added for 011's "sys.tables where name = @tableName".
+create or replace function mssql.citext_eq_text(a mssql.citext, b text) returns boolean language sql immutable as
+  'select lower(a::text) = lower(b)';
+do $$ begin
+  if not exists (select 1 from pg_operator where oprname = '=' and oprleft = 'mssql.citext'::regtype and oprright = 'text'::regtype) then
+    create operator mssql.= (leftarg = mssql.citext, rightarg = text, function = mssql.citext_eq_text);
+  end if;
+end $$;

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using G = Microsoft.Dexterity.Applications.Dynamics.Globals;
+using Microsoft.Dexterity.Applications;
 
 namespace Micr.Approval
 {
@@ -23,13 +23,13 @@ namespace Micr.Approval
                 // connectionString argument is never used here.
                 SqlConnectionStringBuilder sqlBuilder = new SqlConnectionStringBuilder
                 {
-                    DataSource = G.SqlDataSourceName.Value,
-                    InitialCatalog = G.SystemDatabaseName.Value,
-                    UserID = G.SqlLoginId.Value,
-                    Password = G.SqlPassword.Value
+                    DataSource = Dynamics.Globals.SqlDataSourceName.Value,
+                    InitialCatalog = Dynamics.Globals.SystemDatabaseName.Value,
+                    UserID = Dynamics.Globals.SqlLoginId.Value,
+                    Password = Dynamics.Globals.SqlPassword.Value
                 };
 
-                using (var sqlConnection = Zalvario.Common.ConnectionFactory.GetConnection(sqlBuilder.ConnectionString))
+                using (var sqlConnection = Zalvario.Meep.Connector.ConnectionFactory.GetConnection(sqlBuilder.ConnectionString))
                 {
                     // A connection from the factory may already be open, and opening it twice
                     // throws.

@@ -23,7 +23,7 @@ namespace Me.Micr.Company
         public string CheckbookId { get; set; }
 
         [Column("DATE1", TypeName = "datetime")]
-        public System.DateTime Date { get; set; }
+        public global::System.DateTime Date { get; set; }
 
         [Column("DOCNUMBR", Order = 5, TypeName = "char"), Key, MaxLength(length: 21)]
         public string DocumentNumber { get; set; }

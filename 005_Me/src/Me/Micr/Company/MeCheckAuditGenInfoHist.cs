@@ -27,7 +27,7 @@ namespace Me.Micr.Company
         public string CheckbookId { get; set; }
 
         [Column("DATE1", TypeName = "datetime")]
-        public System.DateTime Date { get; set; }
+        public global::System.DateTime Date { get; set; }
 
         [Column("Field_Value", TypeName = "char"), MaxLength(length: 101)]
         public string FieldValue { get; set; }

@@ -36,7 +36,7 @@ namespace Me.Micr.Company
         public short CurrencyIndex { get; set; }
 
         [Column("DOCDATE", TypeName = "datetime")]
-        public System.DateTime DocumentDate { get; set; }
+        public global::System.DateTime DocumentDate { get; set; }
 
         [Column("DOCNUMBR", Order = 5, TypeName = "char"), Key, MaxLength(length: 21)]
         public string DocumentNumber { get; set; }

@@ -60,7 +60,7 @@ namespace Me.Micr.Company
         public StubFileCache Get(string connectionString, string checkStbFileName,
             string attachmentId)
         {
-            using (var connection = new System.Data.SqlClient.SqlConnection(connectionString))
+            using (var connection = new global::System.Data.SqlClient.SqlConnection(connectionString))
             using (var model = new CompanyModel(connection))
             {
                 var record = new StubFileCache();
