@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Net.Http;
 
@@ -13,8 +14,9 @@ namespace Zalvario.PhDc
         private static HttpClient HttpClient { get; set; }
 
         public static string ApiTelemetry => "/api/PostTelemetryEntry";
-        public static string BaseUrlProduction => "https://telemetry-production.example";
-        public static string BaseUrlSandbox => "https://telemetry-sandbox.example";
+        // The host's .config may point the endpoint elsewhere (PhDcTelemetryUrlProduction / PhDcTelemetryUrlSandbox).
+        public static string BaseUrlProduction => ConfigurationManager.AppSettings["PhDcTelemetryUrlProduction"] ?? "https://telemetry-production.example";
+        public static string BaseUrlSandbox => ConfigurationManager.AppSettings["PhDcTelemetryUrlSandbox"] ?? "https://telemetry-sandbox.example";
 
         public static string AzureCodeProduction => "YOUR_PRODUCTION_FUNCTION_KEY";
         public static string AzureCodeSandbox => "YOUR_SANDBOX_FUNCTION_KEY";

@@ -3,15 +3,16 @@
 // given as commands, one a line, and returns what came back. Written from PLAN.md and the add-ins.
 //
 // Commands (D is a product id or an API class name; 0 or Dynamics is the host's own dictionary;
+// `load PATH` loads and initializes one more add-in, e.g. after `result` lines its Initialize reads;
 // FORM, WINDOW, FIELD, SCRIPT, TABLE and NAME are dictionary names or the wrapper's member names):
-//   global D NAME VALUE                       set a global (NAME[n] sets element n of an array global)
+//   global D NAME VALUE                       set a global (NAME[i] sets element i of an array global, 0-based as the wrappers index)
 //   field D FORM WINDOW FIELD VALUE           the user changes a field: Change and Validate fire
 //   open D FORM [WINDOW] / close D FORM [WINDOW]
 //   click D FORM WINDOW FIELD                 the user clicks a button
 //   dialog D FORM WINDOW TEXT                 the window's script shows a modal dialog; prints the Response
 //   call D [FORM] SCRIPT ARGS...              run a procedure or function; prints return and arguments
 //   result D [FORM] SCRIPT ARGS... = VALUE    what the script's own body returns for those arguments ("*" any)
-//   row D TABLE FIELD=VALUE...                add a row       rows D TABLE      list the rows
+//   row D TABLE FIELD=VALUE...                add a row (FIELD[i]=VALUE for array elements)    rows D TABLE   list the rows
 //   show D FORM WINDOW FIELD                  print a field's value
 // Values with spaces go in double quotes.
 using System;
@@ -88,7 +89,7 @@ namespace DexterityHost
                 addIns.Add(addIn);
                 output.AppendLine("Initialized add-in " + t.FullName + " (" + file + ")");
             }
-            if (output.Length == 0) output.AppendLine("No IDexterityAddIn class in " + file);
+            if (output.Length == 0) output.AppendLine("Loaded " + file + " (no IDexterityAddIn class)");
             FindDictionaries();
             return output.ToString().TrimEnd();
         }
@@ -102,6 +103,7 @@ namespace DexterityHost
             {
                 switch (words[0].ToLowerInvariant())
                 {
+                    case "load": Need(words, 2, "load PATH"); return LoadAddIn(Rest(words, 1));
                     case "global": return Global(words);
                     case "field": return SetField(words);
                     case "open": return OpenClose(words, true);
@@ -134,10 +136,10 @@ namespace DexterityHost
             int element = ElementIndex(ref name);
             FieldBase field = Member(d.Root.Globals, Api(d, "Globals"), name) as FieldBase
                 ?? d.Root.Globals[name];
-            if (element > 0)
+            if (element >= 0)
             {
-                ((ArrayField)field).SetElement(element - 1, FieldBase.ConvertTo(value, field.ValueType));
-                return field.Name + "[" + element + "] = " + Text(((ArrayField)field).GetElement(element - 1, field.ValueType));
+                ((ArrayField)field).SetElement(element, FieldBase.ConvertTo(value, field.ValueType));
+                return field.Name + "[" + element + "] = " + Text(((ArrayField)field).GetElement(element, field.ValueType));
             }
             field.SetObject(FieldBase.ConvertTo(value, field.ValueType));
             return field.Name + " = " + Text(field.GetObject());
@@ -157,7 +159,7 @@ namespace DexterityHost
             FieldBase field = Field(w);
             var array = field as ArrayField;
             string elements = array == null || array.Length == 0 ? ""
-                : " [" + string.Join(", ", array.Elements.Select(e => (e.Key + 1) + ": " + Text(e.Value))) + "]";
+                : " [" + string.Join(", ", array.Elements.Select(e => e.Key + ": " + Text(e.Value))) + "]";
             return field.Name + " = " + Text(field.GetObject()) + elements;
         }
 
@@ -246,13 +248,14 @@ namespace DexterityHost
         {
             Need(w, 3, "row D TABLE FIELD=VALUE...");
             var d = Dict(w[1]);
-            Table table = Table(d, w[2]);
+            TableProxy proxy;
+            Table table = Table(d, w[2], out proxy);
             var values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             foreach (string pair in w.Skip(3))
             {
                 int eq = pair.IndexOf('=');
                 if (eq <= 0) throw new ArgumentException("expected FIELD=VALUE, got " + pair);
-                values[FieldName(table, pair.Substring(0, eq))] = pair.Substring(eq + 1);
+                values[FieldName(table, proxy, pair.Substring(0, eq))] = pair.Substring(eq + 1);
             }
             table.AddRow(values);
             return "added a row to " + table.Name + " (" + table.Rows.Count + " rows)";
@@ -262,13 +265,30 @@ namespace DexterityHost
         {
             Need(w, 3, "rows D TABLE");
             var d = Dict(w[1]);
-            Table table = Table(d, w[2]);
+            TableProxy proxy;
+            Table table = Table(d, w[2], out proxy);
+            // Fields are shown by the wrapper's member names where its table class has them.
+            var names = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            if (proxy != null)
+                foreach (PropertyInfo p in proxy.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    var a = (OriginalNameAttribute)Attribute.GetCustomAttribute(p, typeof(OriginalNameAttribute));
+                    if (a != null) names[a.Name] = p.Name;
+                }
             List<Dictionary<string, object>> rows;
             lock (table.Rows) rows = table.Rows.ToList();
             var output = new StringBuilder(table.Name + ": " + rows.Count + " rows");
             foreach (var row in rows)
-                output.Append("\n  " + string.Join(" ", row.Select(c => c.Key + "=" + Quote(Text(c.Value)))));
+                output.Append("\n  " + string.Join(" ", row.Select(c => ShownName(names, c.Key) + "=" + Quote(Text(c.Value)))));
             return output.ToString();
+        }
+
+        private static string ShownName(Dictionary<string, string> names, string key)
+        {
+            int bracket = key.IndexOf('[');
+            string name = bracket > 0 ? key.Substring(0, bracket) : key;
+            string member;
+            return names.TryGetValue(name, out member) ? member + (bracket > 0 ? key.Substring(bracket) : "") : key;
         }
 
         // ---- dictionaries and names ----
@@ -348,20 +368,24 @@ namespace DexterityHost
         }
 
         /// <summary>
-        /// What a name stands for: the object the dictionary already has by that name, else the wrapper's
-        /// member of that name (or of that OriginalName) on the given wrapper object, else null.
+        /// What a name stands for: the wrapper's member of that name (or of that OriginalName) on the given
+        /// wrapper object, else the object the dictionary already has by that name, else null.
         /// </summary>
         private static object Member<T>(BaseNamedCollection<T> collection, object wrapper, string name) where T : class
         {
+            PropertyInfo p = wrapper == null ? null : FindProperty(wrapper.GetType(), name);
+            if (p != null)
+            {
+                object value = p.GetValue(p.GetGetMethod(true).IsStatic ? null : wrapper, null);
+                if (value != null)
+                {
+                    PropertyInfo arrayField = value.GetType().GetProperty("Field", typeof(ArrayField));
+                    if (arrayField != null && value.GetType().Name.StartsWith("FieldArray")) return arrayField.GetValue(value, null);
+                    return value;
+                }
+            }
             if (collection != null && collection.Contains(name)) return collection[name];
-            if (wrapper == null) return null;
-            PropertyInfo p = FindProperty(wrapper.GetType(), name);
-            if (p == null) return null;
-            object value = p.GetValue(p.GetGetMethod(true).IsStatic ? null : wrapper, null);
-            if (value == null) return null;
-            PropertyInfo arrayField = value.GetType().GetProperty("Field", typeof(ArrayField));
-            if (arrayField != null && value.GetType().Name.StartsWith("FieldArray")) return arrayField.GetValue(value, null);
-            return value;
+            return null;
         }
 
         private static PropertyInfo FindProperty(Type type, string name)
@@ -407,29 +431,35 @@ namespace DexterityHost
 
         private Table Table(DictRef d, string name)
         {
+            TableProxy proxy;
+            return Table(d, name, out proxy);
+        }
+
+        private Table Table(DictRef d, string name, out TableProxy proxy)
+        {
             object found = Member(d.Root.Tables, Api(d, "Tables"), name);
-            var proxy = found as TableProxy;
+            proxy = found as TableProxy;
             if (proxy != null) return proxy.Buffer;
             return found as Table ?? d.Root.Tables[name];
         }
 
         /// <summary>A table field's dictionary name for a name the caller gave (its own, or the wrapper's member name).</summary>
-        private static string FieldName(Table table, string name)
+        private static string FieldName(Table table, TableProxy proxy, string name)
         {
             string element = "";
             int bracket = name.IndexOf('[');
             if (bracket > 0) { element = name.Substring(bracket); name = name.Substring(0, bracket); }
-            if (!table.Fields.Contains(name))
+            if (!table.Fields.Contains(name) && proxy != null)
             {
-                var known = table.Fields.FirstOrDefault(f => string.Equals(new string(f.Name.Where(char.IsLetterOrDigit).ToArray()), name, StringComparison.OrdinalIgnoreCase));
-                if (known != null) name = known.Name;
+                object field = Member<FieldBase>(null, proxy, name);
+                if (field is FieldBase) name = ((FieldBase)field).Name;
             }
             return name + element;
         }
 
         /// <summary>
-        /// The script a call names: "[FORM] SCRIPT" where FORM is taken as a form when the next word names
-        /// a script of it. Also returns the wrapper's class for it, if the API class has one.
+        /// The script a call names: "[FORM] SCRIPT" where the first word is taken as a form when the
+        /// dictionary or the API class has a form of that name. Also returns the wrapper's class for it.
         /// </summary>
         private Script FindScript(DictRef d, List<string> w, int at, out int next, out ScriptBase wrapper, bool function = false)
         {
@@ -440,8 +470,9 @@ namespace DexterityHost
                 if (formKnown)
                 {
                     DictionaryForm form = Form(d, w[at], out formApi);
-                    Script s = ScriptOf(form.Procedures, form.Functions, formApi, w[at + 1], out wrapper, function);
-                    if (s != null) { next = at + 2; return s; }
+                    next = at + 2;
+                    return ScriptOf(form.Procedures, form.Functions, formApi, w[at + 1], out wrapper, function)
+                        ?? (function ? form.Functions[w[at + 1]] : form.Procedures[w[at + 1]]);
                 }
             }
             next = at + 1;
@@ -541,7 +572,7 @@ namespace DexterityHost
                 name = name.Substring(0, bracket);
                 return index;
             }
-            return 0;
+            return -1;
         }
 
         private static string Text(object value)

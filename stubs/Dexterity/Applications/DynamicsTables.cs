@@ -1,6 +1,6 @@
 // Stand-in for the GP host's core dictionary wrapper (product id 0), written from the callers in the
 // part folders: the core tables the add-ins read and the wrappers pass to their scripts, with only the
-// fields the callers name. Generated from a short list (stubs/Dexterity/tools/gen_tables.py).
+// fields the callers name.
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.DynamicsDictionary

@@ -71,10 +71,10 @@ namespace Microsoft.Dexterity.Bridge
             foreach (FieldBase f in Fields)
             {
                 row[f.Name] = f.GetObject();
-                // Array elements are kept as "Name[1]", "Name[2]", ... (element 1 is the wrapper's index 0).
+                // Array elements are kept as "Name[0]", "Name[1]", ... by the wrapper's index.
                 var array = f as ArrayField;
                 if (array != null)
-                    foreach (var e in array.Elements) row[f.Name + "[" + (e.Key + 1) + "]"] = e.Value;
+                    foreach (var e in array.Elements) row[f.Name + "[" + e.Key + "]"] = e.Value;
             }
             return row;
         }
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Bridge
                 int index;
                 if (cell.Key.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && cell.Key.EndsWith("]")
                     && int.TryParse(cell.Key.Substring(prefix.Length, cell.Key.Length - prefix.Length - 1), out index))
-                    array.SetElement(index - 1, cell.Value);
+                    array.SetElement(index, cell.Value);
             }
         }
 
