@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Dex = Microsoft.Dexterity.Applications;
-using DexDataTypes = Microsoft.Dexterity.Bridge.DexDataTypes;
 
 namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
 {
@@ -121,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
                 argumentsList[1] = PrimitiveToArgument(IDbName);
                 argumentsList[2] = PrimitiveToArgument(ITableName);
 
-                WrappedScript.Invoke(argumentsList, InvokeOptions.Normal);
+                WrappedScript.Invoke(argumentsList, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (int) argumentsList[0].Value;
@@ -267,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
                 argumentsList[2] = PrimitiveToArgument(IOldTableName);
                 argumentsList[3] = PrimitiveToArgument(INewTableName);
 
-                WrappedScript.Invoke(argumentsList, InvokeOptions.Normal);
+                WrappedScript.Invoke(argumentsList, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (int) argumentsList[0].Value;
@@ -420,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
                 Field<DateTime> returnValue = new DateTime();
                 argumentsList[0] = PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(argumentsList, InvokeOptions.Normal);
+                WrappedScript.Invoke(argumentsList, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (DateTime) argumentsList[0].Value;
@@ -543,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
                 Field<DateTime> returnValue = new DateTime();
                 argumentsList[0] = PrimitiveToArgument(returnValue);
 
-                WrappedScript.Invoke(argumentsList, InvokeOptions.Normal);
+                WrappedScript.Invoke(argumentsList, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (DateTime) argumentsList[0].Value;

@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 
                 // Removal takes no attach type, so the same call detaches a handler whether it was
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 
                 remove
@@ -567,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 
                 remove
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 
                 remove

@@ -731,7 +731,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
                 // Invoke passes nothing back, so any effect of the call shows only in the
                 // dictionary's own state.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -874,9 +874,9 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // The table goes in as a table reference argument, matching the inout role that
                 // inoutParam1 in the event args reflects.
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(MeValidationSystemSetup);
-                // Uses InvokeOptions.Standard like every wrapper in this form. Nothing is read
+                // Uses InvokeOptions.None like every wrapper in this form. Nothing is read
                 // back from args after the call.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -1095,8 +1095,8 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // out passes the default value of its type, and that value goes to the script as
                 // the last argument.
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                // Invoked with InvokeOptions.Standard, the same options the other wrappers use.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                // Invoked with InvokeOptions.None, the same options the other wrappers use.
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Once the script has run, a non-anchored ReturnValue_ is refreshed from args[0],
                 // the slot the script's return value was passed in. An anchored one is returned
                 // without this copy.
@@ -1314,7 +1314,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // the event args read them in.
                 args[1] = this.PrimitiveToArgument<short>(IIndex);
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Same copy-back rule as GetBuffer: a non-anchored return field takes the value
                 // from args[0].
                 if ((ReturnValue_.IsAnchored == false)) {
@@ -1513,7 +1513,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<short> ReturnValue_= ((short)(0));
                 args[0] = this.PrimitiveToArgument<short>(ReturnValue_);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The return value is copied back from args[0], the only slot, when ReturnValue_
                 // is not anchored.
                 if ((ReturnValue_.IsAnchored == false)) {
@@ -1681,7 +1681,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[0] = this.PrimitiveToArgument<string>(ReturnValue_);
                 args[1] = this.PrimitiveToArgument<short>(IIndex);
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     // If args[0].Value is null, the cast to string yields null and that is what
                     // Invoke returns. String results can therefore be null, unlike the short and
@@ -1882,7 +1882,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[0] = this.PrimitiveToArgument<string>(ReturnValue_);
                 args[1] = this.PrimitiveToArgument<short>(IIndex);
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((string)(args[0].Value));
                 }
@@ -2075,7 +2075,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[0] = this.PrimitiveToArgument<string>(ReturnValue_);
                 args[1] = this.PrimitiveToArgument<short>(IIndex);
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((string)(args[0].Value));
                 }
@@ -2265,7 +2265,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<short> ReturnValue_= ((short)(0));
                 args[0] = this.PrimitiveToArgument<short>(ReturnValue_);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((short)(args[0].Value));
                 }
@@ -2429,7 +2429,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[0] = this.PrimitiveToArgument<string>(ReturnValue_);
                 args[1] = this.PrimitiveToArgument<short>(IIndex);
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((string)(args[0].Value));
                 }
@@ -2621,7 +2621,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[0] = this.PrimitiveToArgument<string>(ReturnValue_);
                 args[1] = this.PrimitiveToArgument<short>(IIndex);
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((string)(args[0].Value));
                 }
@@ -2813,7 +2813,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<string> ReturnValue_= ((string)(null));
                 args[0] = this.PrimitiveToArgument<string>(ReturnValue_);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((string)(args[0].Value));
                 }
@@ -2978,7 +2978,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // IVerbose is optional with no default. When it is left out, the default value of
                 // its type is passed on.
                 args[1] = this.PrimitiveToArgument<bool>(IVerbose);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((bool)(args[0].Value));
                 }
@@ -3162,7 +3162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[0] = this.PrimitiveToArgument<bool>(ReturnValue_);
                 args[1] = this.PrimitiveToArgument<short>(IIndex);
                 args[2] = this.PrimitiveToArgument<string>(IInterId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     // The return value is copied back from args[0] when ReturnValue_ is not
                     // anchored.
@@ -3358,7 +3358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> ReturnValue_= ((bool)(false));
                 args[0] = this.PrimitiveToArgument<bool>(ReturnValue_);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((ReturnValue_.IsAnchored == false)) {
                     ReturnValue_.Value = ((bool)(args[0].Value));
                 }

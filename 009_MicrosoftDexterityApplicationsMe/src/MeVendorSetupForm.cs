@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 add {
                     // The attach type decides whether the handler runs before or after the
                     // original script. Both events detach through the same RemoveEventHandler.
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -695,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -704,7 +704,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -838,7 +838,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -900,13 +900,13 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // from its argument slot; copying into an anchored one would write the value
                 // twice.
                 if ((OIsNew as FieldReadOnly<bool>).IsAnchored == false) {
-                    (OIsNew as FieldReadWrite<bool>).Value = ((bool)(args[3].Value));
+                    OIsNew.Value = ((bool)(args[3].Value));
                 }
                 // The return value is copied back last, after the out parameter. The result field
                 // is created unanchored here, so this branch always copies the script's return
                 // value into it.
                 if ((result as FieldReadOnly<short>).IsAnchored == false) {
-                    (result as FieldReadWrite<short>).Value = ((short)(args[0].Value));
+                    result.Value = ((short)(args[0].Value));
                 }
                 return result;
             }
@@ -1019,7 +1019,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1028,7 +1028,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1085,10 +1085,10 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // The vendor name is copied back only when the caller's field is not anchored; an
                 // anchored field already holds the script's value.
                 if ((OVendorName as FieldReadOnly<string>).IsAnchored == false) {
-                    (OVendorName as FieldReadWrite<string>).Value = ((string)(args[2].Value));
+                    OVendorName.Value = ((string)(args[2].Value));
                 }
                 if ((result as FieldReadOnly<bool>).IsAnchored == false) {
-                    (result as FieldReadWrite<bool>).Value = ((bool)(args[0].Value));
+                    result.Value = ((bool)(args[0].Value));
                 }
                 return result;
             }
@@ -1187,7 +1187,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1196,7 +1196,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1254,13 +1254,13 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 // reverse slot order, 3, then 2, then the return in 0; each write is independent,
                 // so the order does not change the result.
                 if ((OOverideDate as FieldReadOnly<System.DateTime>).IsAnchored == false) {
-                    (OOverideDate as FieldReadWrite<System.DateTime>).Value = ((System.DateTime)(args[3].Value));
+                    OOverideDate.Value = ((System.DateTime)(args[3].Value));
                 }
                 if ((ODate as FieldReadOnly<System.DateTime>).IsAnchored == false) {
-                    (ODate as FieldReadWrite<System.DateTime>).Value = ((System.DateTime)(args[2].Value));
+                    ODate.Value = ((System.DateTime)(args[2].Value));
                 }
                 if ((result as FieldReadOnly<bool>).IsAnchored == false) {
-                    (result as FieldReadWrite<bool>).Value = ((bool)(args[0].Value));
+                    result.Value = ((bool)(args[0].Value));
                 }
                 return result;
             }
@@ -1376,7 +1376,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1385,7 +1385,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1439,7 +1439,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[1] = this.PrimitiveToArgument(IVendor);
                 this.WrappedScript.Invoke(args);
                 if ((result as FieldReadOnly<short>).IsAnchored == false) {
-                    (result as FieldReadWrite<short>).Value = ((short)(args[0].Value));
+                    result.Value = ((short)(args[0].Value));
                 }
                 return result;
             }
@@ -1509,7 +1509,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1518,7 +1518,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1570,7 +1570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[1] = this.PrimitiveToArgument(IVendor);
                 this.WrappedScript.Invoke(args);
                 if ((result as FieldReadOnly<bool>).IsAnchored == false) {
-                    (result as FieldReadWrite<bool>).Value = ((bool)(args[0].Value));
+                    result.Value = ((bool)(args[0].Value));
                 }
                 return result;
             }
@@ -1637,7 +1637,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1646,7 +1646,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1699,7 +1699,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[1] = this.PrimitiveToArgument(IVendor);
                 this.WrappedScript.Invoke(args);
                 if ((result as FieldReadOnly<bool>).IsAnchored == false) {
-                    (result as FieldReadWrite<bool>).Value = ((bool)(args[0].Value));
+                    result.Value = ((bool)(args[0].Value));
                 }
                 return result;
             }
@@ -1766,7 +1766,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalBefore);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1775,7 +1775,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.OriginalAfter);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1830,7 +1830,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
                 args[2] = this.PrimitiveToArgument(IUpdate);
                 this.WrappedScript.Invoke(args);
                 if ((result as FieldReadOnly<int>).IsAnchored == false) {
-                    (result as FieldReadWrite<int>).Value = ((int)(args[0].Value));
+                    result.Value = ((int)(args[0].Value));
                 }
                 return result;
             }

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         /// </summary>
         public event TrigPmVendorMaintenanceHoldChgProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         /// </summary>
         public event TrigPmVendorMaintenanceHoldChgProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         /// </summary>
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// EventArgs for Trig_PmVendorMaintenanceHoldChg

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         /// </summary>
         public event TriggerAddToMekormaMenuProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         /// </summary>
         public event TriggerAddToMekormaMenuProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             args[1] = this.PrimitiveToArgument<short>(ProductId);
             args[2] = this.PrimitiveToArgument<short>(FormId);
             args[3] = this.PrimitiveToArgument<short>(CommandId);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// EventArgs for Trigger_AddToMekormaMenu

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         /// </summary>
         public event TriggerCreateMenuStructureProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
         /// </summary>
         public event TriggerCreateMenuStructureProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = this.PrimitiveToArgument<short>(ILoadMode);
             args[1] = this.PrimitiveToArgument<bool>(FShowProgress);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// EventArgs for Trigger_CreateMenuStructure

@@ -9,7 +9,7 @@ using System.Linq;
 using Zalvario.ApHub.ValidationClient;
 using Zalvario.ApHub.Shared;
 using Zalvario.ApHub.Shared.Classes;
-using Zalvario.ApHub.Shared.Enums;
+using static Zalvario.ApHub.Shared.Enums;
 using Zalvario.ApHub.Shared.Interfaces;
 using System.Reflection;
 using Application = Microsoft.Dexterity.Applications;
@@ -178,8 +178,8 @@ namespace Zalvario.VendorValidation.AddIn
 
             // The setup's user-defined arrays carry the settings. ValidationUserDefined2[0] is the
             // validation id, ValidationUserDefined1[1] is the system country,
-            // ValidationUserDefined3[0] feeds AddVendor's last argument, and
-            // ValidationUserDefined1[0] is the TIN name choice.
+            // ValidationUserDefined3[0] is the TIN name choice, and ValidationUserDefined1[0] is the
+            // default country for addresses without one.
             string validationId = Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined2[0].Value;
             string systemCountryCode = Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined1[1].Value;
             string tinNameBy = Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined3[0].Value;
@@ -205,7 +205,7 @@ namespace Zalvario.VendorValidation.AddIn
 
             Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.ProgressDescription.Value = "Adding " + vendor;
 
-            AddVendor(vendor, ref account, ref locations, ref primaryAddress, ref tinName, Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined1[0].Value, ref providerEnabled, ref providerCodes, systemCountryCode, tinNameBy);
+            AddVendor(vendor, ref account, ref locations, ref tinName, ref primaryAddress, tinNameBy, ref providerEnabled, ref providerCodes, systemCountryCode, Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined1[0].Value);
 
             int vendCount = 0;
             int loc = 0;
@@ -444,10 +444,13 @@ namespace Zalvario.VendorValidation.AddIn
                 Application.MekormaVendorValidation.Forms.MeMassValidation.Main.ProgressDescription.Value = "Adding " + Application.MekormaVendorValidation.Tables.MeValidationVendors.VendorId.Value;
 
                 // AddVendor gives the ref account a new Account object each time a vendor is
-                // found, so the entries in accountList are separate objects.
-                AddVendor(Application.MekormaVendorValidation.Tables.MeValidationVendors.VendorId.Value, ref account, ref locations, ref tinName, ref primaryAddress, Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined1[0].Value, ref providerEnabled, ref providerCodes, systemCountryCode, tinNameBy);
+                // found, so the entries in accountList are separate objects; a vendor not found
+                // leaves it null and adds nothing.
+                account = null;
+                AddVendor(Application.MekormaVendorValidation.Tables.MeValidationVendors.VendorId.Value, ref account, ref locations, ref tinName, ref primaryAddress, tinNameBy, ref providerEnabled, ref providerCodes, systemCountryCode, Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined1[0].Value);
 
-                accountList.Add(account); 
+                if (account != null)
+                    accountList.Add(account); 
             }
 
             Application.MekormaVendorValidation.Forms.MeMassValidation.Main.ProgressDescription.Value = "Calling Mekorma Vendor Validation Service...";

@@ -215,7 +215,15 @@ namespace DexterityHost
             for (int i = 0; i < count; i++)
             {
                 Type t = i < types.Length ? types[i] : null;
-                object value = i < given.Count ? (t != null ? FieldBase.ConvertTo(given[i], t) : given[i]) : (t != null ? FieldBase.DefaultOf(t) : null);
+                object value;
+                try
+                {
+                    value = i < given.Count ? (t != null ? FieldBase.ConvertTo(given[i], t) : given[i]) : (t != null ? FieldBase.DefaultOf(t) : null);
+                }
+                catch (FormatException)
+                {
+                    throw new FormatException("argument " + (i + 1) + " '" + given[i] + "' is not a " + t.Name);
+                }
                 args.Add(new Argument(value) { Type = t });
             }
             Argument[] array = args.ToArray();

@@ -4,12 +4,12 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-   namespace BriviLiaDictionary {
+   namespace MekormaVendorValidationDictionary {
       [OriginalNameAttribute("ME_AutoRun")]
       public class MeAutoRunForm : FormProxy, IDisposable {
          static MeAutoRunForm instance;
          private bool disposed;
-         private BriviLiaDictionary.MeAutoRunForm.MainWindow _Main;
+         private MekormaVendorValidationDictionary.MeAutoRunForm.MainWindow _Main;
 
          #region IDispose members
          public void Dispose() {
@@ -66,12 +66,12 @@ namespace Microsoft.Dexterity.Applications {
          private bool Disposed_ { get { return disposed; } set { disposed = value; } }
                
          [OriginalNameAttribute("Main")]
-         public BriviLiaDictionary.MeAutoRunForm.MainWindow Main {
+         public MekormaVendorValidationDictionary.MeAutoRunForm.MainWindow Main {
             get {
                // The window proxy is built on first access and then reused for the life of this
                // form proxy.
                if (_Main == null)
-                  _Main = new BriviLiaDictionary.MeAutoRunForm.MainWindow();            return _Main;
+                  _Main = new MekormaVendorValidationDictionary.MeAutoRunForm.MainWindow();            return _Main;
          }
          }
          
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications {
          
          #region procedure InitializeWindowRibbon
          public class InitializeWindowRibbonProcedure : ProcedureBase {
-            private static BriviLiaDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure instance;
+            private static MekormaVendorValidationDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure instance;
             
             private InitializeWindowRibbonProcedure() {}
 
@@ -130,10 +130,10 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_AutoRun"].Procedures["InitializeWindowRibbon"]; } }
             [CLSCompliant(false)]
-            public static BriviLiaDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure _Instance {
+            public static MekormaVendorValidationDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure _Instance {
                get {
                   if (instance == null) {
-                     instance = new BriviLiaDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure();
+                     instance = new MekormaVendorValidationDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure();
                   }
                   return instance;
                }
@@ -272,16 +272,16 @@ namespace Microsoft.Dexterity.Applications {
 
          #region procedure OpenWindow
          public class OpenWindowProcedure : ProcedureBase {
-            private static BriviLiaDictionary.MeAutoRunForm.OpenWindowProcedure instance;
+            private static MekormaVendorValidationDictionary.MeAutoRunForm.OpenWindowProcedure instance;
             
             private OpenWindowProcedure() {}
 
             protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_AutoRun"].Procedures["OpenWindow"]; } }
             [CLSCompliant(false)]
-            public static BriviLiaDictionary.MeAutoRunForm.OpenWindowProcedure _Instance {
+            public static MekormaVendorValidationDictionary.MeAutoRunForm.OpenWindowProcedure _Instance {
                get {
                   if (instance == null) {
-                     instance = new BriviLiaDictionary.MeAutoRunForm.OpenWindowProcedure();
+                     instance = new MekormaVendorValidationDictionary.MeAutoRunForm.OpenWindowProcedure();
                   }
                   return instance;
                }
@@ -388,16 +388,16 @@ namespace Microsoft.Dexterity.Applications {
 
          #region function GetNextRecordId
          public class GetNextRecordIdFunction : FunctionBase {
-            private static BriviLiaDictionary.MeAutoRunForm.GetNextRecordIdFunction instance;
+            private static MekormaVendorValidationDictionary.MeAutoRunForm.GetNextRecordIdFunction instance;
             
             private GetNextRecordIdFunction() {}
 
             protected override Script WrappedScript { get { return root.Dictionary.Forms["ME_AutoRun"].Functions["GetNextRecordID"]; } }
             [CLSCompliant(false)]
-            public static BriviLiaDictionary.MeAutoRunForm.GetNextRecordIdFunction _Instance {
+            public static MekormaVendorValidationDictionary.MeAutoRunForm.GetNextRecordIdFunction _Instance {
                get {
                   if (instance == null) {
-                     instance = new BriviLiaDictionary.MeAutoRunForm.GetNextRecordIdFunction();
+                     instance = new MekormaVendorValidationDictionary.MeAutoRunForm.GetNextRecordIdFunction();
                   }
                   return instance;
                }
@@ -495,9 +495,9 @@ namespace Microsoft.Dexterity.Applications {
             protected internal FormProcedures() {}
 
             [OriginalNameAttribute("InitializeWindowRibbon")]
-            public BriviLiaDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure InitializeWindowRibbon { get { return InitializeWindowRibbonProcedure._Instance; } }
+            public MekormaVendorValidationDictionary.MeAutoRunForm.InitializeWindowRibbonProcedure InitializeWindowRibbon { get { return InitializeWindowRibbonProcedure._Instance; } }
             [OriginalNameAttribute("OpenWindow")]
-            public BriviLiaDictionary.MeAutoRunForm.OpenWindowProcedure OpenWindow { get { return OpenWindowProcedure._Instance; } }
+            public MekormaVendorValidationDictionary.MeAutoRunForm.OpenWindowProcedure OpenWindow { get { return OpenWindowProcedure._Instance; } }
          }
          #endregion
 
@@ -506,41 +506,41 @@ namespace Microsoft.Dexterity.Applications {
             protected internal FormFunctions() {}
 
             [OriginalNameAttribute("GetNextRecordID")]
-            public BriviLiaDictionary.MeAutoRunForm.GetNextRecordIdFunction GetNextRecordId { get { return GetNextRecordIdFunction._Instance; } }
+            public MekormaVendorValidationDictionary.MeAutoRunForm.GetNextRecordIdFunction GetNextRecordId { get { return GetNextRecordIdFunction._Instance; } }
          }
          #endregion
          #region formtables
          public class FormTables {
-            private BriviLiaDictionary.MeVendorSetupTable _MeVendorSetup;
-            private BriviLiaDictionary.MeValidationHistTable _MeValidationHist;
-            private BriviLiaDictionary.PmVendorMstrTable _PmVendorMstr;
+            private MekormaVendorValidationDictionary.MeVendorSetupTable _MeVendorSetup;
+            private MekormaVendorValidationDictionary.MeValidationHistTable _MeValidationHist;
+            private MekormaVendorValidationDictionary.PmVendorMstrTable _PmVendorMstr;
             protected internal FormTables() {}
 
             [OriginalNameAttribute("MeVendorSetup")]
-            public BriviLiaDictionary.MeVendorSetupTable MeVendorSetup {
+            public MekormaVendorValidationDictionary.MeVendorSetupTable MeVendorSetup {
                get {
                   if (_MeVendorSetup == null) {
                      // Each table wrapper is created once per form proxy and bound to the
                      // "ME_AutoRun" form, so it works on that form's own copy of the table buffer.
-                     _MeVendorSetup = new BriviLiaDictionary.MeVendorSetupTable("ME_AutoRun");
+                     _MeVendorSetup = new MekormaVendorValidationDictionary.MeVendorSetupTable("ME_AutoRun");
                   }
                   return _MeVendorSetup;
                }
             }
             [OriginalNameAttribute("MeValidationHist")]
-            public BriviLiaDictionary.MeValidationHistTable MeValidationHist {
+            public MekormaVendorValidationDictionary.MeValidationHistTable MeValidationHist {
                get {
                   if (_MeValidationHist == null) {
-                     _MeValidationHist = new BriviLiaDictionary.MeValidationHistTable("ME_AutoRun");
+                     _MeValidationHist = new MekormaVendorValidationDictionary.MeValidationHistTable("ME_AutoRun");
                   }
                   return _MeValidationHist;
                }
             }
             [OriginalNameAttribute("PM_Vendor_MSTR")]
-            public BriviLiaDictionary.PmVendorMstrTable PmVendorMstr {
+            public MekormaVendorValidationDictionary.PmVendorMstrTable PmVendorMstr {
                get {
                   if (_PmVendorMstr == null) {
-                     _PmVendorMstr = new BriviLiaDictionary.PmVendorMstrTable("ME_AutoRun");
+                     _PmVendorMstr = new MekormaVendorValidationDictionary.PmVendorMstrTable("ME_AutoRun");
                   }
                   return _PmVendorMstr;
                }

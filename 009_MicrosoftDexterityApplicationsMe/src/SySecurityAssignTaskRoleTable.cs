@@ -1,0 +1,46 @@
+namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
+    
+    
+    /// <summary>
+    /// Mekorma Vendor Validation - sySecurityAssignTaskRole Table
+    /// </summary>
+    public class SySecurityAssignTaskRoleTable : Microsoft.Dexterity.Bridge.TableProxy {
+        
+        private string formName;
+        
+        private static SySecurityAssignTaskRoleTable instance;
+        
+        private Microsoft.Dexterity.Bridge.Table wrappedTable;
+        
+        internal SySecurityAssignTaskRoleTable(string formName) {
+            this.formName = formName;
+        }
+        
+        private SySecurityAssignTaskRoleTable() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Table WrappedTable {
+            get {
+                if ((this.wrappedTable == null)) {
+                    if ((this.formName == null)) {
+                        this.wrappedTable = root.Dictionary.Tables["sySecurityAssignTaskRole"];
+                    }
+                    else {
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["sySecurityAssignTaskRole"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static SySecurityAssignTaskRoleTable _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new SySecurityAssignTaskRoleTable();
+                }
+                return instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
+{
+    
+    /// <summary>
+    /// Procedure Trig_PmVendorAddressSave
+    /// </summary>
+    public class TrigPmVendorAddressSaveProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+    {
+        private static TrigPmVendorAddressSaveProcedure instance;
+        private TrigPmVendorAddressSaveProcedure() { }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["Trig_PmVendorAddressSave"];
+            }
+        }
+        /// <summary>
+        /// Use this property to get the singleton instance for a type
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static TrigPmVendorAddressSaveProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new TrigPmVendorAddressSaveProcedure();
+                }
+                return instance;
+            }
+        }
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+        /// <summary>
+        /// EventArgs for Trig_PmVendorAddressSave
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        /// <summary>
+        /// Event handler for Trig_PmVendorAddressSave
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}
