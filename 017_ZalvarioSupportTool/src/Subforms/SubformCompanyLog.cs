@@ -124,9 +124,8 @@ namespace Zalvario.SupportTool.Subforms
 
             if (isChecked)
             {
-                // Matches only when the item text, trimmed, equals the stored company name trimmed
-                // and upper-cased.
-                SY01500 sy15 = systemModel.SY01500.Where(mstr => mstr.CMPNYNAM.Trim().ToUpper() == selectedCompanyName).FirstOrDefault();
+                // Matches the item text and the stored name, both trimmed and upper-cased.
+                SY01500 sy15 = systemModel.SY01500.Where(mstr => mstr.CMPNYNAM.Trim().ToUpper() == selectedCompanyName.ToUpper()).FirstOrDefault();
 
                 if (sy15 != null)
                 {

@@ -58,8 +58,17 @@ namespace Microsoft.Dexterity.Bridge
         public void Unlock() { IsLocked = false; }
         public void Focus() { }
         public void ForceValidate(bool force) { }
-        public virtual void Clear() { SetObject(DefaultValue); }
-        public virtual void Fill() { SetObject(MaxValue); }
+        public virtual void Clear()
+        {
+            if (ValueType == typeof(Composite)) { foreach (FieldBase c in ((CompositeField)this).Value) c.Clear(); return; }
+            SetObject(DefaultValue);
+        }
+
+        public virtual void Fill()
+        {
+            if (ValueType == typeof(Composite)) { foreach (FieldBase c in ((CompositeField)this).Value) c.Fill(); return; }
+            SetObject(MaxValue);
+        }
 
         // ---- value plumbing used by the runtime ----
         internal virtual Type ValueType { get { return typeof(object); } }
@@ -242,7 +251,11 @@ namespace Microsoft.Dexterity.Bridge
 
         internal override Type ValueType { get { return typeof(T); } }
         internal override object GetObject() { return value; }
-        internal override void SetObject(object v) { value = (T)ConvertTo(v, typeof(T)); }
+        internal override void SetObject(object v)
+        {
+            if (v == null && typeof(T) == typeof(Composite)) return; // a composite keeps its components
+            value = (T)ConvertTo(v, typeof(T));
+        }
 
         public static implicit operator T(FieldReadOnly<T> field) { return field == null ? default(T) : field.value; }
 

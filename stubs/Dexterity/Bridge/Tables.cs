@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public TableError Clear()
         {
-            foreach (FieldBase f in Fields) { f.SetObject(f.DefaultValue); (f as ArrayField)?.ClearElements(); }
+            foreach (FieldBase f in Fields) { f.Clear(); (f as ArrayField)?.ClearElements(); }
             current = null;
             lastRead = Snapshot();
             return TableError.NoError;
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public TableError Fill()
         {
-            foreach (FieldBase f in Fields) f.SetObject(f.MaxValue);
+            foreach (FieldBase f in Fields) f.Fill();
             current = null;
             lastRead = Snapshot();
             return TableError.NoError;
