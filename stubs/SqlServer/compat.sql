@@ -46,6 +46,8 @@ create or replace function mssql.object_id(p text) returns int language sql stab
   where c.relname = lower(regexp_replace(translate(p, '[]', ''), '^.*\.', ''))
     and (c.relnamespace = current_schema()::regnamespace or c.relnamespace = pg_my_temp_schema()) limit 1 $$;
 create or replace function mssql.object_id(p text, t text) returns int language sql stable as 'select mssql.object_id(p)';
+create or replace function mssql.isnumeric(x text) returns int language sql immutable as
+  $$select case when trim(x) ~ '^[+-]?([0-9]+\.?[0-9]*|\.[0-9]+)$' then 1 else 0 end$$;
 create or replace function mssql.suser_name() returns text language sql stable as 'select current_user::text';
 
 -- the host's shared tables in tempdb (010 ConcurrencyController takes its locks in tempdb..DEX_LOCK)

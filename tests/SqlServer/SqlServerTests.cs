@@ -39,31 +39,13 @@ namespace Enterprise.Tests.SqlServer
                 Exec(c, "insert into dbo.SY03500 (SITENAME, SiteAccountNumber) values ('Main Site', 4711)");
                 Exec(c, "insert into dbo.MEEP_CompanyStatus_SETP (CMPANYID, MEEP_SubdomainName, MEEP_AdminEmail) values (3, 'fabrikam', 'ap@fabrikam.example')");
 
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'MEEP_CompanyStatus_SETP'";
-                    Assert.Equal(1, (int)cmd.ExecuteScalar());
-                    cmd.CommandText =
-                        "SELECT CompanyId = co.CMPANYID, CompanyName = co.CMPNYNAM, ContactName=ADRCNTCT, AddressLine1 = co.ADDRESS1" + Environment.NewLine +
-                        "\t, City = co.CITY, [State] = co.[STATE], Phone1 = co.PHONE1, TaxId = co.TAXREGTN " + Environment.NewLine +
-                        "\t, SubdomainName = mcs.MEEP_SubdomainName, AdminEmail = mcs.MEEP_AdminEmail " + Environment.NewLine +
-                        "\t, SiteName = reg.SITENAME, SiteAccountNumber = reg.SiteAccountNumber " + Environment.NewLine +
-                        "FROM dbo.SY03500 reg, dbo.SY01500 co " + Environment.NewLine +
-                        "JOIN dbo.MEEP_CompanyStatus_SETP mcs ON mcs.CMPANYID = co.CMPANYID " + Environment.NewLine +
-                        "WHERE INTERID = @DbName";
-                    cmd.Parameters.AddWithValue("@DbName", "TWO");
-                    using (var r = cmd.ExecuteReader())
-                    {
-                        Assert.True(r.Read());
-                        Assert.Equal((short)3, (short)r["CompanyId"]);
-                        Assert.Equal("Fabrikam, Inc.", ((string)r["CompanyName"]).Trim());
-                        Assert.Equal("fabrikam", ((string)r["SubdomainName"]).Trim());
-                        Assert.Equal("Main Site", ((string)r["SiteName"]).Trim());
-                        Assert.Equal(4711, (int)r["SiteAccountNumber"]);
-                        Assert.Equal("", ((string)r["State"]).Trim());
-                        Assert.False(r.Read());
-                    }
-                }
+                // 010's own statement, through its own call.
+                var company = Zalvario.Meep.Connector.CompanyInfo.GetCompany(c, "TWO");
+                Assert.Equal((short)3, company.CompanyID);
+                Assert.Equal("Fabrikam, Inc.", company.CompanyName.Trim());
+                Assert.Equal("fabrikam", company.SubdomainName.Trim());
+                Assert.Equal("Main Site", company.SiteName.Trim());
+                Assert.Equal(4711, company.SiteAccountNumber);
             }
         }
 

@@ -228,7 +228,28 @@ namespace SqlServerStandIn
             if (alias || !Spellings.ContainsKey(k)) Spellings[k] = s;
         }
 
-        public string Translate(List<Tok> t) => t.Count > 2 && t[0].Is("UPDATE") ? UpdateWithVariables(t) ?? Translate(t, 0, t.Count) : Translate(t, 0, t.Count);
+        public string Translate(List<Tok> t) => t.Count > 2 && t[0].Is("UPDATE") ? UpdateWithVariables(t) ?? Translate(t, 0, t.Count)
+            : t.Count > 4 && t[0].Is("DELETE") ? DeleteWithJoin(t) ?? Translate(t, 0, t.Count) : Translate(t, 0, t.Count);
+
+        /// <summary>
+        /// DELETE alias FROM table alias JOIN ... WHERE ...: PostgreSQL deletes from one table, so the rows are the ones
+        /// whose ctid the joined select finds.
+        /// </summary>
+        private string DeleteWithJoin(List<Tok> t)
+        {
+            if (t[1].Is("FROM") || !t[2].Is("FROM")) return null;
+            int depth = 0, join = -1;
+            for (int i = 3; i < t.Count && join < 0; i++)
+            {
+                if (t[i].IsOp("(")) depth++;
+                else if (t[i].IsOp(")")) depth--;
+                else if (depth == 0 && t[i].Is("WHERE")) break;
+                else if (depth == 0 && (t[i].Is("JOIN") || t[i].Is("LEFT") || t[i].Is("INNER") || t[i].Is("RIGHT") || t[i].Is("FULL") || t[i].Is("CROSS"))) join = i;
+            }
+            if (join < 0) return null;
+            string alias = Name(t[1].Text);
+            return "DELETE FROM " + Translate(t, 3, join) + " WHERE " + alias + ".ctid IN (SELECT " + alias + ".ctid FROM " + Translate(t, 3, t.Count) + ")";
+        }
 
         /// <summary>
         /// UPDATE t SET @v = col, col = col + 1 WHERE ...: the variables take the values from before the update, read
@@ -412,6 +433,13 @@ namespace SqlServerStandIn
                         if (last == "OUTER") { o.Length -= 5; outerApply = depth; }
                         else o.Length -= 5;
                         emit(last == "OUTER" ? "LEFT JOIN LATERAL" : "CROSS JOIN LATERAL");
+                        continue;
+                    }
+                    if (k.Is("LIKE"))
+                    {
+                        // T-SQL's LIKE ignores the trailing blanks of a char(n) value; as text they are dropped
+                        if (last == "NOT") { o.Length -= 3; emit("::text NOT LIKE"); }
+                        else emit("::text LIKE");
                         continue;
                     }
                     Spell(k.Text, last == "AS");
