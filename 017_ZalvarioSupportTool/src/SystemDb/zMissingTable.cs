@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zalvario.SupportTool.SystemDb
+{
+    /// <summary>
+    /// Entity of the zMissingTable table; only its key and the columns the tool reads are mapped.
+    /// </summary>
+    [Table("zMissingTable")]
+    public class zMissingTable
+    {
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [Newtonsoft.Json.JsonIgnore]
+        public int DEX_ROW_ID { get; set; }
+    }
+}
