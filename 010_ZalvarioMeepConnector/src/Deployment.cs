@@ -128,7 +128,7 @@ namespace Zalvario.Meep.Connector
 		}
 
 		/// <summary>
-		/// Groups every bulk-funded payment in the file into one on-hold virtual-card invoice, with
+		/// Groups every bulk-funded payment in the file into one pending virtual-card invoice, with
 		/// one detail row per payment. The invoice total is the sum of the payments and its date is
 		/// the latest payment date.
 		/// </summary>

@@ -54,6 +54,9 @@ namespace DexterityHost
             };
         }
 
+        /// <summary>The add-ins initialized so far, in load order.</summary>
+        public IReadOnlyList<object> AddIns => addIns;
+
         public HostSession()
         {
             RegisterApi(0, typeof(Microsoft.Dexterity.Applications.Dynamics));

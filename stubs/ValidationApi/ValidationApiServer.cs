@@ -30,9 +30,6 @@ namespace Stubs.ValidationApi
         /// <summary>The root the client's URLManager is pointed at.</summary>
         public string RootUrl => "http://127.0.0.1:" + Port + "/Validation/v1";
 
-        /// <summary>Headers of the last request, for callers that want to see what was sent.</summary>
-        public Dictionary<string, string> LastHeaders { get; private set; } = new Dictionary<string, string>();
-
         /// <summary>Number of validate calls answered.</summary>
         public int ValidateCalls;
 
@@ -72,7 +69,6 @@ namespace Stubs.ValidationApi
             var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (string key in req.Headers.AllKeys)
                 headers[key] = req.Headers[key];
-            LastHeaders = headers;
 
             foreach (string h in RequiredHeaders)
             {

@@ -1,55 +1,24 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
-using System.Runtime.CompilerServices;
 using DexterityHost;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary;
 using Microsoft.Dexterity.Bridge;
 using Xunit;
-using PmSetpTable = Microsoft.Dexterity.Applications.DynamicsDictionary.PmSetpTable;
 
 namespace Enterprise.Tests.Dexterity
 {
     /// <summary>The host stand-in (issue 3): the host's part and the runtime rules, through a product wrapper's own classes.</summary>
     public class HostRuntimeTests
     {
-        private static string RepoRoot([CallerFilePath] string source = "")
-        {
-            foreach (string start in new[] { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(source) })
-            {
-                string dir = start;
-                while (dir != null && !Directory.Exists(Path.Combine(dir, "stubs", "DexterityHost"))) dir = Path.GetDirectoryName(dir);
-                if (dir != null) return dir;
-            }
-            throw new DirectoryNotFoundException("stubs/DexterityHost");
-        }
-
         /// <summary>Job: the host loads and initializes an add-in; a user's action reaches the add-in's handler and its result is printed.</summary>
         [Fact]
         public void HostProgramInitializesAnAddInAndPrintsWhatItsHandlerAnswered()
         {
-            string root = RepoRoot();
-            string host = Path.Combine(root, "stubs", "DexterityHost", "bin", "Debug", "net48", "DexterityHost.exe");
-            string addIn = Path.Combine(root, "007_MeepConnectorInterface", "bin", "Debug", "net48", "MeepConnectorInterface.dll");
-            var start = new ProcessStartInfo("mono", "\"" + host + "\" \"" + addIn + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-            };
-            using (Process p = Process.Start(start))
-            {
-                p.StandardInput.WriteLine("result 8209 GetGpMessage 11512 = \"The batch contains reconciled payments.\"");
-                p.StandardInput.WriteLine("global 8209 MEEP_SuppressVoidMessages 1");
-                p.StandardInput.WriteLine("dialog 0 PmVoidPayments PmVoidPayments \"The batch contains reconciled payments.\"");
-                p.StandardInput.Close();
-                string output = p.StandardOutput.ReadToEnd();
-                Assert.True(p.WaitForExit(60000));
-                Assert.Contains("Initialized add-in MeepConnectorInterface.GPAddIn", output);
-                Assert.Contains("Response: Button1", output);
-            }
+            string output = P007.MeepConnectorInterfaceHostTests.RunHost(null,
+                "result 8209 GetGpMessage 11512 = \"The batch contains reconciled payments.\"",
+                "global 8209 MEEP_SuppressVoidMessages 1",
+                "dialog 0 PmVoidPayments PmVoidPayments \"The batch contains reconciled payments.\"");
+            Assert.Contains("Initialized add-in MeepConnectorInterface.GPAddIn", output);
+            Assert.Contains("Response: Button1", output);
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary;
-using Microsoft.Dexterity.Bridge;
 using Xunit;
 
 namespace Enterprise.Tests.P004

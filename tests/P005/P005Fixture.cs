@@ -2,7 +2,6 @@
 // its own whose .config points the models' connection strings at the stand-in and the print engine at a stub folder;
 // the example's setup makes the demo input once.
 using System;
-using System.Diagnostics;
 using System.IO;
 using Enterprise.Tests.SqlServer;
 
@@ -39,19 +38,7 @@ namespace Enterprise.Tests.P005
         }
 
         /// <summary>Runs the example with the arguments; returns its exit code and output.</summary>
-        public (int Code, string Output) RunIn(string dir, params string[] args)
-        {
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "MicrExample.exe") + "\" \"" + string.Join("\" \"", args) + "\"")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = dir,
-            };
-            using (var p = Process.Start(psi))
-            {
-                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                return (p.ExitCode, output);
-            }
-        }
+        public (int Code, string Output) RunIn(string dir, params string[] args) => RunProgram(dir, "MicrExample.exe", args);
 
         public (int Code, string Output) Run(params string[] args) => RunIn(ExampleDir, args);
 

@@ -12,7 +12,9 @@ namespace Enterprise.Tests.P007
     /// </summary>
     public class MeepConnectorInterfaceHostTests
     {
-        private static string RunHost(string products, params string[] commands)
+        /// <summary>Runs the host program with the add-in (and the loaded products, null for the host's setting) and the
+        /// commands; returns what it printed.</summary>
+        internal static string RunHost(string products, params string[] commands)
         {
             string addIn = new Uri(typeof(MeepConnectorInterface.GPAddIn).Assembly.CodeBase).LocalPath;
             string dir = Path.GetDirectoryName(addIn);

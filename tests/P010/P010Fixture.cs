@@ -1,11 +1,8 @@
 // Test fixture for part 010 + 015: the SQL Server stand-in's fixture with a second company database (THREE beside TWO), and README's
 // example program copied into a folder of its own whose .config points the host's data source GP at the stand-in.
 using System;
-using System.Data.SqlClient;
-using System.Diagnostics;
 using System.IO;
 using Enterprise.Tests.SqlServer;
-using SqlServerStandIn;
 
 namespace Enterprise.Tests.P010
 {
@@ -17,10 +14,8 @@ namespace Enterprise.Tests.P010
 
         public P010Fixture()
         {
-            // the base fixture makes DYNAMICS and TWO; a second listener over the same PostgreSQL database adds THREE
-            string pgDatabase = (string)Scalar("DYNAMICS", "select current_database()");
-            string pgPort = Environment.GetEnvironmentVariable("PGPORT") ?? "54329";
-            new TdsServer(0, "Host=127.0.0.1;Port=" + pgPort + ";Username=postgres;Database=" + pgDatabase) { Databases = new[] { "THREE" } }.Start().Stop();
+            // the base fixture makes DYNAMICS and TWO
+            AddDatabases("THREE");
             CopyExample(ExampleDir, withProvider: true);
         }
 
@@ -41,31 +36,10 @@ namespace Enterprise.Tests.P010
         }
 
         /// <summary>Runs the example with the arguments; returns its exit code and output.</summary>
-        public (int Code, string Output) RunIn(string dir, params string[] args)
-        {
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "MeepConnectorExample.exe") + "\" " + string.Join(" ", args))
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
-            };
-            using (var p = Process.Start(psi))
-            {
-                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                return (p.ExitCode, output);
-            }
-        }
+        public (int Code, string Output) RunIn(string dir, params string[] args) => RunProgram(dir, "MeepConnectorExample.exe", args);
 
         public (int Code, string Output) Run(params string[] args) => RunIn(ExampleDir, args);
 
-        public object Scalar(string db, string sql)
-        {
-            using (var c = new SqlConnection(ConnectionString(db)))
-            using (var cmd = new SqlCommand(sql, c))
-            {
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
 
         public new void Dispose()
         {

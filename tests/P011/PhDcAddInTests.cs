@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -10,7 +8,6 @@ using System.Threading.Tasks;
 using DexterityHost;
 using Enterprise.Tests.SqlServer;
 using Newtonsoft.Json.Linq;
-using SqlServerStandIn;
 using Stubs.Telemetry;
 using Xunit;
 
@@ -33,9 +30,7 @@ namespace Enterprise.Tests.P011
         public PhDcHost()
         {
             // The second company's database: one more schema in the stand-in's PostgreSQL database.
-            string pgDatabase = (string)Scalar("DYNAMICS", "select current_database()");
-            string pgPort = Environment.GetEnvironmentVariable("PGPORT") ?? "54329";
-            new TdsServer(0, "Host=127.0.0.1;Port=" + pgPort + ";Username=postgres;Database=" + pgDatabase) { Databases = new[] { "THREE" } }.Start().Stop();
+            Sql.AddDatabases("THREE");
 
             Exec("DYNAMICS", @"insert into SY03500 (SITENAME, SiteAccountNumber) values ('Contoso Ltd', 4711)
 insert into SY01500 (CMPANYID, CMPNYNAM, INTERID) values (1, 'Fabrikam, Inc.', 'TWO')
@@ -84,8 +79,8 @@ insert into PM30200 (VENDORID, DOCTYPE, DOCNUMBR, DOCDATE, Electronic, CARDNAME)
             /// <summary>Waits for the reporting task the add-in keeps (its field _reportingTask) to end.</summary>
             public bool WaitForReports(int milliseconds)
             {
-                var addIns = (IList)typeof(HostSession).GetField("addIns", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(session);
-                var task = (Task)addIns[0].GetType().GetField("_reportingTask", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(addIns[0]);
+                object addIn = session.AddIns[0];
+                var task = (Task)addIn.GetType().GetField("_reportingTask", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(addIn);
                 return task == null || task.Wait(milliseconds);
             }
         }
@@ -106,17 +101,9 @@ insert into PM30200 (VENDORID, DOCTYPE, DOCNUMBR, DOCDATE, Electronic, CARDNAME)
             return output;
         }
 
-        public void Exec(string db, string sql)
-        {
-            using (var c = new SqlConnection(Sql.ConnectionString(db)))
-            using (var cmd = new SqlCommand(sql, c)) { c.Open(); cmd.ExecuteNonQuery(); }
-        }
+        public void Exec(string db, string sql) => Sql.Exec(db, sql);
 
-        public object Scalar(string db, string sql)
-        {
-            using (var c = new SqlConnection(Sql.ConnectionString(db)))
-            using (var cmd = new SqlCommand(sql, c)) { c.Open(); return cmd.ExecuteScalar(); }
-        }
+        public object Scalar(string db, string sql) => Sql.Scalar(db, sql);
 
         public bool ActivityTableExists =>
             (int)Scalar("DYNAMICS", "select count(*) from sys.tables where name = 'MEP_PhDcActivityLog'") > 0;

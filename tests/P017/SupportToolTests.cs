@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Configuration;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -28,15 +26,6 @@ namespace Enterprise.Tests.P017
         public SupportToolTests(SqlServerFixture sql)
         {
             this.sql = sql;
-        }
-
-        private void Exec(string database, string statements)
-        {
-            using (var c = new SqlConnection(sql.ConnectionString(database)))
-            {
-                c.Open();
-                using (var cmd = new SqlCommand(statements, c)) cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>The host with 017 loaded, the user sa logged in to Fabrikam (TWO) on the data source P017.</summary>
@@ -145,13 +134,13 @@ namespace Enterprise.Tests.P017
         {
             lock (gate)
             {
-                Exec("DYNAMICS", @"delete from SY01500; delete from SY60100;
+                sql.Exec("DYNAMICS", @"delete from SY01500; delete from SY60100;
 insert into SY01500 (CMPANYID, CMPNYNAM, INTERID) values (1, 'Fabrikam, Inc.', 'TWO');
 insert into SY01500 (CMPANYID, CMPNYNAM, INTERID) values (2, 'Three Corp', 'THREE');
 insert into SY60100 (USERID, CMPANYID) values ('sa', 1);
 insert into SY60100 (USERID, CMPANYID) values ('CLERK', 2)");
                 // Keys fill their char columns: the stand-in compares a padded value as given, where SQL Server ignores trailing spaces.
-                Exec("TWO", @"delete from ME27657; delete from ME27601; delete from CM00100; delete from ME60581;
+                sql.Exec("TWO", @"delete from ME27657; delete from ME27601; delete from CM00100; delete from ME60581;
 delete from ME_UpgradeHistory; delete from ME_UpgradeTableHistory; delete from ME_TableVersion_MSTR;
 insert into ME27657 (SEQNUMBR, SETSECURITY) values (1, 1);
 insert into ME27601 (CHEKBKID) values ('FIRSTBANK000001');

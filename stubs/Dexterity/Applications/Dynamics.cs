@@ -1,7 +1,6 @@
 // Stand-in for the GP host's core dictionary wrapper (product id 0), written from the callers in the
 // part folders: only the forms, windows, fields, globals, scripts and tables the add-ins name.
 using System;
-using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 

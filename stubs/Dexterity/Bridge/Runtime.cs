@@ -116,10 +116,10 @@ namespace Microsoft.Dexterity.Bridge
     {
         private static readonly Dictionary<int, DictionaryData> all = new Dictionary<int, DictionaryData>();
 
-        /// <summary>Product ids the host loaded (setting Dexterity.LoadedProducts); with no setting every id counts as loaded.</summary>
         /// <summary>Set by the host (its --products option, or a test) in place of the setting; null: use the setting.</summary>
         internal static HashSet<int> LoadedOverride;
 
+        /// <summary>Whether the host loaded the product (setting Dexterity.LoadedProducts); with no setting every id counts as loaded.</summary>
         internal static bool IsLoaded(int productId)
         {
             var loaded = LoadedOverride;

@@ -36,7 +36,7 @@ namespace Zalvario.Meep.Connector.Provider
                                 lines.Add(Provider.Line(reader["PmtRcdId"], reader["VendorId"], reader["Voucher"],
                                     ((decimal)reader["Amount"]).ToString("0.00"), ((DateTime)reader["PaymentDate"]).ToString("yyyy-MM-dd"), reader["FundingType"]));
                     }
-                    var name = string.IsNullOrWhiteSpace(file.PaymentFileName) ? $"Payments_{dbName}_{fileId}.txt" : file.PaymentFileName;
+                    var name = FileName(file, dbName, fileId);
                     Directory.CreateDirectory(company.OutPathPaymentFile);
                     filePath = Path.Combine(company.OutPathPaymentFile, name);
                     File.WriteAllLines(filePath, lines);
@@ -65,7 +65,7 @@ namespace Zalvario.Meep.Connector.Provider
                         errorMessage = $"Payment file {fileId} is {file.Status}; no response is awaited.";
                         return false;
                     }
-                    var name = string.IsNullOrWhiteSpace(file.PaymentFileName) ? $"Payments_{dbName}_{fileId}.txt" : file.PaymentFileName;
+                    var name = FileName(file, dbName, fileId);
                     var responsePath = Path.Combine(company.InPathProcessedFiles, Path.GetFileNameWithoutExtension(name) + ".response.txt");
                     if (!File.Exists(responsePath))
                     {
@@ -103,6 +103,12 @@ namespace Zalvario.Meep.Connector.Provider
                 errorMessage = ex.Message;
                 return false;
             }
+        }
+
+        /// <summary>The name the payment file is sent under: its own, or one made from the company and the file id.</summary>
+        private static string FileName(PaymentFile file, string dbName, int fileId)
+        {
+            return string.IsNullOrWhiteSpace(file.PaymentFileName) ? $"Payments_{dbName}_{fileId}.txt" : file.PaymentFileName;
         }
 
         public bool CanDoActionInStatus(BatchAction action, FileStatus fileStatus, out bool withPrompt)

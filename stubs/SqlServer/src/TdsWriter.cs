@@ -1,6 +1,5 @@
 // Stand-in for SQL Server: writes the TDS 7.4 tokens (server to client) and packs them into packets.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
