@@ -1,6 +1,7 @@
 // README's example for Zalvario.Meep.Connector: the demo input. In the system database: the companies (SY01500,
-// SY03500) enabled for the connector (MEEP_CompanyStatus_SETP status 5). In each company database: its connector
-// setup with the integration folder FOLDER/<db> (emptied), a payment file (id 1, created) with two payments, three vendors
+// SY03500) enabled for the connector (MEEP_CompanyStatus_SETP status 5) and the currency Z-US$ (MC40200, ISO code USD).
+// In each company database: its connector setup with the integration folder FOLDER/<db> (emptied), its functional
+// currency Z-US$ (MC40000), a payment file (id 1, created) with two payments, three vendors
 // with addresses, an EFT bank account and a year of payments, and one enrollment reply in the InVendors folder.
 // Company n (1, 2, ...) has its amounts multiplied by n.
 using System;
@@ -28,6 +29,7 @@ namespace MeepConnectorExample
             {
                 conx.Open();
                 Exec(conx, "insert into dbo.SY03500 (SITENAME, SiteAccountNumber) select 'Demo Site', 1001 where not exists (select * from dbo.SY03500)");
+                Exec(conx, "insert into dbo.MC40200 (CURNCYID, ISOCURRC) select 'Z-US$', 'USD' where not exists (select * from dbo.MC40200 where CURNCYID = 'Z-US$')");
                 for (int n = 1; n <= databases.Length; n++)
                 {
                     string db = databases[n - 1];

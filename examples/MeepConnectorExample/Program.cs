@@ -27,6 +27,8 @@ namespace MeepConnectorExample
         public static int Main(string[] args)
         {
             if (args.Length == 0) { Console.Error.WriteLine("usage: MeepConnectorExample status|setup|deploy|send|process|vendors|enroll|qualify|lock|unlock ..."); return 2; }
+            // as the host's callers hand in theirs: the company's functional currency is read through it
+            Connector.SystemDatabase = ConfigurationManager.AppSettings["SystemDatabase"] ?? "DYNAMICS";
             string message;
             bool ok;
             switch (args[0])
@@ -36,7 +38,7 @@ namespace MeepConnectorExample
                     Console.WriteLine(ok ? "Provider loaded" : message);
                     return ok ? 0 : 1;
                 case "setup":
-                    DemoData.Create(Cs("DYNAMICS"), Path.GetFullPath(args[1]), args.Length > 2 ? args.Skip(2).ToArray() : new[] { "TWO", "THREE" });
+                    DemoData.Create(Cs(Connector.SystemDatabase), Path.GetFullPath(args[1]), args.Length > 2 ? args.Skip(2).ToArray() : new[] { "TWO", "THREE" });
                     Console.WriteLine("Demo companies created");
                     return 0;
                 case "deploy":
@@ -64,7 +66,7 @@ namespace MeepConnectorExample
                     return ok ? 0 : 1;
                 case "qualify":
                     var qualification = new Qualification();
-                    ok = qualification.Initialize(Cs("DYNAMICS"), Path.GetFullPath(args[1]), out message);
+                    ok = qualification.Initialize(Cs(Connector.SystemDatabase), Path.GetFullPath(args[1]), out message);
                     foreach (var db in args.Skip(2))
                         if (ok && !(ok = qualification.AddCompany(db, out message))) message = db + ": " + message;
                     ok = ok && qualification.Save(out message);

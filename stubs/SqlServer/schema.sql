@@ -85,6 +85,12 @@ create table if not exists SY03500 (
   primary key (SITENAME)
 );
 
+create table if not exists MC40200 (
+  CURNCYID char(15) not null default '',
+  ISOCURRC char(3) not null default '',
+  primary key (CURNCYID)
+);
+
 -- ===== product tables (system database): 010 CompanyInfo / CompanyConfiguration =====
 create table if not exists MEEP_CompanyStatus_SETP (
   CMPANYID smallint not null default 0,

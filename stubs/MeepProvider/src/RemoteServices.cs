@@ -1,7 +1,9 @@
 // Stand-in for the payment-provider plug-in: the calls that only the payment service can answer (its bank accounts,
 // card operations, reports). Virtual-card invoice files in the VcardInvoices folder ("<invoice record id>.txt", lines
-// of the connector's AcomInvoicedCardTransactionData) are recorded by the connector's VcardsInvoiceDetail.
+// of the connector's AcomInvoicedCardTransactionData) are recorded by the connector's VcardsInvoiceDetail; a retry
+// file ("_retry_<invoice record id>.txt") is put back under its name (CompanyConfiguration.GetRetryFiles) and recorded so.
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -44,17 +46,24 @@ namespace Zalvario.Meep.Connector.Provider
         }
 
         public bool ProcessPendingInvoiceFiles(string connectionString, CompanyConfiguration company, out string message)
+            => ProcessInvoiceFiles(connectionString, company, folder => Directory.GetFiles(folder, "*.txt").OrderBy(f => f), out message);
+
+        public bool ProcessRetryInvoiceFiles(string connectionString, CompanyConfiguration company, out string message)
+            => ProcessInvoiceFiles(connectionString, company, company.GetRetryFiles, out message);
+
+        private static bool ProcessInvoiceFiles(string connectionString, CompanyConfiguration company, Func<string, IEnumerable<string>> files, out string message)
         {
             message = "";
             try
             {
                 if (!Directory.Exists(company.InPathVcardInvoices)) return true;
-                foreach (var fileName in Directory.GetFiles(company.InPathVcardInvoices, "*.txt").OrderBy(f => f))
+                foreach (var fileName in files(company.InPathVcardInvoices))
                 {
                     if (!int.TryParse(Path.GetFileNameWithoutExtension(fileName), out var invoiceId)) continue;
                     using (var stream = File.OpenRead(fileName))
                         VcardsInvoiceDetail.ProcessFile(connectionString, company, invoiceId, out _, stream);
-                    File.Move(fileName, fileName + ".processed");
+                    File.Copy(fileName, fileName + ".processed", true); // a retried file replaces its earlier copy
+                    File.Delete(fileName);
                 }
                 return true;
             }
@@ -63,12 +72,6 @@ namespace Zalvario.Meep.Connector.Provider
                 message = ex.Message;
                 return false;
             }
-        }
-
-        public bool ProcessRetryInvoiceFiles(string connectionString, CompanyConfiguration company, out string message)
-        {
-            message = "";
-            return true;
         }
     }
 
