@@ -291,7 +291,7 @@ namespace Zalvario.Meep.Connector
 
 			"insert into dbo.MEEP_FileStatus (MEEP_FileStsRcdId, MEEP_PmtFileRcdId, MEEP_FileStatus, MEEP_StatusDate, MEEP_StatusTime, MEEP_StatusUser)" + Environment.NewLine +
 			"select @baseRcdId+rowNumber, FilRcdId, FileStatus, convert (datetime, convert (varchar, getdate(), 101), 101)" + Environment.NewLine +
-			"     , convert (datetime, '1900-01-01 '+convert (varchar, getdate(), 108), 120), left(stuff(SUSER_NAME(), 1, charindex('\\', SUSER_NAME()),''), 15)" + Environment.NewLine +
+			"     , convert (datetime, '1900-01-01 '+convert (varchar, getdate(), 108), 120), left(stuff(SUSER_NAME(), 1, charindex('', SUSER_NAME()),''), 15)" + Environment.NewLine +
 			" from @tmp"+ Environment.NewLine +
 			"END" + Environment.NewLine;
 

@@ -16,7 +16,7 @@ create or replace function mssql.getutcdate() returns timestamp(3) language sql 
 create or replace function mssql.db_name() returns text language sql stable as 'select upper(current_schema())';
 create or replace function mssql.suser_sname() returns text language sql stable as 'select current_user::text';
 create or replace function mssql.serverproperty(p text) returns text language sql immutable as
-  $$select case lower(p) when 'engineedition' then '3' when 'productversion' then '11.0.7200.28' when 'edition' then 'Enterprise Edition' else null end$$;
+  $$select case lower(p) when 'engineedition' then '3' else null end$$;
 
 -- "+" joins strings as in T-SQL
 do $$ begin
@@ -36,8 +36,13 @@ create or replace view mssql_is.columns as
 create or replace view mssql_sys.tables as
   select c.relname::mssql.citext as name, c.oid::int as object_id from pg_class c
   where c.relkind = 'r' and c.relnamespace = current_schema()::regnamespace;
-create or replace view mssql_sys.triggers as select null::mssql.citext as name where false;
-create or replace view mssql_sys.procedures as select null::mssql.citext as name where false;
+-- sys.triggers and sys.procedures: the definitions kept in the current host database's own mssql_modules (schema.sql),
+-- found by the search_path at each call (so the function's body is not checked here, before any such table exists)
+set check_function_bodies = off;
+create or replace function mssql.modules(k text) returns setof mssql.citext language sql stable as
+  'select name from mssql_modules where type = k';
+create or replace view mssql_sys.triggers as select m as name from mssql.modules('TR') m;
+create or replace view mssql_sys.procedures as select m as name from mssql.modules('P') m;
 create or replace view mssql_sys.databases as
   select upper(nspname)::mssql.citext as name, 0 as state from pg_namespace
   where nspname not like 'pg\_%' and nspname not in ('information_schema', 'mssql', 'mssql_is', 'mssql_sys', 'public');

@@ -10,6 +10,15 @@
 --   * a table already created above: add the columns your part needs with
 --     "alter table X add column if not exists ..." under your heading (a second create would be skipped).
 
+-- ===== the stand-in's own catalog (every host database): CREATE TRIGGER/PROCEDURE keep their definitions here,
+-- sys.triggers and sys.procedures read them (compat.sql); no trigger fires, no procedure runs =====
+create table if not exists mssql_modules (
+  name mssql.citext primary key,
+  type char(2) not null,
+  parent text,
+  definition text not null
+);
+
 -- ===== host system tables (DYNAMICS): read by 010 CompanyInfo/CompanyConfiguration and 017 SystemModel =====
 create table if not exists SY01500 (
   LSTUSRED char(15) not null default '',
@@ -982,6 +991,78 @@ create table if not exists MC40000 (
 
 create table if not exists SY03100 (
   VENDORID char(15) not null default ''
+);
+
+-- 010 Deployment: the tables its triggers and procedures name (a trigger's table must exist; none of them runs here)
+create table if not exists SY00500 (
+  BCHSOURC char(15) not null default '',
+  BACHNUMB char(15) not null default '',
+  primary key (BCHSOURC, BACHNUMB)
+);
+
+create table if not exists MEEP_FileStatus (
+  MEEP_FileStsRcdId integer not null default 0,
+  MEEP_PmtFileRcdId integer not null default 0,
+  MEEP_FileStatus smallint not null default 0,
+  MEEP_StatusDate timestamp(3) not null default '1900-01-01',
+  MEEP_StatusTime timestamp(3) not null default '1900-01-01',
+  MEEP_StatusUser char(15) not null default '',
+  primary key (MEEP_FileStsRcdId)
+);
+
+create table if not exists MEEP_PaymentDetail (
+  MEEP_PmtDtlRcdId integer not null default 0,
+  MEEP_PmtRcdId integer not null default 0,
+  DiscTknTot numeric(19,5) not null default 0,
+  NetCkAmt numeric(19,5) not null default 0,
+  PdTot numeric(19,5) not null default 0,
+  NegTot numeric(19,5) not null default 0,
+  CrdDocAmt numeric(19,5) not null default 0,
+  TotDocAmt numeric(19,5) not null default 0,
+  WrOffTot numeric(19,5) not null default 0,
+  CrdtDesc char(31) not null default '',
+  TRXDSCRN char(31) not null default '',
+  PrtOnStb tinyint not null default 0,
+  PMNTNMBR char(21) not null default '',
+  KEYFIELD char(21) not null default '',
+  APFVCHNM char(21) not null default '',
+  APTVCHNM char(21) not null default '',
+  APFRDCTY smallint not null default 0,
+  APTODCTY smallint not null default 0,
+  DOCNUMBR char(21) not null default '',
+  DOCDATE timestamp(3) not null default '1900-01-01',
+  AMNTPAID numeric(19,5) not null default 0,
+  CRDTAMNT numeric(19,5) not null default 0,
+  DocDueDate timestamp(3) not null default '1900-01-01',
+  DOCAMNT numeric(19,5) not null default 0,
+  DISCDATE timestamp(3) not null default '1900-01-01',
+  DISTKNAM numeric(19,5) not null default 0,
+  WROFAMNT numeric(19,5) not null default 0,
+  PPSAMDED numeric(19,5) not null default 0,
+  GSTDSAMT numeric(19,5) not null default 0,
+  CURNCYID char(15) not null default '',
+  Outstanding_Amount numeric(19,5) not null default 0,
+  Net_Paid_Amount numeric(19,5) not null default 0,
+  VCHRNMBR char(21) not null default '',
+  DOCTYPE smallint not null default 0,
+  Selected_To_Print tinyint not null default 0,
+  CURRNIDX smallint not null default 0,
+  MEEP_FunctionalAmount numeric(19,5) not null default 0,
+  MEEP_OriginatingAmount numeric(19,5) not null default 0,
+  primary key (MEEP_PmtDtlRcdId)
+);
+
+create table if not exists MEEP_VcardsInvoice (
+  MEEP_VcardInvRcdId integer not null default 0,
+  CHEKBKID char(15) not null default '',
+  MEEP_Bank_Account_Id integer not null default 0,
+  MEEP_VcardInvoiceStatus smallint not null default 0,
+  MEEP_VcardInvoiceDate timestamp(3) not null default '1900-01-01',
+  MEEP_PaymentAmount numeric(19,5) not null default 0,
+  MEEP_VendorPaymentDate timestamp(3) not null default '1900-01-01',
+  MEEP_VendorPaymentType smallint not null default 0,
+  MEEP_VendorPaymentNumber char(21) not null default '',
+  primary key (MEEP_VcardInvRcdId)
 );
 
 -- ===== 011 usage statistics (Zalvario.PhDc) =====

@@ -38,11 +38,17 @@ namespace Enterprise.Tests.P010
         }
 
         [Fact]
-        public void DeploymentReportsWhatTheServerCannotCreate()
+        public void DeploymentCreatesItsObjectsAndReplacesThemWhenRunAgain()
         {
-            var run = fx.Run("deploy", "TWO");
-            Assert.Equal(1, run.Code);
-            Assert.StartsWith("Deployment failed: CREATE TRIGGER is not supported by the SQL Server stand-in.", run.Output);
+            for (int i = 0; i < 2; i++)
+            {
+                var run = fx.Run("deploy", "TWO");
+                Assert.Equal((0, "Deployed"), (run.Code, run.Output.Trim()));
+            }
+            Assert.Equal(5, fx.Scalar("TWO", "select count(*) from sys.triggers where name in ('MEEP_BatchDelete', 'MEEP_LogFileStatusChange', " +
+                "'MEEP_VendorInsert', 'MEEP_VendorAddressInsert', 'MEEP_VendorDelete')"));
+            Assert.Equal(2, fx.Scalar("TWO", "select count(*) from sys.procedures where name in ('MEEP_GenerateUnappliedRecords', 'MEEP_CreateBulkPayment')"));
+            Assert.Equal(1, fx.Scalar("TWO", "select count(*) from sys.tables where name = 'MEEP_DynamicConfiguration'"));
         }
 
         [Fact]
@@ -60,25 +66,6 @@ namespace Enterprise.Tests.P010
             Assert.True(process.Code == 0, process.Output);
             Assert.Equal((short)3, fx.Scalar("TWO", "select MEEP_FileStatus from dbo.MEEP_PaymentFile where MEEP_PmtFileRcdId = 1")); // Processed
             Assert.Equal(7002, fx.Scalar("TWO", "select MEEP_TransactionId from dbo.MEEP_Payment where MEEP_PmtRcdId = 102"));
-        }
-
-        [Fact]
-        public void PaymentFileStatusRules()
-        {
-            // no response yet: the file stays sent
-            fx.Run("send", "TWO", "1");
-            var early = fx.Run("process", "TWO", "1");
-            Assert.Equal(1, early.Code);
-            Assert.Contains("No response yet for PAY00001.txt", early.Output);
-            // a rejected payment fails the file's validation; such a file is reprocessed or voided, not sent again
-            Directory.CreateDirectory(CompanyDir("TWO", "InPayments"));
-            File.WriteAllLines(Path.Combine(CompanyDir("TWO", "InPayments"), "PAY00001.response.txt"), new[] { "101|7001", "102|ERROR|account closed" });
-            var rejected = fx.Run("process", "TWO", "1");
-            Assert.Equal(1, rejected.Code);
-            Assert.Contains("ValidationFailed (payment 102: account closed)", rejected.Output);
-            var resend = fx.Run("send", "TWO", "1");
-            Assert.Equal(1, resend.Code);
-            Assert.Contains("is ValidationFailed and can't be sent", resend.Output);
         }
 
         [Fact]

@@ -11,7 +11,8 @@ namespace SqlServerStandIn
     /// <summary>
     /// One session's state (PostgreSQL connection, current database = schema, transaction) and a small T-SQL
     /// interpreter: DECLARE/SET/SELECT of @variables, IF/ELSE, BEGIN..END, BEGIN TRY..CATCH, BEGIN/COMMIT/ROLLBACK
-    /// TRAN and USE run here; every other statement is rewritten by <see cref="Translator"/> and run on PostgreSQL.
+    /// TRAN and USE run here, CREATE/DROP TRIGGER and PROCEDURE only update the stand-in's catalog table; every other
+    /// statement is rewritten by <see cref="Translator"/> and run on PostgreSQL.
     /// </summary>
     internal class Executor : IDisposable
     {
@@ -38,6 +39,7 @@ namespace SqlServerStandIn
         private long rowCount;
         private bool noCount;
         private string errorMessage = "";
+        private string batch;
 
         public Executor(TdsServer server, string database)
         {
@@ -77,7 +79,7 @@ namespace SqlServerStandIn
 
         public void RunBatch(string sql, List<RpcParam> args, TdsWriter writer, bool inProcedure)
         {
-            w = writer; inProc = inProcedure; pendingDone = null;
+            w = writer; inProc = inProcedure; pendingDone = null; batch = sql;
             vars = new Dictionary<string, Var>();
             if (args != null)
                 foreach (var p in args) vars[p.Name.ToLowerInvariant()] = new Var { Type = TypeOf(p), Value = p.Value is bool b ? (object)(short)(b ? 1 : 0) : p.Value };
@@ -216,6 +218,8 @@ namespace SqlServerStandIn
                     throw new SqlError(50000, t.FirstOrDefault(x => x.Kind == TokKind.Str)?.Text ?? "error raised");
                 case "EXEC": case "EXECUTE":
                     throw new SqlError(2812, "Could not find stored procedure '" + (t.Count > 1 ? t[1].Text : "") + "'.");
+                case "CREATE" when t.Count > 2 && (t[1].Is("TRIGGER") || t[1].Is("PROCEDURE") || t[1].Is("PROC")): Keep(t); return;
+                case "DROP" when t.Count > 2 && (t[1].Is("TRIGGER") || t[1].Is("PROCEDURE") || t[1].Is("PROC")): Drop(t); return;
                 case "CREATE":
                     if (t.Count > 1 && !t[1].Is("TABLE") && !t[1].Is("INDEX") && !t[1].Is("UNIQUE") && !t[1].Is("CLUSTERED") && !t[1].Is("NONCLUSTERED"))
                         throw new SqlError(50000, "CREATE " + t[1].Text.ToUpperInvariant() + " is not supported by the SQL Server stand-in.");
@@ -224,6 +228,54 @@ namespace SqlServerStandIn
                     throw new SqlError(50000, first + " is not supported by the SQL Server stand-in.");
             }
             Execute(t);
+        }
+
+        /// <summary>The last part of the dotted name at t[i] (dbo.x, [dbo].[x]); i is left after the name.</summary>
+        private static string ObjectName(List<Tok> t, ref int i)
+        {
+            while (i + 2 < t.Count && t[i + 1].IsOp(".")) i += 2;
+            return t[i++].Text;
+        }
+
+        /// <summary>
+        /// CREATE TRIGGER/PROCEDURE: the batch's text is kept in the database's own catalog table mssql_modules (read
+        /// by sys.triggers and sys.procedures); a kept trigger never fires and a kept procedure is never run.
+        /// </summary>
+        private void Keep(List<Tok> t)
+        {
+            int i = 2;
+            string name = ObjectName(t, ref i), type = t[1].Is("TRIGGER") ? "TR" : "P", table = null;
+            if (type == "TR")
+            {
+                i++; // ON
+                table = ObjectName(t, ref i);
+                if (CatalogScalar("select mssql.object_id(@p0)", table) is DBNull)
+                    throw new SqlError(8197, "The object '" + table + "' does not exist or is invalid for this operation.");
+            }
+            if (CatalogScalar("insert into mssql_modules (name, type, parent, definition) values (@p0, @p1, @p2, @p3) on conflict do nothing returning 1",
+                    name, type, (object)table ?? DBNull.Value, batch.Trim()) == null)
+                throw new SqlError(2714, "There is already an object named '" + name + "' in the database.");
+        }
+
+        /// <summary>DROP TRIGGER/PROCEDURE: the definition leaves the catalog table.</summary>
+        private void Drop(List<Tok> t)
+        {
+            int i = 2;
+            string name = ObjectName(t, ref i);
+            bool trigger = t[1].Is("TRIGGER");
+            if (CatalogScalar("delete from mssql_modules where name = @p0 and type = @p1 returning 1", name, trigger ? "TR" : "P") == null)
+                throw new SqlError(3701, "Cannot drop the " + (trigger ? "trigger" : "procedure") + " '" + name + "', because it does not exist or you do not have permission.");
+        }
+
+        private object CatalogScalar(string sql, params object[] values)
+        {
+            server.Trace("  pg: " + sql);
+            using (var cmd = new NpgsqlCommand(sql, pg, tx))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+                try { return cmd.ExecuteScalar(); }
+                catch (PostgresException e) { throw Map(e); }
+            }
         }
 
         private void Declare(List<Tok> t)

@@ -373,9 +373,6 @@ namespace SqlServerStandIn
                             case "@@ROWCOUNT": emit(RowCount.ToString()); break;
                             case "@@IDENTITY": emit("lastval()"); break;
                             case "@@SPID": emit("pg_backend_pid()"); break;
-                            case "@@TRANCOUNT": emit("0"); break;
-                            case "@@ERROR": emit("0"); break;
-                            case "@@VERSION": emit("'Microsoft SQL Server 2012 (stand-in on PostgreSQL)'"); break;
                             default: throw new SqlError(50000, k.Text + " is not supported by the stand-in");
                         }
                         continue;
