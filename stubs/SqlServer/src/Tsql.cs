@@ -371,8 +371,6 @@ namespace SqlServerStandIn
                         switch (k.Text.ToUpperInvariant())
                         {
                             case "@@ROWCOUNT": emit(RowCount.ToString()); break;
-                            case "@@IDENTITY": emit("lastval()"); break;
-                            case "@@SPID": emit("pg_backend_pid()"); break;
                             default: throw new SqlError(50000, k.Text + " is not supported by the stand-in");
                         }
                         continue;
