@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity
 
         public string ApplicationName { get; private set; }
 
-        /// <summary>Registers the calling application with its name and key.</summary>
+        /// <summary>Registers the calling application: keeps its name; the key is not checked.</summary>
         public int Init(string applicationName, string key)
         {
             ApplicationName = applicationName;

@@ -1,6 +1,6 @@
 // Stand-in for the GP host's part (what the host does for an add-in and no more): it loads add-in
 // assemblies, creates each IDexterityAddIn and calls Initialize, then carries out a user's actions
-// given as commands, one a line, and returns what came back. Written from PLAN.md and the add-ins.
+// given as commands, one a line, and returns what came back. Written from the add-ins' calls.
 //
 // Commands (D is a product id or an API class name; 0 or Dynamics is the host's own dictionary;
 // `load PATH` loads and initializes one more add-in, e.g. after `result` lines its Initialize reads;
@@ -97,8 +97,25 @@ namespace DexterityHost
             return output.ToString().TrimEnd();
         }
 
-        /// <summary>Carries out one command line and returns what came back.</summary>
+        /// <summary>
+        /// Carries out one command line and returns what came back, after a line for each window field
+        /// whose script the add-ins' code ran meanwhile (RunValidate).
+        /// </summary>
         public string Execute(string line)
+        {
+            var runs = FieldBase.RunByCode = new List<string>();
+            try
+            {
+                string output = Command(line);
+                return string.Join(Environment.NewLine, runs.Select(r => "RunValidate " + r).Concat(new[] { output }).Where(o => o.Length > 0));
+            }
+            finally
+            {
+                FieldBase.RunByCode = null;
+            }
+        }
+
+        private string Command(string line)
         {
             List<string> words = Split(line);
             if (words.Count == 0 || words[0].StartsWith("#")) return "";
@@ -175,7 +192,13 @@ namespace DexterityHost
             if (w.Count > 3)
             {
                 Window window = Window(form, formApi, w[3]);
-                if (open) { if (!form.IsOpen) form.Open(); window.Open(); }
+                if (open)
+                {
+                    // Opening a closed form opens its main window, which is then not opened again.
+                    bool opensWithForm = !form.IsOpen && window == form.Windows[form.Name];
+                    if (!form.IsOpen) form.Open();
+                    if (!opensWithForm) window.Open();
+                }
                 else window.Close();
                 return (open ? "opened " : "closed ") + form.Name + "." + window.Name + (window.IsOpen ? " (open)" : " (closed)");
             }

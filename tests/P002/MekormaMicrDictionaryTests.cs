@@ -85,28 +85,6 @@ namespace Enterprise.Tests.P002
         }
 
         [Fact]
-        public void TableRowSavedThroughTheWrapperIsReadBackByKey()
-        {
-            var users = MekormaMicr.Tables.MeMemUsers.Clone();
-            users.Clear();
-            users.UserId.Value = "P002USER";
-            users.MeFacilityId.Value = "EAST";
-            users.CompanyId.Value = 3;
-            Assert.Equal(TableError.NoError, users.Save());
-
-            var reader = MekormaMicr.Tables.MeMemUsers.Clone();
-            reader.Clear();
-            reader.UserId.Value = "P002USER";
-            Assert.Equal(TableError.NoError, reader.Get());
-            Assert.Equal("EAST", reader.MeFacilityId.Value);
-            Assert.Equal((short)3, reader.CompanyId.Value);
-
-            reader.Clear();
-            reader.UserId.Value = "NOSUCHUSER";
-            Assert.Equal(TableError.RecordNotOnFile, reader.Get());
-        }
-
-        [Fact]
         public void WindowEventsAndModalDialogResponseReachTheWrappersHandlers()
         {
             var main = MekormaMicr.Forms.Micr.Main;

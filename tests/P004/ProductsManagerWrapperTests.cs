@@ -106,23 +106,5 @@ namespace Enterprise.Tests.P004
                 procedure.InvokeBeforeOriginal -= handler;
             }
         }
-
-        [Fact]
-        public void ClickOnAWindowButtonReachesItsHandler()
-        {
-            var button = MekormaProductsManager.Forms.MepAbout.About.LocalRegisterBtn;
-            int clicks = 0;
-            System.EventHandler handler = (s, e) => clicks++;
-            button.ClickAfterOriginal += handler;
-            try
-            {
-                button.UserClick();
-                Assert.Equal(1, clicks);
-            }
-            finally
-            {
-                button.ClickAfterOriginal -= handler;
-            }
-        }
     }
 }

@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using DexterityHost;
-using Microsoft.Dexterity.Applications;
 using Xunit;
 
 namespace Enterprise.Tests.P008
@@ -43,30 +42,40 @@ namespace Enterprise.Tests.P008
     [Collection("MultiBatchManagement")]
     public class MultiBatchManagementAddInTests
     {
+        /// <summary>Job: the host program (DexterityHost.exe) with the add-in; the add-in presses OK on the error window only while processing.</summary>
         [Fact]
         public void ErrorMessageWindowIsAnsweredOkOnlyWhileProcessing()
         {
-            int okPressed = 0;
-            EventHandler pressed = (sender, e) => okPressed++;
-            var okButton = Dynamics.Forms.SyErrorMessage.SyErrorMessage.OkButton;
-            okButton.ValidateAfterOriginal += pressed;
-            try
+            string host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DexterityHost.exe");
+            string addIn = typeof(Zalvario.MultiBatchManagement.GpAddIn).Assembly.Location;
+            var start = new ProcessStartInfo("mono", "\"" + host + "\" \"" + addIn + "\"")
             {
-                MultiBatchHost.Run("global 7150 MPP_Processing 0");
-                MultiBatchHost.Run("open 0 SY_Error_Message SY_Error_Message");
-                MultiBatchHost.Run("close 0 SY_Error_Message SY_Error_Message");
-                Assert.Equal(0, okPressed);
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            };
+            string output;
+            using (Process p = Process.Start(start))
+            {
+                p.StandardInput.WriteLine("global 7150 MPP_Processing 0");
+                p.StandardInput.WriteLine("open 0 SY_Error_Message SY_Error_Message");
+                p.StandardInput.WriteLine("close 0 SY_Error_Message SY_Error_Message");
+                p.StandardInput.WriteLine("global 7150 MPP_Processing 1");
+                p.StandardInput.WriteLine("open 0 SY_Error_Message SY_Error_Message");
+                p.StandardInput.Close();
+                output = p.StandardOutput.ReadToEnd();
+                Assert.True(p.WaitForExit(60000));
+            }
 
-                MultiBatchHost.Run("global 7150 MPP_Processing 1");
-                MultiBatchHost.Run("open 0 SY_Error_Message SY_Error_Message");
-                MultiBatchHost.Run("close 0 SY_Error_Message SY_Error_Message");
-                Assert.Equal(1, okPressed);
-            }
-            finally
-            {
-                okButton.ValidateAfterOriginal -= pressed;
-                MultiBatchHost.Run("global 7150 MPP_Processing 0");
-            }
+            Assert.Contains("Initialized add-in Zalvario.MultiBatchManagement.GpAddIn", output);
+            Assert.EndsWith(string.Join("\n",
+                "ready",
+                "MPP_Processing = False",
+                "opened SY_Error_Message.SY_Error_Message (open)",
+                "closed SY_Error_Message.SY_Error_Message (closed)",
+                "MPP_Processing = True",
+                "RunValidate SY_Error_Message.SY_Error_Message.OK Button",
+                "opened SY_Error_Message.SY_Error_Message (open)"), output.Replace("\r", "").Trim());
         }
 
         /// <summary>Serves a StringList of the test's own in place of the shipped one, which holds no rule.</summary>

@@ -76,11 +76,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         public AccountNumberCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
-    public class AccountNumberCompositeWithFullEvents : AccountNumberCompositeWithEvents
-    {
-        public AccountNumberCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
     public struct AddressCompositeData
     {
         internal ComponentValueCollection Components;
@@ -149,11 +144,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
     public class AddressCompositeWithEvents : AddressComposite
     {
         public AddressCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
-    public class AddressCompositeWithFullEvents : AddressCompositeWithEvents
-    {
-        public AddressCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
     public struct BatchStateCompositeData
@@ -226,11 +216,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         public BatchStateCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
-    public class BatchStateCompositeWithFullEvents : BatchStateCompositeWithEvents
-    {
-        public BatchStateCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
     public struct CoPostingAcctDataCompositeData
     {
         internal ComponentValueCollection Components;
@@ -299,11 +284,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
     public class CoPostingAcctDataCompositeWithEvents : CoPostingAcctDataComposite
     {
         public CoPostingAcctDataCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
-    public class CoPostingAcctDataCompositeWithFullEvents : CoPostingAcctDataCompositeWithEvents
-    {
-        public CoPostingAcctDataCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
     public struct CoPostingAcctStateCompositeData
@@ -376,11 +356,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         public CoPostingAcctStateCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
-    public class CoPostingAcctStateCompositeWithFullEvents : CoPostingAcctStateCompositeWithEvents
-    {
-        public CoPostingAcctStateCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
     public struct DestinationStructureCompositeData
     {
         internal ComponentValueCollection Components;
@@ -449,11 +424,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
     public class DestinationStructureCompositeWithEvents : DestinationStructureComposite
     {
         public DestinationStructureCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
-    public class DestinationStructureCompositeWithFullEvents : DestinationStructureCompositeWithEvents
-    {
-        public DestinationStructureCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
     public struct EftCalculationsCompositeData
@@ -526,11 +496,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         public EftCalculationsCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
-    public class EftCalculationsCompositeWithFullEvents : EftCalculationsCompositeWithEvents
-    {
-        public EftCalculationsCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
     public struct GlAcctStateCompositeData
     {
         internal ComponentValueCollection Components;
@@ -599,11 +564,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
     public class GlAcctStateCompositeWithEvents : GlAcctStateComposite
     {
         public GlAcctStateCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
-    public class GlAcctStateCompositeWithFullEvents : GlAcctStateCompositeWithEvents
-    {
-        public GlAcctStateCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
     public struct ListStatusLineUserDefDataCompositeData
@@ -676,11 +636,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         public ListStatusLineUserDefDataCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
-    public class ListStatusLineUserDefDataCompositeWithFullEvents : ListStatusLineUserDefDataCompositeWithEvents
-    {
-        public ListStatusLineUserDefDataCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
     public struct McDefStructureCompositeData
     {
         internal ComponentValueCollection Components;
@@ -749,11 +704,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
     public class McDefStructureCompositeWithEvents : McDefStructureComposite
     {
         public McDefStructureCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
-    public class McDefStructureCompositeWithFullEvents : McDefStructureCompositeWithEvents
-    {
-        public McDefStructureCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
     public struct NoteObjectCompositeData
@@ -901,11 +851,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         public ReportDestinationCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
     }
 
-    public class ReportDestinationCompositeWithFullEvents : ReportDestinationCompositeWithEvents
-    {
-        public ReportDestinationCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
     public struct VendorStateCompositeData
     {
         internal ComponentValueCollection Components;
@@ -975,10 +920,4 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
     {
         public VendorStateCompositeWithEvents(CompositeField compositeField) : base(compositeField) { }
     }
-
-    public class VendorStateCompositeWithFullEvents : VendorStateCompositeWithEvents
-    {
-        public VendorStateCompositeWithFullEvents(CompositeField compositeField) : base(compositeField) { }
-    }
-
 }

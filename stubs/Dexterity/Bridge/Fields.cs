@@ -20,13 +20,19 @@ namespace Microsoft.Dexterity.Bridge
         private string name = "";
         private string owner = "";
 
-        internal static FieldBase Create(DictionaryData data, string owner, string name)
+        private Window window;
+
+        /// <summary>The window fields whose script code ran (RunValidate) during the host's command on this thread, or null.</summary>
+        [ThreadStatic] internal static List<string> RunByCode;
+
+        internal static FieldBase Create(DictionaryData data, string owner, string name, Window window = null)
         {
             Type valueType = data.FieldType(owner, name);
             var field = (FieldBase)Activator.CreateInstance(typeof(RuntimeField<>).MakeGenericType(valueType), true);
             field.dictionaryData = data;
             field.name = name;
             field.owner = owner;
+            field.window = window;
             if (valueType == typeof(Composite)) field.SetObject(new Composite((CompositeField)field));
             return field;
         }
@@ -130,8 +136,14 @@ namespace Microsoft.Dexterity.Bridge
         public event CancelEventHandler LeaveBeforeOriginal;
         public event EventHandler LeaveAfterOriginal;
 
-        /// <summary>Runs the field's change script: Change handlers, then Validate handlers.</summary>
+        /// <summary>Code runs the field's change script: Validate handlers, before then after.</summary>
         public void RunValidate()
+        {
+            if (window != null) RunByCode?.Add(window.Form.Name + "." + window.Name + "." + name);
+            Validate();
+        }
+
+        private void Validate()
         {
             if (Raise(ValidateBeforeOriginal)) ValidateAfterOriginal?.Invoke(this, EventArgs.Empty);
         }
@@ -141,7 +153,7 @@ namespace Microsoft.Dexterity.Bridge
         {
             SetObject(ConvertTo(value, ValueType));
             if (Raise(ChangeBeforeOriginal)) ChangeAfterOriginal?.Invoke(this, EventArgs.Empty);
-            RunValidate();
+            Validate();
         }
 
         /// <summary>The user clicked the field (a button): Click handlers, before then after.</summary>

@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Bridge
             Form = form;
             Name = name;
             string owner = name;
-            Fields = new BaseNamedCollection<FieldBase>(n => FieldBase.Create(dictionary, owner, n));
+            Fields = new BaseNamedCollection<FieldBase>(n => FieldBase.Create(dictionary, owner, n, this));
             ScrollingWindows = new BaseNamedCollection<ScrollingWindow>(n => new ScrollingWindow(dictionary, form, n));
         }
 
