@@ -14,9 +14,9 @@ namespace Enterprise.Tests.P007
     {
         /// <summary>Runs the host program with the add-in (and the loaded products, null for the host's setting) and the
         /// commands; returns what it printed.</summary>
-        internal static string RunHost(string products, params string[] commands)
+        internal static string RunHost(System.Reflection.Assembly addInAssembly, string products, params string[] commands)
         {
-            string addIn = new Uri(typeof(MeepConnectorInterface.GPAddIn).Assembly.CodeBase).LocalPath;
+            string addIn = new Uri(addInAssembly.CodeBase).LocalPath;
             string dir = Path.GetDirectoryName(addIn);
             while (dir != null && !Directory.Exists(Path.Combine(dir, "stubs", "DexterityHost"))) dir = Path.GetDirectoryName(dir);
             Assert.NotNull(dir);
@@ -47,7 +47,7 @@ namespace Enterprise.Tests.P007
         [Fact]
         public void VoidWarningsOfMessages11512And11519AreAnsweredWithTheFirstButtonWhileTheGlobalIsOn()
         {
-            string output = RunHost(null,
+            string output = RunHost(typeof(MeepConnectorInterface.GPAddIn).Assembly, null,
                 "result 8209 GetGpMessage 11512 = \"Some payments are reconciled.\"",
                 "result 8209 GetGpMessage 11519 = \"Some payments are credit card payments.\"",
                 "global 8209 MEEP_SuppressVoidMessages 1",
@@ -65,7 +65,7 @@ namespace Enterprise.Tests.P007
         public void WithoutTheDictionaryAndReportingOffTheAddInHooksNothing()
         {
             // The host's .config has REPORT_MISSING_CHUNK_MEEP=FALSE; product 8209 is left out of the loaded ones.
-            string output = RunHost("0",
+            string output = RunHost(typeof(MeepConnectorInterface.GPAddIn).Assembly, "0",
                 "dialog 0 PM_Void_Payments PM_Void_Payments \"Some payments are reconciled.\"",
                 "dialog 0 PM_Void_Vouchers PM_Void_Vouchers \"Some payments are reconciled.\"");
 

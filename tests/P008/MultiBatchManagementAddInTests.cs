@@ -46,26 +46,12 @@ namespace Enterprise.Tests.P008
         [Fact]
         public void ErrorMessageWindowIsAnsweredOkOnlyWhileProcessing()
         {
-            string host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DexterityHost.exe");
-            string addIn = typeof(Zalvario.MultiBatchManagement.GpAddIn).Assembly.Location;
-            var start = new ProcessStartInfo("mono", "\"" + host + "\" \"" + addIn + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-            };
-            string output;
-            using (Process p = Process.Start(start))
-            {
-                p.StandardInput.WriteLine("global 7150 MPP_Processing 0");
-                p.StandardInput.WriteLine("open 0 SY_Error_Message SY_Error_Message");
-                p.StandardInput.WriteLine("close 0 SY_Error_Message SY_Error_Message");
-                p.StandardInput.WriteLine("global 7150 MPP_Processing 1");
-                p.StandardInput.WriteLine("open 0 SY_Error_Message SY_Error_Message");
-                p.StandardInput.Close();
-                output = p.StandardOutput.ReadToEnd();
-                Assert.True(p.WaitForExit(60000));
-            }
+            string output = P007.MeepConnectorInterfaceHostTests.RunHost(typeof(Zalvario.MultiBatchManagement.GpAddIn).Assembly, null,
+                "global 7150 MPP_Processing 0",
+                "open 0 SY_Error_Message SY_Error_Message",
+                "close 0 SY_Error_Message SY_Error_Message",
+                "global 7150 MPP_Processing 1",
+                "open 0 SY_Error_Message SY_Error_Message");
 
             Assert.Contains("Initialized add-in Zalvario.MultiBatchManagement.GpAddIn", output);
             Assert.EndsWith(string.Join("\n",
