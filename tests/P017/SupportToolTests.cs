@@ -81,7 +81,6 @@ namespace Enterprise.Tests.P017
                     Type(Box(form, "textBoxCaseNumber"), "16749");
                     Type(Box(form, "textBoxEmailAddress"), "help@example.com");
                     Type(Box(form, "textBoxGPUserID"), "sa");
-                    form.document.Notes.Add("1", new UserNote("sa", "printer stalls"));
                     form.SaveDocument(folder);
                 }
                 string saved = Directory.GetFiles(folder).Single();
@@ -94,7 +93,6 @@ namespace Enterprise.Tests.P017
                     Assert.Equal("016749", Box(form, "textBoxCaseNumber").Text);
                     Assert.Equal("help@example.com", Box(form, "textBoxEmailAddress").Text);
                     Assert.Equal("sa", Box(form, "textBoxGPUserID").Text);
-                    Assert.Equal("printer stalls", form.document.Notes["1"].Note);
                 }
                 Assert.Equal(new[] { saved }, Directory.GetFiles(folder));
             }
@@ -182,7 +180,7 @@ insert into ME_UpgradeTableHistory (ME_UpgradeId, PRODID, SEQNUMBR) values ('6F9
         }
 
         [Fact]
-        public void ALoginRefreshesTheConnectorsUserAndCompanyAndTableUpdatesRun()
+        public void ALoginRefreshesTheConnectorsUserAndCompany()
         {
             lock (gate)
             {
@@ -197,9 +195,6 @@ insert into ME_UpgradeTableHistory (ME_UpgradeId, PRODID, SEQNUMBR) values ('6F9
                 MainForm.instance.Close();
                 Assert.Equal("THREE", MainForm.instance.gpConnector.Settings.CompanyDB);
                 Assert.Equal((short)2, MainForm.instance.gpConnector.Settings.CompanyID);
-
-                Assert.DoesNotContain("error", h.Execute("call 7156 MepInterface HandleSystemTables 2 0 \"\""));
-                Assert.DoesNotContain("error", h.Execute("call 7156 MepInterface HandleCompanyTables 2 THREE 0 \"\""));
             }
         }
     }

@@ -81,8 +81,9 @@ namespace Zalvario.SupportTool.LogFile
         public string NextDocumentName => $"Zalvario_Support_{this.CaseNumber}_{this.CreatedDateTime}.json";
 
         /// <summary>
-        /// User notes, saved with the document.
+        /// Excluded from JSON, so notes are not written into the saved file.
         /// </summary>
+        [JsonIgnore()]
         public Dictionary<string, UserNote> Notes { get; set; }
         public Dictionary<string, DynFile> AdditionalFiles { get; set; }
 

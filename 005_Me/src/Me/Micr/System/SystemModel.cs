@@ -12,10 +12,10 @@ namespace Me.Micr.System
     class SystemModel : DbContext
     {
         /// <summary>
-        /// The default resolves the "SystemModel" entry in the config file, the system database's
-        /// connection string, unless one is passed in.
+        /// The default resolves the "CompanyModel" entry in the config file, so both contexts use
+        /// the same connection string unless one is passed in.
         /// </summary>
-        public SystemModel(string nameOrConnectionString = "name=SystemModel") : base(nameOrConnectionString)
+        public SystemModel(string nameOrConnectionString = "name=CompanyModel") : base(nameOrConnectionString)
         {
             // A null initializer stops Entity Framework from creating or migrating the schema,
             // because the tables already exist.
