@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using Microsoft.Dexterity.Bridge;
 using static Microsoft.Dexterity.Applications.Dynamics;
 using Zalvario.ApHub.Shared;
 
@@ -20,21 +19,11 @@ namespace Zalvario.VendorValidation.AddIn
         }
 
         /// <summary>
-        /// Validates the vendor on the Vendor Validation window, stamped with the current user date
-        /// and time. It returns 202 when the vendor is not in the vendor master, without calling
-        /// the service; otherwise what the single-vendor run returns (201 no system setup, 500 on
-        /// an exception, OKAY (0) on success).
+        /// Validates the vendor on the Vendor Validation window: the single-vendor run, stamped with
+        /// the user date and the current time.
         /// </summary>
         public static int ValidateVendor(string vendor, string vendorName, string user)
         {
-            Tables.PmVendorMstr.Release();
-            Tables.PmVendorMstr.Clear();
-            Tables.PmVendorMstr.VendorId.Value = vendor;
-            TableError error = Tables.PmVendorMstr.Get();
-            Tables.PmVendorMstr.Close();
-            if (error != TableError.NoError)
-                return 202;
-
             return AutoValidateVendor(vendor, vendorName, user, Globals.UserDate.Value, DateTime.Now);
         }
     }

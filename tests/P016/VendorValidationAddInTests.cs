@@ -133,12 +133,11 @@ namespace Enterprise.Tests.P016
         }
 
         [Fact]
-        public void NoSetupOrUnknownVendorAnswersWithItsCodeWithoutACall()
+        public void NoSystemSetupAnswers201WithoutACall()
         {
             h.AddVendor("NOSET", "No Setup Co", "12-3456789", "62701");
             int callsBefore = h.Api.ValidateCalls;
 
-            Assert.Equal(202, GPAddin.ValidateVendor("NOSUCH", "", "sa"));
             h.Run("global 0 IntercompanyId ZZZ");
             try
             {
