@@ -195,9 +195,8 @@ namespace DexterityHost
                 if (open)
                 {
                     // Opening a closed form opens its main window, which is then not opened again.
-                    bool opensWithForm = !form.IsOpen && window == form.Windows[form.Name];
                     if (!form.IsOpen) form.Open();
-                    if (!opensWithForm) window.Open();
+                    if (!window.IsOpen) window.Open();
                 }
                 else window.Close();
                 return (open ? "opened " : "closed ") + form.Name + "." + window.Name + (window.IsOpen ? " (open)" : " (closed)");
