@@ -53,7 +53,21 @@ namespace Zalvario.SupportTool
             subform.FormBorderStyle = FormBorderStyle.None;
             subform.Dock = DockStyle.Fill;
             parent.Controls.Add(subform);
-            subform.Show();
+        }
+
+        /// <summary>
+        /// The subforms are first shown with this window (after FormLoad in a GP session), while it is
+        /// still hidden, so that their first Shown sees the session and takes no focus.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (value)
+            {
+                userEntry.Show();
+                companyLog.Show();
+                about.Show();
+            }
+            base.SetVisibleCore(value);
         }
 
         /// <summary>

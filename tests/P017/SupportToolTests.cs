@@ -161,6 +161,9 @@ insert into ME_UpgradeTableHistory (ME_UpgradeId, PRODID, SEQNUMBR) values ('6F9
                     // The user's companies come from the system database; ticking one adds its log.
                     var list = (ListView)form.Controls.Find("ListView_EntryCompanies", true).Single();
                     Assert.Equal(new[] { "Fabrikam, Inc." }, list.Items.Cast<ListViewItem>().Select(i => i.Text.Trim()).ToArray());
+                    var tab = (ListView)form.Controls.Find("ListView_Companies", true).Single();
+                    Assert.True(tab.CheckBoxes);
+                    Assert.Equal(new[] { "Fabrikam, Inc." }, tab.Items.Cast<ListViewItem>().Select(i => i.Text.Trim()).ToArray());
                     list.Items[0].Checked = true;
 
                     CompanyLog log = form.document.CompanyInformation.Values.Single(c => c.DatabaseInformation.Name.Trim() == "Fabrikam, Inc.");

@@ -15,6 +15,7 @@ namespace Enterprise.Tests.SqlServer
     public class SqlServerFixture : IDisposable
     {
         private static int count;
+        private static readonly object startGate = new object();
         private readonly string pgServer, pgDatabase;
         public TdsServer Server { get; }
         public string ConnectionString(string database = "DYNAMICS") =>
@@ -24,11 +25,13 @@ namespace Enterprise.Tests.SqlServer
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             int pgPort = int.Parse(Environment.GetEnvironmentVariable("PGPORT") ?? "54329");
-            if (!Listening(pgPort))
-            {
-                var p = Process.Start(new ProcessStartInfo("sh", Path.Combine(dir, "start-postgres.sh")) { UseShellExecute = false });
-                p.WaitForExit();
-            }
+            // Fixtures are built side by side: one starts the cluster (the script waits until it accepts connections).
+            lock (startGate)
+                if (!Listening(pgPort))
+                {
+                    var p = Process.Start(new ProcessStartInfo("sh", Path.Combine(dir, "start-postgres.sh")) { UseShellExecute = false });
+                    p.WaitForExit();
+                }
             pgServer = "Host=127.0.0.1;Port=" + pgPort + ";Username=postgres;";
             pgDatabase = "gp_test_" + Process.GetCurrentProcess().Id + "_" + Interlocked.Increment(ref count);
             Server = new TdsServer(0, pgServer + "Database=" + pgDatabase) { Databases = new[] { "DYNAMICS", "TWO" } }.Start();
