@@ -1616,8 +1616,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[7] = this.PrimitiveToArgument(IoConnection);
                 WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The connection is read back from slot 7 before the return code, and only when
-                // its field is not anchored.
-                if ((IoConnection.IsAnchored == false)) {
+                // a field was given and it is not anchored.
+                if ((((object)(IoConnection)) != null) && (IoConnection.IsAnchored == false)) {
                     IoConnection.Value = ((int)(arguments[7].Value));
                 }
                 // The return code is copied from slot 0 only into an unanchored field.
@@ -1646,7 +1646,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The converted fields go to the field-based overload, which does the actual call
                 // and the read-back.
                 System.Int16 RResult = Invoke(IAttachmentId2, IFileName2, IModifiedDate2, IModifiedTime2, ISourceDbName2, IDestinationDbName2, ref IoConnection2);
-                IoConnection = ((int)(IoConnection2));
+                if ((((object)(IoConnection2)) != null)) {
+                    IoConnection = ((int)(IoConnection2));
+                }
                 return RResult;
             }
 
