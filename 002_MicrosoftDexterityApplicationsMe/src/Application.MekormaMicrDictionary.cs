@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 this.WrappedScript.Invoke(_args, (InvokeOptions.None));
                 // The connection value is read back from slot 8 only when the field is not
                 // anchored.
-                if (!IoConnection.IsAnchored) {
+                if (IoConnection != null && !IoConnection.IsAnchored) {
                     IoConnection.Value = ((int)(_args[8].Value));
                 }
                 if (!_result.IsAnchored) {
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // overload.
                 Field<int> _IoConnection = IoConnection.HasValue ? ((Field<int>)(IoConnection.Value)) : null;
                 short result = this.Invoke(IAttachmentId, IFileName, IId, IModifiedDate, IModifiedTime, ISourceDbName, IDestinationDbName, ref _IoConnection);
-                IoConnection = ((int)(_IoConnection));
+                IoConnection = (_IoConnection != null) ? ((System.Nullable<int>)((int)(_IoConnection))) : null;
                 return result;
             }
             
