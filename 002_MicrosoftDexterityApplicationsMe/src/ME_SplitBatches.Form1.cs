@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// The result is copied back only when the field is not anchored. Presumably an
 				// anchored field is one bound to a live form field, which the script updates
 				// itself.
-				if (!((FieldReadOnly<bool>)OioApproved).IsAnchored)
+				if ((object)OioApproved != null && !((FieldReadOnly<bool>)OioApproved).IsAnchored)
 				{
             		((FieldReadWrite<bool>)OioApproved).Value = (bool) args[1].Value;
 				}
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		 		lOiDisplayMessages = val2 == null ? null : (FieldReadOnly<bool>)val2.GetValueOrDefault();
 				Invoke(lIBatchNumber, ref lOioApproved, lOiDisplayMessages);
 				// Copies the result back to the caller's nullable after the call.
-				OioApproved = (bool)lOioApproved;
+				OioApproved = (object)lOioApproved == null ? (bool?)null : (bool)lOioApproved;
 			
 		}
 		
