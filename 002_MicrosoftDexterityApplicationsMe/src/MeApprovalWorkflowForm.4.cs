@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // Copy the script's result back only into a field that is not anchored; an
                 // anchored field is bound to a live window or table field, so this copy is skipped
                 // for it.
-                if (!IoEftNumber.IsAnchored)
+                if (IoEftNumber != null && !IoEftNumber.IsAnchored)
                 {
                     IoEftNumber.Value = (bool)args[2].Value;
                 }
@@ -168,9 +168,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // optional parameter.
                     var tmpIoEftNumber = IoEftNumber.HasValue ? (Field<bool>)IoEftNumber.Value : null;
                     var returnValue = Invoke(IBatch, ref tmpIoEftNumber);
-                        // The result is always written back as a non-null value, so a caller who
-                        // passed null gets a bool back.
-                        IoEftNumber = new System.Nullable<bool>((bool)tmpIoEftNumber);
+                        // The result is written back when a value was passed; a caller who
+                        // passed null gets null back.
+                        IoEftNumber = tmpIoEftNumber != null ? new System.Nullable<bool>((bool)tmpIoEftNumber) : null;
                     return returnValue;
             }
 
