@@ -390,10 +390,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 FieldReadOnly<string> LIBatch;
                 FieldReadOnly<string> LIBatchSource;
                 MeBatchApprovalWfTable LMeBatchApprovalWf;
-                // Start from the default field so the out parameter always gets a value, even
-                // though the procedure may never set the optional error. The caller then gets
-                // whatever the default field converts to.
-                Field<short> LOError = default(Field<short>);
+                // Start from a field holding the default value so the out parameter always gets a
+                // value, even though the procedure may never set the optional error. The caller
+                // then gets whatever that field converts to.
+                Field<short> LOError = ((Field<short>)(default(short)));
                 LIBatch = ((FieldReadOnly<string>)(IBatch));
                 LIBatchSource = ((FieldReadOnly<string>)(IBatchSource));
                 LMeBatchApprovalWf = MeBatchApprovalWf;
