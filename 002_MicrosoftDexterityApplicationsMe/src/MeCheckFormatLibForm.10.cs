@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 WrappedScript.Invoke(arguments);
                 // The connection is written back before the result. Each copy is independent, so
                 // the order does not change the outcome.
-                if ((IoConnection.IsAnchored == false)) {
+                if ((((object)(IoConnection)) != null) && (IoConnection.IsAnchored == false)) {
                     IoConnection.Value = ((int)(arguments[1].Value));
                 }
                 if ((result.IsAnchored == false)) {
