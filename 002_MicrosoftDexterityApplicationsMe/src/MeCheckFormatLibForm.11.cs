@@ -782,8 +782,8 @@ WrappedScript.Invoke( inout_args );
 				// the Field-based Invoke above.
 				MeMemoryTable in_MeMemory = (MeMemoryTable)MeMemory;
 				FieldReadOnly<string> in_IMasterId = (FieldReadOnly<string>)IMasterId;
-				// out_OLogoCount starts as null and is handed by reference to the other overload.
-				Field<short> out_OLogoCount =  null;
+				// out_OLogoCount starts as 0 and is handed by reference to the other overload.
+				Field<short> out_OLogoCount =  (short)0;
 				bool returnValue = Invoke(in_MeMemory, in_IMasterId, ref out_OLogoCount);
 				// The converted count is always wrapped as a value, so OLogoCount is never null
 				// when this method returns.
