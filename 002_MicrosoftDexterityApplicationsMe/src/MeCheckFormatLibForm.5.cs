@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // The script has run by now. Slot 5 holds whatever it wrote back for the
                 // connection, so this copies it into the caller's field. An anchored field is
                 // skipped.
-                if (!(IoConnection.IsAnchored))
+                if ((object)IoConnection != null && !(IoConnection.IsAnchored))
                 {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<int>)IoConnection).Value = (int)arguments[5].Value;
                 }
