@@ -485,7 +485,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 				// The in/out value is copied back before the return value, and only for an
 				// unanchored field.
-				if (!IoConnection.IsAnchored) IoConnection.Value = (int)arguments[5].Value;
+				if (IoConnection != null && !IoConnection.IsAnchored) IoConnection.Value = (int)arguments[5].Value;
 				if (!returnValue.IsAnchored) returnValue.Value = (short)arguments[0].Value;
 
 				return returnValue;
