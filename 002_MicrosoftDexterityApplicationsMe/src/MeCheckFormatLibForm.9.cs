@@ -107,8 +107,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Seeding with an empty string means OAttachmentId comes back empty, not null,
                 // when the script leaves it unchanged.
                 Field<string> oAttachmentIdField = ((Field<string>)(string.Empty));
-                Field<DateTime> oModifiedDateField = null;
-                Field<DateTime> oModifiedTimeField = null;
+                Field<DateTime> oModifiedDateField = ((Field<DateTime>)(default(DateTime)));
+                Field<DateTime> oModifiedTimeField = ((Field<DateTime>)(default(DateTime)));
                 bool r = this.Invoke(iStubNameField, iTypeIdField, ref oAttachmentIdField, ref oModifiedDateField, ref oModifiedTimeField);
                 OAttachmentId = ((string)(oAttachmentIdField));
                 OModifiedDate = ((DateTime)(oModifiedDateField));
