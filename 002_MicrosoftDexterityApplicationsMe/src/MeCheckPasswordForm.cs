@@ -2710,9 +2710,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 FieldArrayReadOnly<string> localIPasswords = ((FieldArrayReadOnly<string>)(IPasswords));
                 FieldReadOnly<decimal> localICheckAmount = ((FieldReadOnly<decimal>)(ICheckAmount));
                 FieldReadOnly<Int16> localICalledBy = ((FieldReadOnly<System.Int16>)(ICalledBy));
-                // IFailedUser always starts from the default field. The caller's value is never
+                // IFailedUser always starts from a field holding zero. The caller's value is never
                 // read, which matches an out parameter.
-                Field<Int16> localIFailedUser = default(Field<Int16>);
+                Field<Int16> localIFailedUser = default(Int16);
                 bool retVal = this.Invoke(localICheckbookId, localINumOfApprovers, localIApprovers, localIPasswords, localICheckAmount, localICalledBy, ref localIFailedUser);
                 // Whatever the script leaves in the field is converted to Int16 and returned.
                 IFailedUser = ((Int16)(localIFailedUser));
