@@ -653,9 +653,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			{
 				MeCheckSetupTable _MeCheckSetup = MeCheckSetup;
 				MeCheckStbSetupTable _MeCheckStbSetup = MeCheckStbSetup;
-				// Starts as null and is passed by ref, so the result comes only from what the ref
+				// Starts as false and is passed by ref, so the result comes only from what the ref
 				// overload writes back into it.
-				Field<bool> _OutSaved = null;
+				Field<bool> _OutSaved = false;
 				// The plain bool is wrapped as a read-only field to match the input-only fourth
 				// argument.
 				FieldReadOnly<bool> _ChangeRecAfterSave = ChangeRecAfterSave;
