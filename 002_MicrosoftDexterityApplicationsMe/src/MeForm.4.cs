@@ -298,15 +298,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Each in-out parameter is refreshed from its own slot only when it is not
 				// anchored, since an anchored field already reflects what the script wrote.
-				if (!IoBuild.IsAnchored)
+				if (IoBuild != null && !IoBuild.IsAnchored)
 				{
 					IoBuild.Value = (short)arguments[3].Value;
 				}
-				if (!IoMinor.IsAnchored)
+				if (IoMinor != null && !IoMinor.IsAnchored)
 				{
 					IoMinor.Value = (short)arguments[2].Value;
 				}
-				if (!IoMajor.IsAnchored)
+				if (IoMajor != null && !IoMajor.IsAnchored)
 				{
 					IoMajor.Value = (short)arguments[1].Value;
 				}
@@ -332,9 +332,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				string result = Invoke(ref boxed_IoMajor, ref boxed_IoMinor, ref boxed_IoBuild, boxed_IoShortVersion);
 				// Only the three in-out values are copied back; the flag keeps the value the
 				// caller passed in.
-				IoMajor = (short)boxed_IoMajor;
-				IoMinor = (short)boxed_IoMinor;
-				IoBuild = (short)boxed_IoBuild;
+				IoMajor = (boxed_IoMajor != null) ? (short?)(short)boxed_IoMajor : null;
+				IoMinor = (boxed_IoMinor != null) ? (short?)(short)boxed_IoMinor : null;
+				IoBuild = (boxed_IoBuild != null) ? (short?)(short)boxed_IoBuild : null;
 				return result;
 			}
 			
