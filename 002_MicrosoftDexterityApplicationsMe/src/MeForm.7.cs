@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 // Only an unanchored Field is refreshed from its slot; an anchored one is left as
                 // it is here.
-                if (!IoConnection.IsAnchored)
+                if (IoConnection != null && !IoConnection.IsAnchored)
                 {
                     // Copying back makes the connection value set by the script visible through
                     // the ref parameter.
@@ -775,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 // Both copy-backs read slots the script has just written, so they must stay after
                 // the Invoke call.
-                if (!IoConnection.IsAnchored)
+                if (IoConnection != null && !IoConnection.IsAnchored)
                 {
                     IoConnection.Value = (System.Int32)(arguments[3].Value);
                 }
