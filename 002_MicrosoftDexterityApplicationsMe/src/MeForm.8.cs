@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> IDbName) {
                 Argument[] parameters = new Argument[2];
                 // A string field starts as null. It only holds text once the script has run.
-                Field<string> returnField = null;
+                Field<string> returnField = (string)null;
                 parameters[0] = PrimitiveToArgument(returnField);
                 parameters[1] = PrimitiveToArgument( IDbName);
                 WrappedScript.Invoke(parameters, InvokeOptions.None);
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> IMajor, Microsoft.Dexterity.Bridge.FieldReadOnly<short> IMinor, Microsoft.Dexterity.Bridge.FieldReadOnly<short> IBuild, [System.Runtime.InteropServices.Optional] Microsoft.Dexterity.Bridge.FieldReadOnly<short> IRelease, [System.Runtime.InteropServices.Optional] Microsoft.Dexterity.Bridge.FieldReadOnly<string> IPrefix, [System.Runtime.InteropServices.Optional] Microsoft.Dexterity.Bridge.FieldReadOnly<bool> IShortVersion) {
                 Argument[] parameters = new Argument[7];
-                Field<string> returnField = null;
+                Field<string> returnField = (string)null;
                 // Slot 0 is the return value. Slots 1 to 6 follow the script's order: major,
                 // minor, build, release, prefix, short flag.
                 parameters[0] = PrimitiveToArgument(returnField);
