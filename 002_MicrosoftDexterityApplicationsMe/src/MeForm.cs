@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
                 this.WrappedScript.Invoke(args);
                 // The in-out connection is copied back before the return value. Each copy is
                 // skipped when that field is anchored.
-                if (!IoConnection.IsAnchored) {
+                if (IoConnection != null && !IoConnection.IsAnchored) {
                      IoConnection.Value = (Int32)args[3].Value;
                 }
                 if (!_RReturn.IsAnchored) {
@@ -345,9 +345,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
                     _IoConnection = null;
                 }
                 _RReturn = this.Invoke(_IDbName, _IUserId, ref _IoConnection);
-                // The in-out value is always written back, so after the call the caller's nullable
-                // holds the value the script left in the connection field.
-                IoConnection = (Int32)_IoConnection;
+                // When a connection was passed, the in-out value is written back, so after the call
+                // the caller's nullable holds the value the script left in the connection field.
+                if (_IoConnection != null)
+                {
+                    IoConnection = (Int32)_IoConnection;
+                }
                 return _RReturn;
             }
 
