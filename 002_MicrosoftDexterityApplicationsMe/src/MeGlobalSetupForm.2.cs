@@ -267,9 +267,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public string Invoke(string INativePath, [System.Runtime.InteropServices.Optional()] out System.Nullable<short> OError)
             {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> wrappedINativePath = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(INativePath));
-                // wrappedOError starts as null and is passed by reference. The conversion on the
+                // wrappedOError starts as a field holding 0 and is passed by reference. The conversion on the
                 // following line relies on the called overload leaving it usable as a short.
-                Microsoft.Dexterity.Bridge.Field<short> wrappedOError = null;
+                Microsoft.Dexterity.Bridge.Field<short> wrappedOError = ((Microsoft.Dexterity.Bridge.Field<short>)((short)(0)));
                 string returnValue = Invoke(wrappedINativePath, ref wrappedOError);
                 // The out parameter is always filled with a value, even when the script left the
                 // error at its default. Callers therefore cannot tell "no error reported" apart by
