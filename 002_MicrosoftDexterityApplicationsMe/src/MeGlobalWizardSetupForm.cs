@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 this.WrappedScript.Invoke(invokeArgs, default(global::Microsoft.Dexterity.Bridge.InvokeOptions));
                 // Only a standalone, unanchored field receives the value the procedure wrote back
                 // into slot 3. An anchored field is left untouched by this copy.
-                if ((IoInactive.IsAnchored == false)) {
+                if (((IoInactive != null) && (IoInactive.IsAnchored == false))) {
                     IoInactive.Value = ((bool)(invokeArgs[3].Value));
                 }
                 // The checkbook name returned by the procedure is copied from slot 2 into the
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 global::Microsoft.Dexterity.Bridge.Field<System.Boolean> inactiveField = IoInactive.HasValue ? ((global::Microsoft.Dexterity.Bridge.Field<System.Boolean>)(IoInactive.GetValueOrDefault())) : null;
                 this.Invoke(serverNameField, checkbookIdField, ref checkbookNameField, ref inactiveField);
                 IoCheckbookName = ((string)(checkbookNameField));
-                IoInactive = new global::System.Nullable<System.Boolean>(((bool)(inactiveField)));
+                IoInactive = (inactiveField != null) ? new global::System.Nullable<System.Boolean>(((bool)(inactiveField))) : null;
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
