@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				WrappedScript.Invoke(args);
 				// Out values are copied back in the order exception text, company ID, then status.
 				if (!ExceptionString.IsAnchored) { ExceptionString.Value = (string)args[3].Value; }
-				if (!CoId.IsAnchored) { CoId.Value = (short)args[2].Value; }
+				if ((object)CoId != null && !CoId.IsAnchored) { CoId.Value = (short)args[2].Value; }
 				if (!FStatus.IsAnchored) { FStatus.Value = (bool)args[0].Value;}
 				return (bool)FStatus;
 			}
@@ -148,8 +148,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				if (CoId != null) { local_Field = (Field<short>)(short)CoId; } else { local_Field = null; }
 				Field<string> local_Field_2 = (Field<string>)string.Empty;
 				bool retVal = Invoke(local_FieldReadOnly, ref local_Field, ref local_Field_2);
-				// After the call CoId always holds a value, even when the caller passed null.
-				CoId = new short?((short)local_Field);
+				// After the call CoId holds the returned value when the caller passed one.
+				if ((object)local_Field != null) { CoId = new short?((short)local_Field); }
 				ExceptionString = (string)local_Field_2;
 				return retVal;
 			}
