@@ -103,9 +103,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke(FieldReadOnly<string> ISignatureId)
 			{
 				Argument[] args = new Argument[2];
-				// Slot 0 is the return slot. This field starts as null and only gets the script's
+				// Slot 0 is the return slot. This field starts holding null and only gets the script's
 				// result through the copy below.
-				Field<string> RSignature = ((Field<string>)(null));
+				Field<string> RSignature = ((Field<string>)(((string)(null))));
 				args[0] = PrimitiveToArgument(RSignature);
 				args[1] = PrimitiveToArgument(ISignatureId);
 				WrappedScript.Invoke(args, InvokeOptions.None);
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke(FieldReadOnly<DateTime> IDate)
 			{
 				Argument[] args = new Argument[2];
-				Field<string> RReturn = ((Field<string>)(null));
+				Field<string> RReturn = ((Field<string>)(((string)(null))));
 				args[0] = PrimitiveToArgument(RReturn);
 				args[1] = PrimitiveToArgument(IDate);
 				WrappedScript.Invoke(args, InvokeOptions.None);
