@@ -596,12 +596,12 @@ public class FileImageSizeHwFunction : Dexterity.Bridge.FunctionBase {
         args[6] = this.PrimitiveToArgument(IDbName);
         // After the script runs, the in-out slots are copied back before the return value.
         this.WrappedScript.Invoke(args);
-        // W sits in slot 4 and H in slot 3. Each is written back only when its field is not
-        // anchored.
-        if (!W.IsAnchored) {
+        // W sits in slot 4 and H in slot 3. Each is written back only when its field was passed
+        // and is not anchored.
+        if (W != null && !W.IsAnchored) {
             W.Value = ((short)(args[4].Value));
         }
-        if (!H.IsAnchored) {
+        if (H != null && !H.IsAnchored) {
             H.Value = ((short)(args[3].Value));
         }
         // The return value is copied last, from slot 0, the same as in the other wrappers.
@@ -818,12 +818,12 @@ public partial class GetFileInfoAndConvertFunction : Dexterity.Bridge.FunctionBa
         // Outputs are copied back in reverse slot order, from 6 down to 0. Each copy depends only
         // on its own slot, so the order has no effect on the values.
         this.WrappedScript.Invoke(args);
-        // The optional time outputs are read back like the others. An anchored field keeps the
-        // value the script wrote to it directly.
-        if (!OModifiedTime.IsAnchored) {
+        // The optional time outputs are read back like the others when they were passed. An
+        // anchored field keeps the value the script wrote to it directly.
+        if (OModifiedTime != null && !OModifiedTime.IsAnchored) {
             OModifiedTime.Value = ((DateTime)(args[6].Value));
         }
-        if (!OCreatedTime.IsAnchored) {
+        if (OCreatedTime != null && !OCreatedTime.IsAnchored) {
             OCreatedTime.Value = ((DateTime)(args[5].Value));
         }
         if (!OModifiedDate.IsAnchored) {
