@@ -181,10 +181,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(string IField, System.DateTime IDate, [Optional] ref Nullable<bool> OSuccess) {
                 FieldReadOnly<string> fieldArg = IField;
                 FieldReadOnly<System.DateTime> dateArg = IDate;
-                // A null OSuccess becomes a default Field<bool>, so the procedure always gets a
+                // A null OSuccess becomes a Field<bool> holding false, so the procedure always gets a
                 // third argument even when the caller passes nothing; the value read back after
                 // the call replaces the caller's null.
-                Field<bool> successArg = OSuccess ?? default(Field<bool>);
+                Field<bool> successArg = OSuccess ?? default(bool);
                 Invoke(fieldArg, dateArg,ref successArg);
                 // OSuccess is reassigned from the wrapper after the call, so a caller who passed
                 // null gets the procedure's result rather than null.
@@ -379,9 +379,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(string IField, string IValue, [Optional] ref Nullable<bool> OSuccess) {
                 FieldReadOnly<string> fieldArg = IField;
                 FieldReadOnly<string> valueArg = IValue;
-                // A null OSuccess is replaced by a default Field<bool> so that the argument array
+                // A null OSuccess is replaced by a Field<bool> holding false so that the argument array
                 // always holds three entries in the procedure's parameter order.
-                Field<bool> successArg = OSuccess ?? default(Field<bool>);
+                Field<bool> successArg = OSuccess ?? default(bool);
                 Invoke(fieldArg, valueArg,ref successArg);
                 // Copies the result back so that a null passed in comes back holding the value the
                 // procedure returned.
