@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             // the script's order.
             Argument[] myArgs = new Argument[4];
             // The return starts as null, so the caller can get null if the script leaves it unset.
-            Field<string> myReturnValue = ((Field<string>)(null));
+            Field<string> myReturnValue = ((Field<string>)(((string)(null))));
             myArgs[0] = ((Argument)(base.PrimitiveToArgument(myReturnValue)));
             myArgs[1] = ((Argument)(base.PrimitiveToArgument(IString)));
             myArgs[2] = ((Argument)(base.PrimitiveToArgument(ISearchChar)));
