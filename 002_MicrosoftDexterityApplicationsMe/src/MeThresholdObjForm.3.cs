@@ -639,13 +639,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 this.WrappedScript.Invoke(arguments);
                 // Only counts and message are copied back; slot 2 is input only. Each copy is
                 // skipped when that field is anchored.
-                if ((OioErrorMessage.IsAnchored == false)) {
+                if (((OioErrorMessage != null) && (OioErrorMessage.IsAnchored == false))) {
                     OioErrorMessage.Value = ((string)(arguments[5].Value));
                 }
-                if ((OioFailureCount.IsAnchored == false)) {
+                if (((OioFailureCount != null) && (OioFailureCount.IsAnchored == false))) {
                     OioFailureCount.Value = ((int)(arguments[4].Value));
                 }
-                if ((OioSuccessCount.IsAnchored == false)) {
+                if (((OioSuccessCount != null) && (OioSuccessCount.IsAnchored == false))) {
                     OioSuccessCount.Value = ((int)(arguments[3].Value));
                 }
             }
