@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
                 // The ref field is updated only when it is not anchored, as an anchored field
                 // already receives the script's write.
-                if (! ((FieldReadOnly<bool>) (IoEftNumber)).IsAnchored) {
+                if (((object) (IoEftNumber)) != null && ! ((FieldReadOnly<bool>) (IoEftNumber)).IsAnchored) {
                     ((FieldReadWrite<bool>) (IoEftNumber)).Value = ((bool) (v1[3].Value));
                 }
 
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 FieldReadOnly<string> v3 = InBatchSource;
                 Field<bool> v1 = ((IoEftNumber == null) ? null : ((Field<bool>) (IoEftNumber.Value)));
                 bool v4 = this.Invoke(v2, v3, ref v1);
-                IoEftNumber = ((Nullable<bool>) ((bool) (v1)));
+                IoEftNumber = ((((object) (v1)) == null) ? null : ((Nullable<bool>) ((bool) (v1))));
                 return v4;
             }
 
