@@ -887,7 +887,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// The override status is copied back before the return value so both out values
 				// come from the same completed call; an anchored field is skipped because the
 				// copy-back runs only when IsAnchored is false.
-				if( !OioOverrideStatus.IsAnchored)
+				if( OioOverrideStatus != null && !OioOverrideStatus.IsAnchored)
 					OioOverrideStatus.Value = (short)arguments[3].Value;
 				if( !_returnValue.IsAnchored)
 					_returnValue.Value = (short)arguments[0].Value;
@@ -915,9 +915,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// The override status goes by ref so the value the script writes back in
 				// arguments[3] reaches overrideStatusField, and from there the caller's nullable.
 				short result = Invoke(batchNumberField, batchSourceField, ref overrideStatusField, dbPathField);
-				// The caller's nullable is overwritten with whatever the field holds after the
-				// call, so an input value the script changed is not kept.
-				OioOverrideStatus = (short)overrideStatusField;
+				// When a value was supplied, the caller's nullable is overwritten with whatever the
+				// field holds after the call, so an input value the script changed is not kept.
+				if( overrideStatusField != null)
+					OioOverrideStatus = (short)overrideStatusField;
 				return result;
 			}
 			
