@@ -908,12 +908,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 
                 // The two in/out shorts are copied back before the result, each only if the
                 // caller's field is not anchored.
-                if (!OioBlockedReason.IsAnchored)
+                if (OioBlockedReason != null && !OioBlockedReason.IsAnchored)
                 {
                     OioBlockedReason.Value = (short)args[7].Value;
                 }
                 
-                if (!OioApproveLevel.IsAnchored)
+                if (OioApproveLevel != null && !OioApproveLevel.IsAnchored)
                 {
                     OioApproveLevel.Value = (short)args[6].Value;
                 }
@@ -948,8 +948,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 
                 // The returned levels are converted back from Field to short before being stored
                 // in the nullable refs.
-                OioApproveLevel = (short)i_OioApproveLevel;
-                OioBlockedReason = (short)i_OioBlockedReason;
+                OioApproveLevel = i_OioApproveLevel != null ? (short?)(short)i_OioApproveLevel : null;
+                OioBlockedReason = i_OioBlockedReason != null ? (short?)(short)i_OioBlockedReason : null;
 
                 return _result;
             }
