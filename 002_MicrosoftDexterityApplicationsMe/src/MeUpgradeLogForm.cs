@@ -1478,7 +1478,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             }
             
             /// <summary>
-            /// IoEnabled is marked optional, but the body reads and writes it unconditionally.
+            /// IoEnabled is marked optional. When it is null, nothing is written back to it.
             /// </summary>
             public void Invoke(FieldReadOnly<string> IDbName, [Optional()] ref Field<bool> IoEnabled)
             {
@@ -1486,7 +1486,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 arguments[0] = this.PrimitiveToArgument(IDbName);
                 arguments[1] = this.PrimitiveToArgument(IoEnabled);
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
-                if ((IoEnabled.IsAnchored == false))
+                if (((IoEnabled != null) && (IoEnabled.IsAnchored == false)))
                 {
                     IoEnabled.Value = ((bool)(arguments[1].Value));
                 }
@@ -1501,7 +1501,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 FieldReadOnly<string> tempIDbName = IDbName;
                 Field<bool> tempIoEnabled = IoEnabled.HasValue ? ((Field<bool>)(IoEnabled.Value)) : null;
                 this.Invoke(tempIDbName, ref tempIoEnabled);
-                IoEnabled = tempIoEnabled;
+                IoEnabled = (tempIoEnabled != null) ? ((bool?)(tempIoEnabled.Value)) : null;
             }
             
             public class InvokeEventArgs : ProcedureEventArgs
