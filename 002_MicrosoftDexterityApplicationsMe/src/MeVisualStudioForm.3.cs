@@ -277,10 +277,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Both in-out fields are copied back after the call, unless they are anchored, in
                 // which case they already reflect the script. OioW is copied before OioH, but each
                 // reads its own slot, so the order has no effect.
-                if (!OioW.IsAnchored) {
+                if (((object)OioW) != null && !OioW.IsAnchored) {
                     OioW.Value = ((short)(args[6].Value));
                 }
-                if (!OioH.IsAnchored) {
+                if (((object)OioH) != null && !OioH.IsAnchored) {
                     OioH.Value = ((short)(args[5].Value));
                 }
                 if (!returnValue.IsAnchored) {
@@ -316,10 +316,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The wrapped fields go by ref, so any values the function writes back are visible
                 // here.
                 string RReturn = this.Invoke(preConvert_InDb, preConvert_InTableName, preConvert_InFileId, preConvert_InTypeId, ref preConvert_OioH, ref preConvert_OioW);
-                // Both outputs are always turned back into non-null nullables, so after the call
-                // OioH and OioW have values even if the caller passed null.
-                OioH = new short?(preConvert_OioH);
-                OioW = new short?(preConvert_OioW);
+                // Each output is turned back into a nullable. One the caller passed as null stays
+                // null after the call.
+                OioH = ((object)preConvert_OioH) != null ? new short?(preConvert_OioH) : null;
+                OioW = ((object)preConvert_OioW) != null ? new short?(preConvert_OioW) : null;
                 return RReturn;
             }
             /// <summary>
