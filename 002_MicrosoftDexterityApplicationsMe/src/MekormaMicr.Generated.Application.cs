@@ -24,8 +24,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 OFileSize = ((int)(ofilesize));
                 OCreatedDate = ((System.DateTime)(ocreateddate));
                 OModifiedDate = ((System.DateTime)(omodifieddate));
-                OCreatedTime = new System.Nullable<System.DateTime>(((System.DateTime)(ocreatedtime)));
-                OModifiedTime = new System.Nullable<System.DateTime>(((System.DateTime)(omodifiedtime)));
+                OCreatedTime = (((object)(ocreatedtime)) == null) ? new System.Nullable<System.DateTime>() : new System.Nullable<System.DateTime>(((System.DateTime)(ocreatedtime)));
+                OModifiedTime = (((object)(omodifiedtime)) == null) ? new System.Nullable<System.DateTime>() : new System.Nullable<System.DateTime>(((System.DateTime)(omodifiedtime)));
                 return result;
             }
             
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
                 // The return slot starts as a null field and is filled from arguments[0] after the
                 // call.
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 arguments[0] = this.PrimitiveToArgument(returnValue);
                 arguments[1] = this.PrimitiveToArgument(ITableName);
                 this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<int> IIndex) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 arguments[0] = this.PrimitiveToArgument(returnValue);
                 arguments[1] = this.PrimitiveToArgument(IIndex);
                 this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> IType, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OMessage) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[3];
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 arguments[0] = this.PrimitiveToArgument(returnValue);
                 arguments[1] = this.PrimitiveToArgument(IType);
                 arguments[2] = this.PrimitiveToArgument(OMessage);
