@@ -923,7 +923,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 WrappedScript.Invoke(arguments);
                 // The error code is copied back from slot 3 only for a field that is not anchored.
                 // An anchored field is left untouched by this wrapper.
-                if (!IError.IsAnchored) {
+                if ((IError != null) && !IError.IsAnchored) {
                     IError.Value = ((short)(arguments[3].Value));
                 }
                 // Same rule for the return value: it is taken from slot 0 unless the local field
@@ -954,7 +954,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 bool ReturnValue = this.Invoke(MeAdditionalFeatureOptionsLocal, InSDatabaseLocal, ref IErrorLocal);
                 // Writes the possibly updated error code back through the ref parameter, so the
                 // caller sees any value the script set.
-                IError = ((short)(IErrorLocal));
+                IError = (IErrorLocal != null) ? ((Nullable<short>)((short)(IErrorLocal))) : null;
                 // Returns the bool that the field-based overload produced, unchanged.
                 return ReturnValue;
             }
