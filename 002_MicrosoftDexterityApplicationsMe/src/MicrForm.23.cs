@@ -25,11 +25,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // An anchored field is bound directly to a dictionary field, so the script has
                 // already updated it. Only detached fields get the value copied back.
-                if (!IoAllFailed.IsAnchored)
+                if (IoAllFailed != null && !IoAllFailed.IsAnchored)
                 {
                     IoAllFailed.Value = Convert.ToBoolean(arguments[3].Value);
                 }
-                if (!IoFailedTableName.IsAnchored)
+                if (IoFailedTableName != null && !IoFailedTableName.IsAnchored)
                 {
                     IoFailedTableName.Value = Convert.ToString(arguments[1].Value);
                 }
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // failed table name, the abort flag and the all-failed flag in slots 1 to 3.
                 Argument[] arguments = { PrimitiveToArgument(new Field<bool>(false)), PrimitiveToArgument(IoFailedTableName), PrimitiveToArgument(IAbortOnFirstFail), PrimitiveToArgument(IoAllFailed) };
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
-                if (!IoAllFailed.IsAnchored)
+                if (IoAllFailed != null && !IoAllFailed.IsAnchored)
                 {
                     IoAllFailed.Value = Convert.ToBoolean(arguments[3].Value);
                 }
@@ -702,15 +702,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Copy-back runs from build to major. The order does not matter because each part
                 // has its own slot.
-                if (!OBuild.IsAnchored)
+                if (OBuild != null && !OBuild.IsAnchored)
                 {
                     OBuild.Value = Convert.ToInt16(arguments[3].Value);
                 }
-                if (!OMinor.IsAnchored)
+                if (OMinor != null && !OMinor.IsAnchored)
                 {
                     OMinor.Value = Convert.ToInt16(arguments[2].Value);
                 }
-                if (!OMajor.IsAnchored)
+                if (OMajor != null && !OMajor.IsAnchored)
                 {
                     OMajor.Value = Convert.ToInt16(arguments[1].Value);
                 }
