@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Each in/out Field is refreshed separately, so any mix of anchored and detached
                 // fields is handled. The order of these copies does not matter, because each reads
                 // its own slot.
-                if ((!IoConnection.IsAnchored)) {
+                if ((((object)(IoConnection)) != null) && (!IoConnection.IsAnchored)) {
                     IoConnection.Value = ((int)(args[7].Value));
                 }
                 if ((!IoAttachId.IsAnchored)) {
@@ -476,7 +476,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 short returnValue = Invoke(tempIUniqueId, ref tempIoFileName, tempIFilePath, tempIDbName, tempIBusObjKey, ref tempIoAttachId, ref tempIoConnection, tempITypeId);
                 IoFileName = (string)tempIoFileName;
                 IoAttachId = (string)tempIoAttachId;
-                IoConnection = (int)tempIoConnection;
+                if ((((object)(tempIoConnection)) != null)) {
+                    IoConnection = (int)tempIoConnection;
+                }
                 return returnValue;
             }
         }
