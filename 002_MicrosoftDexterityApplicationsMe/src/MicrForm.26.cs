@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // in args.
                 WrappedScript.Invoke(args);
                 // An anchored field is not overwritten from args.
-                if ((false == IoConnection.IsAnchored)) {
+                if (((IoConnection != null) && (false == IoConnection.IsAnchored))) {
                     IoConnection.Value = ((System.Int32)(args[4].Value));
                 }
                 // In-out values are copied back from args only after the script and its handlers
