@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 callArgs[4] = PrimitiveToArgument<bool>(IoAllFailed);
                 WrappedScript.Invoke(callArgs, InvokeOptions.None);
                 // Both ref fields are copied back only when unanchored; the result is read last.
-                if ((IoAllFailed.IsAnchored == false)) {
+                if (((IoAllFailed != null) && (IoAllFailed.IsAnchored == false))) {
                     IoAllFailed.Value = ((bool)(callArgs[4].Value));
                 }
                 if ((IoFailedTableName.IsAnchored == false)) {
@@ -134,9 +134,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> _IoAllFailed = (IoAllFailed.HasValue ? ((Microsoft.Dexterity.Bridge.Field<bool>)(IoAllFailed.GetValueOrDefault())) : null);
                 bool returnValue = this.Invoke(_IoDbName, ref _IoFailedTableName, _IAbortOnFirstFail, ref _IoAllFailed);
                 IoFailedTableName = ((string)(_IoFailedTableName));
-                // Casts the field back to bool without a null check; when IoAllFailed came in
-                // null, _IoAllFailed is null at this point.
-                IoAllFailed = new System.Nullable<bool>(((bool)(_IoAllFailed)));
+                // Casts the field back to bool only when present; when IoAllFailed came in
+                // null, _IoAllFailed is null at this point and the output stays unset.
+                IoAllFailed = ((_IoAllFailed != null) ? new System.Nullable<bool>(((bool)(_IoAllFailed))) : IoAllFailed);
                 return returnValue;
             }
             
