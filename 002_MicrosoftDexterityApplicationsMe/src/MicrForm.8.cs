@@ -103,9 +103,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				Argument[] args = new Argument[3];
 				args[0] = PrimitiveToArgument(ICompanyId);
 				args[1] = PrimitiveToArgument(ICompanyName);
-				// The status is passed as a read-only view for the call. The script's result is
+				// The status is passed as a writable field for the call. The script's result is
 				// copied back from args[2] afterwards.
-				args[2] = PrimitiveToArgument((FieldReadOnly<String>)IoStatus);
+				args[2] = PrimitiveToArgument(IoStatus);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is tied to a live script field, so it is taken to reflect the
 				// script's write already and is not overwritten here.
