@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The connection is read back from slot 9 only when the caller's field is not
                 // anchored to a live dictionary field; an anchored field is treated as already
                 // holding the script's value, so writing it again is skipped.
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(args[9].Value));
                 }
                 // The return value is copied out of slot 0 only when the local field is
