@@ -309,9 +309,9 @@ namespace Microsoft.Dexterity.Applications
 
                     args[6] = PrimitiveToArgument(IPath);
 
-                    // The script declares ArrayStr with 25 elements. Any other length throws here,
-                    // before the script runs.
-                    if (IArrayStr.Length != 25)
+                    // The script declares ArrayStr with 25 elements. A supplied array of any other
+                    // length throws here, before the script runs.
+                    if (IArrayStr != null && IArrayStr.Length != 25)
                     {
                         throw new ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "IArrayStr", "25"), "IArrayStr");
                     }
