@@ -679,9 +679,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this.WrappedScript.Invoke(_arg, Bridge.InvokeOptions.None);
                 // Values are copied back only into fields that are not anchored. Anchored fields
                 // are not written here.
-                if (!OioFromLevel.IsAnchored)
+                if ((object)OioFromLevel != null && !OioFromLevel.IsAnchored)
                     OioFromLevel.Value = (short)_arg[7].Value;
-                if (!OioNoOfCopies.IsAnchored)
+                if ((object)OioNoOfCopies != null && !OioNoOfCopies.IsAnchored)
                     OioNoOfCopies.Value = (short)_arg[6].Value;
                 if (!OioPrinterCode.IsAnchored)
                     OioPrinterCode.Value = (string)_arg[5].Value;
@@ -715,8 +715,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 IoPrinterName = (string)_IoPrinterName_Tmp;
                 IoBin = (string)_IoBin_Tmp;
                 OioPrinterCode = (string)_OioPrinterCode_Tmp;
-                OioNoOfCopies = (short)_OioNoOfCopies_Tmp;
-                OioFromLevel = (short)_OioFromLevel_Tmp;
+                OioNoOfCopies = (object)_OioNoOfCopies_Tmp != null ? (short?)(short)_OioNoOfCopies_Tmp : null;
+                OioFromLevel = (object)_OioFromLevel_Tmp != null ? (short?)(short)_OioFromLevel_Tmp : null;
             }
         }
 
@@ -1038,7 +1038,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this.WrappedScript.Invoke(_arg, Bridge.InvokeOptions.None);
                 if (!CompilerError.IsAnchored)
                     CompilerError.Value = (string)_arg[2].Value;
-                if (!ErrorCode.IsAnchored)
+                if ((object)ErrorCode != null && !ErrorCode.IsAnchored)
                     ErrorCode.Value = (short)_arg[1].Value;
                 // Reading slot 0 last gives the return value, which may have been replaced by an
                 // After handler setting result.
@@ -1056,7 +1056,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Field<short> _ErrorCode_Tmp = ErrorCode.HasValue ? (Field<short>)ErrorCode.GetValueOrDefault() : null;
                 Field<string> _CompilerError_Tmp = CompilerError;
                 string resultValue = this.Invoke(ref _ErrorCode_Tmp, ref _CompilerError_Tmp);
-                ErrorCode = (short)_ErrorCode_Tmp;
+                ErrorCode = (object)_ErrorCode_Tmp != null ? (short?)(short)_ErrorCode_Tmp : null;
                 CompilerError = (string)_CompilerError_Tmp;
                 return resultValue;
             }
@@ -1261,7 +1261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this.WrappedScript.Invoke(_arg, Bridge.InvokeOptions.None);
                 if (!CompilerError.IsAnchored)
                     CompilerError.Value = (string)_arg[2].Value;
-                if (!ErrorCode.IsAnchored)
+                if ((object)ErrorCode != null && !ErrorCode.IsAnchored)
                     ErrorCode.Value = (short)_arg[1].Value;
                 if (!_FIsRunning.IsAnchored)
                     _FIsRunning.Value = (bool)_arg[0].Value;
@@ -1400,7 +1400,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this.WrappedScript.Invoke(_arg, Bridge.InvokeOptions.None);
                 if (!CompilerError.IsAnchored)
                     CompilerError.Value = (string)_arg[4].Value;
-                if (!ErrorCode.IsAnchored)
+                if ((object)ErrorCode != null && !ErrorCode.IsAnchored)
                     ErrorCode.Value = (short)_arg[3].Value;
                 if (!_FIsTestCo.IsAnchored)
                     _FIsTestCo.Value = (bool)_arg[0].Value;
