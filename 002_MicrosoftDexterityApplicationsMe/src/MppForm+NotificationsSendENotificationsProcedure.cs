@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Nullable<Boolean> OiMmmSendEmail_Nullable = OiMmmSendEmail;
                 // A null send flag becomes a null field, so "not given" is kept apart from false
                 // instead of becoming false.
-                OiMmmSendEmail_Field = OiMmmSendEmail_Nullable.HasValue ? OiMmmSendEmail_Nullable.GetValueOrDefault() : null;
+                OiMmmSendEmail_Field = OiMmmSendEmail_Nullable.HasValue ? OiMmmSendEmail_Nullable.GetValueOrDefault() : (FieldReadOnly<Boolean>)null;
 
                 // Invoke with all parameters, assigning passed-back values where applicable
                 Invoke(ref Success_Field, OiMmmSendEmail_Field);
