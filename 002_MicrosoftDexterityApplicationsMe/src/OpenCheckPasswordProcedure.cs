@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // arguments are input only, so any change the procedure makes to them is not seen by
             // the caller. An anchored field is left alone because it is already bound to the live
             // value and needs no copy.
-            if (IoError.IsAnchored == false)
+            if (IoError != null && IoError.IsAnchored == false)
             {
                 // Index 14 must match the IoError slot filled above and the index used in
                 // InvokeEventArgs.
@@ -134,12 +134,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // Index 4 must stay in step with IoPassword1 in the argument array.
                 IoPassword1.Value = (string)tempArguments[4].Value;
             }
-            if (IoSignatureTwoRequired.IsAnchored == false)
+            if (IoSignatureTwoRequired != null && IoSignatureTwoRequired.IsAnchored == false)
             {
                 // Index 2 must stay in step with IoSignatureTwoRequired in the argument array.
                 IoSignatureTwoRequired.Value = (bool)tempArguments[2].Value;
             }
-            if (IoSignatureOneRequired.IsAnchored == false)
+            if (IoSignatureOneRequired != null && IoSignatureOneRequired.IsAnchored == false)
             {
                 // Index 1 must stay in step with IoSignatureOneRequired in the argument array.
                 IoSignatureOneRequired.Value = (bool)tempArguments[1].Value;
@@ -199,13 +199,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // procedure's output values into them.
             Invoke(tempRunOpenScript, ref tempIoSignatureOneRequired, ref tempIoSignatureTwoRequired, tempIDisketteRequired, ref tempIoPassword1, ref tempIoPassword2, tempICalledBy, tempIReprinted, tempICheckFormats, tempIBatchNum, tempIStartingCheckNum, tempIDocNum, tempIOverrideDefaultCheckNum, tempICheckbookId, ref tempIoError, tempISignatureFileOne, tempISignatureFileTwo, MeSignatureSetup, tempIMaxCheckAmount, tempIJobId);
             // The outputs are read back from the temporaries after the call. If a nullable in/out
-            // argument was passed as null, its temporary is null, and reading Value here depends
-            // on how the field types handle a null reference.
-            IoSignatureOneRequired = tempIoSignatureOneRequired.Value;
-            IoSignatureTwoRequired = tempIoSignatureTwoRequired.Value;
+            // argument was passed as null, its temporary is null, and the argument is left as it
+            // was.
+            IoSignatureOneRequired = tempIoSignatureOneRequired != null ? tempIoSignatureOneRequired.Value : IoSignatureOneRequired;
+            IoSignatureTwoRequired = tempIoSignatureTwoRequired != null ? tempIoSignatureTwoRequired.Value : IoSignatureTwoRequired;
             IoPassword1 = tempIoPassword1.Value;
             IoPassword2 = tempIoPassword2.Value;
-            IoError = tempIoError.Value;
+            IoError = tempIoError != null ? tempIoError.Value : IoError;
         }
         
         /// <summary>
