@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             Argument[] myArgs = new Argument[3];
             // The return field starts as null rather than an empty string, so the caller may get
             // null back if the script sets nothing.
-            Field<string> myReturnValue = ((Field<string>)(null));
+            Field<string> myReturnValue = ((Field<string>)(((string)(null))));
             myArgs[0] = ((Argument)(base.PrimitiveToArgument(myReturnValue)));
             myArgs[1] = ((Argument)(base.PrimitiveToArgument(Checkno)));
             myArgs[2] = ((Argument)(base.PrimitiveToArgument(Vendor)));
