@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public string Invoke(FieldReadOnly<string> Checkno, FieldReadOnly<string> Vendor) {
             Argument[] myArgs = new Argument[3];
             // Return starts as null; if the script leaves it unset the caller receives null.
-            Field<string> myReturnValue = ((Field<string>)(null));
+            Field<string> myReturnValue = ((Field<string>)(((string)(null))));
             myArgs[0] = ((Argument)(base.PrimitiveToArgument(myReturnValue)));
             myArgs[1] = ((Argument)(base.PrimitiveToArgument(Checkno)));
             // Parameters go in the script's declared order, check number then vendor, after the
