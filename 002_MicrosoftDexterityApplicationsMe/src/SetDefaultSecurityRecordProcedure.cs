@@ -97,7 +97,7 @@ public void Invoke(FieldReadOnly<string> InSDatabase, [System.Runtime.InteropSer
 	this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 	// An anchored field is already tied to a window field and gets the result there; only an
 	// unanchored field needs the returned value copied back by hand.
-	if (!IError.IsAnchored) { IError.Value = (System.Int16) parameters[1].Value; }
+	if (IError != null && !IError.IsAnchored) { IError.Value = (System.Int16) parameters[1].Value; }
 } 
 public void Invoke(string InSDatabase, [System.Runtime.InteropServices.Optional] ref System.Nullable<short> IError)
 {
