@@ -23,18 +23,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 if ((OioErrorMessage.IsAnchored == false)) {
                     OioErrorMessage.Value = ((string)(_args[5].Value));
                 }
-                if ((OioFailureCount.IsAnchored == false)) {
+                if ((!object.ReferenceEquals(OioFailureCount, null) && (OioFailureCount.IsAnchored == false))) {
                     OioFailureCount.Value = ((int)(_args[4].Value));
                 }
-                if ((OioSuccessCount.IsAnchored == false)) {
+                if ((!object.ReferenceEquals(OioSuccessCount, null) && (OioSuccessCount.IsAnchored == false))) {
                     OioSuccessCount.Value = ((int)(_args[3].Value));
                 }
             }
             
             /// <summary>
             /// Plain-value overload: a null Nullable becomes a null field, so the argument is
-            /// passed as omitted rather than as false or zero. On return a count the script filled
-            /// in comes back even when the caller passed null.
+            /// passed as omitted rather than as false or zero. On return a count the caller passed
+            /// as null takes no value back from the script.
             /// </summary>
             public void Invoke(string InBatchNumber, string InBatchSource, [Optional] Nullable<bool> OiCoreWindowRequest, [Optional] ref Nullable<int> OioSuccessCount, [Optional] ref Nullable<int> OioFailureCount, [Optional] ref string OioErrorMessage) {
                 FieldReadOnly<string> _InBatchNumber = InBatchNumber;
