@@ -142,6 +142,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             _args[0] = PrimitiveToArgument(_RReturn);
             _args[1] = PrimitiveToArgument(OiOldMessage);
             WrappedScript.Invoke(_args);
+            if ((_RReturn == null))
+            {
+                return ((String)(_args[0].Value));
+            }
             // The field is copied back from slot 0 only when it is not anchored.
             if ((_RReturn.IsAnchored == false))
             {
