@@ -83,6 +83,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             args[0] = PrimitiveToArgument(Checkdigit);
             args[1] = PrimitiveToArgument(Checkno);
             WrappedScript.Invoke(args, InvokeOptions.None);
+            if (Checkdigit == null)
+                return (String)args[0].Value;
             // The digit is copied from slot 0 only when the return field is not anchored.
             if (!Checkdigit.IsAnchored)
                 ((FieldReadWrite<String>)Checkdigit).Value = (String)args[0].Value;
