@@ -81,6 +81,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             _args[0] = this.PrimitiveToArgument(_Retval);
             _args[1] = this.PrimitiveToArgument(ProdId);
             this.WrappedScript.Invoke(_args);
+            if ((_Retval == null)) {
+                return ((string)(_args[0].Value));
+            }
             if ((_Retval.IsAnchored == false)) {
                 _Retval.Value = ((string)(_args[0].Value))
                 ;
