@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </remarks>
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> FieldName, Microsoft.Dexterity.Bridge.FieldReadOnly<int> FieldLen) {
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[3];
-            Microsoft.Dexterity.Bridge.Field<string> _Retval = null;
+            Microsoft.Dexterity.Bridge.Field<string> _Retval = ((string)(null));
             _args[0] = this.PrimitiveToArgument(_Retval);
             _args[1] = this.PrimitiveToArgument(FieldName);
             _args[2] = this.PrimitiveToArgument(FieldLen);
