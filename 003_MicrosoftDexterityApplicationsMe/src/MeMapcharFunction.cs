@@ -147,6 +147,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             _args[0] = PrimitiveToArgument(_fMeMapchar);
             _args[1] = PrimitiveToArgument(Character);
             WrappedScript.Invoke(_args);
+            if ((_fMeMapchar == null))
+            {
+                return ((String)(_args[0].Value));
+            }
             // An unanchored local field is refreshed from slot 0 after the call; an anchored field
             // keeps whatever the call left in it.
             if ((_fMeMapchar.IsAnchored == false))
