@@ -92,6 +92,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             args[0] = PrimitiveToArgument(Fname);
             args[1] = PrimitiveToArgument(JobId);
             WrappedScript.Invoke(args, InvokeOptions.None);
+            if (Fname == null)
+                return (String)args[0].Value;
             // An anchored field is bound to live dictionary data. Only an unanchored local is
             // copied back from the argument after the call.
             if (!Fname.IsAnchored)
