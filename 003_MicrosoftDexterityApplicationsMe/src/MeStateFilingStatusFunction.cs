@@ -88,6 +88,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             args[1] = PrimitiveToArgument(FileStat);
             args[2] = PrimitiveToArgument(State);
             WrappedScript.Invoke(args, InvokeOptions.None);
+            if (Retval == null)
+                return (String)args[0].Value;
             // Only an unanchored return field takes the value from slot 0.
             if (!Retval.IsAnchored)
                 ((FieldReadWrite<String>)Retval).Value = (String)args[0].Value;
