@@ -85,10 +85,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back from slot 0 only when the field is not anchored to
             // dictionary data.
-            if (!RStubFormat.IsAnchored)
+            if (RStubFormat != null && !RStubFormat.IsAnchored)
                 ((FieldReadWrite<String>)RStubFormat).Value = (String)args[0].Value;
 
-            return RStubFormat;
+            return (String)args[0].Value;
         }
 
         public class InvokeEventArgs : FunctionEventArgs
