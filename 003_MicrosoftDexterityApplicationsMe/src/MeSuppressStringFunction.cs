@@ -90,6 +90,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored return field keeps its dictionary binding and is not overwritten from
             // slot 0.
+            if (RString == null)
+                return (String)args[0].Value;
             if (!RString.IsAnchored)
                 ((FieldReadWrite<String>)RString).Value = (String)args[0].Value;
 
