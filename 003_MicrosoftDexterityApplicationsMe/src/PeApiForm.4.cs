@@ -689,7 +689,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				private bool _IZoom;
 
 				/// <summary>
-				/// All three slots are read, including the optional zoom.
+				/// All three slots are read; the optional zoom only when it was supplied.
 				/// </summary>
 				internal InvokeEventArgs(Argument[] args)
 					:
@@ -697,7 +697,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 				{
 					_IFormatName = (string)Convert.ChangeType(args[0].Value, typeof(string));
 					_IVerbose = (bool)Convert.ChangeType(args[1].Value, typeof(bool));
-					_IZoom = (bool)Convert.ChangeType(args[2].Value, typeof(bool));
+					if (args[2].Value != null)
+					{
+						_IZoom = (bool)Convert.ChangeType(args[2].Value, typeof(bool));
+					}
 				}
 
 				public virtual string inoutParam1
