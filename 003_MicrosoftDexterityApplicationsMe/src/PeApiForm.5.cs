@@ -448,8 +448,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <summary>
             /// Slots: 0 checkbook ID, 1 optional company ID, 2–7 the six stub formats (cheque face,
             /// cheque copy, earnings, earnings copy, refund check, refund overflow), 8
-            /// non-negotiable word, 9–11 comments 1–3, 12 pre-printed flag. Every in/out field is
-            /// read after the call, so each must be a real Field object.
+            /// non-negotiable word, 9–11 comments 1–3, 12 pre-printed flag. Every in/out field
+            /// except the pre-printed flag is read after the call, so each must be a real Field
+            /// object; a null pre-printed flag is passed through and not read back.
             /// </summary>
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InCheckbookId, [System.Runtime.InteropServices.OptionalAttribute()] Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> OiCompanyId, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioChequeFaceStbFormat, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioChequeCopyStbFormat, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioEarningsStbFormat, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioEarningsCopyStbFormat, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioRefundCheckStbFormat, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioRefundCheckOverflowStbFormat, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioNonNegotiableWord, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioCheckComment1, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioCheckComment2, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<string> OioCheckComment3, [System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<bool> OioUsePrePrintedChecks) {
                 // Thirteen slots, one per procedure parameter. The index of each must match the
@@ -472,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Copy-back runs from slot 12 down to slot 2. Each block is independent, and
                 // anchored fields are skipped just as in CheckbookStatus.
-                if ((OioUsePrePrintedChecks.IsAnchored == false)) {
+                if ((((object)(OioUsePrePrintedChecks)) != null) && (OioUsePrePrintedChecks.IsAnchored == false)) {
                     OioUsePrePrintedChecks.Value = ((System.Boolean)(arguments[12].Value));
                 }
                 if ((OioCheckComment3.IsAnchored == false)) {
@@ -552,7 +553,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 OioCheckComment1 = tmpOioCheckComment1;
                 OioCheckComment2 = tmpOioCheckComment2;
                 OioCheckComment3 = tmpOioCheckComment3;
-                OioUsePrePrintedChecks = tmpOioUsePrePrintedChecks;
+                if ((((object)(tmpOioUsePrePrintedChecks)) != null)) {
+                    OioUsePrePrintedChecks = tmpOioUsePrePrintedChecks;
+                }
             }
 
             public partial class InvokeEventArgs : ProcedureEventArgs {
