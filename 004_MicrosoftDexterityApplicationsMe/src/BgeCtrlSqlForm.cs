@@ -1072,7 +1072,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // only through arguments[2], handled below.
                 arguments[2] = this.PrimitiveToArgument(((FieldReadOnly<int>)(IoLConnection)));
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
-                if ((IoLConnection.IsAnchored == false))
+                if ((((object)(IoLConnection)) != null) && (IoLConnection.IsAnchored == false))
                 {
                     // The cast assumes the script left an int in slot 2. Anchored fields keep
                     // their own value.
@@ -1101,7 +1101,10 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 this.Invoke(staticInSDbName, staticInSTableName, ref staticIoLConnection);
                 // The result is read back from the Field after the call, so a caller with a value
                 // receives any update the script made.
-                IoLConnection = ((int)(staticIoLConnection));
+                if ((((object)(staticIoLConnection)) != null))
+                {
+                    IoLConnection = ((int)(staticIoLConnection));
+                }
             }
             
             /// <summary>
