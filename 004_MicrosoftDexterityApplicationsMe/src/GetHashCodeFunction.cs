@@ -171,13 +171,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			}
 
 			/// <summary>
-			/// Turns plain nullables into Bridge fields; a null error code becomes a null field,
+			/// Turns plain nullables into Bridge fields; a null error code becomes a zero field,
 			/// and after the call both refs hold whatever the script wrote.
 			/// </summary>
 			public string Invoke([Optional] ref Nullable<short> ErrorCode, [Optional] ref string CompilerError)
 			{
                 Microsoft.Dexterity.Bridge.Field<short> _ErrorCode;
-                _ErrorCode = ErrorCode.HasValue ? (Microsoft.Dexterity.Bridge.Field<short>)ErrorCode.GetValueOrDefault() : null;
+                _ErrorCode = (Microsoft.Dexterity.Bridge.Field<short>)ErrorCode.GetValueOrDefault();
             
                 Microsoft.Dexterity.Bridge.Field<string> _CompilerError;
                 _CompilerError = (string)CompilerError;
