@@ -391,15 +391,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
 				// Outputs are copied back only into fields that are not anchored; an anchored
 				// field is bound to a live Dexterity field and already holds the script's value.
-				if ((IoBuild.IsAnchored == false))
+				if (((IoBuild != null) && (IoBuild.IsAnchored == false)))
 				{
 					IoBuild.Value = ((short)(_arguments[3].Value));
 				}
-				if ((IoMinor.IsAnchored == false))
+				if (((IoMinor != null) && (IoMinor.IsAnchored == false)))
 				{
 					IoMinor.Value = ((short)(_arguments[2].Value));
 				}
-				if ((IoMajor.IsAnchored == false))
+				if (((IoMajor != null) && (IoMajor.IsAnchored == false)))
 				{
 					IoMajor.Value = ((short)(_arguments[1].Value));
 				}
