@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public string Invoke() {
 				Argument[] args = new Argument[1];
-				Field<string> result = null;
+				Field<string> result = "";
 				// The result is passed as argument 0, and the host function writes its return
 				// value into that slot.
 				args[0] = this.PrimitiveToArgument<string>(result);
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public string Invoke() {
 				Argument[] args = new Argument[1];
-				Field<string> result = null;
+				Field<string> result = "";
 				args[0] = this.PrimitiveToArgument<string>(result);
 				WrappedScript.Invoke(args);
 				if (!result.IsAnchored) result.Value = (string)args[0].Value;
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 
 			public string Invoke() {
 				Argument[] args = new Argument[1];
-				Field<string> result = null;
+				Field<string> result = "";
 				args[0] = this.PrimitiveToArgument<string>(result);
 				WrappedScript.Invoke(args);
 				if (!result.IsAnchored) result.Value = (string)args[0].Value;
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			/// </summary>
 			public string Invoke([Optional]ref Field<Int16> IoMajor, [Optional]ref Field<Int16> IoMinor, [Optional]ref Field<Int16> IoBuild, [Optional]FieldReadOnly<Int16> IProdId, [Optional]FieldReadOnly<Boolean> IShortVersion) {
 				Argument[] args = new Argument[6];
-				Field<string> result = null;
+				Field<string> result = "";
 				args[0] = this.PrimitiveToArgument<string>(result);
 				args[1] = this.PrimitiveToArgument<Int16>(IoMajor);
 				args[2] = this.PrimitiveToArgument<Int16>(IoMinor);
@@ -324,9 +324,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				WrappedScript.Invoke(args);
 				// Out values are copied back only into fields that are not anchored. An anchored
 				// field is left as it is.
-				if (!IoBuild.IsAnchored) IoBuild.Value = (Int16)args[3].Value;
-				if (!IoMinor.IsAnchored) IoMinor.Value = (Int16)args[2].Value;
-				if (!IoMajor.IsAnchored) IoMajor.Value = (Int16)args[1].Value;
+				if (IoBuild != null && !IoBuild.IsAnchored) IoBuild.Value = (Int16)args[3].Value;
+				if (IoMinor != null && !IoMinor.IsAnchored) IoMinor.Value = (Int16)args[2].Value;
+				if (IoMajor != null && !IoMajor.IsAnchored) IoMajor.Value = (Int16)args[1].Value;
 				if (!result.IsAnchored) result.Value = (string)args[0].Value;
 				return (string)result;
 			}
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				WrappedScript.Invoke(args);
 				// Copy-back runs in reverse argument order. Each copy depends only on its own
 				// index, so the order does not matter.
-				if (!IoConnection.IsAnchored) IoConnection.Value = (Int32)args[5].Value;
+				if (IoConnection != null && !IoConnection.IsAnchored) IoConnection.Value = (Int32)args[5].Value;
 				if (!IoFieldList.IsAnchored) IoFieldList.Value = (string)args[3].Value;
 				if (!result.IsAnchored) result.Value = (Int16)args[0].Value;
 				return (Int16)result;
