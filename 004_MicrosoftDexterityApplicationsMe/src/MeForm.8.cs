@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 
                 // The connection is copied back before the return value. Both copies are skipped
                 // when their field is anchored.
-                if (!IoConnection.IsAnchored) IoConnection.Value = (int)funcArgs[3].Value;
+                if (IoConnection != null && !IoConnection.IsAnchored) IoConnection.Value = (int)funcArgs[3].Value;
                 if (!ret.IsAnchored) ret.Value = (bool)funcArgs[0].Value;
                 
                 return ret;
@@ -560,8 +560,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 bool ret = Invoke(physicalTableName, dbName, ref connection);
                 
                 // The cast converts the field back to int. Whatever the script left in the
-                // connection is returned to the caller even if the caller passed none.
-                IoConnection = (int)connection;
+                // connection is returned to the caller when the caller passed one.
+                if (connection != null) IoConnection = (int)connection;
                 return ret;
             }
 
