@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 
                 // After the call the by-ref connection field receives whatever the script left in
                 // slot 3.
-                if (!IoConnection.IsAnchored)
+                if (IoConnection != null && !IoConnection.IsAnchored)
                 {
                     IoConnection.Value = (int)arguments[3].Value;
                 }
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 var ret = this.Invoke(_IDbName, _ITablePrefix, ref _IoConnection);
                 // The field's value after the call is copied back to the caller's nullable
                 // variable, so the caller sees any change the script made.
-                IoConnection = (int)_IoConnection;
+                IoConnection = _IoConnection != null ? (int?)(int)_IoConnection : IoConnection;
                 return ret;
                 
             }
