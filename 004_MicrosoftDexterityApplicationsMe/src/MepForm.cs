@@ -2530,7 +2530,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[2] = base.PrimitiveToArgument(IAbortOnFirstFail);
 				args[3] = base.PrimitiveToArgument(IoAllFailed);
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-				if ((IoAllFailed.IsAnchored == false)) {
+				if ((((object)(IoAllFailed)) != null) && (IoAllFailed.IsAnchored == false)) {
 					IoAllFailed.Value = ((bool)(args[3].Value));
 				}
 				if ((IoFailedTableName.IsAnchored == false)) {
@@ -2566,9 +2566,11 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				}
 				bool _RLocal = this.Invoke(ref _RTmpIoFailedTableName, _RTmpIAbortOnFirstFail, ref _RTmpIoAllFailed);
 				IoFailedTableName = ((string)(_RTmpIoFailedTableName));
-				// The all-failed result is always handed back as a Nullable that has a value,
-				// whatever the caller passed in.
-				IoAllFailed = new System.Nullable<bool>(((bool)(_RTmpIoAllFailed)));
+				// The all-failed result is handed back as a Nullable that has a value whenever
+				// the caller passed one in; otherwise it stays null.
+				if ((((object)(_RTmpIoAllFailed)) != null)) {
+					IoAllFailed = new System.Nullable<bool>(((bool)(_RTmpIoAllFailed)));
+				}
 				return _RLocal;
 			}
 			
