@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[4] = this.PrimitiveToArgument(IIndex); 
 				// IDesc
 				args[5] = this.PrimitiveToArgument(IDesc); 
-				if (IArray.Length != 10) {
+				if (IArray != null && IArray.Length != 10) {
 					throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "IArray", "10"), "IArray");
 				}
 				args[6] = this.ArrayOfPrimitivesToArgument(IArray); 
