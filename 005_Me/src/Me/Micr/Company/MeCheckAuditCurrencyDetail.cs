@@ -145,6 +145,7 @@ namespace Me.Micr.Company
                 DecimalPlacesCurrency = source.DecimalPlacesCurrency,
                 DocumentNumber = source.DocumentNumber,
                 IncludeSpace = source.IncludeSpace,
+                IndexLong = source.MeSeqNumber,
                 MeCurrencySymbolPlacement = source.MeCurrencySymbolPlacement,
                 MeDecimalSymbol = source.MeDecimalSymbol,
                 MeNegativeSymbol = source.MeNegativeSymbol,
