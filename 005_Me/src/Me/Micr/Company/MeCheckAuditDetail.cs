@@ -55,9 +55,8 @@ namespace Me.Micr.Company
         public int DexRowID { get; private set; }
 
         /// <summary>
-        /// Returns null for null input. MeSeqNumber is not carried over, and IndexLong stays 0, so
-        /// history rows made from several live rows that differ only in MeSeqNumber end up with the
-        /// same key.
+        /// Returns null for null input. MeSeqNumber is carried into IndexLong, which fills its key
+        /// slot in the history copy.
         /// </summary>
         public static implicit operator MeCheckAuditDetailHist(MeCheckAuditDetail source)
 
@@ -72,6 +71,7 @@ namespace Me.Micr.Company
                 Date = source.Date,
                 DocumentNumber = source.DocumentNumber,
                 FieldValue = source.FieldValue,
+                IndexLong = source.MeSeqNumber,
                 MeFieldName = source.MeFieldName,
                 QueueId = source.QueueId,
                 SequenceNumber = source.SequenceNumber,
