@@ -32,8 +32,7 @@ namespace Me.Micr.Company
         public string FieldValue { get; set; }
 
         /// <summary>
-        /// Neither conversion reads or sets this value, so moving a row back to the live table
-        /// drops it.
+        /// Moving a row back to the live table carries this value into MeSeqNumber.
         /// </summary>
         [Column("INDXLONG", Order = 4, TypeName = "int"), Key]
         public int IndexLong { get; set; }
@@ -55,8 +54,8 @@ namespace Me.Micr.Company
         public int DexRowID { get; private set; }
 
         /// <summary>
-        /// Returns null for null input. MeSeqNumber is reset to 0 because history keeps no sequence
-        /// of its own, so restored rows that share the other key parts collide.
+        /// Returns null for null input. MeSeqNumber is taken from IndexLong, which holds its place
+        /// in the history key.
         /// </summary>
         public static implicit operator MeCheckAuditDetail(MeCheckAuditDetailHist meCheckAuditDetailHist)
 
@@ -72,7 +71,7 @@ namespace Me.Micr.Company
                 DocumentNumber = meCheckAuditDetailHist.DocumentNumber,
                 FieldValue = meCheckAuditDetailHist.FieldValue,
                 MeFieldName = meCheckAuditDetailHist.MeFieldName,
-                MeSeqNumber = 0,
+                MeSeqNumber = meCheckAuditDetailHist.IndexLong,
                 QueueId = meCheckAuditDetailHist.QueueId,
                 SequenceNumber = meCheckAuditDetailHist.SequenceNumber,
                 UserId = meCheckAuditDetailHist.UserId
