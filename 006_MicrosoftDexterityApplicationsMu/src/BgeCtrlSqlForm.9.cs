@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				// Only a detached field receives the value copied back. An anchored field is
 				// already bound to the dictionary value the script changed.
-				if ((IoLConnection.IsAnchored != true))
+				if ((IoLConnection != null) && (IoLConnection.IsAnchored != true))
 				{
 					IoLConnection.Value = ((int)(args[2].Value));
 				}
