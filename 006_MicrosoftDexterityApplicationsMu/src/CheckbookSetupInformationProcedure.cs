@@ -101,31 +101,31 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			            OioDeprecatedLogoIdArray[i].Value = (string)((Argument[])args[12].Value)[i].Value;
 			        }
 			    }
-			    if (!OioCheckDigitWeighing.IsAnchored) {
+			    if (OioCheckDigitWeighing != null && !OioCheckDigitWeighing.IsAnchored) {
 			        OioCheckDigitWeighing.Value = (Int16)args[11].Value;
 			    }
-			    if (!OioCheckDigitWeighted.IsAnchored) {
+			    if (OioCheckDigitWeighted != null && !OioCheckDigitWeighted.IsAnchored) {
 			        OioCheckDigitWeighted.Value = (bool)args[10].Value;
 			    }
-			    if (!OioCheckDigitUseZeros.IsAnchored) {
+			    if (OioCheckDigitUseZeros != null && !OioCheckDigitUseZeros.IsAnchored) {
 			        OioCheckDigitUseZeros.Value = (bool)args[9].Value;
 			    }
-			    if (!OioCheckDigitDrOrDsr.IsAnchored) {
+			    if (OioCheckDigitDrOrDsr != null && !OioCheckDigitDrOrDsr.IsAnchored) {
 			        OioCheckDigitDrOrDsr.Value = (Int16)args[8].Value;
 			    }
-			    if (!OioCheckDigitDivisor.IsAnchored) {
+			    if (OioCheckDigitDivisor != null && !OioCheckDigitDivisor.IsAnchored) {
 			        OioCheckDigitDivisor.Value = (Int16)args[7].Value;
 			    }
 			    if (!OioTransitNumber.IsAnchored) {
 			        OioTransitNumber.Value = (string)args[6].Value;
 			    }
-			    if (!OioDigitsInCheckNumber.IsAnchored) {
+			    if (OioDigitsInCheckNumber != null && !OioDigitsInCheckNumber.IsAnchored) {
 			        OioDigitsInCheckNumber.Value = (Int16)args[5].Value;
 			    }
-			    if (!OioDuplicates.IsAnchored) {
+			    if (OioDuplicates != null && !OioDuplicates.IsAnchored) {
 			        OioDuplicates.Value = (Int16)args[4].Value;
 			    }
-			    if (!OioCheckFormat.IsAnchored) {
+			    if (OioCheckFormat != null && !OioCheckFormat.IsAnchored) {
 			        OioCheckFormat.Value = (Int16)args[3].Value;
 			    }
 			    if (!OioMicr.IsAnchored)
@@ -193,15 +193,15 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			    Invoke(_InCheckbookId, _OiCompanyId, ref _OioMicr, ref _OioCheckFormat, ref _OioDuplicates, ref _OioDigitsInCheckNumber, ref _OioTransitNumber, ref _OioCheckDigitDivisor, ref _OioCheckDigitDrOrDsr, ref _OioCheckDigitUseZeros, ref _OioCheckDigitWeighted, ref _OioCheckDigitWeighing, ref _OioDeprecatedLogoIdArray, ref _OioDeprecatedStubId);
 			    // Each ref parameter receives the value held in its wrapper after the call.
 			    OioMicr = _OioMicr;
-			    OioCheckFormat = _OioCheckFormat;
-			    OioDuplicates = _OioDuplicates;
-			    OioDigitsInCheckNumber = _OioDigitsInCheckNumber;
+			    OioCheckFormat = _OioCheckFormat != null ? (Nullable<Int16>)_OioCheckFormat.Value : null;
+			    OioDuplicates = _OioDuplicates != null ? (Nullable<Int16>)_OioDuplicates.Value : null;
+			    OioDigitsInCheckNumber = _OioDigitsInCheckNumber != null ? (Nullable<Int16>)_OioDigitsInCheckNumber.Value : null;
 			    OioTransitNumber = _OioTransitNumber;
-			    OioCheckDigitDivisor = _OioCheckDigitDivisor;
-			    OioCheckDigitDrOrDsr = _OioCheckDigitDrOrDsr;
-			    OioCheckDigitUseZeros = _OioCheckDigitUseZeros;
-			    OioCheckDigitWeighted = _OioCheckDigitWeighted;
-			    OioCheckDigitWeighing = _OioCheckDigitWeighing;
+			    OioCheckDigitDivisor = _OioCheckDigitDivisor != null ? (Nullable<Int16>)_OioCheckDigitDivisor.Value : null;
+			    OioCheckDigitDrOrDsr = _OioCheckDigitDrOrDsr != null ? (Nullable<Int16>)_OioCheckDigitDrOrDsr.Value : null;
+			    OioCheckDigitUseZeros = _OioCheckDigitUseZeros != null ? (Nullable<bool>)_OioCheckDigitUseZeros.Value : null;
+			    OioCheckDigitWeighted = _OioCheckDigitWeighted != null ? (Nullable<bool>)_OioCheckDigitWeighted.Value : null;
+			    OioCheckDigitWeighing = _OioCheckDigitWeighing != null ? (Nullable<Int16>)_OioCheckDigitWeighing.Value : null;
 			    OioDeprecatedLogoIdArray = _OioDeprecatedLogoIdArray;
 			    OioDeprecatedStubId = _OioDeprecatedStubId;
 			}
