@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				WrappedScript.Invoke(args, 0);
 				// Only the in-out and return slots are read back. InBKeepOpen is input only, so it
 				// is never read back.
-				if (!IoLSqlConx.IsAnchored) {
+				if (IoLSqlConx != null && !IoLSqlConx.IsAnchored) {
 					IoLSqlConx.Value = (int)args[2].Value;
 				}
 				if (!InTxtCode.IsAnchored) {
