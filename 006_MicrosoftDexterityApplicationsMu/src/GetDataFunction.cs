@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				WrappedScript.Invoke(args, 0);
 				// The read-back covers only the connection, the statement and the result.
 				// Database, keep-open and separator are input only.
-				if (!IoLSqlConx.IsAnchored) {
+				if (IoLSqlConx != null && !IoLSqlConx.IsAnchored) {
 					IoLSqlConx.Value = (int)args[3].Value;
 				}
 				if (!InTxtCode.IsAnchored) {
