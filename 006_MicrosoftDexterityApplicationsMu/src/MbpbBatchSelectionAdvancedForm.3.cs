@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			[SuppressMessage("Microsoft.Naming", "CA1709:IdentifiersShouldBeCasedCorrectly", MessageId="_")][SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores")]
 			public string Invoke(FieldReadOnly<short> InPaymentMethod) {
 				Argument[] _args = new Argument[2];
-				Field<string> result = null;
+				Field<string> result = (string)null;
 				_args[0] = this.PrimitiveToArgument<string>(result);
 				_args[1] = this.PrimitiveToArgument<short>(InPaymentMethod);
 				this.WrappedScript.Invoke(_args);
