@@ -23,9 +23,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 // hand.
                 if (!CoId.IsAnchored)
                 {
-                    // The argument comes back boxed, so it has to be unboxed to short before it
+                    // The argument comes back boxed, so it has to be converted to short before it
                     // goes back into the field.
-                    CoId.Value = (short)arguments[0].Value;
+                    CoId.Value = (short)Convert.ChangeType(arguments[0].Value, typeof(short));
                 }
             }
             /// <summary>
