@@ -509,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				//Invoke the script
 				this.WrappedScript.Invoke(argumentArray);
  
-				if (!CompanyId.IsAnchored)
+				if (CompanyId != null && !CompanyId.IsAnchored)
 				{
 					CompanyId.Value = (Int16)argumentArray[2].Value;
 				}
@@ -529,15 +529,15 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				FieldReadOnly<string> ccIdField = (FieldReadOnly<string>)CcId;
 				ChkbookStatusObjComposite ccObjComposite = (ChkbookStatusObjComposite)CcObj;
 				// When CompanyId has no value, null is passed by ref to the field overload. That
-				// overload reads CompanyId.IsAnchored after the call.
+				// overload then skips the copy-back into it.
 				Field<short> companyIdField = CompanyId.HasValue ? (Field<short>)CompanyId.Value : null;
 
 				this.Invoke(ccIdField, ref ccObjComposite, ref companyIdField);
 
 				CcObj = (ChkbookStatusObjCompositeData)ccObjComposite;
-				// The result is always written back, even when the caller passed no CompanyId.
-				// This line converts companyIdField whatever its value.
-				CompanyId = (short)companyIdField;
+				// The result is written back when the caller passed a CompanyId; otherwise the
+				// caller's value stays without a value.
+				CompanyId = companyIdField != null ? (short?)(short)companyIdField : null;
 			}
 
 		}
