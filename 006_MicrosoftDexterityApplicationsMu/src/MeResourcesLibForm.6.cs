@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 this.WrappedScript.Invoke(arguments, ((InvokeOptions)(0)));
                 // CompanyId is by ref and in/out, so the script's value is copied back into the
                 // caller's field unless that field is anchored.
-                if ((CompanyId.IsAnchored == false)) {
+                if ((ReferenceEquals(CompanyId, null) == false) && (CompanyId.IsAnchored == false)) {
                     CompanyId.Value = ((Int16)(arguments[2].Value));
                 }
                 // The same anchoring rule applies to the result field as to CompanyId.
@@ -503,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 Int16 result = this.Invoke(checkbookIdField, ref companyIdField);
                 // The ref Nullable receives the value that comes back through the field, which
                 // keeps the in/out behaviour for callers using plain types.
-                CompanyId = ((Int16)(companyIdField));
+                CompanyId = ReferenceEquals(companyIdField, null) ? CompanyId : ((Int16)(companyIdField));
                 return result;
             }
         }
