@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Write-backs happen only for unanchored values, which hold copies and not host
                 // storage; the company is written first, then the composite.
-                if ((CompanyId.IsAnchored == false)) {
+                if (((CompanyId != null) && (CompanyId.IsAnchored == false))) {
                     CompanyId.Value = ((short)(args[2].Value));
                 }
                 if ((IoCheckbookObj.IsAnchored == false)) {
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 args[2] = BatchObj.ToArgument();
                 args[3] = base.PrimitiveToArgument(CompanyId);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
-                if ((CompanyId.IsAnchored == false)) {
+                if (((CompanyId != null) && (CompanyId.IsAnchored == false))) {
                     CompanyId.Value = ((short)(args[3].Value));
                 }
                 if ((BatchObj.IsAnchored == false)) {
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Write-back runs in the order company, total, count; each one happens only when
                 // its field is unanchored.
-                if ((CoId.IsAnchored == false)) {
+                if (((CoId != null) && (CoId.IsAnchored == false))) {
                     CoId.Value = ((short)(args[6].Value));
                 }
                 if ((TrxTotal.IsAnchored == false)) {
