@@ -991,7 +991,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[2] = base.PrimitiveToArgument(IoCompanyId);
                     this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // The company ID is written back only when the caller's field is not anchored.
-                    if ((IoCompanyId.IsAnchored == false)) {
+                    if ((((object)(IoCompanyId)) != null) && (IoCompanyId.IsAnchored == false)) {
                         IoCompanyId.Value = ((short)(args[2].Value));
                     }
                     if ((outResult.IsAnchored == false)) {
@@ -1011,7 +1011,7 @@ namespace Microsoft.Dexterity.Applications {
                     // is passed down as the field.
                     global::Microsoft.Dexterity.Bridge.Field<global::System.Int16> tmpIoCompanyId = IoCompanyId.HasValue ? ((global::Microsoft.Dexterity.Bridge.Field<global::System.Int16>)(IoCompanyId.GetValueOrDefault())) : null;
                     global::System.String result = this.Invoke(tmpInCheckbookId, ref tmpIoCompanyId);
-                    IoCompanyId = new System.Nullable<global::System.Int16>(((short)(tmpIoCompanyId)));
+                    IoCompanyId = (((object)(tmpIoCompanyId)) != null) ? new System.Nullable<global::System.Int16>(((short)(tmpIoCompanyId))) : IoCompanyId;
                     return result;
                 }
                 
