@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications {
 					// The connection is copied back before the result because it is passed by
 					// reference. Both copies are skipped for anchored fields, which are already
 					// written by the call.
-					if (!IoConnection.IsAnchored) { IoConnection.Value = (int)__ret[4].Value; }
+					if (IoConnection != null && !IoConnection.IsAnchored) { IoConnection.Value = (int)__ret[4].Value; }
 					if (!RReturn.IsAnchored) { RReturn.Value = (bool)__ret[0].Value; }
 					return RReturn;
 				}
@@ -353,9 +353,9 @@ namespace Microsoft.Dexterity.Applications {
 					// __IoConnection stays null.
 					if (__solidushIoConnectionsolidus.HasValue) __IoConnection = (__solidushIoConnectionsolidus.GetValueOrDefault());
 					RReturn = Invoke(__InBatchNumber, __InDbName, __InUserId, ref __IoConnection);
-					// IoConnection is reassigned after every call, so any value the script put in
-					// the connection comes back to the caller.
-					IoConnection = new System.Nullable<int>(__IoConnection);
+					// IoConnection is reassigned whenever a connection was passed, so any value the
+					// script put in the connection comes back to the caller.
+					if (__IoConnection != null) IoConnection = new System.Nullable<int>(__IoConnection);
 					return RReturn;
 				}
 			}
