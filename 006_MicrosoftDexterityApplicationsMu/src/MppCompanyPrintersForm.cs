@@ -886,10 +886,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // The in/out values are copied back only for fields that are not anchored. An
                 // anchored field is assumed to be bound to the script directly and to be updated
                 // in place already.
-                if ((OioDefaultLevel.IsAnchored == false)) {
+                if (((OioDefaultLevel != null) && (OioDefaultLevel.IsAnchored == false))) {
                     OioDefaultLevel.Value = ((short)(args[8].Value));
                 }
-                if ((OioNoOfCopies.IsAnchored == false)) {
+                if (((OioNoOfCopies != null) && (OioNoOfCopies.IsAnchored == false))) {
                     OioNoOfCopies.Value = ((short)(args[7].Value));
                 }
                 if ((OioPrinterCode.IsAnchored == false)) {
@@ -935,9 +935,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 IoPrinterName = ((string)(cplrIoPrinterName));
                 IoBin = ((string)(cplrIoBin));
                 OioPrinterCode = ((string)(cplrOioPrinterCode));
-                // Results come back as non-null shorts even when null was passed in.
-                OioNoOfCopies = new System.Nullable<short>(((short)(cplrOioNoOfCopies)));
-                OioDefaultLevel = new System.Nullable<short>(((short)(cplrOioDefaultLevel)));
+                // Results come back as non-null shorts when a value was passed in; a null stays null.
+                if ((cplrOioNoOfCopies != null)) {
+                    OioNoOfCopies = new System.Nullable<short>(((short)(cplrOioNoOfCopies)));
+                }
+                if ((cplrOioDefaultLevel != null)) {
+                    OioDefaultLevel = new System.Nullable<short>(((short)(cplrOioDefaultLevel)));
+                }
             }
             
             /// <summary>
