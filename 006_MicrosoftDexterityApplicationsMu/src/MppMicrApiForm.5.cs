@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // callers see what the procedure left in each in/out slot. A field is only
                 // overwritten when IsAnchored is false, so an anchored field keeps its own value.
                 // Indices here must match the ones used when the array was built above.
-                if ((OioUsePrePrintedChecks.IsAnchored == false)) {
+                if (((OioUsePrePrintedChecks != null) && (OioUsePrePrintedChecks.IsAnchored == false))) {
                     OioUsePrePrintedChecks.Value = ((bool)(args[13].Value));
                 }
                 // Write-back runs from the last argument down to the first. Each step reads only
@@ -150,9 +150,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 OioCheckComment1 = OioCheckComment1_;
                 OioCheckComment2 = OioCheckComment2_;
                 OioCheckComment3 = OioCheckComment3_;
-                // The bool result is rebuilt as a nullable that always has a value, even if the
-                // caller passed none.
-                OioUsePrePrintedChecks = new System.Nullable<bool>(((bool)(OioUsePrePrintedChecks_)));
+                // The bool result is rebuilt as a nullable that has a value only when the wrapped
+                // field exists; if the caller passed none, it stays without a value.
+                OioUsePrePrintedChecks = ((OioUsePrePrintedChecks_ != null) ? new System.Nullable<bool>(((bool)(OioUsePrePrintedChecks_))) : null);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
