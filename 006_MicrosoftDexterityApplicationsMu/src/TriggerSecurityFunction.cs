@@ -111,7 +111,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Only the by-reference slots and the result are copied back; the read-only parameters
             // are not read again after the call.
-            if ((LAlias.IsAnchored == false)) {
+            if (((LAlias != null) 
+                        && (LAlias.IsAnchored == false))) {
                 LAlias.Value = ((string)(args[4].Value));
             }
             if ((Dictid.IsAnchored == false)) {
