@@ -10,6 +10,7 @@ namespace MeepConnectorInterface
         private const string ZalvarioEventLog = "Zalvario";
         private static Verbosity CurrentLevel { get; set; } = Verbosity.VeryVerbose;
         private static readonly EventLog EventLog = new EventLog();
+        private static bool AdminPromptShown;
         public enum Verbosity
         {
             NoLogging = 0,
@@ -43,9 +44,13 @@ namespace MeepConnectorInterface
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show(
-                    "Zalvario requires Dynamics GP to be 'Run As Admin' after installation",
-                    "Zalvario Remote Payment Services AddIn");
+                if (!AdminPromptShown)
+                {
+                    AdminPromptShown = true;
+                    System.Windows.Forms.MessageBox.Show(
+                        "Zalvario requires Dynamics GP to be 'Run As Admin' after installation",
+                        "Zalvario Remote Payment Services AddIn");
+                }
                 return false;
             }
             return true;
@@ -61,8 +66,8 @@ namespace MeepConnectorInterface
         {
             try
             {
-                // Every write re-runs the source check, so a process without rights to create the
-                // source shows the admin message box on each call.
+                // Every write re-runs the source check; a process without rights to create the
+                // source shows the admin message box only once.
                 if (!EventSourceExists())
                 {
                     return;
