@@ -25,6 +25,8 @@ namespace Zalvario.MultiBatchManagement
 
         private static readonly EventLog EventLog = new EventLog();
 
+        private static bool AdminWarningShown;
+
         // Initialize the EventLog (Log and Source)
         public static void Initialize()
         {
@@ -55,9 +57,13 @@ namespace Zalvario.MultiBatchManagement
             }
             catch
             {
-                // Shown again on every failing Write, because Write calls EventSourceExists each
+                // Shown only on the first failure, although Write calls EventSourceExists each
                 // time.
-                System.Windows.Forms.MessageBox.Show("Mekorma requires Dynamics GP to be 'Run As Admin' after installation", "Mekorma Action Board AddIn");
+                if (!AdminWarningShown)
+                {
+                    AdminWarningShown = true;
+                    System.Windows.Forms.MessageBox.Show("Mekorma requires Dynamics GP to be 'Run As Admin' after installation", "Mekorma Action Board AddIn");
+                }
                 return false;
             }
 
