@@ -253,7 +253,7 @@ namespace Zalvario.MultiBatchManagement
 
             Tools.ME_Trace(Tools.TraceIndent.Start);
 
-            var myRedirectKey = (string)Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.MppPrRedirSearch;
+            var myRedirectKey = ((string)Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.MppPrRedirSearch).ToLower();
             var sourcePrinter = e.inoutParam5.Trim();
             var cacheKey = sourcePrinter.ToLower();
             string cacheValue = string.Empty;
