@@ -912,13 +912,13 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
 
             /// <summary>
-            /// This overload takes plain .NET types. It starts the out flag from a null field and
+            /// This overload takes plain .NET types. It starts the out flag from a false field and
             /// wraps the outcome in a Nullable, so callers never handle Field objects directly.
             /// </summary>
             public short Invoke(MeVendorSetupTable MeVendorSetup, string IVendor, [Optional] out System.Nullable<bool> OIsNew) {
                 MeVendorSetupTable MeVendorSetupConverted = MeVendorSetup;
                 FieldReadOnly<string> IVendorConverted = IVendor;
-                Field<bool> OIsNewConverted = ((Field<bool>)(null));
+                Field<bool> OIsNewConverted = ((Field<bool>)(false));
                 short returnValue = this.Invoke(MeVendorSetupConverted, IVendorConverted, ref OIsNewConverted);
                 OIsNew = new System.Nullable<bool>(OIsNewConverted);
                 return returnValue;
@@ -1266,13 +1266,13 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             }
 
             /// <summary>
-            /// Both out dates start as null fields and come back wrapped in Nullable DateTime
-            /// values.
+            /// Both out dates start as fields holding the default date and come back wrapped in
+            /// Nullable DateTime values.
             /// </summary>
             public bool Invoke(string IVendor, [Optional] out System.Nullable<System.DateTime> ODate, [Optional] out System.Nullable<System.DateTime> OOverideDate) {
                 FieldReadOnly<string> IVendorConverted = IVendor;
-                Field<System.DateTime> ODateConverted = ((Field<System.DateTime>)(null));
-                Field<System.DateTime> OOverideDateConverted = ((Field<System.DateTime>)(null));
+                Field<System.DateTime> ODateConverted = ((Field<System.DateTime>)(default(System.DateTime)));
+                Field<System.DateTime> OOverideDateConverted = ((Field<System.DateTime>)(default(System.DateTime)));
                 bool returnValue = this.Invoke(IVendorConverted, ref ODateConverted, ref OOverideDateConverted);
                 ODate = new System.Nullable<System.DateTime>(ODateConverted);
                 OOverideDate = new System.Nullable<System.DateTime>(OOverideDateConverted);
