@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             args[5] = PrimitiveToArgument(FRecalled);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // FRecalled is the only parameter read back, because it is the only in/out primitive.
-            if (!FRecalled.IsAnchored) FRecalled.Value = (Boolean)args[5].Value;
+            if (FRecalled != null && !FRecalled.IsAnchored) FRecalled.Value = (Boolean)args[5].Value;
             if (!FSuccess.IsAnchored) FSuccess.Value = (Boolean)args[0].Value;
             return FSuccess;
         }
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary {
             // script makes to FRecalled.
             Boolean RSuccess = Invoke(_PmVendorMstr_, _PmSetp_, _NAction_, _FWorkflowActionSelected_, ref _FRecalled_);
             // The result is written back into the caller's nullable.
-            FRecalled = (Boolean)_FRecalled_;
+            FRecalled = _FRecalled_ == null ? (Nullable<Boolean>)null : (Boolean)_FRecalled_;
             return RSuccess;
         }
     
