@@ -39,7 +39,7 @@ namespace Zalvario.Meep.Connector
                     AddressId = match.Groups["AddressId"].Value,
                     AddressPaymentMethod = (PaymentMethod)Int32.Parse(match.Groups["AddressPaymentMethod"].Value),
                     AcceptVcards = match.Groups["AcceptVCards"].Value == "1",
-                    MaxVcardAmount = Decimal.Parse(match.Groups["VCardMax"].Value),
+                    MaxVcardAmount = match.Groups["VCardMax"].Value.Length == 0 ? 0m : Decimal.Parse(match.Groups["VCardMax"].Value),
                     BankName = match.Groups["BankName"].Value,
                     AccountNumber = match.Groups["AccountNumber"].Value,
                     RoutingNumber = match.Groups["RoutingNumber"].Value,
