@@ -288,6 +288,7 @@ namespace Zalvario.Meep.Connector
             VcardVendorPaymentType = (Int16)reader["VcardVendorPaymentType"];
             CheckbookId = ((string)reader["CheckbookId"]).Trim();
             BankAccount = (int) reader["BankAccount"];
+            VcardAccountType = (VcardAccountType)Convert.ToInt32(reader["VcardAccountType"]);
             MessageText = ((string)reader["MessageText"]).Trim();
         }
 
