@@ -73,10 +73,10 @@ namespace Zalvario.Meep.Connector
                 {
                     var xmlSerializer = new XmlSerializer(typeof(T));
                     xmlSerializer.Serialize(streamWriter, obj);
-                    // The XML is decoded as ASCII, so any non-ASCII character becomes '?'. The
+                    // The XML is decoded as UTF-8, the encoding StreamWriter writes by default. The
                     // writer is still open at this point, so this relies on StreamWriter having
                     // flushed by now.
-                    return XElement.Parse(Encoding.ASCII.GetString(memoryStream.ToArray()));
+                    return XElement.Parse(Encoding.UTF8.GetString(memoryStream.ToArray()));
                 }
             }
         }
