@@ -82,8 +82,8 @@ namespace Zalvario.Meep.Connector
                 "    select ERROR_MESSAGE()" + Environment.NewLine +
                 "END CATCH" + Environment.NewLine;
 
-            // ExecuteNonQuery ignores the selected result, so an error message selected by the
-            // CATCH block does not reach the caller.
+            // ExecuteScalar reads the selected result, so an error message selected by the
+            // CATCH block is raised to the caller.
             using (var command = conx.CreateCommand())
             {
                 command.CommandText = commandText;
@@ -93,7 +93,9 @@ namespace Zalvario.Meep.Connector
                     data.PostedDateTime.Date);
                 command.Parameters.AddWithValue("@VcardTrxId", data.InvoicedCardTransactionId);
                 command.Parameters.AddWithValue("@TransactionId", data.TransactionId);
-                command.ExecuteNonQuery();
+                var errorMessage = command.ExecuteScalar() as string;
+                if (!string.IsNullOrEmpty(errorMessage))
+                    throw new InvalidOperationException(errorMessage);
             }
         }
     }
