@@ -48,16 +48,16 @@ namespace Zalvario.Meep.Connector
         {
             using (var command = sqlConnection.CreateCommand())
             {
-                // The MEEP tables may not exist in this company
-                var sqlText = "SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'MEEP_CompanyStatus_SETP'";
-                command.CommandText = sqlText;
-                // The enrollment join and filter are added only when the setup table exists, so
-                // the query runs in companies without these tables.
-                var meepExists = (int)command.ExecuteScalar() > 0;
-
                 // Bracket-quotes the database name with any "]" doubled; an empty name leaves the
                 // tables unqualified, so the current database is used.
                 var safeDbName = string.IsNullOrEmpty(dbName) ? dbName : "[" + dbName.Replace("]", "]]") + "]";
+
+                // The MEEP tables may not exist in this company
+                var sqlText = $"SELECT COUNT(*) FROM {safeDbName}.INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'MEEP_VendorEnrollment'";
+                command.CommandText = sqlText;
+                // The enrollment join and filter are added only when the enrollment table exists, so
+                // the query runs in companies without these tables.
+                var meepExists = (int)command.ExecuteScalar() > 0;
                 // Counts only posted, unvoided payment documents of type 6 from check batches, in
                 // payment types 0, 2 and 3 and in the functional currency (or with no currency),
                 // and skips vendors listed in SY03100. The cross apply must repeat the same
