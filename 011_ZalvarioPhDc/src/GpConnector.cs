@@ -14,6 +14,8 @@ namespace Zalvario.PhDc
     {
         private Microsoft.Dexterity.GPConnection _gpConnObj;
 
+        private static int _instanceCount;
+
         private string _dsn;
         private string _db;
         private string _pwd;
@@ -34,6 +36,7 @@ namespace Zalvario.PhDc
         {
             // Establish a connection to Dynamics GP
             int status = Microsoft.Dexterity.GPConnection.Startup();
+            System.Threading.Interlocked.Increment(ref _instanceCount);
 
             // Create a new instance of Microsoft.Dexterity.GPConnection
             _gpConnObj = new Microsoft.Dexterity.GPConnection();
@@ -74,14 +77,15 @@ namespace Zalvario.PhDc
         }
 
         /// <summary>
-        /// Shutdown runs when the instance is finalized.
+        /// Shutdown runs when the last live instance is finalized.
         /// </summary>
         ~GpConnector()
         {
             _gpConnObj = null;
 
             // Shut down and release the Dynamics GP Connection Manager object
-            Microsoft.Dexterity.GPConnection.Shutdown();
+            if (System.Threading.Interlocked.Decrement(ref _instanceCount) == 0)
+                Microsoft.Dexterity.GPConnection.Shutdown();
         }
 
         public SqlConnection GetConnection(string database = null)
