@@ -136,15 +136,15 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				this.WrappedScript.Invoke(__tempargs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Slots 3 to 5 are read back after the call because they are in/out; when a field
 				// is anchored, the value is not copied back from the argument array.
-				if (!IBuild.IsAnchored)
+				if ((object)IBuild != null && !IBuild.IsAnchored)
 				{
 					IBuild.Value = ((short)(__tempargs[5].Value));
 				}
-				if (!IMinor.IsAnchored)
+				if ((object)IMinor != null && !IMinor.IsAnchored)
 				{
 					IMinor.Value = ((short)(__tempargs[4].Value));
 				}
-				if (!IMajor.IsAnchored)
+				if ((object)IMajor != null && !IMajor.IsAnchored)
 				{
 					IMajor.Value = ((short)(__tempargs[3].Value));
 				}
@@ -202,11 +202,20 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				}
 				Microsoft.Dexterity.Bridge.Field<short> _tmp8 = _tmp6;
 				string __retval = this.Invoke(_InICompanyId, _InIProductId, ref _tmp2, ref _tmp5, ref _tmp8);
-				// The cast assumes the script left a value in each field; after the call the
-				// caller always receives a value, even for arguments passed as null.
-				IMajor = (short)_tmp2;
-				IMinor = (short)_tmp5;
-				IBuild = (short)_tmp8;
+				// The cast assumes the script left a value in each supplied field; arguments
+				// passed as null stay null after the call.
+				if ((object)_tmp2 != null)
+				{
+					IMajor = (short)_tmp2;
+				}
+				if ((object)_tmp5 != null)
+				{
+					IMinor = (short)_tmp5;
+				}
+				if ((object)_tmp8 != null)
+				{
+					IBuild = (short)_tmp8;
+				}
 				return __retval;
 			}
 
