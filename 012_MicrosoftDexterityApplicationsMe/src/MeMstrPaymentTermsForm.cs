@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					var args = new Argument[2];
 					// The result slot starts as null until the script fills it.
-					Field<string> RSKey = null;
+					Field<string> RSKey = (string)null;
 					args[0] = PrimitiveToArgument(RSKey);
 					args[1] = PrimitiveToArgument(InIKey);
 
