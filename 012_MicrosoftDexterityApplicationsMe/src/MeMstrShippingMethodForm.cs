@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					var args = new Argument[2];
 					// Stays null until the script writes the name.
-					Field<string> RSKey = null;
+					Field<string> RSKey = (string)null;
 					args[0] = PrimitiveToArgument(RSKey);
 					args[1] = PrimitiveToArgument(InIKey);
 
