@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				
 				// The status is an in-out argument, so the value the script leaves in position 2
 				// is written back to the caller's field.
-				if (!((FieldReadOnly<short>)DocumentStatus).IsAnchored)
+				if ((object)DocumentStatus != null && !((FieldReadOnly<short>)DocumentStatus).IsAnchored)
 				{
 					DocumentStatus.Value = (short)args[2].Value;
 				}
@@ -553,7 +553,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				
 				bool _result = Invoke(_PaymentNumber, ref _DocumentStatus);
 				
-				DocumentStatus = new System.Nullable<short>((short) _DocumentStatus);
+				if ((object)_DocumentStatus != null)
+				{
+					DocumentStatus = new System.Nullable<short>((short) _DocumentStatus);
+				}
 				return _result;
 			}
 			public class InvokeEventArgs : FunctionEventArgs
