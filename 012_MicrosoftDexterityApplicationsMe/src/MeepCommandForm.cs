@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 // The procedure may change the sequence argument, so its new value is copied back
                 // to the caller's field. An anchored field is skipped: it is bound directly to a
                 // Dexterity field, which the procedure updates itself.
-                if ((InISeq.IsAnchored != true)) {
+                if (((InISeq != null) && (InISeq.IsAnchored != true))) {
                     InISeq.Value = ((short)(args[8].Value));
                 }
             }
