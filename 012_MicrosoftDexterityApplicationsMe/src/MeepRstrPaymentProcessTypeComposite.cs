@@ -143,14 +143,14 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             // structs still always hash equally, which keeps the contract with Equals.
             hashCode = hashCode ^ MeSelectionStates.GetHashCode();
             hashCode = hashCode ^ MeepBatchSourceOp1.GetHashCode();
-            hashCode = hashCode ^ MeepBatchSource1.GetHashCode();
+            hashCode = hashCode ^ (MeepBatchSource1 == null ? 0 : MeepBatchSource1.GetHashCode());
             hashCode = hashCode ^ MeepBatchSourceOp2.GetHashCode();
-            hashCode = hashCode ^ MeepBatchSource2.GetHashCode();
+            hashCode = hashCode ^ (MeepBatchSource2 == null ? 0 : MeepBatchSource2.GetHashCode());
             hashCode = hashCode ^ MeepPaymentProcessTypeSlctr.GetHashCode();
             hashCode = hashCode ^ MeepPaymentNumberOp1.GetHashCode();
-            hashCode = hashCode ^ MeepPaymentNumber1.GetHashCode();
+            hashCode = hashCode ^ (MeepPaymentNumber1 == null ? 0 : MeepPaymentNumber1.GetHashCode());
             hashCode = hashCode ^ MeepPaymentNumberOp2.GetHashCode();
-            hashCode = hashCode ^ MeepPaymentNumber2.GetHashCode();
+            hashCode = hashCode ^ (MeepPaymentNumber2 == null ? 0 : MeepPaymentNumber2.GetHashCode());
             return hashCode;
         }
         
