@@ -1126,9 +1126,16 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                                                   
                 args[0] = PrimitiveToArgument(IsConfigured);
                 
-                // Unlike IsConfiguredProcedure.Invoke, CompanyId is passed straight through here,
-                // with no substitute argument flagged as omitted.
-                args[1] = PrimitiveToArgument(CompanyId);
+                // As in IsConfiguredProcedure.Invoke, a missing CompanyId is passed as an argument
+                // flagged as omitted.
+                if (CompanyId == null)
+                {
+                    args[1] = new Argument(null, ScriptArgumentType.Input, true);
+                }
+                else
+                {
+                    args[1] = PrimitiveToArgument(CompanyId);
+                }
                 
                 WrappedScript.Invoke(args);
     			
@@ -1732,7 +1739,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                         
             /// <summary>
             /// Same argument layout as IsConfiguredFunction: the return flag first, then the
-            /// optional CompanyId passed straight through.
+            /// optional CompanyId, passed as omitted when missing.
             /// </summary>
             public bool Invoke([Optional] FieldReadOnly<short> CompanyId)
             {
@@ -1742,7 +1749,14 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                                                   
                 args[0] = PrimitiveToArgument(IsConfigured);
                 
-                args[1] = PrimitiveToArgument(CompanyId);
+                if (CompanyId == null)
+                {
+                    args[1] = new Argument(null, ScriptArgumentType.Input, true);
+                }
+                else
+                {
+                    args[1] = PrimitiveToArgument(CompanyId);
+                }
                 
                 WrappedScript.Invoke(args);
     			
