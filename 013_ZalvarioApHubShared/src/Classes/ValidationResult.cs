@@ -5,7 +5,8 @@ using System;
 namespace Zalvario.ApHub.Shared.Classes
 {
     /// <summary>
-    /// MatchUtcDateTime has a private setter, so it is set when the result is constructed.
+    /// MatchUtcDateTime has a private setter: it is set when the result is constructed, and
+    /// JSON that holds it sets it when read back.
     /// </summary>
     public class ValidationResult : IValidationResult
     {
@@ -30,6 +31,7 @@ namespace Zalvario.ApHub.Shared.Classes
         public string ValidationEngineVersion { get; set; }
         public string InternalStatus { get; set; }
         public string InternalCode { get; set; }
+        [JsonProperty]
         public DateTime? MatchUtcDateTime { get; private set; }
         public string ProviderMessage { get; set; }
         public string InternalMessage { get; set; }
