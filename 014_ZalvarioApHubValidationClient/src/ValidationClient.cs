@@ -4,6 +4,7 @@ using Zalvario.ApHub.Shared.Interfaces;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -37,7 +38,7 @@ namespace Zalvario.ApHub.ValidationClient
 
                 // The match degree is sent as a fraction, so a value of 85 goes out as rmd=0.85;
                 // callers pass a percentage.
-                string url = $"{urlManager.ValidateAccount}&rmd={minimumMatchDegree / 100}";
+                string url = $"{urlManager.ValidateAccount}&rmd={(minimumMatchDegree / 100).ToString(CultureInfo.InvariantCulture)}";
 
                 var json = JsonConvert.SerializeObject(vendor);
 
@@ -81,7 +82,7 @@ namespace Zalvario.ApHub.ValidationClient
 
                     var urlManager = new URLManager(rootURL);
 
-                    string url = $"{urlManager.ValidateAccounts}&rmd={minimumMatchDegree / 100}";
+                    string url = $"{urlManager.ValidateAccounts}&rmd={(minimumMatchDegree / 100).ToString(CultureInfo.InvariantCulture)}";
 
                     var json = JsonConvert.SerializeObject(accountsToSend);
 
