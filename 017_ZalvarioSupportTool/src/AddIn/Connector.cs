@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 
@@ -28,8 +29,16 @@ namespace Zalvario.SupportTool.AddIn
             catch (Exception ex)
             {
                 // IncidentOrigin identifies where the failure happened in the logged event.
-                var log = new DiagnosticLog(ex) { IncidentOrigin = "Support Tool Connector Initialization" };
-                log.Log();
+                try
+                {
+                    var log = new DiagnosticLog(ex) { IncidentOrigin = "Support Tool Connector Initialization" };
+                    log.Log();
+                }
+                catch (Exception logEx)
+                {
+                    Trace.TraceError(ex.ToString());
+                    Trace.TraceError(logEx.ToString());
+                }
             }
         }
         private static string Assemblies;
