@@ -78,7 +78,7 @@ namespace Zalvario.SupportTool.AddIn
             EventLog.Source = DocBridgeConnectorEventSource;
             var admin = Utils.IsAdministrator;
 
-            if (!EventLog.SourceExists(DocBridgeConnectorEventSource))
+            if (admin && !EventLog.SourceExists(DocBridgeConnectorEventSource))
             {
                 EventLog.CreateEventSource(DocBridgeConnectorEventSource, MekormaEventLog);
                 EventLog.WriteEntry("Event Source Created", EventLogEntryType.Information);
