@@ -60,7 +60,7 @@ namespace Zalvario.SupportTool.LogFile
         {
             // A name longer than 20 characters keeps its first 20, with trailing spaces trimmed. A
             // shorter name is shown unchanged, followed by the database in brackets.
-            return $"{this.Name.PadRight(this.PadCompanyName, ' ').Substring(0, this.PadCompanyName).Trim()} ({this.Database})";
+            return $"{(this.Name ?? string.Empty).PadRight(this.PadCompanyName, ' ').Substring(0, this.PadCompanyName).Trim()} ({this.Database})";
         }
 
         #region Properties
