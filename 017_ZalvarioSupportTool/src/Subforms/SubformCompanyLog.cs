@@ -143,8 +143,9 @@ namespace Zalvario.SupportTool.Subforms
                     MainForm.instance.companyModel = new CompanyModel(currentConnection);
 
                     CompanyLog newlySelected = new CompanyLog(listViewItem.Text.Trim());
-                    // Add throws if a company with this name is already in the map.
-                    dictCompanyInformation.Add(newlySelected.DatabaseInformation.Name, newlySelected);
+                    // A company with this name already in the map is kept as it is.
+                    if (!dictCompanyInformation.ContainsKey(newlySelected.DatabaseInformation.Name))
+                        dictCompanyInformation.Add(newlySelected.DatabaseInformation.Name, newlySelected);
                 }
             }
             else
