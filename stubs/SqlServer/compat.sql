@@ -25,10 +25,12 @@ do $$ begin
   end if;
 end $$;
 
-create or replace view mssql_is.tables as
-  select table_catalog::text as table_catalog, 'dbo'::text as table_schema, table_name::mssql.citext as table_name,
-         case table_type when 'VIEW' then 'VIEW' else 'BASE TABLE' end as table_type
-  from information_schema.tables where table_schema = current_schema();
+create or replace function mssql_is.tables_of(s text)
+  returns table (table_catalog text, table_schema text, table_name mssql.citext, table_type text) language sql stable as $$
+  select table_catalog::text, 'dbo'::text, table_name::mssql.citext,
+         case table_type when 'VIEW' then 'VIEW' else 'BASE TABLE' end
+  from information_schema.tables where table_schema = s $$;
+create or replace view mssql_is.tables as select * from mssql_is.tables_of(current_schema());
 create or replace view mssql_is.columns as
   select table_catalog::text as table_catalog, 'dbo'::text as table_schema, table_name::mssql.citext as table_name,
          column_name::mssql.citext as column_name, ordinal_position::int as ordinal_position, data_type::text as data_type

@@ -462,7 +462,10 @@ namespace SqlServerStandIn
             if (parts.Count == 4) parts.RemoveAt(0);
             if (parts.Count == 3)
             {
-                // db.dbo.object or db..object: the host database is a schema (tempdb too)
+                // db.dbo.object or db..object: the host database is a schema (tempdb too);
+                // db.INFORMATION_SCHEMA.x is x of that schema
+                if (parts[1] != null && parts[1].Text.ToLowerInvariant() == "information_schema")
+                    return "mssql_is." + parts[2].Text.ToLowerInvariant() + "_of('" + parts[0].Text.ToLowerInvariant().Replace("'", "''") + "')";
                 return n(parts[0]) + "." + n(parts[2]);
             }
             if (parts.Count == 2 && parts[0] != null)
