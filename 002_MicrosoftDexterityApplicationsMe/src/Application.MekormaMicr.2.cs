@@ -422,7 +422,7 @@ public partial class MeForm : FormProxy, IDisposable {
         public string Invoke(FieldReadOnly<string> IText) {
             Argument[] arguments = new Argument[2];
             // The return slot starts as a null string. The lowered text comes back in slot 0.
-            Field<string> RReturn = null;
+            Field<string> RReturn = (string)null;
             arguments[0] = base.PrimitiveToArgument<string>(RReturn);
             arguments[1] = base.PrimitiveToArgument<string>(IText);
             this.WrappedScript.Invoke(arguments, InvokeOptions.None);
@@ -514,7 +514,7 @@ public partial class MeForm : FormProxy, IDisposable {
         /// </summary>
         public string Invoke(FieldReadOnly<string> IBaseString, FieldReadOnly<string> ISearchString, FieldReadOnly<string> IReplaceString) {
             Argument[] arguments = new Argument[4];
-            Field<string> RReturn = null;
+            Field<string> RReturn = (string)null;
             arguments[0] = base.PrimitiveToArgument<string>(RReturn);
             arguments[1] = base.PrimitiveToArgument<string>(IBaseString);
             arguments[2] = base.PrimitiveToArgument<string>(ISearchString);
@@ -619,7 +619,7 @@ public partial class MeForm : FormProxy, IDisposable {
         /// </summary>
         public string Invoke(FieldReadOnly<string> IText, FieldReadOnly<short> IStart, FieldReadOnly<short> ILength) {
             Argument[] arguments = new Argument[4];
-            Field<string> RReturn = null;
+            Field<string> RReturn = (string)null;
             arguments[0] = base.PrimitiveToArgument<string>(RReturn);
             arguments[1] = base.PrimitiveToArgument<string>(IText);
             arguments[2] = base.PrimitiveToArgument<short>(IStart);
