@@ -397,10 +397,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // field-based overload.
                 FieldReadOnly<short> tempISerie = ISerie;
                 FieldReadOnly<string> tempIFileName = IFileName;
-                Field<global::System.DateTime> tempOCreatedDate = default(Field<global::System.DateTime>);
-                Field<global::System.DateTime> tempOModifiedDate = default(Field<global::System.DateTime>);
-                Field<global::System.DateTime> tempOCreatedTime = default(Field<global::System.DateTime>);
-                Field<global::System.DateTime> tempOModifiedTime = default(Field<global::System.DateTime>);
+                Field<global::System.DateTime> tempOCreatedDate = ((Field<global::System.DateTime>)(default(global::System.DateTime)));
+                Field<global::System.DateTime> tempOModifiedDate = ((Field<global::System.DateTime>)(default(global::System.DateTime)));
+                Field<global::System.DateTime> tempOCreatedTime = ((Field<global::System.DateTime>)(default(global::System.DateTime)));
+                Field<global::System.DateTime> tempOModifiedTime = ((Field<global::System.DateTime>)(default(global::System.DateTime)));
                 // Every output goes through the field-based overload, so all four are always
                 // filled in afterwards, even though the parameters are marked optional.
                 string RReturn = this.Invoke(tempISerie, tempIFileName, ref tempOCreatedDate, ref tempOModifiedDate, ref tempOCreatedTime, ref tempOModifiedTime);
