@@ -332,16 +332,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // OioFailureCount and OioSuccessCount are written back in the same way. Each cast
                 // must match the declared type exactly, because unboxing an int into a short, or
                 // the reverse, throws.
-                if ((OioFailureCount.IsAnchored != true)) {
+                if (((OioFailureCount != null) && (OioFailureCount.IsAnchored != true))) {
                     OioFailureCount.Value = ((int)(args[6].Value));
                 }
-                if ((OioSuccessCount.IsAnchored != true)) {
+                if (((OioSuccessCount != null) && (OioSuccessCount.IsAnchored != true))) {
                     OioSuccessCount.Value = ((int)(args[5].Value));
                 }
                 // Index 4 is read back as a short because OioNumberMarked is declared as
                 // Field<short>. Changing the Dexterity parameter type means changing this cast as
                 // well.
-                if ((OioNumberMarked.IsAnchored != true)) {
+                if (((OioNumberMarked != null) && (OioNumberMarked.IsAnchored != true))) {
                     OioNumberMarked.Value = ((short)(args[4].Value));
                 }
             }
