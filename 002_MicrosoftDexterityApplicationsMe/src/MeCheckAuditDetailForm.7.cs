@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// window field. An anchored field already holds the script's result, so the copy
 				// is skipped. The value is read from slot 6 because slot 0 holds the return value
 				// and the inputs fill slots 1 to 5.
-				if (!((FieldReadOnly<System.Int32>)IoConnection).IsAnchored) { ((FieldReadWrite<System.Int32>)IoConnection).Value = (System.Int32)a[6].Value; }
+				if ((object)IoConnection != null && !((FieldReadOnly<System.Int32>)IoConnection).IsAnchored) { ((FieldReadWrite<System.Int32>)IoConnection).Value = (System.Int32)a[6].Value; }
 				// The return value sits in slot 0 of the argument array, so it is read from a[0]
 				// once the script has run.
 				if (!((FieldReadOnly<System.Int32>)returnValue).IsAnchored) { ((FieldReadWrite<System.Int32>)returnValue).Value = (System.Int32)a[0].Value; }
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				WrappedScript.Invoke(a, InvokeOptions.None);
 				// The connection is in slot 7 here because the index parameter adds a slot. Only
 				// unanchored fields are written back.
-				if (!((FieldReadOnly<System.Int32>)IoConnection).IsAnchored) { ((FieldReadWrite<System.Int32>)IoConnection).Value = (System.Int32)a[7].Value; }
+				if ((object)IoConnection != null && !((FieldReadOnly<System.Int32>)IoConnection).IsAnchored) { ((FieldReadWrite<System.Int32>)IoConnection).Value = (System.Int32)a[7].Value; }
 				// The result is copied from slot 0 to the returned field unless that field is
 				// anchored.
 				if (!((FieldReadOnly<System.Int32>)returnValue).IsAnchored) { ((FieldReadWrite<System.Int32>)returnValue).Value = (System.Int32)a[0].Value; }
