@@ -609,8 +609,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             public void Invoke([System.Runtime.InteropServices.OptionalAttribute()] string IPath, [System.Runtime.InteropServices.OptionalAttribute()] out Nullable<short> OError) {
                 FieldReadOnly<string> IPathTemp = IPath;
-                // The field starts as its default, and the wrapped call fills it through ref.
-                Field<short> OErrorTemp = default(Field<short>);
+                // The field starts holding the default value; the wrapped call fills it through ref.
+                Field<short> OErrorTemp = ((Field<short>)(default(short)));
                 this.Invoke(IPathTemp, ref OErrorTemp);
                 // The Nullable out value is always given a value from the field after the call.
                 OError = ((short)(OErrorTemp));
