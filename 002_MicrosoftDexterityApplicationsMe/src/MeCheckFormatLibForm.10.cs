@@ -18,12 +18,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // them as inputs only.
                 FieldReadOnly<string> iFileName = ((FieldReadOnly<string>)(IFileName));
                 FieldReadOnly<short> iTypeId = ((FieldReadOnly<short>)(ITypeId));
-                // The four outputs start as default fields and are passed by ref so the overload
-                // below can fill them in.
-                Field<System.DateTime> oCreatedDate = default(Field<System.DateTime>);
-                Field<System.DateTime> oModifiedDate = default(Field<System.DateTime>);
-                Field<System.DateTime> oCreatedTime = default(Field<System.DateTime>);
-                Field<System.DateTime> oModifiedTime = default(Field<System.DateTime>);
+                // The four outputs start as fields holding the default value and are passed by ref
+                // so the overload below can fill them in.
+                Field<System.DateTime> oCreatedDate = ((Field<System.DateTime>)(default(System.DateTime)));
+                Field<System.DateTime> oModifiedDate = ((Field<System.DateTime>)(default(System.DateTime)));
+                Field<System.DateTime> oCreatedTime = ((Field<System.DateTime>)(default(System.DateTime)));
+                Field<System.DateTime> oModifiedTime = ((Field<System.DateTime>)(default(System.DateTime)));
                 // This calls the Field-based overload of this class. The out values are read only
                 // after it returns, so they reflect what the script wrote.
                 string result = Invoke(iFileName, iTypeId, ref oCreatedDate, ref oModifiedDate, ref oCreatedTime, ref oModifiedTime);
