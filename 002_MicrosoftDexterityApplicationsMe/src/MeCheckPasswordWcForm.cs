@@ -2949,7 +2949,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             }
 
             /// <summary>
-            /// Plain-value overload. The failed-user field starts null and is read back after the
+            /// Plain-value overload. The failed-user field starts at zero and is read back after the
             /// call.
             /// </summary>
             public bool Invoke(String ICheckbookId, Int16 INumOfApprovers, String[] IApprovers, String[] IPasswords, Decimal ICheckAmount, Int16 ICalledBy, [Optional] out Nullable<short> IFailedUser)
@@ -2960,7 +2960,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 FieldArrayReadOnly<string> local3 = IPasswords;
                 FieldReadOnly<decimal> local4 = ICheckAmount;
                 FieldReadOnly<short> local5 = ICalledBy;
-                Field<short> local6 = null;
+                Field<short> local6 = default(short);
                 bool retval = this.Invoke(local0, local1, local2, local3, local4, local5, ref local6);
                 // IFailedUser is always assigned on return here, converted through short, so the
                 // caller gets a value rather than null.
