@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] args = new Argument[4];
                 // Starts as null, so an unanchored result stays null if the script writes nothing
                 // to slot 0.
-                Field<string> OutResult = null;
+                Field<string> OutResult = (string)null;
                 args[0] = PrimitiveToArgument(OutResult);
                 args[1] = PrimitiveToArgument(OiStart);
                 args[2] = PrimitiveToArgument(OiEnd);
