@@ -1415,9 +1415,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke(string INativePath, [Optional] out Nullable<bool> OError)
 			{
 				var inParam0 = (FieldReadOnly<string>)INativePath;
-				// This starts null and is filled through the ref call, then handed out as the
+				// This starts false and is filled through the ref call, then handed out as the
 				// nullable result.
-				Field<bool> outOptionalParam1 = null;
+				Field<bool> outOptionalParam1 = false;
 				var result = Invoke(inParam0, ref outOptionalParam1); OError = outOptionalParam1;
 				return result;
 			}
@@ -2121,9 +2121,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public string Invoke(string INativePath, [Optional] out Nullable<bool> OError)
 			{
 				var inParam0 = (FieldReadOnly<string>)INativePath;
-				// This starts null and is filled through the ref call, then handed out as the
+				// This starts false and is filled through the ref call, then handed out as the
 				// nullable result.
-				Field<bool> outOptionalParam1 = null;
+				Field<bool> outOptionalParam1 = false;
 				var result = Invoke(inParam0, ref outOptionalParam1); OError = outOptionalParam1;
 				return result;
 			}
