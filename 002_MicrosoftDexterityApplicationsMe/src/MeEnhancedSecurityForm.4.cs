@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] _arguments = new Argument[1];
                 // Starts as null, so a script that assigns nothing makes Invoke return null rather
                 // than an empty string.
-                Field<string> resultValue = ((Field<string>)(null));
+                Field<string> resultValue = ((Field<string>)((string)(null)));
                 _arguments[0] = PrimitiveToArgument<string>(resultValue);
                 WrappedScript.Invoke(_arguments);
                 if ((resultValue.IsAnchored == false))
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 // Starts as null, so a script that sets nothing yields a null signature.
-                Field<string> resultValue = ((Field<string>)(null));
+                Field<string> resultValue = ((Field<string>)((string)(null)));
                 _arguments[0] = PrimitiveToArgument<string>(resultValue);
                 WrappedScript.Invoke(_arguments);
                 if ((resultValue.IsAnchored == false))
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 // Null start value: no assignment in the script gives a null checkbook id.
-                Field<string> resultValue = ((Field<string>)(null));
+                Field<string> resultValue = ((Field<string>)((string)(null)));
                 _arguments[0] = PrimitiveToArgument<string>(resultValue);
                 WrappedScript.Invoke(_arguments);
                 if ((resultValue.IsAnchored == false))
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 // Null start value: no assignment in the script gives a null signature.
-                Field<string> resultValue = ((Field<string>)(null));
+                Field<string> resultValue = ((Field<string>)((string)(null)));
                 _arguments[0] = PrimitiveToArgument<string>(resultValue);
                 WrappedScript.Invoke(_arguments);
                 if ((resultValue.IsAnchored == false))
@@ -963,7 +963,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 Argument[] _arguments = new Argument[1];
                 // Null start value: no assignment in the script makes Invoke return null.
-                Field<string> resultValue = ((Field<string>)(null));
+                Field<string> resultValue = ((Field<string>)((string)(null)));
                 _arguments[0] = PrimitiveToArgument<string>(resultValue);
                 WrappedScript.Invoke(_arguments);
                 if ((resultValue.IsAnchored == false))
