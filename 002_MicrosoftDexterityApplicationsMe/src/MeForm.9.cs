@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 tempArgs[2] = base.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(IoConnection)));
                 tempArgs[3] = base.PrimitiveToArgument(ISilentMode);
                 this.WrappedScript.Invoke(tempArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(tempArgs[2].Value));
                 }
                 if ((RReturnTemp.IsAnchored == false)) {
@@ -885,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 tempArgs[4] = base.PrimitiveToArgument(ISeparator);
                 tempArgs[5] = base.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(IoConnection)));
                 this.WrappedScript.Invoke(tempArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(tempArgs[5].Value));
                 }
                 if ((IoFieldList.IsAnchored == false)) {
