@@ -112,5 +112,32 @@ namespace Enterprise.Tests.P002
                 main.Close();
             }
         }
+
+        [Fact]
+        public void FunctionsReturningTextHandBackTheScriptsValue()
+        {
+            MekormaMicr.Dictionary.Forms["ME"].Functions["Text_Lower"].SetResult(new[] { "*" }, "first national");
+            MekormaMicr.Dictionary.Forms["ME"].Functions["GetDataSourceName"].SetResult(new[] { "*" }, "GP2404");
+
+            Assert.Equal("first national", MekormaMicr.Forms.Me.Functions.TextLower.Invoke("FIRST NATIONAL"));
+            Assert.Equal("GP2404", MekormaMicr.Forms.Me.Functions.GetDataSourceName.Invoke("TWO"));
+        }
+
+        [Fact]
+        public void PlainOverloadsAcceptAnOmittedConnectionAndFillOutValues()
+        {
+            MekormaMicr.Dictionary.Forms["ME"].Functions["DatabaseExists"].SetResult(new[] { "TWO" }, true);
+            MekormaMicr.Dictionary.Forms["ME_FileArchive"].Functions["MigrateBinaryBlob"].SetResult(new[] { "*" }, (short)3);
+            MekormaMicr.Dictionary.Forms["ME_CheckFormatLib"].Functions["CheckFormatExists"].SetResult(new[] { "STUB1", "2" }, true);
+            int? noConnection = null, connection = null;
+            string attachmentId;
+            System.DateTime? modifiedDate, modifiedTime;
+
+            Assert.True(MekormaMicr.Forms.Me.Functions.DatabaseExists.Invoke("TWO", ref noConnection, null));
+            Assert.Equal((short)3, MekormaMicr.Forms.MeFileArchive.Functions.MigrateBinaryBlob.Invoke("A1", "logo.bmp", new System.DateTime(2026, 1, 2), new System.DateTime(1900, 1, 1, 9, 30, 0), "TWO", "ARCHIVE", ref connection));
+            Assert.Null(connection);
+            Assert.True(MekormaMicr.Forms.MeCheckFormatLib.Functions.CheckFormatExists.Invoke("STUB1", 2, out attachmentId, out modifiedDate, out modifiedTime));
+            Assert.NotNull(modifiedDate);
+        }
     }
 }
