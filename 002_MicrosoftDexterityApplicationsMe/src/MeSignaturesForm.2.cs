@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this.WrappedScript.Invoke(argumentsArray, InvokeOptions.None);
                 // The connection is an in-out argument, so the script's value is copied back
                 // unless the field is anchored.
-                if ( ! IoConnection.IsAnchored)
+                if (IoConnection != null && ! IoConnection.IsAnchored)
                 {
                     IoConnection.Value = (Int32)argumentsArray[6].Value;
                 }
@@ -927,7 +927,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 Argument[] argumentsArray = new Argument[4];
                 // The string result starts as null, so if the script does not set it, a null id is
                 // returned.
-                Field<String> result = ((Field<String>)null);
+                Field<String> result = ((Field<String>)(String)null);
                 argumentsArray[0] = PrimitiveToArgument(result);
                 argumentsArray[1] = PrimitiveToArgument(BusinessObjectKey);
                 argumentsArray[2] = PrimitiveToArgument(PathAndFile);
