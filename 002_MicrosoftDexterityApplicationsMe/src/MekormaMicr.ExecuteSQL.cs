@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             WrappedScript.Invoke(args);
             // An anchored field is bound to a live dictionary field and is updated in place, so
             // only unanchored values are copied back from the argument array.
-            if ((SqlConnection.IsAnchored == false)) {
+            if (((SqlConnection != null) && (SqlConnection.IsAnchored == false))) {
                 SqlConnection.Value = ((int)(args[1].Value));
             }
             if ((Sql.IsAnchored == false)) {
