@@ -150,11 +150,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 this.WrappedScript.Invoke(_Args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Anchored fields are bound to a live window field and already hold the script's
                 // value, so copying back is done only for loose fields to avoid overwriting them.
-                if ((OioCanReject.IsAnchored == false))
+                if (((OioCanReject != null) && (OioCanReject.IsAnchored == false)))
                 {
                     OioCanReject.Value = ((bool)(_Args[6].Value));
                 }
-                if ((OioCanApprove.IsAnchored == false))
+                if (((OioCanApprove != null) && (OioCanApprove.IsAnchored == false)))
                 {
                     OioCanApprove.Value = ((bool)(_Args[5].Value));
                 }
