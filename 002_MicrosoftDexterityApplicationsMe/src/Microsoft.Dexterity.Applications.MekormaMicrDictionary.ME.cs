@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 this.WrappedScript.Invoke(arguments);
                 // The connection is written back before the return value; each is refreshed only
                 // when its field is not anchored.
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(arguments[5].Value));
                 }
                 if ((RReturn.IsAnchored == false)) {
@@ -654,10 +654,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[1] = base.PrimitiveToArgument(OProductVersion);
                 arguments[2] = base.PrimitiveToArgument(IoConnection);
                 this.WrappedScript.Invoke(arguments);
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(arguments[2].Value));
                 }
-                if ((OProductVersion.IsAnchored == false)) {
+                if (((OProductVersion != null) && (OProductVersion.IsAnchored == false))) {
                     OProductVersion.Value = ((decimal)(arguments[1].Value));
                 }
                 if ((RReturn.IsAnchored == false)) {
@@ -853,7 +853,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[2] = base.PrimitiveToArgument(IColumnName);
                 arguments[3] = base.PrimitiveToArgument(IoConnection);
                 this.WrappedScript.Invoke(arguments);
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(arguments[3].Value));
                 }
                 if ((RReturn.IsAnchored == false)) {
@@ -988,7 +988,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 this.WrappedScript.Invoke(arguments);
                 // As in the other wrappers, the connection and the result are refreshed only when
                 // their fields are not anchored.
-                if ((IoConnection.IsAnchored == false)) {
+                if (((IoConnection != null) && (IoConnection.IsAnchored == false))) {
                     IoConnection.Value = ((int)(arguments[5].Value));
                 }
                 if ((RReturn.IsAnchored == false)) {
