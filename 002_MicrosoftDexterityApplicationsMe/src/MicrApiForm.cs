@@ -429,13 +429,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
                 WrappedScript.Invoke(__args, default(InvokeOptions));
 
-                if (!IoBuild.IsAnchored)
+                if (IoBuild != null && !IoBuild.IsAnchored)
                     IoBuild.Value = (short)__args[3].Value;
 
-                if (!IoMinor.IsAnchored)
+                if (IoMinor != null && !IoMinor.IsAnchored)
                     IoMinor.Value = (short)__args[2].Value;
 
-                if (!IoMajor.IsAnchored)
+                if (IoMajor != null && !IoMajor.IsAnchored)
                     IoMajor.Value = (short)__args[1].Value;
 
                 if (!IoVersion.IsAnchored)
