@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             // parameter order.
             Argument[] args = new Argument[6];
             // Starts as null text; if the function assigns nothing, the caller may get null back.
-            Field<string > Retval = null;
+            Field<string > Retval = (string)null;
             args[0] = PrimitiveToArgument(Retval);
             args[1] = PrimitiveToArgument(InAmount);
             args[2] = PrimitiveToArgument(InFieldFormat);
