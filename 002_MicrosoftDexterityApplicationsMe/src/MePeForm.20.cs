@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] _arguments = new Argument[2];
                 // Starts as null. If the script never sets a description, an unanchored call
                 // returns null, not an empty string.
-                Field<System.String> _OutResult = ((Field<System.String>)(null));
+                Field<System.String> _OutResult = ((Field<System.String>)(((System.String)(null))));
                 _arguments[0] = PrimitiveToArgument(_OutResult);
                 _arguments[1] = PrimitiveToArgument(InPayType);
                 WrappedScript.Invoke(_arguments, InvokeOptions.None);
@@ -659,7 +659,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.String Invoke(FieldReadOnly<System.Int16> InPayType) {
                 Argument[] _arguments = new Argument[2];
                 // Null until the script assigns a short description.
-                Field<System.String> _OutResult = ((Field<System.String>)(null));
+                Field<System.String> _OutResult = ((Field<System.String>)(((System.String)(null))));
                 _arguments[0] = PrimitiveToArgument(_OutResult);
                 _arguments[1] = PrimitiveToArgument(InPayType);
                 WrappedScript.Invoke(_arguments, InvokeOptions.None);
@@ -790,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] _arguments = new Argument[2];
                 // Null until the script assigns an address. A document number with no address can
                 // come back as null.
-                Field<System.String> _OutResult = ((Field<System.String>)(null));
+                Field<System.String> _OutResult = ((Field<System.String>)(((System.String)(null))));
                 _arguments[0] = PrimitiveToArgument(_OutResult);
                 _arguments[1] = PrimitiveToArgument(InSDocNumber);
                 WrappedScript.Invoke(_arguments, InvokeOptions.None);
