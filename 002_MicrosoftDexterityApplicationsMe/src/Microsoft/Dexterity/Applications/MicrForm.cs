@@ -801,7 +801,7 @@ namespace Microsoft.Dexterity.Applications {
 					// Starts from null for a string return. If the script leaves its return unset,
 					// the caller gets whatever value the bridge puts in Arguments[0], which may be
 					// null or empty.
-					Field<string> returnValue = ((Field<string>)(null));
+					Field<string> returnValue = ((Field<string>)(((string)(null))));
 					Arguments[0] = base.PrimitiveToArgument<string>(returnValue);
 					Arguments[1] = base.PrimitiveToArgument<string>(IStubName);
 					Arguments[2] = base.PrimitiveToArgument<string>(IVersionIndex);
