@@ -756,7 +756,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] arguments = new Argument[2];
                     // Starts as null, not an empty string. A null comes back only if slot 0 is not
                     // copied from the script.
-                    Field<string> returnValue = ((Field<string>)(null));
+                    Field<string> returnValue = ((Field<string>)(((string)(null))));
                     arguments[0] = base.PrimitiveToArgument<string>(returnValue);
                     arguments[1] = base.PrimitiveToArgument<string>(InFilePath);
                     WrappedScript.Invoke(arguments, InvokeOptions.None);
