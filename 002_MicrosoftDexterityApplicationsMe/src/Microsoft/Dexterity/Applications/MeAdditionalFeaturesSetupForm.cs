@@ -2558,7 +2558,7 @@ namespace Microsoft.Dexterity.Applications {
                     Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
                     // The result starts as null, so a caller gets null when the script never
                     // assigns a return value.
-                    Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                    Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                     args[0] = PrimitiveToArgument<string>(result);
                     args[1] = PrimitiveToArgument<string>(IAttachmentId);
                     args[2] = PrimitiveToArgument<string>(IFileName);
@@ -2805,7 +2805,7 @@ namespace Microsoft.Dexterity.Applications {
                     Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
                     // A null starting result means a null string comes back if the script sets
                     // nothing.
-                    Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                    Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                     args[0] = PrimitiveToArgument<string>(result);
                     args[1] = PrimitiveToArgument<string>(IFileName);
                     args[2] = PrimitiveToArgument<string>(ICheckbook);
@@ -2974,7 +2974,7 @@ namespace Microsoft.Dexterity.Applications {
                 public string Invoke(FieldReadOnly<string> InCheckbook) {
                     Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                     // The return value goes in slot 0 and the checkbook in slot 1.
-                    Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                    Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                     args[0] = PrimitiveToArgument<string>(result);
                     args[1] = PrimitiveToArgument<string>(InCheckbook);
                     this.WrappedScript.Invoke(args, new InvokeOptions());
