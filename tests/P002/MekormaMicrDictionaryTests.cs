@@ -114,17 +114,22 @@ namespace Enterprise.Tests.P002
         }
 
         [Fact]
-        public void FunctionsReturningTextHandBackTheScriptsValue()
+        public void FunctionsWhoseReturnFieldStartsAsNullReturnTheScriptsResult()
         {
             MekormaMicr.Dictionary.Forms["ME"].Functions["Text_Lower"].SetResult(new[] { "*" }, "first national");
             MekormaMicr.Dictionary.Forms["ME"].Functions["GetDataSourceName"].SetResult(new[] { "*" }, "GP2404");
 
             Assert.Equal("first national", MekormaMicr.Forms.Me.Functions.TextLower.Invoke("FIRST NATIONAL"));
             Assert.Equal("GP2404", MekormaMicr.Forms.Me.Functions.GetDataSourceName.Invoke("TWO"));
+
+            MekormaMicr.Dictionary.Functions["rw_ME_wasEFT"].SetResult(new[] { "1001", "ACME" }, "EFT");
+            MekormaMicr.Dictionary.Forms["ME_PE"].Functions["ConvertDateToString"].SetResult(new[] { "*" }, "2024-03-01");
+            Assert.Equal("EFT", RwMeWasEftFunction._Instance.Invoke("1001", "ACME"));
+            Assert.Equal("2024-03-01", MekormaMicr.Forms.MePe.Functions.ConvertDateToString.Invoke(new System.DateTime(2024, 3, 1)));
         }
 
         [Fact]
-        public void PlainOverloadsAcceptAnOmittedConnectionAndFillOutValues()
+        public void PlainOverloadsRunWithOmittedOptionalInOutArguments()
         {
             MekormaMicr.Dictionary.Forms["ME"].Functions["DatabaseExists"].SetResult(new[] { "TWO" }, true);
             MekormaMicr.Dictionary.Forms["ME_FileArchive"].Functions["MigrateBinaryBlob"].SetResult(new[] { "*" }, (short)3);
@@ -138,6 +143,16 @@ namespace Enterprise.Tests.P002
             Assert.Null(connection);
             Assert.True(MekormaMicr.Forms.MeCheckFormatLib.Functions.CheckFormatExists.Invoke("STUB1", 2, out attachmentId, out modifiedDate, out modifiedTime));
             Assert.NotNull(modifiedDate);
+
+            MekormaMicr.Dictionary.Forms["ME_PE"].Functions["GetFileInfoAndConvert"].SetResult(new[] { "*" }, true);
+            MekormaMicr.Dictionary.Forms["ME"].Functions["UsingTableIndex"].SetResult(new[] { "*" }, true);
+            int size;
+            System.DateTime created, modified;
+            System.DateTime? createdTime;
+            Assert.True(MekormaMicr.Forms.MePe.Functions.GetFileInfoAndConvert.Invoke(@"C:\Checks\sig.bmp", out size, out created, out modified, out createdTime, out modifiedTime));
+
+            connection = null;
+            Assert.True(MekormaMicr.Forms.Me.Functions.UsingTableIndex.Invoke("TWO", "ME240470", "KEY1", "CMPANYID", ref connection));
         }
     }
 }
