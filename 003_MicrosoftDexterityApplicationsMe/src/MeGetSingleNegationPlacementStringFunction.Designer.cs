@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
         /// </remarks>
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> NegAmountPlace, Microsoft.Dexterity.Bridge.FieldReadOnly<short> NegPlace, Microsoft.Dexterity.Bridge.FieldReadOnly<short> CurPlace) {
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[4];
-            Microsoft.Dexterity.Bridge.Field<string> _Retval = null;
+            Microsoft.Dexterity.Bridge.Field<string> _Retval = ((string)(null));
             _args[0] = this.PrimitiveToArgument(_Retval);
             _args[1] = this.PrimitiveToArgument(NegAmountPlace);
             _args[2] = this.PrimitiveToArgument(NegPlace);
