@@ -473,31 +473,31 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 }
                 // The scalar out values are written back in reverse argument order. No value
                 // depends on another, so the order has no effect.
-                if ((OioCheckDigitWeighing.IsAnchored == false)) {
+                if ((((object)(OioCheckDigitWeighing)) != null) && (OioCheckDigitWeighing.IsAnchored == false)) {
                     OioCheckDigitWeighing.Value = ((short)(args[11].Value));
                 }
-                if ((OioCheckDigitWeighted.IsAnchored == false)) {
+                if ((((object)(OioCheckDigitWeighted)) != null) && (OioCheckDigitWeighted.IsAnchored == false)) {
                     OioCheckDigitWeighted.Value = ((bool)(args[10].Value));
                 }
-                if ((OioCheckDigitUseZeros.IsAnchored == false)) {
+                if ((((object)(OioCheckDigitUseZeros)) != null) && (OioCheckDigitUseZeros.IsAnchored == false)) {
                     OioCheckDigitUseZeros.Value = ((bool)(args[9].Value));
                 }
-                if ((OioCheckDigitDrOrDsr.IsAnchored == false)) {
+                if ((((object)(OioCheckDigitDrOrDsr)) != null) && (OioCheckDigitDrOrDsr.IsAnchored == false)) {
                     OioCheckDigitDrOrDsr.Value = ((short)(args[8].Value));
                 }
-                if ((OioCheckDigitDivisor.IsAnchored == false)) {
+                if ((((object)(OioCheckDigitDivisor)) != null) && (OioCheckDigitDivisor.IsAnchored == false)) {
                     OioCheckDigitDivisor.Value = ((short)(args[7].Value));
                 }
                 if ((OioTransitNumber.IsAnchored == false)) {
                     OioTransitNumber.Value = ((String)(args[6].Value));
                 }
-                if ((OioDigitsInCheckNumber.IsAnchored == false)) {
+                if ((((object)(OioDigitsInCheckNumber)) != null) && (OioDigitsInCheckNumber.IsAnchored == false)) {
                     OioDigitsInCheckNumber.Value = ((short)(args[5].Value));
                 }
-                if ((OioDuplicates.IsAnchored == false)) {
+                if ((((object)(OioDuplicates)) != null) && (OioDuplicates.IsAnchored == false)) {
                     OioDuplicates.Value = ((short)(args[4].Value));
                 }
-                if ((OioCheckFormat.IsAnchored == false)) {
+                if ((((object)(OioCheckFormat)) != null) && (OioCheckFormat.IsAnchored == false)) {
                     OioCheckFormat.Value = ((short)(args[3].Value));
                 }
                 if ((OioMicr.IsAnchored == false)) {
