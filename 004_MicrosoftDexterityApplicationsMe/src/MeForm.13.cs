@@ -702,7 +702,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 this.WrappedScript.Invoke(parameterValues);
                 // The connection is copied back before the result. Both copies are skipped for
                 // anchored fields, which already reflect the script's changes.
-                if (!IoConnection.IsAnchored )  {
+                if (IoConnection != null && !IoConnection.IsAnchored )  {
                     IoConnection.Value = (int)(parameterValues[3].Value);
                 }
                 if (!tempRReturn.IsAnchored )  {
