@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				// IoConnection is copied back before the return value; both reads come from aargs
 				// after WrappedScript.Invoke, so the order between them does not matter, but each
 				// index must match the slot it was packed into above.
-				if (!((FieldReadOnly<int>)IoConnection).IsAnchored)
+				if (IoConnection != null && !((FieldReadOnly<int>)IoConnection).IsAnchored)
 				{
 					((FieldReadWrite<int>)IoConnection).Value = (int)aargs[5].Value;
 				}
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				
 				WrappedScript.Invoke(aargs, default(InvokeOptions));
 				
-				if (!((FieldReadOnly<int>)IoConnection).IsAnchored)
+				if (IoConnection != null && !((FieldReadOnly<int>)IoConnection).IsAnchored)
 				{
 					((FieldReadWrite<int>)IoConnection).Value = (int)aargs[5].Value;
 				}
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				
 				WrappedScript.Invoke(aargs, default(InvokeOptions));
 				
-				if (!((FieldReadOnly<int>)IoConnection).IsAnchored)
+				if (IoConnection != null && !((FieldReadOnly<int>)IoConnection).IsAnchored)
 				{
 					((FieldReadWrite<int>)IoConnection).Value = (int)aargs[5].Value;
 				}
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				
 				WrappedScript.Invoke(aargs, default(InvokeOptions));
 				
-				if (!((FieldReadOnly<int>)IoConnection).IsAnchored)
+				if (IoConnection != null && !((FieldReadOnly<int>)IoConnection).IsAnchored)
 				{
 					((FieldReadWrite<int>)IoConnection).Value = (int)aargs[5].Value;
 				}
