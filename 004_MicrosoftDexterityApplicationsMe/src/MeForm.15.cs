@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 this.WrappedScript.Invoke(args);
                 // Only an unanchored field takes the value written by the script. An anchored
                 // field is left as the script left it.
-                if ((IoConnection.IsAnchored == false)) {
+                if ((((object)(IoConnection)) != null) && (IoConnection.IsAnchored == false)) {
                     IoConnection.Value = ((int)(args[5].Value));
                 }
                 if ((returnValue.IsAnchored == false)) {
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 this.WrappedScript.Invoke(args);
                 // The optional connection is copied back only when it is unanchored, the same as
                 // for the return value.
-                if ((IoConnection.IsAnchored == false)) {
+                if ((((object)(IoConnection)) != null) && (IoConnection.IsAnchored == false)) {
                     IoConnection.Value = ((int)(args[5].Value));
                 }
                 if ((returnValue.IsAnchored == false)) {
