@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
         this.WrappedScript.Invoke(_argsToScript, 0);
         // The connection is in/out, so the script's value is copied back into an unanchored field
         // before the return value is taken.
-        if ((IoConnection.IsAnchored == false)) {
+        if ((((object)(IoConnection)) != null) && (IoConnection.IsAnchored == false)) {
           IoConnection.Value = ((int)(_argsToScript[5].Value));
         }
         if ((_RReturn.IsAnchored == false)) {
