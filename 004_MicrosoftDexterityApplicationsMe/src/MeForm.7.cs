@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				WrappedScript.Invoke(args);
 				// Only an unanchored field takes the value the script left in its slot; an
 				// anchored field is left untouched by this wrapper.
-				if (!IoConnection.IsAnchored) {
+				if (IoConnection != null && !IoConnection.IsAnchored) {
 					IoConnection.Value = (int)args[2].Value;
 				}
 				if (!OProductVersion.IsAnchored) {
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				return returnValue;
 			}
 			public string Invoke([OptionalAttribute()] out Nullable<decimal> OProductVersion, [OptionalAttribute()] ref Nullable<int> IoConnection){
-				Field<decimal> _OProductVersion = null;
+				Field<decimal> _OProductVersion = default(decimal);
 				// A missing connection is passed as a null field rather than as zero, leaving the
 				// choice of default to the call path.
 				Field<int> _IoConnection = IoConnection.HasValue ? (Field<int>)IoConnection.GetValueOrDefault() : null;
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				args[2] = PrimitiveToArgument(IColumnName);
 				args[3] = PrimitiveToArgument(IoConnection);
 				WrappedScript.Invoke(args);
-				if (!IoConnection.IsAnchored) {
+				if (IoConnection != null && !IoConnection.IsAnchored) {
 					IoConnection.Value = (int)args[3].Value;
 				}
 				if (!returnValue.IsAnchored) {
