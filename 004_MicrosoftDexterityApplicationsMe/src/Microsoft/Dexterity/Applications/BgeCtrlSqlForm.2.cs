@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications {
                     // Results are copied back only into unanchored fields. An anchored field is
                     // bound to a window or table field that the script updates directly, so
                     // overwriting it here would be redundant.
-                    if (!IoLSqlConx.IsAnchored) {
+                    if (IoLSqlConx != null && !IoLSqlConx.IsAnchored) {
                         IoLSqlConx.Value = ((int)(arguments[2].Value));
                     }
                     // InTxtCode is passed by reference because the script may rewrite the SQL
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications {
                     this.WrappedScript.Invoke(arguments);
                     // Only the ref parameters and the result are read back. InSDatabase,
                     // InBKeepOpen and InSSeparator are input-only and never change for the caller.
-                    if (!IoLSqlConx.IsAnchored) {
+                    if (IoLSqlConx != null && !IoLSqlConx.IsAnchored) {
                         IoLSqlConx.Value = ((int)(arguments[3].Value));
                     }
                     if (!InTxtCode.IsAnchored) {
