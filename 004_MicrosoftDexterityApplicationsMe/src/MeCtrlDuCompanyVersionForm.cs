@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				Argument[] args = new Argument[6];
 				// The return value starts as a null string field, so if the script never sets it
 				// and the field is anchored, the caller receives whatever the script left there.
-				Field<System.String> RSBuild = (Field<System.String>)null;
+				Field<System.String> RSBuild = (Field<System.String>)(System.String)null;
 				args[0] = base.PrimitiveToArgument(RSBuild);
 				args[1] = base.PrimitiveToArgument(InICompanyId);
 				args[2] = base.PrimitiveToArgument(InIProductId);
@@ -366,9 +366,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 				// anchored; an anchored field is left untouched. The script's return value sits in
 				// slot 0, so each parameter's slot is one higher than its position in the call,
 				// for example IMajor is slot 3.
-				if (!(IBuild.IsAnchored)) { IBuild.Value = (System.Int16)args[5].Value; }
-				if (!(IMinor.IsAnchored)) { IMinor.Value = (System.Int16)args[4].Value; }
-				if (!(IMajor.IsAnchored)) { IMajor.Value = (System.Int16)args[3].Value; }
+				if (IBuild != null && !(IBuild.IsAnchored)) { IBuild.Value = (System.Int16)args[5].Value; }
+				if (IMinor != null && !(IMinor.IsAnchored)) { IMinor.Value = (System.Int16)args[4].Value; }
+				if (IMajor != null && !(IMajor.IsAnchored)) { IMajor.Value = (System.Int16)args[3].Value; }
 				if (!(RSBuild.IsAnchored)) { RSBuild.Value = (System.String)args[0].Value; }
 				return RSBuild;
 			}
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public String Invoke(FieldReadOnly<System.String> InSDatabase, FieldReadOnly<System.Int16> InIProductId) {
 				// Slot 0 is the return value, followed by the database name and the product id.
 				Argument[] args = new Argument[3];
-				Field<System.String> RSBuild = (Field<System.String>)null;
+				Field<System.String> RSBuild = (Field<System.String>)(System.String)null;
 				args[0] = base.PrimitiveToArgument(RSBuild);
 				args[1] = base.PrimitiveToArgument(InSDatabase);
 				args[2] = base.PrimitiveToArgument(InIProductId);
