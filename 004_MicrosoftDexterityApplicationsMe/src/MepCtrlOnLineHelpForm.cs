@@ -962,7 +962,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 // A function's return value travels in slot 0, ahead of the parameters. The
                 // parameters therefore shift by one: SProductCode goes in slot 1 and LHelpContext
                 // in slot 2.
-                Field<string> returnValue__ = null;
+                Field<string> returnValue__ = (string)null;
                 // Slot 0 must hold the return-value field before the call. The script fills it,
                 // and it is read back from args_[0] afterwards.
                 args_[0] = PrimitiveToArgument<string>(returnValue__);
@@ -1173,7 +1173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             public string Invoke()
             {
                 Argument[] args_ = new Argument[1];
-                Field<string> returnValue__ = null;
+                Field<string> returnValue__ = (string)null;
                 // The only slot is the return value. This function takes no parameters, so the
                 // array has length 1.
                 args_[0] = PrimitiveToArgument<string>(returnValue__);
