@@ -171,13 +171,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 			}
 
 			/// <summary>
-			/// A null ErrorCode becomes a null field for the call; afterwards ErrorCode is always
+			/// A null ErrorCode becomes a zero field for the call; afterwards ErrorCode is always
 			/// set, because it is assigned from a short cast.
 			/// </summary>
 			public bool Invoke([Optional] ref Nullable<short> ErrorCode, [Optional] ref string CompilerError)
 			{
                 Microsoft.Dexterity.Bridge.Field<short> _ErrorCode;
-                _ErrorCode = ErrorCode.HasValue ? (Microsoft.Dexterity.Bridge.Field<short>)ErrorCode.GetValueOrDefault() : null;
+                _ErrorCode = (Microsoft.Dexterity.Bridge.Field<short>)ErrorCode.GetValueOrDefault();
             
                 Microsoft.Dexterity.Bridge.Field<string> _CompilerError;
                 _CompilerError = (string)CompilerError;
