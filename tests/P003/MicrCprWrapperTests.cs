@@ -60,5 +60,56 @@ namespace Enterprise.Tests.P003
                 function.InvokeAfterOriginal -= after;
             }
         }
+
+        [Fact]
+        public void StringFunctionsCalledPlainlyHandBackWhatTheScriptReturns()
+        {
+            Assert.Equal("C:\\GP\\MICR.dic", Returning(MeGetDictPathFunction._Instance, "C:\\GP\\MICR.dic").Invoke((short)2924));
+            Assert.Equal("Amount ", Returning(MeGetTestFieldNameFunction._Instance, "Amount ").Invoke(" Amount", 7));
+            Assert.Equal("-$AMOUNT", Returning(MeGetSingleNegationPlacementStringFunction._Instance, "-$AMOUNT").Invoke((short)1, (short)1, (short)1));
+            Assert.Equal("MICR 18.0", Returning(GetVersionMessageFunction._Instance, "MICR 18.0").Invoke("MICR"));
+            Assert.Equal("A", Returning(MeMapcharFunction._Instance, "A").Invoke("a"));
+            Assert.Equal("7", Returning(MeComputeCheckdigitFunction._Instance, "7").Invoke("000123"));
+            Assert.Equal("JOB1.rng", Returning(MeRangeFilenameFromJobIdFunction._Instance, "JOB1.rng").Invoke("JOB1"));
+            Assert.Equal("M", Returning(MeStateFilingStatusFunction._Instance, "M").Invoke("MARRIED", "NY"));
+            Assert.Equal("STUB1", Returning(MeStubFormatFunction._Instance, "STUB1").Invoke("STUB1.stb"));
+            Assert.Equal("1,234", Returning(MeSuppressStringFunction._Instance, "1,234").Invoke("1,234,", ",", (short)1));
+        }
+
+        [Fact]
+        public void PlainProcedureCallsLeaveOutOptionalInoutValues()
+        {
+            PeApiForm.CheckbookStubInformationProcedure.InvokeEventHandler after = (sender, e) => e.inoutOptionalParam3 = "FACE";
+            var stubs = PeApiForm.CheckbookStubInformationProcedure._Instance;
+            stubs.InvokeAfterOriginal += after;
+            try
+            {
+                string face = "", copy = "", earnings = "", earningsCopy = "", refund = "", overflow = "", word = "", c1 = "", c2 = "", c3 = "";
+                bool? prePrinted = null;
+                stubs.Invoke("OPERATING", null, ref face, ref copy, ref earnings, ref earningsCopy, ref refund, ref overflow, ref word, ref c1, ref c2, ref c3, ref prePrinted);
+
+                Assert.Equal("FACE", face);
+                Assert.Null(prePrinted);
+            }
+            finally
+            {
+                stubs.InvokeAfterOriginal -= after;
+            }
+
+            string[] micr = new string[45], logos = new string[3];
+            string transit = "021000021", stub = "";
+            short? format = 2, duplicates = null, digits = null, divisor = null, drOrDsr = null, weighing = null;
+            bool? zeros = null, weighted = null;
+            PeApiForm.CheckbookSetupInformationProcedure._Instance.Invoke("OPERATING", null, ref micr, ref format, ref duplicates, ref digits, ref transit, ref divisor, ref drOrDsr, ref zeros, ref weighted, ref weighing, ref logos, ref stub);
+
+            Assert.Equal((short)2, format);
+            Assert.Equal("021000021", transit);
+        }
+
+        private static T Returning<T>(T function, string value) where T : Microsoft.Dexterity.Bridge.ScriptBase
+        {
+            function.Script.SetResult(new[] { "*" }, value);
+            return function;
+        }
     }
 }
