@@ -106,5 +106,44 @@ namespace Enterprise.Tests.P004
                 procedure.InvokeBeforeOriginal -= handler;
             }
         }
+
+        [Fact]
+        public void ProductFunctionsCalledPlainlyHandBackWhatTheScriptReturns()
+        {
+            Assert.Equal("Products Manager", Returning(MeForm.GetProductNameFunction._Instance, "Products Manager").Invoke());
+            Assert.Equal("https://example.com/update", Returning(MeForm.GetProductUpdateUrlFunction._Instance, "https://example.com/update").Invoke());
+            Assert.Equal("https://example.com/product", Returning(MeForm.GetProductUrlFunction._Instance, "https://example.com/product").Invoke());
+            short? major = null, minor = null, build = null;
+            Assert.Equal("18.3.42", Returning(MeForm.GetProductVersionFunction._Instance, "18.3.42").Invoke(ref major, ref minor, ref build, (short)7156, false));
+        }
+
+        [Fact]
+        public void PlainCallsThatLeaveOutOptionalValuesRun()
+        {
+            int? connection = null;
+            BgeCtrlSqlForm.DropTableStoredProceduresProcedure._Instance.Invoke("TWO", "ME240470", ref connection);
+            Assert.Null(connection);
+            Assert.True(Returning(MeForm.TableExistsFunction._Instance, true).Invoke("ME240470", "TWO", ref connection));
+            Assert.Null(connection);
+            Assert.Equal(1, Returning(MeForm.TableGrantPermissionFunction._Instance, 1).Invoke("TWO", "ME", ref connection));
+            Assert.Null(connection);
+
+            string failedTable = "";
+            bool? allFailed = null;
+            Assert.True(Returning(MepForm.TableCheckSystemTablesFunction._Instance, true).Invoke(ref failedTable, null, ref allFailed));
+            Assert.Null(allFailed);
+
+            short? errorCode = null;
+            string compilerError = "";
+            Assert.Equal("5F3A", Returning(MmmForm.GetHashCodeFunction._Instance, "5F3A").Invoke(ref errorCode, ref compilerError));
+
+            Assert.Equal((short)0, MepMemoryForm.AddFunction._Instance.Invoke(MekormaProductsManager.Tables.MepMemory, (short)1, "Name", 1, "Description"));
+        }
+
+        private static T Returning<T>(T function, object value) where T : Microsoft.Dexterity.Bridge.ScriptBase
+        {
+            function.Script.SetResult(new[] { "*" }, value);
+            return function;
+        }
     }
 }
