@@ -29,7 +29,7 @@ namespace Me.Micr.Company
         public string MeFieldName { get; set; }
 
         /// <summary>
-        /// Key part 4; it is not copied into history, where IndexLong takes this slot.
+        /// Key part 4; it is copied into history as IndexLong, which takes this slot.
         /// </summary>
         [Column("MESEQNUMBR", Order = 4, TypeName = "int"), Key]
         public int MeSeqNumber { get; set; }
@@ -49,7 +49,7 @@ namespace Me.Micr.Company
 
         /// <summary>
         /// Returns null for null input. CheckId is always set to 1 because this live row has no
-        /// check column and the history key needs one. IndexLong is left at 0.
+        /// check column and the history key needs one. MeSeqNumber is carried into IndexLong.
         /// </summary>
         public static implicit operator MeCheckAuditGenInfoHist(MeCheckAuditGenInfo source)
 
@@ -63,6 +63,7 @@ namespace Me.Micr.Company
                 CategoryName = source.CategoryName,
                 Date = source.Date,
                 FieldValue = source.FieldValue,
+                IndexLong = source.MeSeqNumber,
                 MeFieldName = source.MeFieldName,
                 QueueId = source.QueueId,
                 SequenceNumber = source.SequenceNumber,
