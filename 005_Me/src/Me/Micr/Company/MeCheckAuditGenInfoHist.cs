@@ -52,8 +52,8 @@ namespace Me.Micr.Company
         public int DexRowID { get; private set; }
 
         /// <summary>
-        /// Returns null for null input. CheckId and IndexLong are dropped, and MeSeqNumber is reset
-        /// to 0, so restored rows can share a key if they differ only in those values.
+        /// Returns null for null input. CheckId is dropped, and MeSeqNumber is taken from
+        /// IndexLong, which holds its place in the history key.
         /// </summary>
         public static implicit operator MeCheckAuditGenInfo(MeCheckAuditGenInfoHist meCheckAuditGenInfoHist)
 
@@ -67,7 +67,7 @@ namespace Me.Micr.Company
                 Date = meCheckAuditGenInfoHist.Date,
                 FieldValue = meCheckAuditGenInfoHist.FieldValue,
                 MeFieldName = meCheckAuditGenInfoHist.MeFieldName,
-                MeSeqNumber = 0,
+                MeSeqNumber = meCheckAuditGenInfoHist.IndexLong,
                 QueueId = meCheckAuditGenInfoHist.QueueId,
                 SequenceNumber = meCheckAuditGenInfoHist.SequenceNumber,
                 UserId = meCheckAuditGenInfoHist.UserId
