@@ -1545,7 +1545,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 					// This cast throws if the script leaves null or a non-short in slot 2.
 					CurrIndx.Value = ((System.Int16)(_arguments[2].Value));
 				}
-				if ( !CompanyId.IsAnchored ) {
+				if ( CompanyId != null && !CompanyId.IsAnchored ) {
 					CompanyId.Value = ((System.Int16)(_arguments[1].Value));
 				}
 				if ( !result.IsAnchored ) {
@@ -1560,9 +1560,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public System.String Invoke([System.Runtime.InteropServices.Optional()] ref System.Nullable<System.Int16> CompanyId, [System.Runtime.InteropServices.Optional()] out System.Nullable<System.Int16> CurrIndx, [System.Runtime.InteropServices.Optional()] out System.String PurchRateType) {
 				Microsoft.Dexterity.Bridge.Field<Int16> _tempCompanyId = CompanyId.HasValue ? ((Microsoft.Dexterity.Bridge.Field<Int16>)(CompanyId.GetValueOrDefault())) : null;
-				// CurrIndx always starts as a null field, whatever the caller holds, because it is
-				// declared out.
-				Microsoft.Dexterity.Bridge.Field<Int16> _tempCurrIndx = null;
+				// CurrIndx always starts as a field holding 0, whatever the caller holds, because it
+				// is declared out.
+				Microsoft.Dexterity.Bridge.Field<Int16> _tempCurrIndx = ((System.Int16)(0));
 				// PurchRateType starts as an empty string and is passed as an output only.
 				Microsoft.Dexterity.Bridge.Field<string> _tempPurchRateType = System.String.Empty;
 				System.String result = Invoke(ref _tempCompanyId, ref _tempCurrIndx, ref _tempPurchRateType);
@@ -2506,11 +2506,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				if ( !SqlConnMsgs.IsAnchored ) {
 					SqlConnMsgs.Value = ((System.String)(_arguments[3].Value));
 				}
-				if ( !OioTime.IsAnchored ) {
+				if ( OioTime != null && !OioTime.IsAnchored ) {
 					// These DateTime casts throw if the script leaves null in slot 1 or slot 2.
 					OioTime.Value = ((System.DateTime)(_arguments[2].Value));
 				}
-				if ( !OioDate.IsAnchored ) {
+				if ( OioDate != null && !OioDate.IsAnchored ) {
 					OioDate.Value = ((System.DateTime)(_arguments[1].Value));
 				}
 				if ( !result.IsAnchored ) {
