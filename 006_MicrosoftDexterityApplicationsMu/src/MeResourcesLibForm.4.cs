@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Values are copied back from the argument array only when the field is not
 				// anchored. Company ID is read from index 3 because the result occupies index 0.
-				if (!((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[3].Value;
+				if (CompanyId != null && !((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[3].Value;
 				// The result is read back the same way, from slot 0.
 				if (!((FieldReadOnly<bool>)BIsBusy).IsAnchored) ((FieldReadWrite<bool>)BIsBusy).Value = (bool)args[0].Value;
 				return (bool)BIsBusy;
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				var args = new Argument[]{PrimitiveToArgument<bool>((FieldReadOnly<bool>)FBatchInUse), PrimitiveToArgument<string>(Lbook), PrimitiveToArgument<string>(Lnumber), PrimitiveToArgument<string>(Lsource), PrimitiveToArgument<short>((FieldReadOnly<short>)CompanyId)};
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Company ID is the fifth slot, index 4.
-				if (!((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[4].Value;
+				if (CompanyId != null && !((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[4].Value;
 				if (!((FieldReadOnly<bool>)FBatchInUse).IsAnchored) ((FieldReadWrite<bool>)FBatchInUse).Value = (bool)args[0].Value;
 				return (bool)FBatchInUse;
 			}
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				var args = new Argument[]{PrimitiveToArgument<bool>((FieldReadOnly<bool>)IsEnabled), PrimitiveToArgument<short>((FieldReadOnly<short>)CompanyId)};
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// The company ID is copied back from index 1 unless its field is anchored.
-				if (!((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[1].Value;
+				if (CompanyId != null && !((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[1].Value;
 				if (!((FieldReadOnly<bool>)IsEnabled).IsAnchored) ((FieldReadWrite<bool>)IsEnabled).Value = (bool)args[0].Value;
 				return (bool)IsEnabled;
 			}
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				var args = new Argument[]{PrimitiveToArgument<bool>((FieldReadOnly<bool>)Exists), PrimitiveToArgument<string>(CcId), PrimitiveToArgument<short>((FieldReadOnly<short>)CompanyId)};
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// The company ID is read back from index 2 unless its field is anchored.
-				if (!((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[2].Value;
+				if (CompanyId != null && !((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[2].Value;
 				if (!((FieldReadOnly<bool>)Exists).IsAnchored) ((FieldReadWrite<bool>)Exists).Value = (bool)args[0].Value;
 				return (bool)Exists;
 			}
@@ -665,7 +665,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// script's parameters.
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// The company ID is copied back from index 2 unless its field is anchored.
-				if (!((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[2].Value;
+				if (CompanyId != null && !((FieldReadOnly<short>)CompanyId).IsAnchored) ((FieldReadWrite<short>)CompanyId).Value = (short)args[2].Value;
 				if (!((FieldReadOnly<bool>)IsEnabled).IsAnchored) ((FieldReadWrite<bool>)IsEnabled).Value = (bool)args[0].Value;
 				return (bool)IsEnabled;
 			}
