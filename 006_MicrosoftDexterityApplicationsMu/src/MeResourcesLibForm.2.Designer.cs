@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[3] = base.PrimitiveToArgument(CompanyId) ;
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
-                if (!CompanyId.IsAnchored) {
+                if (CompanyId != null && !CompanyId.IsAnchored) {
                     CompanyId.Value = ((short)(arguments[3].Value)) ;
                 }
 
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[3] = base.PrimitiveToArgument(CompanyId) ;
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
-                if (!CompanyId.IsAnchored) {
+                if (CompanyId != null && !CompanyId.IsAnchored) {
                     CompanyId.Value = ((short)(arguments[3].Value)) ;
                 }
                 
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 arguments[2] = base.PrimitiveToArgument(CoId) ;
                 WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None) ;
 
-                if (!CoId.IsAnchored) {
+                if (CoId != null && !CoId.IsAnchored) {
                     CoId.Value = ((short)(arguments[2].Value)) ;
                 }
 
