@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 m_pArg[1] = CbkObj.ToArgument();
                 m_pArg[2] = PrimitiveToArgument(CoId);
                 WrappedScript.Invoke(m_pArg, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
-                if (!CoId.IsAnchored)
+                if (CoId != null && !CoId.IsAnchored)
                 {
                     CoId.Value = ((System.Int16)(m_pArg[2].Value));
                 }
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 m_pArg[2] = PrimitiveToArgument(BatchNumber);
                 m_pArg[3] = PrimitiveToArgument(CompanyId);
                 WrappedScript.Invoke(m_pArg, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
-                if (!CompanyId.IsAnchored)
+                if (CompanyId != null && !CompanyId.IsAnchored)
                 {
                     CompanyId.Value = ((System.Int16)(m_pArg[3].Value));
                 }
@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 m_pArg[3] = Me.ToArgument();
                 m_pArg[4] = PrimitiveToArgument(CompanyId);
                 WrappedScript.Invoke(m_pArg, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
-                if (!CompanyId.IsAnchored)
+                if (CompanyId != null && !CompanyId.IsAnchored)
                 {
                     CompanyId.Value = ((System.Int16)(m_pArg[4].Value));
                 }
