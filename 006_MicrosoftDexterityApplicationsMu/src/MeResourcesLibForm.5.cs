@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Out values are copied back only into fields that are not anchored; an anchored
 				// field is bound elsewhere and keeps its own value.
-				if (!CoId.IsAnchored) {
+				if (CoId != null && !CoId.IsAnchored) {
 					CoId.Value = (short)arguments[4].Value;
 				}
 				if (!Elements.IsAnchored) {
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[2] = PrimitiveToArgument(BatchSource);
 				arguments[3] = PrimitiveToArgument(CoId);
 				WrappedScript.Invoke(arguments, InvokeOptions.None);
-				if (!CoId.IsAnchored) {
+				if (CoId != null && !CoId.IsAnchored) {
 					CoId.Value = (short)arguments[3].Value;
 				}
 				if (!result.IsAnchored) {
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[2] = PrimitiveToArgument(BatchSource);
 				arguments[3] = PrimitiveToArgument(CoId);
 				WrappedScript.Invoke(arguments, InvokeOptions.None);
-				if (!CoId.IsAnchored) {
+				if (CoId != null && !CoId.IsAnchored) {
 					CoId.Value = (short)arguments[3].Value;
 				}
 				if (!result.IsAnchored) {
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				arguments[3] = PrimitiveToArgument(BchTotal);
 				arguments[4] = PrimitiveToArgument(CompanyId);
 				WrappedScript.Invoke(arguments, InvokeOptions.None);
-				if (!CompanyId.IsAnchored) {
+				if (CompanyId != null && !CompanyId.IsAnchored) {
 					CompanyId.Value = (short)arguments[4].Value;
 				}
 				if (!BchTotal.IsAnchored) {
