@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 // The company ID is in/out, so the script's value is copied back into the caller's
                 // field. An anchored field is skipped because it is already bound to a live value
                 // and is not written here.
-                if (!CompanyId.IsAnchored)
+                if (CompanyId != null && !CompanyId.IsAnchored)
                 {
                     CompanyId.Value = (short)array[2].Value;
                 }
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 WrappedScript.Invoke(array, InvokeOptions.None);
                 // Copy-back rules are the same as for the configuration check: only unanchored
                 // fields take the script's values.
-                if (!CompanyId.IsAnchored)
+                if (CompanyId != null && !CompanyId.IsAnchored)
                 {
                     CompanyId.Value = (short)array[2].Value;
                 }
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 array[1] = PrimitiveToArgument(CompanyId);
                 WrappedScript.Invoke(array, InvokeOptions.None);
                 // The company ID is copied back only when the caller's field is not anchored.
-                if (!CompanyId.IsAnchored)
+                if (CompanyId != null && !CompanyId.IsAnchored)
                 {
                     CompanyId.Value = (short)array[1].Value;
                 }
@@ -825,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     MaxCheckDollar.Value = (decimal)array[4].Value;
                 }
-                if (!CompanyId.IsAnchored)
+                if (CompanyId != null && !CompanyId.IsAnchored)
                 {
                     CompanyId.Value = (short)array[3].Value;
                 }
@@ -845,9 +845,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 FieldReadOnly<string> fieldReadOnly2 = BatchNumber;
                 // A company ID given as null is passed as a null field and stays optional.
                 Field<short> field = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
-                // A null field is always passed for the maximum, so its value can come only from
-                // the script.
-                Field<decimal> field2 = null;
+                // A field holding 0 is always passed for the maximum, so its value can come only
+                // from the script.
+                Field<decimal> field2 = 0m;
                 bool result = Invoke(fieldReadOnly, fieldReadOnly2, ref field, ref field2);
                 CompanyId = (short?)field;
                 // Gets whatever the script wrote into the maximum field, converted back to a
