@@ -211,13 +211,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 if ((((FieldReadOnly<string>)(OioBatchOneApprover)).IsAnchored != true)) {
                     ((FieldReadWrite<string>)(OioBatchOneApprover)).Value = ((string)(args[8].Value));
                 }
-                if ((((FieldReadOnly<int>)(OioFailureCount)).IsAnchored != true)) {
+                if (((OioFailureCount != null) && (((FieldReadOnly<int>)(OioFailureCount)).IsAnchored != true))) {
                     ((FieldReadWrite<int>)(OioFailureCount)).Value = ((int)(args[6].Value));
                 }
-                if ((((FieldReadOnly<int>)(OioSuccessCount)).IsAnchored != true)) {
+                if (((OioSuccessCount != null) && (((FieldReadOnly<int>)(OioSuccessCount)).IsAnchored != true))) {
                     ((FieldReadWrite<int>)(OioSuccessCount)).Value = ((int)(args[5].Value));
                 }
-                if ((((FieldReadOnly<short>)(OioNumberMarked)).IsAnchored != true)) {
+                if (((OioNumberMarked != null) && (((FieldReadOnly<short>)(OioNumberMarked)).IsAnchored != true))) {
                     ((FieldReadWrite<short>)(OioNumberMarked)).Value = ((short)(args[4].Value));
                 }
                 // The result is read back from slot 0 last and returned as a short. It starts at
