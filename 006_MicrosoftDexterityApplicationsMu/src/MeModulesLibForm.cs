@@ -725,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				args[1] = CheckbookObj.ToArgument();
 				args[2] = this.PrimitiveToArgument(CoId);
 				this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
-				if (!CoId.IsAnchored)
+				if (CoId != null && !CoId.IsAnchored)
 				{
 					CoId.Value = (System.Int16)args[2].Value;
 				}
