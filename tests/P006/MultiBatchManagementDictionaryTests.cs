@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.MultiBatchManagementDictionary;
@@ -53,6 +54,31 @@ namespace Enterprise.Tests.P006
             finally
             {
                 function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void PlainCallsWithTheOptionalCompanyLeftOutHandBackTheScriptsResults()
+        {
+            var safepay = MeResourcesLibForm.CalcSafepayDocsProcedure._Instance;
+            MeResourcesLibForm.CalcSafepayDocsProcedure.InvokeEventHandler after = (sender, e) => { e.outParam4 = 3; e.outParam5 = 12.5m; };
+            var paymentName = MbpbBatchSelectionAdvancedForm.PaymentValueToNameFunction._Instance;
+            MbpbBatchSelectionAdvancedForm.PaymentValueToNameFunction.InvokeEventHandler named = (sender, e) => e.result = "Check " + e.inParam1;
+            safepay.InvokeAfterOriginal += after;
+            paymentName.InvokeAfterOriginal += named;
+            try
+            {
+                short? companyId = null;
+                safepay.Invoke("U1", new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), out int docs, out decimal total, null, ref companyId);
+
+                Assert.Equal(3, docs);
+                Assert.Equal(12.5m, total);
+                Assert.Equal("Check 1", paymentName.Invoke((short)1));
+            }
+            finally
+            {
+                safepay.InvokeAfterOriginal -= after;
+                paymentName.InvokeAfterOriginal -= named;
             }
         }
     }
