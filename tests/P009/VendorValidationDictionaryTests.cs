@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary;
@@ -26,6 +27,25 @@ namespace Enterprise.Tests.P009
             finally
             {
                 function.InvokeBeforeOriginal -= before;
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void PlainVendorOnHoldCallHandsBackTheResultAndTheDates()
+        {
+            var function = MekormaVendorValidation.Forms.MeVendorSetup.Functions.VendorOnHold;
+            MeVendorSetupForm.VendorOnHoldFunction.InvokeEventHandler after = (s, e) => { e.result = true; e.outOptionalParam2 = new DateTime(2024, 5, 1); };
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                bool onHold = function.Invoke("ACME", out DateTime? holdDate, out DateTime? overrideDate);
+
+                Assert.True(onHold);
+                Assert.Equal(new DateTime(2024, 5, 1), holdDate);
+            }
+            finally
+            {
                 function.InvokeAfterOriginal -= after;
             }
         }
