@@ -68,5 +68,12 @@ namespace Enterprise.Tests.P005
             Assert.StartsWith("PDF check copies: False\nCheck audit: False\nPDF folder: \n", run.Output.Replace("\r", ""));
             Assert.Contains("NullReferenceException", run.Output);
         }
+
+        [Fact]
+        public void CurrencyDetailKeepsItsSequenceNumberInHistory()
+        {
+            Me.Micr.Company.MeCheckAuditCurrencyDetailHist history = new Me.Micr.Company.MeCheckAuditCurrencyDetail { CheckId = 101, MeSeqNumber = 2, SequenceNumber = 1 };
+            Assert.Equal((101, 2, 1), (history.CheckId, history.IndexLong, history.SequenceNumber));
+        }
     }
 }
