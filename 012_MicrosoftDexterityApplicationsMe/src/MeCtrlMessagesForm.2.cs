@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             {
                 // There are two slots: the message result in slot 0 and the caption in slot 1.
                 Argument[] __args = new Argument[2];
-                Field<string> RSMsg = ((Field<string>)(null));
+                Field<string> RSMsg = ((Field<string>)((string)(null)));
                 __args[0] = this.PrimitiveToArgument<string>(RSMsg);
                 __args[1] = this.PrimitiveToArgument<string>(InSCaption);
                 // Any before or after handlers attached to this function run as part of this call.
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 // There are three slots: the string result first, then the amount, then the
                 // format.
                 Argument[] __args = new Argument[3];
-                Field<string> Rs = ((Field<string>)(null));
+                Field<string> Rs = ((Field<string>)((string)(null)));
                 __args[0] = this.PrimitiveToArgument<string>(Rs);
                 __args[1] = this.PrimitiveToArgument<decimal>(InCAmnt);
                 __args[2] = this.PrimitiveToArgument<short>(InFormat);
@@ -894,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             public string Invoke(FieldReadOnly<decimal> InCFrom, FieldReadOnly<decimal> InCTo)
             {
                 Argument[] __args = new Argument[3];
-                Field<string> RSRange = ((Field<string>)(null));
+                Field<string> RSRange = ((Field<string>)((string)(null)));
                 __args[0] = this.PrimitiveToArgument<string>(RSRange);
                 __args[1] = this.PrimitiveToArgument<decimal>(InCFrom);
                 __args[2] = this.PrimitiveToArgument<decimal>(InCTo);
@@ -1100,7 +1100,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             public string Invoke(FieldReadOnly<bool> InBValue)
             {
                 Argument[] __args = new Argument[2];
-                Field<string> RSFormatted = ((Field<string>)(null));
+                Field<string> RSFormatted = ((Field<string>)((string)(null)));
                 __args[0] = this.PrimitiveToArgument<string>(RSFormatted);
                 __args[1] = this.PrimitiveToArgument<bool>(InBValue);
                 this.WrappedScript.Invoke(__args, InvokeOptions.None);
@@ -1305,7 +1305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             public string Invoke(FieldReadOnly<short> InIStates)
             {
                 Argument[] __args = new Argument[2];
-                Field<string> RSStates = ((Field<string>)(null));
+                Field<string> RSStates = ((Field<string>)((string)(null)));
                 __args[0] = this.PrimitiveToArgument<string>(RSStates);
                 __args[1] = this.PrimitiveToArgument<short>(InIStates);
                 this.WrappedScript.Invoke(__args, InvokeOptions.None);
