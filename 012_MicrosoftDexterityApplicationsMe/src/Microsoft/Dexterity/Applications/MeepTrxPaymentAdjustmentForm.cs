@@ -599,7 +599,7 @@ namespace Microsoft.Dexterity.Applications
                     Argument[] args = new Argument[2];
                     // The name result starts as null. If the script never assigns it, Invoke
                     // returns null rather than an empty string.
-                    Field<string> RSName = ((Field<string>)(null));
+                    Field<string> RSName = ((Field<string>)((string)(null)));
                     args[0] = PrimitiveToArgument(((FieldReadOnly<string>)(RSName)));
                     args[1] = PrimitiveToArgument(InIAdjustmentType);
                     WrappedScript.Invoke(args, InvokeOptions.None);
@@ -757,7 +757,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] args = new Argument[2];
                     // The name result starts as null, so an unassigned result comes back as null.
-                    Field<string> RSName = ((Field<string>)(null));
+                    Field<string> RSName = ((Field<string>)((string)(null)));
                     args[0] = PrimitiveToArgument(((FieldReadOnly<string>)(RSName)));
                     args[1] = PrimitiveToArgument(InIDocumentType);
                     WrappedScript.Invoke(args, InvokeOptions.None);
