@@ -469,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				// The remit-to lookup returns a string, so the result field starts as null rather
 				// than false; it is filled from slot 0 after the call unless it is anchored.
 				Argument[] arguments = new Argument[2];
-				Field<string> result_ = null;
+				Field<string> result_ = (string)null;
 				arguments[0] = PrimitiveToArgument(result_);
 				arguments[1] = PrimitiveToArgument(InSVendorId);
 				WrappedScript.Invoke(arguments, InvokeOptions.None);
