@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new Microsoft.Dexterity.Bridge.Argument[2];
                 // The return field starts as null; when unanchored it is replaced by the segment
                 // string the script places in slot 0.
-                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 invokeArgs[0] = this.PrimitiveToArgument(returnValue);
                 invokeArgs[1] = InCmpAcctNo.ToArgument();
                 this.WrappedScript.Invoke(invokeArgs);
