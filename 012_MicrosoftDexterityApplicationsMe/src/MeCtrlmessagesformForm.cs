@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InSCaption) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> RSMsg = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> RSMsg = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
 				// The return slot always comes first in args, with the caller's parameters shifted
 				// up by one. The handler event args read the parameters from args[0] onward, so
 				// that offset is handled by the bridge and must stay here.
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 				// are Optional, so when they are omitted they arrive as default values, and each
 				// one is still converted and passed, keeping every position fixed.
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[7];
-				Microsoft.Dexterity.Bridge.Field<string> SOut = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> SOut = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
 				args[0] = base.PrimitiveToArgument(SOut);
 				args[1] = base.PrimitiveToArgument(SMessage);
 				args[2] = base.PrimitiveToArgument(SParm1);
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 					[System.Runtime.InteropServices.Optional] Microsoft.Dexterity.Bridge.FieldReadOnly<string> SParm4, 
 					[System.Runtime.InteropServices.Optional] Microsoft.Dexterity.Bridge.FieldReadOnly<string> SParm5) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[7];
-				Microsoft.Dexterity.Bridge.Field<string> SOut = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> SOut = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
 				args[0] = base.PrimitiveToArgument(SOut);
 				args[1] = base.PrimitiveToArgument(InIMsg);
 				args[2] = base.PrimitiveToArgument(SParm1);
@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </summary>
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InSCaption) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> RSMsg = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+				Microsoft.Dexterity.Bridge.Field<string> RSMsg = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
 				args[0] = base.PrimitiveToArgument(RSMsg);
 				args[1] = base.PrimitiveToArgument(InSCaption);
 				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
