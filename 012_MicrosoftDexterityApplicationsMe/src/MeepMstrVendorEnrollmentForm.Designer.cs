@@ -736,7 +736,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InIEnrollmentStatus) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<string> RSName = null;
+                Microsoft.Dexterity.Bridge.Field<string> RSName = (string)null;
                 arguments[0] = this.PrimitiveToArgument(RSName);
                 arguments[1] = this.PrimitiveToArgument(InIEnrollmentStatus);
                 WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -1621,7 +1621,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InIEnrollmentStatus) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<string> RSName = null;
+                Microsoft.Dexterity.Bridge.Field<string> RSName = (string)null;
                 arguments[0] = this.PrimitiveToArgument(RSName);
                 arguments[1] = this.PrimitiveToArgument(InIEnrollmentStatus);
                 WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -1736,7 +1736,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InIEnrollmentStatus) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<string> RSName = null;
+                Microsoft.Dexterity.Bridge.Field<string> RSName = (string)null;
                 arguments[0] = this.PrimitiveToArgument(RSName);
                 arguments[1] = this.PrimitiveToArgument(InIEnrollmentStatus);
                 WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
