@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			/// </returns>
 			public System.String Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> InICrmCredentialsMethod) {
 				global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
-				global::Microsoft.Dexterity.Bridge.Field<System.String> RSName = ((global::Microsoft.Dexterity.Bridge.Field<System.String>)(null));
+				global::Microsoft.Dexterity.Bridge.Field<System.String> RSName = ((global::Microsoft.Dexterity.Bridge.Field<System.String>)(((string)(null))));
 				args[0] = this.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(RSName)));
 				args[1] = this.PrimitiveToArgument(InICrmCredentialsMethod);
 				this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
