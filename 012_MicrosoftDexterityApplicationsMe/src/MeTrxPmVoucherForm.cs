@@ -426,9 +426,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
             public short Invoke(short InIDocType, string InSObjId, [Optional()] out System.Nullable<decimal> OutCNoteIndex) {
                 FieldReadOnly<short> temporaryInIDocType = InIDocType;
                 FieldReadOnly<string> temporaryInSObjId = InSObjId;
-                // Starts as the default field, so the script sees whatever value that default
-                // carries as the incoming output value.
-                Field<decimal> temporaryOutCNoteIndex = default(Field<decimal>);
+                // Starts as a field holding the default value, so the script sees 0 as the
+                // incoming output value.
+                Field<decimal> temporaryOutCNoteIndex = ((Field<decimal>)(default(decimal)));
                 short result = Invoke(temporaryInIDocType, temporaryInSObjId, ref temporaryOutCNoteIndex);
                 // Always assigns a value, so the nullable is never null on return, even when the
                 // caller only needs the status.
