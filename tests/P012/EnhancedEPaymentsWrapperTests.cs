@@ -60,5 +60,25 @@ namespace Enterprise.Tests.P012
                 function.InvokeAfterOriginal -= after;
             }
         }
+
+        [Fact]
+        public void FunctionsReturnWhenTheirResultStartsEmptyOrAnOptionalInoutIsLeftOut()
+        {
+            var forms = MekormaEnhancedEPayments.Forms;
+            var dictionary = MekormaEnhancedEPayments.Dictionary;
+            dictionary.Forms["ME_Mstr_PaymentTerms"].Functions["Get_KeyName"].SetResult(new[] { "*" }, "NET30");
+            dictionary.Forms["ME_Trx_PMPayment"].Functions["IsVoided"].SetResult(new[] { "*" }, true);
+            dictionary.Forms["ME_Ctrl_DuCompanyVersion"].Functions["GetBuildString"].SetResult(new[] { "*" }, "18.7.1");
+            dictionary.Forms["ME_Trx_PMVoucher"].Functions["Exists"].SetResult(new[] { "*" }, (short)1);
+
+            Assert.Equal("NET30", forms.MeMstrPaymentTerms.Functions.GetKeyName.Invoke((short)3));
+            Assert.Equal((short)1, forms.MeTrxPmVoucher.Functions.Exists.Invoke((short)1, "VCH0001", out decimal? noteIndex));
+
+            short? status = null, major = null, minor = null, build = null, sequence = null;
+            Assert.True(forms.MeTrxPmPayment.Functions.IsVoided.Invoke("PMT0001", ref status));
+            Assert.Equal("18.7.1", forms.MeCtrlDuCompanyVersion.Functions.GetBuildString.Invoke(1, 8209, ref major, ref minor, ref build));
+            forms.MeepCommand.Procedures.AddCommandToMenu.Invoke(1, 0, 0, 0, 8209, 0, 0, "Payments", ref sequence, null);
+            Assert.Equal(new short?[] { null, null, null, null }, new[] { status, major, minor, build });
+        }
     }
 }
