@@ -167,5 +167,26 @@ namespace Enterprise.Tests.P014
             using (var server = new RecordingListener(r => (503, "")))
                 Assert.Empty(NewClient().GetProviders(server.RootUrl));
         }
+
+        [Fact]
+        public void UnderACommaCultureTheMatchDegreeGoesWithAPointAndTheServersMatchTimeIsKept()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (var server = new RecordingListener(r => (200, "[{\"AccountID\":\"V100\",\"MatchUtcDateTime\":\"2024-05-01T12:00:00Z\"}]")))
+                {
+                    var result = NewClient().ValidateAPICall<ValidationResult>(NewAccount("V100"), 85m, server.RootUrl).Single();
+
+                    Assert.Equal("/v1/validateaccount?ppsm=true&rmd=0.85", server.Requests.Single().PathAndQuery);
+                    Assert.Equal(new DateTime(2024, 5, 1, 12, 0, 0, DateTimeKind.Utc), result.MatchUtcDateTime);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }
