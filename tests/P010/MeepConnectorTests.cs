@@ -88,6 +88,17 @@ namespace Enterprise.Tests.P010
         }
 
         [Fact]
+        public void AnEnrollmentLineWithoutCardLimitIsImported()
+        {
+            // a later reply moves V100 to checks, its card limit left empty
+            File.WriteAllLines(Path.Combine(CompanyDir("TWO", "InVendors"), "enrollments-2.txt"), new[] { "V100|MAIN|MAIN|MAIN|1|0|||||" });
+            var enroll = fx.Run("enroll", "TWO");
+            Assert.True(enroll.Code == 0, enroll.Output);
+            Assert.Equal((short)2, fx.Scalar("TWO", "select MEEP_EnrollmentStatus from dbo.MEEP_VendorEnrollment where VENDORID = 'V100'")); // check vendor
+            Assert.Equal(0m, fx.Scalar("TWO", "select MEEP_VendorVcardLimit from dbo.MEEP_VendorEnrollment where VENDORID = 'V100'"));
+        }
+
+        [Fact]
         public void QualificationWorkbookTotalsSpendOfBothCompanies()
         {
             string xlsx = Path.Combine(fx.Folder, "qualification.xlsx");
