@@ -70,8 +70,10 @@ namespace Enterprise.Tests.P012
             dictionary.Forms["ME_Trx_PMPayment"].Functions["IsVoided"].SetResult(new[] { "*" }, true);
             dictionary.Forms["ME_Ctrl_DuCompanyVersion"].Functions["GetBuildString"].SetResult(new[] { "*" }, "18.7.1");
             dictionary.Forms["ME_Trx_PMVoucher"].Functions["Exists"].SetResult(new[] { "*" }, (short)1);
+            dictionary.Forms["ME_Ctrl_XML"].Functions["Compact"].SetResult(new[] { "*" }, "<a/>");
 
             Assert.Equal("NET30", forms.MeMstrPaymentTerms.Functions.GetKeyName.Invoke((short)3));
+            Assert.Equal("<a/>", MeCtrlXmlForm.CompactFunction._Instance.Invoke("<a> </a>"));
             Assert.Equal((short)1, forms.MeTrxPmVoucher.Functions.Exists.Invoke((short)1, "VCH0001", out decimal? noteIndex));
 
             short? status = null, major = null, minor = null, build = null, sequence = null;

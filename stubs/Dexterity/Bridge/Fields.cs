@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Bridge
             if (synchronizer != null) synchronizer.Synchronize(value);
         }
 
-        public static implicit operator Field<T>(T value) { return new Field<T>(value); }
+        public static implicit operator Field<T>(T value) { return new FieldReadWrite<T>(value); }
     }
 
     public class FieldReadWrite<T> : Field<T>
