@@ -1,8 +1,0 @@
-using System;
-using Microsoft.Dexterity.Bridge;
-namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
-{
-    public partial class MeGlobalSecuritySetupForm : FormProxy, IDisposable
-    {
-}
-}
