@@ -917,9 +917,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// call.
             /// </summary>
             public void Invoke(ref bool BSuccess) {
-                Microsoft.Dexterity.Bridge.Field<bool> tmp = BSuccess;
-                this.Invoke(ref tmp);
-                BSuccess = ((bool)(tmp));
+                Microsoft.Dexterity.Bridge.Field<bool> lBSuccess = BSuccess;
+                this.Invoke(ref lBSuccess);
+                BSuccess = ((bool)(lBSuccess));
             }
         }
         
@@ -1950,13 +1950,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// name is copied back.
             /// </summary>
             public void Invoke(short SFieldId, short IColIndex, out string SColName) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> tmp = SFieldId;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> tmp0 = IColIndex;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lSFieldId = SFieldId;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lIColIndex = IColIndex;
                 // The out parameter is seeded with string.Empty, not null, so the script starts
                 // from an empty name.
-                Microsoft.Dexterity.Bridge.Field<string> tmp1 = ((string)(string.Empty));
-                this.Invoke(tmp, tmp0, ref tmp1);
-                SColName = ((string)(tmp1));
+                Microsoft.Dexterity.Bridge.Field<string> lSColName = ((string)(string.Empty));
+                this.Invoke(lSFieldId, lIColIndex, ref lSColName);
+                SColName = ((string)(lSColName));
             }
         }
         
@@ -2359,9 +2359,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// whatever the script left in it.
             /// </summary>
             public void Invoke(ref short NTriggerTag) {
-                Microsoft.Dexterity.Bridge.Field<short> tmp = NTriggerTag;
-                this.Invoke(ref tmp);
-                NTriggerTag = ((short)(tmp));
+                Microsoft.Dexterity.Bridge.Field<short> lNTriggerTag = NTriggerTag;
+                this.Invoke(ref lNTriggerTag);
+                NTriggerTag = ((short)(lNTriggerTag));
             }
         }
         
@@ -3720,17 +3720,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// one-way.
             /// </summary>
             public bool Invoke(ref string IoSuggestedMessage, short InAction, short InCompanyId, string InBatchNumber, string InBatchSource, string InPaymentNumber, [System.Runtime.InteropServices.Optional()] string OiUserId) {
-                Microsoft.Dexterity.Bridge.Field<string> tmp = IoSuggestedMessage;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> tmp0 = InAction;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> tmp1 = InCompanyId;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmp2 = InBatchNumber;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmp3 = InBatchSource;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmp4 = InPaymentNumber;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmp5 = OiUserId;
-                bool retVal = this.Invoke(ref tmp, tmp0, tmp1, tmp2, tmp3, tmp4, tmp5);
+                Microsoft.Dexterity.Bridge.Field<string> lIoSuggestedMessage = IoSuggestedMessage;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lInAction = InAction;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lInCompanyId = InCompanyId;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchNumber = InBatchNumber;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchSource = InBatchSource;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInPaymentNumber = InPaymentNumber;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lOiUserId = OiUserId;
+                bool retVal = this.Invoke(ref lIoSuggestedMessage, lInAction, lInCompanyId, lInBatchNumber, lInBatchSource, lInPaymentNumber, lOiUserId);
                 // Copies the message back before returning, so the caller sees any text the script
                 // or a handler wrote even when the result is false.
-                IoSuggestedMessage = ((string)(tmp));
+                IoSuggestedMessage = ((string)(lIoSuggestedMessage));
                 return retVal;
             }
         }

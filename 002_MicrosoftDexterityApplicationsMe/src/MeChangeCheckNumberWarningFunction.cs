@@ -113,12 +113,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public bool Invoke(ref string InCheckbookId, ref string InNextChecknum, bool InPay) {
             // Wraps the plain values in temporary fields, calls the field overload, then copies
             // the possibly changed strings back into the caller's variables.
-            Microsoft.Dexterity.Bridge.Field<string> arg0 = InCheckbookId;
-            Microsoft.Dexterity.Bridge.Field<string> arg1 = InNextChecknum;
-            Microsoft.Dexterity.Bridge.FieldReadOnly<bool> arg2 = InPay;
-            bool returnValue = this.Invoke(ref arg0, ref arg1, arg2);
-            InCheckbookId = ((string)(arg0));
-            InNextChecknum = ((string)(arg1));
+            Microsoft.Dexterity.Bridge.Field<string> lInCheckbookId = InCheckbookId;
+            Microsoft.Dexterity.Bridge.Field<string> lInNextChecknum = InNextChecknum;
+            Microsoft.Dexterity.Bridge.FieldReadOnly<bool> lInPay = InPay;
+            bool returnValue = this.Invoke(ref lInCheckbookId, ref lInNextChecknum, lInPay);
+            InCheckbookId = ((string)(lInCheckbookId));
+            InNextChecknum = ((string)(lInNextChecknum));
             return returnValue;
         }
         

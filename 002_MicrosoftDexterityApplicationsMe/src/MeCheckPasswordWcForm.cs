@@ -1096,16 +1096,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke(CmCheckbookMstrTable CmCheckbookMstr, out String ODocNum, out Boolean OSuccess, ref String IoErrorMsg)
             {
-                CmCheckbookMstrTable inout0 = CmCheckbookMstr;
-                Field<string> local0 = string.Empty;
-                Field<bool> local1 = false;
-                Field<string> local2 = IoErrorMsg;
+                CmCheckbookMstrTable lCmCheckbookMstr = CmCheckbookMstr;
+                Field<string> lODocNum = string.Empty;
+                Field<bool> lOSuccess = false;
+                Field<string> lIoErrorMsg = IoErrorMsg;
                 // The table is passed through unchanged, since the script works on the buffer
                 // itself.
-                this.Invoke(inout0, ref local0, ref local1, ref local2);
-                ODocNum = local0;
-                OSuccess = local1;
-                IoErrorMsg = local2;
+                this.Invoke(lCmCheckbookMstr, ref lODocNum, ref lOSuccess, ref lIoErrorMsg);
+                ODocNum = lODocNum;
+                OSuccess = lOSuccess;
+                IoErrorMsg = lIoErrorMsg;
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1305,37 +1305,37 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke(ref Boolean IoSignatureOneRequired, ref Boolean IoSignatureTwoRequired, Boolean IDisketteRequired, ref String IoPassword1, ref String IoPassword2, Int16 ICalledBy, Int16 IReprinted, Int16 ICheckFormats, String IBatchNum, String IStartingCheckNum, String IDocNum, Boolean IOverrideDefaultCheckNum, String ICheckbookId, ref Boolean IoError, String ISignatureFileOne, String ISignatureFileTwo, MeSignatureSetupTable MeSignatureSetup, Decimal IMaxCheckAmount, [Optional]string IJobId, [Optional]ref string OioUserId1, [Optional]ref string OioUserId2)
             {
-                Field<bool> local0 = IoSignatureOneRequired;
-                Field<bool> local1 = IoSignatureTwoRequired;
-                FieldReadOnly<bool> local2 = IDisketteRequired;
-                Field<string> local3 = IoPassword1;
-                Field<string> local4 = IoPassword2;
-                FieldReadOnly<short> local5 = ICalledBy;
-                FieldReadOnly<short> local6 = IReprinted;
-                FieldReadOnly<short> local7 = ICheckFormats;
-                FieldReadOnly<string> local8 = IBatchNum;
-                FieldReadOnly<string> local9 = IStartingCheckNum;
-                FieldReadOnly<string> local10 = IDocNum;
-                FieldReadOnly<bool> local11 = IOverrideDefaultCheckNum;
-                FieldReadOnly<string> local12 = ICheckbookId;
-                Field<bool> local13 = IoError;
-                FieldReadOnly<string> local14 = ISignatureFileOne;
-                FieldReadOnly<string> local15 = ISignatureFileTwo;
-                MeSignatureSetupTable inout16 = MeSignatureSetup;
-                FieldReadOnly<decimal> local17 = IMaxCheckAmount;
-                FieldReadOnly<string> local18 = IJobId;
-                Field<string> local19 = OioUserId1;
-                Field<string> local20 = OioUserId2;
+                Field<bool> lIoSignatureOneRequired = IoSignatureOneRequired;
+                Field<bool> lIoSignatureTwoRequired = IoSignatureTwoRequired;
+                FieldReadOnly<bool> lIDisketteRequired = IDisketteRequired;
+                Field<string> lIoPassword1 = IoPassword1;
+                Field<string> lIoPassword2 = IoPassword2;
+                FieldReadOnly<short> lICalledBy = ICalledBy;
+                FieldReadOnly<short> lIReprinted = IReprinted;
+                FieldReadOnly<short> lICheckFormats = ICheckFormats;
+                FieldReadOnly<string> lIBatchNum = IBatchNum;
+                FieldReadOnly<string> lIStartingCheckNum = IStartingCheckNum;
+                FieldReadOnly<string> lIDocNum = IDocNum;
+                FieldReadOnly<bool> lIOverrideDefaultCheckNum = IOverrideDefaultCheckNum;
+                FieldReadOnly<string> lICheckbookId = ICheckbookId;
+                Field<bool> lIoError = IoError;
+                FieldReadOnly<string> lISignatureFileOne = ISignatureFileOne;
+                FieldReadOnly<string> lISignatureFileTwo = ISignatureFileTwo;
+                MeSignatureSetupTable lMeSignatureSetup = MeSignatureSetup;
+                FieldReadOnly<decimal> lIMaxCheckAmount = IMaxCheckAmount;
+                FieldReadOnly<string> lIJobId = IJobId;
+                Field<string> lOioUserId1 = OioUserId1;
+                Field<string> lOioUserId2 = OioUserId2;
                 // The in-only values are converted to read-only fields, so anything the script
                 // writes to them is discarded.
-                this.Invoke(ref local0, ref local1, local2, ref local3, ref local4, local5, local6, local7, local8, local9, local10, local11, local12, ref local13, local14, local15, inout16, local17, local18, ref local19, ref local20);
-                IoSignatureOneRequired = local0;
-                IoSignatureTwoRequired = local1;
-                IoPassword1 = local3;
-                IoPassword2 = local4;
-                IoError = local13;
-                OioUserId1 = local19;
-                OioUserId2 = local20;
+                this.Invoke(ref lIoSignatureOneRequired, ref lIoSignatureTwoRequired, lIDisketteRequired, ref lIoPassword1, ref lIoPassword2, lICalledBy, lIReprinted, lICheckFormats, lIBatchNum, lIStartingCheckNum, lIDocNum, lIOverrideDefaultCheckNum, lICheckbookId, ref lIoError, lISignatureFileOne, lISignatureFileTwo, lMeSignatureSetup, lIMaxCheckAmount, lIJobId, ref lOioUserId1, ref lOioUserId2);
+                IoSignatureOneRequired = lIoSignatureOneRequired;
+                IoSignatureTwoRequired = lIoSignatureTwoRequired;
+                IoPassword1 = lIoPassword1;
+                IoPassword2 = lIoPassword2;
+                IoError = lIoError;
+                OioUserId1 = lOioUserId1;
+                OioUserId2 = lOioUserId2;
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1602,15 +1602,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke(ref String InoutDocNum, Boolean BIncDec, [Optional]Nullable<bool> IVerbose, [Optional]ref string IoMessage)
             {
-                Field<string> local0 = InoutDocNum;
-                FieldReadOnly<bool> local1 = BIncDec;
-                FieldReadOnly<bool> local2 = null;
+                Field<string> lInoutDocNum = InoutDocNum;
+                FieldReadOnly<bool> lBIncDec = BIncDec;
+                FieldReadOnly<bool> lIVerbose = null;
                 if (IVerbose.HasValue)
-                    local2 = IVerbose.GetValueOrDefault();
-                Field<string> local3 = IoMessage;
-                this.Invoke(ref local0, local1, local2, ref local3);
-                InoutDocNum = local0;
-                IoMessage = local3;
+                    lIVerbose = IVerbose.GetValueOrDefault();
+                Field<string> lIoMessage = IoMessage;
+                this.Invoke(ref lInoutDocNum, lBIncDec, lIVerbose, ref lIoMessage);
+                InoutDocNum = lInoutDocNum;
+                IoMessage = lIoMessage;
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1999,14 +1999,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke(ref Boolean IoReturn, [Optional]string ICheckbookId, [Optional]string IBatchNum, [Optional]Nullable<bool> IAutoRun)
             {
-                Field<bool> local0 = IoReturn;
-                FieldReadOnly<string> local1 = ICheckbookId;
-                FieldReadOnly<string> local2 = IBatchNum;
-                FieldReadOnly<bool> local3 = null;
+                Field<bool> lIoReturn = IoReturn;
+                FieldReadOnly<string> lICheckbookId = ICheckbookId;
+                FieldReadOnly<string> lIBatchNum = IBatchNum;
+                FieldReadOnly<bool> lIAutoRun = null;
                 if (IAutoRun.HasValue)
-                    local3 = IAutoRun.GetValueOrDefault();
-                this.Invoke(ref local0, local1, local2, local3);
-                IoReturn = local0;
+                    lIAutoRun = IAutoRun.GetValueOrDefault();
+                this.Invoke(ref lIoReturn, lICheckbookId, lIBatchNum, lIAutoRun);
+                IoReturn = lIoReturn;
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -2254,16 +2254,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             public void Invoke(String ICheckbookId, String IBatchNum, String IBatchSrc, ref Boolean IoChecksToPrint, [Optional]Nullable<bool> IProcessPostEft)
             {
-                FieldReadOnly<string> local0 = ICheckbookId;
-                FieldReadOnly<string> local1 = IBatchNum;
-                FieldReadOnly<string> local2 = IBatchSrc;
-                Field<bool> local3 = IoChecksToPrint;
+                FieldReadOnly<string> lICheckbookId = ICheckbookId;
+                FieldReadOnly<string> lIBatchNum = IBatchNum;
+                FieldReadOnly<string> lIBatchSrc = IBatchSrc;
+                Field<bool> lIoChecksToPrint = IoChecksToPrint;
                 // An omitted IProcessPostEft stays null rather than defaulting to false.
-                FieldReadOnly<bool> local4 = null;
+                FieldReadOnly<bool> lIProcessPostEft = null;
                 if (IProcessPostEft.HasValue)
-                    local4 = IProcessPostEft.GetValueOrDefault();
-                this.Invoke(local0, local1, local2, ref local3, local4);
-                IoChecksToPrint = local3;
+                    lIProcessPostEft = IProcessPostEft.GetValueOrDefault();
+                this.Invoke(lICheckbookId, lIBatchNum, lIBatchSrc, ref lIoChecksToPrint, lIProcessPostEft);
+                IoChecksToPrint = lIoChecksToPrint;
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -2418,10 +2418,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             public string Invoke(String IUserId, ref String IoFileName)
             {
-                FieldReadOnly<string> local0 = IUserId;
-                Field<string> local1 = IoFileName;
-                string retval = this.Invoke(local0, ref local1);
-                IoFileName = local1;
+                FieldReadOnly<string> lIUserId = IUserId;
+                Field<string> lIoFileName = IoFileName;
+                string retval = this.Invoke(lIUserId, ref lIoFileName);
+                IoFileName = lIoFileName;
                 return retval;
             }
 
@@ -2954,17 +2954,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public bool Invoke(String ICheckbookId, Int16 INumOfApprovers, String[] IApprovers, String[] IPasswords, Decimal ICheckAmount, Int16 ICalledBy, [Optional] out Nullable<short> IFailedUser)
             {
-                FieldReadOnly<string> local0 = ICheckbookId;
-                FieldReadOnly<short> local1 = INumOfApprovers;
-                FieldArrayReadOnly<string> local2 = IApprovers;
-                FieldArrayReadOnly<string> local3 = IPasswords;
-                FieldReadOnly<decimal> local4 = ICheckAmount;
-                FieldReadOnly<short> local5 = ICalledBy;
-                Field<short> local6 = default(short);
-                bool retval = this.Invoke(local0, local1, local2, local3, local4, local5, ref local6);
+                FieldReadOnly<string> lICheckbookId = ICheckbookId;
+                FieldReadOnly<short> lINumOfApprovers = INumOfApprovers;
+                FieldArrayReadOnly<string> lIApprovers = IApprovers;
+                FieldArrayReadOnly<string> lIPasswords = IPasswords;
+                FieldReadOnly<decimal> lICheckAmount = ICheckAmount;
+                FieldReadOnly<short> lICalledBy = ICalledBy;
+                Field<short> lIFailedUser = default(short);
+                bool retval = this.Invoke(lICheckbookId, lINumOfApprovers, lIApprovers, lIPasswords, lICheckAmount, lICalledBy, ref lIFailedUser);
                 // IFailedUser is always assigned on return here, converted through short, so the
                 // caller gets a value rather than null.
-                IFailedUser = (short)local6;
+                IFailedUser = (short)lIFailedUser;
                 return retval;
             }
 

@@ -16,19 +16,19 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// variable.
 			/// </summary>
 			public bool Invoke(string IDbName, string ITableName, string IKeyName, string IKeyFields, [System.Runtime.InteropServices.Optional()] ref Nullable<int> IoConnection) {
-				FieldReadOnly<string> p1 = ((FieldReadOnly<string>)(IDbName));
-				FieldReadOnly<string> p2 = ((FieldReadOnly<string>)(ITableName));
-				FieldReadOnly<string> p3 = ((FieldReadOnly<string>)(IKeyName));
-				FieldReadOnly<string> p4 = ((FieldReadOnly<string>)(IKeyFields));
-				Field<int> p5;
+				FieldReadOnly<string> lIDbName = ((FieldReadOnly<string>)(IDbName));
+				FieldReadOnly<string> lITableName = ((FieldReadOnly<string>)(ITableName));
+				FieldReadOnly<string> lIKeyName = ((FieldReadOnly<string>)(IKeyName));
+				FieldReadOnly<string> lIKeyFields = ((FieldReadOnly<string>)(IKeyFields));
+				Field<int> lIoConnection;
                 if (IoConnection.HasValue) 
-                   p5 = ((Field<int>)(IoConnection.GetValueOrDefault()));
+                   lIoConnection = ((Field<int>)(IoConnection.GetValueOrDefault()));
                 else
-                   p5 = null;
-                // The Field-based overload may replace p5 through the ref, so the write-back below
-                // must read p5 only after this call returns.
-                var result = Invoke(p1, p2, p3, p4, ref p5);
-                IoConnection = p5;
+                   lIoConnection = null;
+                // The Field-based overload may replace lIoConnection through the ref, so the write-back below
+                // must read lIoConnection only after this call returns.
+                var result = Invoke(lIDbName, lITableName, lIKeyName, lIKeyFields, ref lIoConnection);
+                IoConnection = lIoConnection;
 				return result;
 			}
 			
@@ -814,13 +814,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// then copies both in-out values back to the caller.
 			/// </summary>
 			public int Invoke(string IDbName, string ISourceTable, ref string IoWhereConditions, ref int IoConnection) {
-				FieldReadOnly<string> p1 = ((FieldReadOnly<string>)(IDbName));
-				FieldReadOnly<string> p2 = ((FieldReadOnly<string>)(ISourceTable));
-				Field<string> p3 = ((Field<string>)(IoWhereConditions));
-				Field<int> p4 = ((Field<int>)(IoConnection));
-				var result = Invoke(p1, p2, ref p3, ref p4);
-				IoWhereConditions = p3;
-				IoConnection = p4;
+				FieldReadOnly<string> lIDbName = ((FieldReadOnly<string>)(IDbName));
+				FieldReadOnly<string> lISourceTable = ((FieldReadOnly<string>)(ISourceTable));
+				Field<string> lIoWhereConditions = ((Field<string>)(IoWhereConditions));
+				Field<int> lIoConnection = ((Field<int>)(IoConnection));
+				var result = Invoke(lIDbName, lISourceTable, ref lIoWhereConditions, ref lIoConnection);
+				IoWhereConditions = lIoWhereConditions;
+				IoConnection = lIoConnection;
 				return result;
 			}
 			

@@ -52,19 +52,19 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public String Invoke(String ICheckbookId, String IBatch, DateTime IDate, String ICheckNum, String IVendorOrEmployeeId, out Int16 OError, Int16 IQueueId) 
 			{
-				FieldReadOnly<string> p6 = ICheckbookId;
-				FieldReadOnly<string> p7 = IBatch;
-				FieldReadOnly<DateTime> p8 = IDate;
-				FieldReadOnly<string> p9 = ICheckNum;
-				FieldReadOnly<string> p10 = IVendorOrEmployeeId;
+				FieldReadOnly<string> lICheckbookId = ICheckbookId;
+				FieldReadOnly<string> lIBatch = IBatch;
+				FieldReadOnly<DateTime> lIDate = IDate;
+				FieldReadOnly<string> lICheckNum = ICheckNum;
+				FieldReadOnly<string> lIVendorOrEmployeeId = IVendorOrEmployeeId;
 				// OError needs a writable Field so the ref overload can copy the script's value
 				// back into it. Starting it at 0 means an untouched error stays 0.
-				Field<Int16> p11 = (Int16)0;
-				FieldReadOnly<Int16> p12 = IQueueId;
-				String returnValue = Invoke(p6, p7, p8, p9, p10, ref p11, p12);
+				Field<Int16> lOError = (Int16)0;
+				FieldReadOnly<Int16> lIQueueId = IQueueId;
+				String returnValue = Invoke(lICheckbookId, lIBatch, lIDate, lICheckNum, lIVendorOrEmployeeId, ref lOError, lIQueueId);
 				// The copy-back happens only after the call, so OError is assigned on every path
 				// before this method returns, which satisfies the out contract.
-				OError = (Int16)p11;
+				OError = (Int16)lOError;
 
 				return returnValue;
 
