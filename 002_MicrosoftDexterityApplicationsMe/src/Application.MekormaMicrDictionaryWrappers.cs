@@ -82,8 +82,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // Created on first read, so callers never see null.
                     if ((userProperties == null))
                     {
-                        System.Collections.Generic.Dictionary<string, string> userProperties1 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = userProperties1;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -203,8 +203,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((userProperties == null))
                     {
-                        System.Collections.Generic.Dictionary<string, string> userProperties1 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = userProperties1;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -315,8 +315,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((userProperties == null))
                     {
-                        System.Collections.Generic.Dictionary<string, string> userProperties1 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = userProperties1;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -428,8 +428,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((userProperties == null))
                     {
-                        System.Collections.Generic.Dictionary<string, string> userProperties1 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = userProperties1;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -535,8 +535,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((userProperties == null))
                     {
-                        System.Collections.Generic.Dictionary<string, string> userProperties1 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = userProperties1;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -636,8 +636,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((userProperties == null))
                     {
-                        System.Collections.Generic.Dictionary<string, string> userProperties1 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = userProperties1;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }

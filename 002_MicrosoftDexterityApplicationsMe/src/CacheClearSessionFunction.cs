@@ -64,8 +64,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler handler1 = ((InvokeEventHandler)(handler));
-            handler1(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
         public short Invoke(FieldReadOnly<string> SessionId) {
             // Two slots: the return value at 0 and the session id at 1.

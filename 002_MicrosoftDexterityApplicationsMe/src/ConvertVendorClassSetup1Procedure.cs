@@ -123,15 +123,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke( short IProdId,  string IDbName,  ref System.Int32 IoConnection,  ref System.Int16 IoError)
             {
-                var parameter0 = (FieldReadOnly<System.Int16>)IProdId;
-                var parameter1 = (FieldReadOnly<System.String>)IDbName;
-                var parameter2 = (Field<System.Int32>)IoConnection;
-                var parameter3 = (Field<System.Int16>)IoError;
-                Invoke(parameter0, parameter1, ref parameter2, ref parameter3);
+                var lIProdId = (FieldReadOnly<System.Int16>)IProdId;
+                var lIDbName = (FieldReadOnly<System.String>)IDbName;
+                var lIoConnection = (Field<System.Int32>)IoConnection;
+                var lIoError = (Field<System.Int16>)IoError;
+                Invoke(lIProdId, lIDbName, ref lIoConnection, ref lIoError);
                 // Without these two assignments the caller's ref variables would keep their old
                 // values.
-                IoConnection = parameter2;
-                IoError = parameter3;
+                IoConnection = lIoConnection;
+                IoError = lIoError;
             }
             public class InvokeEventArgs : ProcedureEventArgs
             {

@@ -126,12 +126,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke( string ICompDbName,  ref System.Int16 IoError,  ref System.Int32 IoConnection)
             {
-                var parameter0 = (FieldReadOnly<System.String>)ICompDbName;
-                var parameter1 = (Field<System.Int16>)IoError;
-                var parameter2 = (Field<System.Int32>)IoConnection;
-                Invoke(parameter0, ref parameter1, ref parameter2);
-                IoError = parameter1;
-                IoConnection = parameter2;
+                var lICompDbName = (FieldReadOnly<System.String>)ICompDbName;
+                var lIoError = (Field<System.Int16>)IoError;
+                var lIoConnection = (Field<System.Int32>)IoConnection;
+                Invoke(lICompDbName, ref lIoError, ref lIoConnection);
+                IoError = lIoError;
+                IoConnection = lIoConnection;
             }
             public class InvokeEventArgs : ProcedureEventArgs
             {

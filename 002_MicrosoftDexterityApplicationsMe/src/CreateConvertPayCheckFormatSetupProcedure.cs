@@ -124,20 +124,20 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke(FieldReadOnly<string> ICompDbName, ref Field<short> IoError, ref Field<int> IoConnection)
             {
-                Microsoft.Dexterity.Bridge.Argument[] tmp = new Microsoft.Dexterity.Bridge.Argument[3];
-                tmp[0] = PrimitiveToArgument(ICompDbName);
-                tmp[1] = PrimitiveToArgument(IoError);
-                tmp[2] = PrimitiveToArgument(IoConnection);
-                WrappedScript.Invoke(tmp);
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
+                args[0] = PrimitiveToArgument(ICompDbName);
+                args[1] = PrimitiveToArgument(IoError);
+                args[2] = PrimitiveToArgument(IoConnection);
+                WrappedScript.Invoke(args);
                 // Only unanchored fields receive the returned values; an anchored field is left as
                 // it is here.
                 if ((IoConnection.IsAnchored == false))
                 {
-                    IoConnection.Value = ((int)(tmp[2].Value));
+                    IoConnection.Value = ((int)(args[2].Value));
                 }
                 if ((IoError.IsAnchored == false))
                 {
-                    IoError.Value = ((short)(tmp[1].Value));
+                    IoError.Value = ((short)(args[1].Value));
                 }
             }
             

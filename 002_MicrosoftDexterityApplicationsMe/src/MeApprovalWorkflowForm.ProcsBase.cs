@@ -145,8 +145,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // null.
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> temp1 = new Dictionary<string, string>();
-                        this.userProperties = temp1;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -325,8 +325,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> temp1 = new Dictionary<string, string>();
-                        this.userProperties = temp1;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -555,8 +555,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> temp1 = new Dictionary<string, string>();
-                        this.userProperties = temp1;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -756,8 +756,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> temp1 = new Dictionary<string, string>();
-                        this.userProperties = temp1;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -974,8 +974,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> temp1 = new Dictionary<string, string>();
-                        this.userProperties = temp1;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -1113,8 +1113,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if ((this.userProperties == null))
                     {
-                        Dictionary<string, string> temp1 = new Dictionary<string, string>();
-                        this.userProperties = temp1;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }

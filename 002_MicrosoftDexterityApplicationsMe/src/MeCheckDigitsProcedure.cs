@@ -93,11 +93,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public void Invoke(short Numdigits, string Docnum, ref bool Warnedonce)
 		{
-			FieldReadOnly<short> larg0 = Numdigits;
-			FieldReadOnly<string> larg1 = Docnum;
-			Field<bool> larg2 = Warnedonce;
-			Invoke(larg0, larg1, ref larg2);
-			Warnedonce = larg2;
+			FieldReadOnly<short> lNumdigits = Numdigits;
+			FieldReadOnly<string> lDocnum = Docnum;
+			Field<bool> lWarnedonce = Warnedonce;
+			Invoke(lNumdigits, lDocnum, ref lWarnedonce);
+			Warnedonce = lWarnedonce;
 		}
 		public class InvokeEventArgs : ProcedureEventArgs
 		{

@@ -64,8 +64,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((this.userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = newUserProperties;
 					}
 					return this.userProperties;
 				}

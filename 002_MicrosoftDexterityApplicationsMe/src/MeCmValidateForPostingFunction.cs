@@ -65,8 +65,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
         }
         protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler handler1 = ((InvokeEventHandler)(handler));
-            handler1(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
         public bool Invoke() {
             // The only argument is the return slot, because the script takes no parameters.

@@ -336,8 +336,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// Casts the base class's untyped handler back to this wrapper's delegate type.
 			/// </summary>
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-				InvokeEventHandler handler2 = ((InvokeEventHandler)(handler));
-				handler2(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 			
 			public void Invoke(FieldReadOnly<short> ILoadMode) {

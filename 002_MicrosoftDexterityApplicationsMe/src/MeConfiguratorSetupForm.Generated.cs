@@ -533,14 +533,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			public void Invoke(MeCompanyConfiguratorSetupTable MeCompanyConfiguratorSetup, ref short IoTotalNumeric)
 			{
-				var inoutParam0 = MeCompanyConfiguratorSetup;
+				var lMeCompanyConfiguratorSetup = MeCompanyConfiguratorSetup;
 				// The short is wrapped in a Field so it can pass through the Field overload, then
 				// unwrapped again afterwards. For example, 0 goes in and the count the script set
 				// comes back.
-				var inoutParam1 = (Field<short>)IoTotalNumeric;
-				Invoke(inoutParam0, ref inoutParam1);
+				var lIoTotalNumeric = (Field<short>)IoTotalNumeric;
+				Invoke(lMeCompanyConfiguratorSetup, ref lIoTotalNumeric);
 				// The value from the Field overload goes back to the caller's short.
-				IoTotalNumeric = (short)inoutParam1;
+				IoTotalNumeric = (short)lIoTotalNumeric;
 			}
 			public class InvokeEventArgs: ProcedureEventArgs
 			{
@@ -955,10 +955,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			public void Invoke(MeCompanyConfiguratorSetupTable MeCompanyConfiguratorSetup, ref short IoTotalNumeric)
 			{
-				var inoutParam0 = MeCompanyConfiguratorSetup;
-				var inoutParam1 = (Field<short>)IoTotalNumeric;
-				Invoke(inoutParam0, ref inoutParam1);
-				IoTotalNumeric = (short)inoutParam1;
+				var lMeCompanyConfiguratorSetup = MeCompanyConfiguratorSetup;
+				var lIoTotalNumeric = (Field<short>)IoTotalNumeric;
+				Invoke(lMeCompanyConfiguratorSetup, ref lIoTotalNumeric);
+				IoTotalNumeric = (short)lIoTotalNumeric;
 			}
 			public class InvokeEventArgs: ProcedureEventArgs
 			{
@@ -1053,13 +1053,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			public void Invoke(ref string IoPath, [Optional] Nullable<short> ICompanyId)
 			{
-				var inoutParam0 = (Field<string>)IoPath;
+				var lIoPath = (Field<string>)IoPath;
 				// Without a value, null is passed so the optional company id is left to the
 				// script's default.
-				var inOptionalParam1 = ICompanyId.HasValue ? (FieldReadOnly<short>)ICompanyId.Value : null;
-				Invoke(ref inoutParam0, inOptionalParam1);
+				var lICompanyId = ICompanyId.HasValue ? (FieldReadOnly<short>)ICompanyId.Value : null;
+				Invoke(ref lIoPath, lICompanyId);
 				// The path the script produced is written back into the caller's string.
-				IoPath = (string)inoutParam0;
+				IoPath = (string)lIoPath;
 			}
 			public class InvokeEventArgs: ProcedureEventArgs
 			{
@@ -1151,12 +1151,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			public void Invoke(ref bool IoIsActive, [Optional] Nullable<short> ICompanyId)
 			{
-				var inoutParam0 = (Field<bool>)IoIsActive;
+				var lIoIsActive = (Field<bool>)IoIsActive;
 				// Without a value, null is passed and the script decides which company is meant.
-				var inOptionalParam1 = ICompanyId.HasValue ? (FieldReadOnly<short>)ICompanyId.Value : null;
-				Invoke(ref inoutParam0, inOptionalParam1);
+				var lICompanyId = ICompanyId.HasValue ? (FieldReadOnly<short>)ICompanyId.Value : null;
+				Invoke(ref lIoIsActive, lICompanyId);
 				// The flag set by the script is written back to the caller's bool.
-				IoIsActive = (bool)inoutParam0;
+				IoIsActive = (bool)lIoIsActive;
 			}
 			public class InvokeEventArgs: ProcedureEventArgs
 			{
@@ -1414,11 +1414,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			public string Invoke(string INativePath, [Optional] out Nullable<bool> OError)
 			{
-				var inParam0 = (FieldReadOnly<string>)INativePath;
+				var lINativePath = (FieldReadOnly<string>)INativePath;
 				// This starts false and is filled through the ref call, then handed out as the
 				// nullable result.
-				Field<bool> outOptionalParam1 = false;
-				var result = Invoke(inParam0, ref outOptionalParam1); OError = outOptionalParam1;
+				Field<bool> lOError = false;
+				var result = Invoke(lINativePath, ref lOError); OError = lOError;
 				return result;
 			}
 			public class InvokeEventArgs: FunctionEventArgs
@@ -1537,11 +1537,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			public short Invoke(MeCompanyConfiguratorSetupTable MeCompanyConfiguratorSetup, [Optional] ref string IoDbNameError)
 			{
-				var inoutParam0 = MeCompanyConfiguratorSetup;
+				var lMeCompanyConfiguratorSetup = MeCompanyConfiguratorSetup;
 				// The caller's string is wrapped as a Field so the script can both read and
 				// replace it.
-				var inoutOptionalParam1 = (Field<string>)IoDbNameError;
-				var result = Invoke(inoutParam0, ref inoutOptionalParam1); IoDbNameError = inoutOptionalParam1;
+				var lIoDbNameError = (Field<string>)IoDbNameError;
+				var result = Invoke(lMeCompanyConfiguratorSetup, ref lIoDbNameError); IoDbNameError = lIoDbNameError;
 				return result;
 			}
 			public class InvokeEventArgs: FunctionEventArgs
@@ -2120,11 +2120,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			}
 			public string Invoke(string INativePath, [Optional] out Nullable<bool> OError)
 			{
-				var inParam0 = (FieldReadOnly<string>)INativePath;
+				var lINativePath = (FieldReadOnly<string>)INativePath;
 				// This starts false and is filled through the ref call, then handed out as the
 				// nullable result.
-				Field<bool> outOptionalParam1 = false;
-				var result = Invoke(inParam0, ref outOptionalParam1); OError = outOptionalParam1;
+				Field<bool> lOError = false;
+				var result = Invoke(lINativePath, ref lOError); OError = lOError;
 				return result;
 			}
 			public class InvokeEventArgs: FunctionEventArgs

@@ -51,8 +51,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       {
         if (userProperties == null)
         {
-          var __temp_userprops0 = new Dictionary<string, string>();
-          userProperties = __temp_userprops0;
+          var newUserProperties = new Dictionary<string, string>();
+          userProperties = newUserProperties;
         }
         return userProperties;
       }
@@ -167,12 +167,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
     /// </summary>
     public void Invoke(ref string Filename, string CheckbookId, ref bool Success)
     {
-      Field<string> __tempField0 = Filename;
-      FieldReadOnly<string> __tempField1 = CheckbookId;
-      Field<bool> __tempField2 = Success;
-      Invoke(ref __tempField0, __tempField1, ref __tempField2);
-      Filename = __tempField0;
-      Success = __tempField2;
+      Field<string> lFilename = Filename;
+      FieldReadOnly<string> lCheckbookId = CheckbookId;
+      Field<bool> lSuccess = Success;
+      Invoke(ref lFilename, lCheckbookId, ref lSuccess);
+      Filename = lFilename;
+      Success = lSuccess;
     }
     #endregion // Invoke Methods
   }

@@ -51,8 +51,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
       {
         if (userProperties == null)
         {
-          var __temp_userprops0 = new Dictionary<string, string>();
-          userProperties = __temp_userprops0;
+          var newUserProperties = new Dictionary<string, string>();
+          userProperties = newUserProperties;
         }
         return userProperties;
       }

@@ -64,13 +64,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {
                 // This overload wraps plain values in bridge fields and delegates to the
                 // field-based Invoke, so both overloads share one argument layout.
-                FieldReadOnly<string> tempF__0 = (FieldReadOnly<string>)OiDbPath;
-                Field<short> tempF__1 = (Field<short>)(Nullable<short>)OioSecurityType;
+                FieldReadOnly<string> lOiDbPath = (FieldReadOnly<string>)OiDbPath;
+                Field<short> lOioSecurityType = (Field<short>)(Nullable<short>)OioSecurityType;
                 bool result__;
-                result__ = Invoke(tempF__0, ref tempF__1);
+                result__ = Invoke(lOiDbPath, ref lOioSecurityType);
                 // The value is copied back even when the script did not change it, so the caller's
                 // variable always reflects the field after the call.
-                OioSecurityType = (Nullable<short>)tempF__1;
+                OioSecurityType = (Nullable<short>)lOioSecurityType;
                 return result__;
             }
             /// <summary>

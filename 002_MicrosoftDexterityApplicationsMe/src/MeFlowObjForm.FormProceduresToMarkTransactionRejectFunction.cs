@@ -154,8 +154,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // in declaration order, so the array has six slots; the Dexterity signature
                 // depends on this order.
                 Argument[] arguments = new Argument[6];
-                Bridge.Field<string> outParam0 = (string)null;
-                arguments[0] = PrimitiveToArgument(outParam0);
+                Bridge.Field<string> returnValue = (string)null;
+                arguments[0] = PrimitiveToArgument(returnValue);
                 arguments[1] = PrimitiveToArgument(InPmntNo);
                 arguments[2] = PrimitiveToArgument(InVendorId);
                 arguments[3] = PrimitiveToArgument(InBatchNo);
@@ -165,8 +165,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // The form script writes its return value into slot 0; it is copied back only when
                 // the field is not anchored, because an anchored field already holds the value the
                 // script wrote.
-                if (!outParam0.IsAnchored) { outParam0.Value = (string)arguments[0].Value; }
-                return outParam0;
+                if (!returnValue.IsAnchored) { returnValue.Value = (string)arguments[0].Value; }
+                return returnValue;
             }
 
             public class InvokeEventArgs : FunctionEventArgs {
@@ -288,13 +288,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public int Invoke(FieldReadOnly<short> InCompanyId) {
                 // Two slots are used: the returned group ID first, then the company ID.
                 Argument[] arguments = new Argument[2];
-                Bridge.Field<int> outParam0 = 0;
-                arguments[0] = PrimitiveToArgument(outParam0);
+                Bridge.Field<int> returnValue = 0;
+                arguments[0] = PrimitiveToArgument(returnValue);
                 arguments[1] = PrimitiveToArgument(InCompanyId);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The result is copied back with the same anchoring rule as the other wrappers.
-                if (!outParam0.IsAnchored) { outParam0.Value = (int)arguments[0].Value; }
-                return outParam0;
+                if (!returnValue.IsAnchored) { returnValue.Value = (int)arguments[0].Value; }
+                return returnValue;
             }
 
             public class InvokeEventArgs : FunctionEventArgs {
@@ -382,12 +382,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public string Invoke(FieldReadOnly<string> InUserId) {
                 Argument[] arguments = new Argument[2];
                 // Starts as null so that an unanchored result reflects only what the script wrote.
-                Bridge.Field<string> outParam0 = (string)null;
-                arguments[0] = PrimitiveToArgument(outParam0);
+                Bridge.Field<string> returnValue = (string)null;
+                arguments[0] = PrimitiveToArgument(returnValue);
                 arguments[1] = PrimitiveToArgument(InUserId);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
-                if (!outParam0.IsAnchored) { outParam0.Value = (string)arguments[0].Value; }
-                return outParam0;
+                if (!returnValue.IsAnchored) { returnValue.Value = (string)arguments[0].Value; }
+                return returnValue;
             }
 
             public class InvokeEventArgs : FunctionEventArgs {
@@ -475,8 +475,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Layout is result, approver, batch, payment, then the optional company ID and
                 // by-transaction flag.
                 Argument[] arguments = new Argument[6];
-                Bridge.Field<short> outParam0 = (short)0;
-                arguments[0] = PrimitiveToArgument(outParam0);
+                Bridge.Field<short> returnValue = (short)0;
+                arguments[0] = PrimitiveToArgument(returnValue);
                 arguments[1] = PrimitiveToArgument(InApproverId);
                 arguments[2] = PrimitiveToArgument(InBatchNumber);
                 arguments[3] = PrimitiveToArgument(InPaymentNumber);
@@ -485,8 +485,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The script's short status is copied back only when the field is not anchored, as
                 // in the other wrappers.
-                if (!outParam0.IsAnchored) { outParam0.Value = (short)arguments[0].Value; }
-                return outParam0;
+                if (!returnValue.IsAnchored) { returnValue.Value = (short)arguments[0].Value; }
+                return returnValue;
             }
 
             public class InvokeEventArgs : FunctionEventArgs {
@@ -600,8 +600,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Seven slots: the result, four required strings, then the optional company ID and
                 // flag.
                 Argument[] arguments = new Argument[7];
-                Bridge.Field<short> outParam0 = (short)0;
-                arguments[0] = PrimitiveToArgument(outParam0);
+                Bridge.Field<short> returnValue = (short)0;
+                arguments[0] = PrimitiveToArgument(returnValue);
                 arguments[1] = PrimitiveToArgument(InApproverId);
                 arguments[2] = PrimitiveToArgument(InBatchNumber);
                 arguments[3] = PrimitiveToArgument(InPaymentNumber);
@@ -609,8 +609,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 arguments[5] = PrimitiveToArgument(OiCompanyId);
                 arguments[6] = PrimitiveToArgument(OiByTransaction);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
-                if (!outParam0.IsAnchored) { outParam0.Value = (short)arguments[0].Value; }
-                return outParam0;
+                if (!returnValue.IsAnchored) { returnValue.Value = (short)arguments[0].Value; }
+                return returnValue;
             }
 
             public partial class InvokeEventArgs : FunctionEventArgs {

@@ -92,8 +92,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // add entries straight away.
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -107,8 +107,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // Never returns null; an unset value reads as an empty string.
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -119,18 +119,18 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // The base class hands over the handler as a plain Delegate; the cast holds
                 // because only InvokeEventHandler values are ever registered through the events
                 // above.
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(FieldReadOnly<string> InIntercompanyId)
             {
                 // Argument order must match the parameter order of the Dexterity procedure; here
                 // the intercompany id is its only, first parameter.
-                Argument[] argumentArray1 = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
+                Argument[] args = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
                 // InvokeOptions.None runs the procedure with default options; any before and after
                 // handlers attached to it fire around this call as well.
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -227,8 +227,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -241,8 +241,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -250,14 +250,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(FieldReadOnly<string> InIntercompanyId)
             {
-                Argument[] argumentArray1 = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                Argument[] args = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -345,8 +345,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -359,8 +359,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -368,14 +368,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(FieldReadOnly<string> InIntercompanyId)
             {
-                Argument[] argumentArray1 = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                Argument[] args = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -464,8 +464,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -478,8 +478,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -487,16 +487,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke()
             {
                 // An empty argument array matches a procedure with no parameters; passing any
                 // argument would not match its signature.
-                Argument[] argumentArray1 = new Argument[0];
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                Argument[] args = new Argument[0];
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -576,8 +576,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -590,8 +590,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -599,14 +599,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(FieldReadOnly<string> InIntercompanyId)
             {
-                Argument[] argumentArray1 = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                Argument[] args = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -694,8 +694,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -708,8 +708,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -717,14 +717,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(FieldReadOnly<string> InIntercompanyId)
             {
-                Argument[] argumentArray1 = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                Argument[] args = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -812,8 +812,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -826,8 +826,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -835,14 +835,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(FieldReadOnly<string> InIntercompanyId)
             {
-                Argument[] argumentArray1 = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                Argument[] args = new Argument[] { PrimitiveToArgument<string>(InIntercompanyId) };
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -931,8 +931,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-                        this.userProperties = dictionary2;
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                         return this.userProperties;
                     }
                     return this.userProperties;
@@ -945,8 +945,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (documentation == null)
                     {
-                        string text1 = "";
-                        this.documentation = text1;
+                        string newDocumentation = "";
+                        this.documentation = newDocumentation;
                     }
                     return documentation;
                 }
@@ -954,16 +954,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler handler2 = (InvokeEventHandler) handler;
-                handler2.Invoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+                typedHandler.Invoke(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(MeTaskSplitBatchesTempTable MeTaskSplitBatchesTemp)
             {
                 // Table.ToArgument passes the table itself, so the procedure works on the caller's
                 // table rather than on a copy of one field.
-                Argument[] argumentArray1 = new Argument[] { Table.ToArgument(MeTaskSplitBatchesTemp) };
-                WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
+                Argument[] args = new Argument[] { Table.ToArgument(MeTaskSplitBatchesTemp) };
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs

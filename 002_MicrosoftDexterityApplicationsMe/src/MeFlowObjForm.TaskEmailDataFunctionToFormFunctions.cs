@@ -29,8 +29,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<String,String> UserProperties {
                 get {
                     if ((userProperties==null)) {
-                        System.Collections.Generic.Dictionary<String,String> tmp1 = new System.Collections.Generic.Dictionary<String,String>();
-                        userProperties = tmp1;
+                        System.Collections.Generic.Dictionary<String,String> newUserProperties = new System.Collections.Generic.Dictionary<String,String>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -53,8 +53,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// InvokeEventHandler instances can be added through the Before and After events.
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler tmp134 = ((InvokeEventHandler)(handler));
-                tmp134(this, new TaskEmailDataFunction.InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new TaskEmailDataFunction.InvokeEventArgs(args, returnValue));
             }
 
             public partial class InvokeEventArgs : FunctionEventArgs {
@@ -173,8 +173,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<String,String> UserProperties {
                 get {
                     if ((userProperties==null)) {
-                        System.Collections.Generic.Dictionary<String,String> tmp1 = new System.Collections.Generic.Dictionary<String,String>();
-                        userProperties = tmp1;
+                        System.Collections.Generic.Dictionary<String,String> newUserProperties = new System.Collections.Generic.Dictionary<String,String>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -192,9 +192,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler tmp134 = ((InvokeEventHandler)(handler));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
                 // Each handler gets a fresh args object built from the live arguments.
-                tmp134(this, new SqlMicrApproveRejectParseCoGrpFunction.InvokeEventArgs(args, returnValue));
+                typedHandler(this, new SqlMicrApproveRejectParseCoGrpFunction.InvokeEventArgs(args, returnValue));
             }
 
             public partial class InvokeEventArgs : FunctionEventArgs {
@@ -282,8 +282,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<String,String> UserProperties {
                 get {
                     if ((userProperties==null)) {
-                        System.Collections.Generic.Dictionary<String,String> tmp1 = new System.Collections.Generic.Dictionary<String,String>();
-                        userProperties = tmp1;
+                        System.Collections.Generic.Dictionary<String,String> newUserProperties = new System.Collections.Generic.Dictionary<String,String>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -301,8 +301,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler tmp134 = ((InvokeEventHandler)(handler));
-                tmp134(this, new EmailGenericBodyFunction.InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new EmailGenericBodyFunction.InvokeEventArgs(args, returnValue));
             }
 
             public partial class InvokeEventArgs : FunctionEventArgs {
@@ -442,8 +442,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<String,String> UserProperties {
                 get {
                     if ((userProperties==null)) {
-                        System.Collections.Generic.Dictionary<String,String> tmp1 = new System.Collections.Generic.Dictionary<String,String>();
-                        userProperties = tmp1;
+                        System.Collections.Generic.Dictionary<String,String> newUserProperties = new System.Collections.Generic.Dictionary<String,String>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -461,8 +461,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler tmp134 = ((InvokeEventHandler)(handler));
-                tmp134(this, new SqlCommonDeclareParametersFunction.InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new SqlCommonDeclareParametersFunction.InvokeEventArgs(args, returnValue));
             }
 
             public partial class InvokeEventArgs : FunctionEventArgs {
@@ -546,8 +546,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<String,String> UserProperties {
                 get {
                     if ((userProperties==null)) {
-                        System.Collections.Generic.Dictionary<String,String> tmp1 = new System.Collections.Generic.Dictionary<String,String>();
-                        userProperties = tmp1;
+                        System.Collections.Generic.Dictionary<String,String> newUserProperties = new System.Collections.Generic.Dictionary<String,String>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -565,8 +565,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler tmp134 = ((InvokeEventHandler)(handler));
-                tmp134(this, new SqlCommonSprocParametersFunction.InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new SqlCommonSprocParametersFunction.InvokeEventArgs(args, returnValue));
             }
 
             public partial class InvokeEventArgs : FunctionEventArgs {
@@ -668,8 +668,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<String,String> UserProperties {
                 get {
                     if ((userProperties==null)) {
-                        System.Collections.Generic.Dictionary<String,String> tmp1 = new System.Collections.Generic.Dictionary<String,String>();
-                        userProperties = tmp1;
+                        System.Collections.Generic.Dictionary<String,String> newUserProperties = new System.Collections.Generic.Dictionary<String,String>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -687,8 +687,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler tmp134 = ((InvokeEventHandler)(handler));
-                tmp134(this, new AddToMicrApproveBatchListFunction.InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new AddToMicrApproveBatchListFunction.InvokeEventArgs(args, returnValue));
             }
 
             public partial class InvokeEventArgs : FunctionEventArgs {

@@ -130,12 +130,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public bool Invoke([Optional] System.Nullable<Int16> IProdId, [Optional] ref string IoAppVersion, [Optional] ref string IoCoreVersion)
             {
-                FieldReadOnly<short> tempIn1; if (IProdId != null) { tempIn1 = (short)IProdId; } else { tempIn1 = null; }
-                Field<string> tempIo1 = IoAppVersion;
-                Field<string> tempIo2 = IoCoreVersion;
-                bool returnValue = Invoke(tempIn1, ref tempIo1, ref tempIo2);
+                FieldReadOnly<short> lIProdId; if (IProdId != null) { lIProdId = (short)IProdId; } else { lIProdId = null; }
+                Field<string> lIoAppVersion = IoAppVersion;
+                Field<string> lIoCoreVersion = IoCoreVersion;
+                bool returnValue = Invoke(lIProdId, ref lIoAppVersion, ref lIoCoreVersion);
                 // The script's version strings are handed back through the ref parameters.
-                IoAppVersion = tempIo1; IoCoreVersion = tempIo2;
+                IoAppVersion = lIoAppVersion; IoCoreVersion = lIoCoreVersion;
                 return returnValue;
             }
 

@@ -427,14 +427,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public void Invoke(string InFileName, out string OutFileNameNoExt, out string OutFileExtension)
             {
-                FieldReadOnly<string> tempIn1 = InFileName;
+                FieldReadOnly<string> lInFileName = InFileName;
                 // Outputs start empty, so a script that leaves one unset yields "" rather than
                 // null.
-                Field<string> tempOut1 = string.Empty;
-                Field<string> tempOut2 = string.Empty;
-                Invoke(tempIn1, ref tempOut1, ref tempOut2);
-                OutFileNameNoExt = tempOut1;
-                OutFileExtension = tempOut2;
+                Field<string> lOutFileNameNoExt = string.Empty;
+                Field<string> lOutFileExtension = string.Empty;
+                Invoke(lInFileName, ref lOutFileNameNoExt, ref lOutFileExtension);
+                OutFileNameNoExt = lOutFileNameNoExt;
+                OutFileExtension = lOutFileExtension;
             }
 
             public partial class InvokeEventArgs : ProcedureEventArgs

@@ -215,15 +215,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				// The script's return value travels as the first argument slot, which is why the
 				// array has one element even though the script takes no parameters.
 				Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument [1];
-				Field<string> _p1 = ((string)(null));
-				_arguments[0] = PrimitiveToArgument(_p1);
+				Field<string> returnValue = ((string)(null));
+				_arguments[0] = PrimitiveToArgument(returnValue);
 				WrappedScript.Invoke(_arguments);
 				// The result is copied out of the slot only when the field is not anchored. An
 				// anchored field is left as the script call left it.
-				if ((_p1.IsAnchored == false)) {
-					((FieldReadWrite<string>)(_p1)).Value = ((string)(_arguments[0].Value));
+				if ((returnValue.IsAnchored == false)) {
+					((FieldReadWrite<string>)(returnValue)).Value = ((string)(_arguments[0].Value));
 				}
-				return _p1;
+				return returnValue;
 			}
 			
 			public class InvokeEventArgs : FunctionEventArgs {
@@ -327,13 +327,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public string Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument [1];
-				Field<string> _p1 = ((string)(null));
-				_arguments[0] = PrimitiveToArgument(_p1);
+				Field<string> returnValue = ((string)(null));
+				_arguments[0] = PrimitiveToArgument(returnValue);
 				WrappedScript.Invoke(_arguments);
-				if ((_p1.IsAnchored == false)) {
-					((FieldReadWrite<string>)(_p1)).Value = ((string)(_arguments[0].Value));
+				if ((returnValue.IsAnchored == false)) {
+					((FieldReadWrite<string>)(returnValue)).Value = ((string)(_arguments[0].Value));
 				}
-				return _p1;
+				return returnValue;
 			}
 			
 			public class InvokeEventArgs : FunctionEventArgs {
@@ -438,15 +438,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public string Invoke([System.Runtime.InteropServices.Optional()] FieldReadOnly<short> IType, [System.Runtime.InteropServices.Optional()] FieldReadOnly<bool> IIncrement) {
 				Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument [3];
-				Field<string> _p1 = ((string)(null));
-				_arguments[0] = PrimitiveToArgument(_p1);
+				Field<string> returnValue = ((string)(null));
+				_arguments[0] = PrimitiveToArgument(returnValue);
 				_arguments[1] = PrimitiveToArgument(IType);
 				_arguments[2] = PrimitiveToArgument(IIncrement);
 				WrappedScript.Invoke(_arguments);
-				if ((_p1.IsAnchored == false)) {
-					((FieldReadWrite<string>)(_p1)).Value = ((string)(_arguments[0].Value));
+				if ((returnValue.IsAnchored == false)) {
+					((FieldReadWrite<string>)(returnValue)).Value = ((string)(_arguments[0].Value));
 				}
-				return _p1;
+				return returnValue;
 			}
 			
 			public class InvokeEventArgs : FunctionEventArgs {
@@ -569,13 +569,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public string Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument [1];
-				Field<string> _p1 = ((string)(null));
-				_arguments[0] = PrimitiveToArgument(_p1);
+				Field<string> returnValue = ((string)(null));
+				_arguments[0] = PrimitiveToArgument(returnValue);
 				WrappedScript.Invoke(_arguments);
-				if ((_p1.IsAnchored == false)) {
-					((FieldReadWrite<string>)(_p1)).Value = ((string)(_arguments[0].Value));
+				if ((returnValue.IsAnchored == false)) {
+					((FieldReadWrite<string>)(returnValue)).Value = ((string)(_arguments[0].Value));
 				}
-				return _p1;
+				return returnValue;
 			}
 			
 			public class InvokeEventArgs : FunctionEventArgs {
@@ -677,13 +677,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument [1];
 				// The return slot starts at 0. The cast below assumes the script leaves a boxed
 				// short in slot 0, and any other type throws.
-				Field<short> _p1 = ((short)(0));
-				_arguments[0] = PrimitiveToArgument(_p1);
+				Field<short> returnValue = ((short)(0));
+				_arguments[0] = PrimitiveToArgument(returnValue);
 				WrappedScript.Invoke(_arguments);
-				if ((_p1.IsAnchored == false)) {
-					((FieldReadWrite<short>)(_p1)).Value = ((short)(_arguments[0].Value));
+				if ((returnValue.IsAnchored == false)) {
+					((FieldReadWrite<short>)(returnValue)).Value = ((short)(_arguments[0].Value));
 				}
-				return _p1;
+				return returnValue;
 			}
 			
 			public class InvokeEventArgs : FunctionEventArgs {
@@ -788,8 +788,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public int Invoke(FieldReadOnly<string> IDbName, FieldReadOnly<string> ISourceTable, ref Field<string> IoWhereConditions, ref Field<int> IoConnection) {
 				Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument [5];
-				Field<int> _p1 = ((int)(0));
-				_arguments[0] = PrimitiveToArgument(_p1);
+				Field<int> returnValue = ((int)(0));
+				_arguments[0] = PrimitiveToArgument(returnValue);
 				_arguments[1] = PrimitiveToArgument(IDbName);
 				_arguments[2] = PrimitiveToArgument(ISourceTable);
 				_arguments[3] = PrimitiveToArgument(IoWhereConditions);
@@ -803,10 +803,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				if ((IoWhereConditions.IsAnchored == false)) {
 					((FieldReadWrite<string>)(IoWhereConditions)).Value = ((string)(_arguments[3].Value));
 				}
-				if ((_p1.IsAnchored == false)) {
-					((FieldReadWrite<int>)(_p1)).Value = ((int)(_arguments[0].Value));
+				if ((returnValue.IsAnchored == false)) {
+					((FieldReadWrite<int>)(returnValue)).Value = ((int)(_arguments[0].Value));
 				}
-				return _p1;
+				return returnValue;
 			}
 			
 			/// <summary>

@@ -114,11 +114,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
             {
                 // The cast succeeds only for this class's InvokeEventHandler type, which is the
                 // only type the two events accept.
-                InvokeEventHandler handler1 = (InvokeEventHandler)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // A new InvokeEventArgs is built from the current arguments for every handler
                 // call. A change made by one handler reaches the next handler only because the
                 // setters write into the shared arguments.
-                handler1(this, new InvokeEventArgs(args, returnValue));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             public string Invoke(FieldReadOnly<Int16> ICompId)
@@ -299,8 +299,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler handler1 = (InvokeEventHandler)handler;
-                handler1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             public bool Invoke(FieldReadOnly<string> IDbName, [Optional]FieldReadOnly<string> IUserId, [Optional]ref Field<Int32> IoConnection)
@@ -541,8 +541,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary{
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler handler1 = (InvokeEventHandler)handler;
-                handler1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             public bool Invoke()

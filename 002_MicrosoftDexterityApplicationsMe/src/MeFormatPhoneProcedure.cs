@@ -86,10 +86,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
         }
 		public void Invoke(string Phone, ref string Result)
 		{
-			FieldReadOnly<string> larg0 = Phone;
-			Field<string> larg1 = Result;
-			Invoke(larg0, ref larg1);
-			Result = larg1;
+			FieldReadOnly<string> lPhone = Phone;
+			Field<string> lResult = Result;
+			Invoke(lPhone, ref lResult);
+			Result = lResult;
 		}
 		public class InvokeEventArgs : ProcedureEventArgs
 		{

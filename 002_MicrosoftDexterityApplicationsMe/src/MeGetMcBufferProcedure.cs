@@ -89,9 +89,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public void Invoke(ref McDefStructureCompositeData Mc)
 		{
-			McDefStructureComposite larg0 = Mc;
-			Invoke(ref larg0);
-			Mc = larg0;
+			McDefStructureComposite lMc = Mc;
+			Invoke(ref lMc);
+			Mc = lMc;
 		}
 		public class InvokeEventArgs : ProcedureEventArgs
 		{

@@ -96,12 +96,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             if (!Key1.IsAnchored) { Key1.Value = (string)args[1].Value; }
         }
         public void Invoke(Applications.MekormaMicrDictionary.MePmPaymentWorkTempTable MePmPaymentWorkTemp, out string Key1) {
-            Applications.MekormaMicrDictionary.MePmPaymentWorkTempTable inoutParam1 = MePmPaymentWorkTemp;
+            Applications.MekormaMicrDictionary.MePmPaymentWorkTempTable lMePmPaymentWorkTemp = MePmPaymentWorkTemp;
             // Starts empty because the procedure only writes this parameter; the value it sets
             // comes back through the ref overload.
-            DTypes.Field<string> outParam2 = (DTypes.Field<string>)(string.Empty);
-            this.Invoke(inoutParam1, ref outParam2);
-            Key1 = (string)outParam2;
+            DTypes.Field<string> lKey1 = (DTypes.Field<string>)(string.Empty);
+            this.Invoke(lMePmPaymentWorkTemp, ref lKey1);
+            Key1 = (string)lKey1;
         }
     }
 }

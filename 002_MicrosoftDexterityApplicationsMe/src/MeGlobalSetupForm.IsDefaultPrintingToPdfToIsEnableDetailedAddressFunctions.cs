@@ -146,16 +146,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // Slot 0 carries the function's return value. This function takes no parameters,
                 // so one slot is enough.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                global::Microsoft.Dexterity.Bridge.Field<bool> retval_0 = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
-                args[0] = PrimitiveToArgument(retval_0);
+                global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
+                args[0] = PrimitiveToArgument(returnValue);
                 global::Microsoft.Dexterity.Bridge.InvokeResult result = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is kept in step with the script's result by the bridge. Only
                 // an unanchored one needs the value copied back from args[0] after the call.
-                if ((retval_0.IsAnchored != true))
+                if ((returnValue.IsAnchored != true))
                 {
-                    retval_0.Value = (bool)args[0].Value;
+                    returnValue.Value = (bool)args[0].Value;
                 }
-                return (bool)(retval_0);
+                return (bool)(returnValue);
             }
             
             /// <summary>
@@ -292,17 +292,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public bool Invoke()
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                global::Microsoft.Dexterity.Bridge.Field<bool> retval_0 = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
+                global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
                 // The return value uses slot 0 because the script takes no other arguments.
-                args[0] = PrimitiveToArgument(retval_0);
+                args[0] = PrimitiveToArgument(returnValue);
                 global::Microsoft.Dexterity.Bridge.InvokeResult result = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy back only when the field is not anchored. Otherwise the bridge has already
                 // updated it.
-                if ((retval_0.IsAnchored != true))
+                if ((returnValue.IsAnchored != true))
                 {
-                    retval_0.Value = (bool)args[0].Value;
+                    returnValue.Value = (bool)args[0].Value;
                 }
-                return (bool)(retval_0);
+                return (bool)(returnValue);
             }
             
             /// <summary>
@@ -432,16 +432,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public bool Invoke()
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                global::Microsoft.Dexterity.Bridge.Field<bool> retval_0 = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
-                args[0] = PrimitiveToArgument(retval_0);
+                global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
+                args[0] = PrimitiveToArgument(returnValue);
                 global::Microsoft.Dexterity.Bridge.InvokeResult result = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The same copy-back rule applies: an unanchored field takes its value from
                 // args[0] after the script runs.
-                if ((retval_0.IsAnchored != true))
+                if ((returnValue.IsAnchored != true))
                 {
-                    retval_0.Value = (bool)args[0].Value;
+                    returnValue.Value = (bool)args[0].Value;
                 }
-                return (bool)(retval_0);
+                return (bool)(returnValue);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.FunctionEventArgs
@@ -570,15 +570,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public bool Invoke()
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                global::Microsoft.Dexterity.Bridge.Field<bool> retval_0 = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
-                args[0] = PrimitiveToArgument(retval_0);
+                global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
+                args[0] = PrimitiveToArgument(returnValue);
                 global::Microsoft.Dexterity.Bridge.InvokeResult result = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy the result back only when the field is not anchored.
-                if ((retval_0.IsAnchored != true))
+                if ((returnValue.IsAnchored != true))
                 {
-                    retval_0.Value = (bool)args[0].Value;
+                    returnValue.Value = (bool)args[0].Value;
                 }
-                return (bool)(retval_0);
+                return (bool)(returnValue);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.FunctionEventArgs
@@ -706,8 +706,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // The slots are 0 for the return value, 1 for IIndex and 2 for IStatus. The order
                 // must match the script's parameter list.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
-                global::Microsoft.Dexterity.Bridge.Field<bool> retval_0 = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
-                args[0] = PrimitiveToArgument(retval_0);
+                global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
+                args[0] = PrimitiveToArgument(returnValue);
                 // Both inputs are read-only fields, so the script's changes to them are not copied
                 // back here. Only slot 0 is read after the call.
                 args[1] = PrimitiveToArgument(IIndex);
@@ -715,11 +715,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 global::Microsoft.Dexterity.Bridge.InvokeResult result = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // As in the other wrappers, only an unanchored return field takes its value from
                 // args[0].
-                if ((retval_0.IsAnchored != true))
+                if ((returnValue.IsAnchored != true))
                 {
-                    retval_0.Value = (bool)args[0].Value;
+                    returnValue.Value = (bool)args[0].Value;
                 }
-                return (bool)(retval_0);
+                return (bool)(returnValue);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.FunctionEventArgs
@@ -887,15 +887,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public bool Invoke()
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                global::Microsoft.Dexterity.Bridge.Field<bool> retval_0 = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
-                args[0] = PrimitiveToArgument(retval_0);
+                global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
+                args[0] = PrimitiveToArgument(returnValue);
                 global::Microsoft.Dexterity.Bridge.InvokeResult result = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The copy-back from args[0] is needed only for an unanchored field.
-                if ((retval_0.IsAnchored != true))
+                if ((returnValue.IsAnchored != true))
                 {
-                    retval_0.Value = (bool)args[0].Value;
+                    returnValue.Value = (bool)args[0].Value;
                 }
-                return (bool)(retval_0);
+                return (bool)(returnValue);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.FunctionEventArgs
@@ -1023,15 +1023,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             public bool Invoke()
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                global::Microsoft.Dexterity.Bridge.Field<bool> retval_0 = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
-                args[0] = PrimitiveToArgument(retval_0);
+                global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = new global::Microsoft.Dexterity.Bridge.Field<bool>(default(bool));
+                args[0] = PrimitiveToArgument(returnValue);
                 global::Microsoft.Dexterity.Bridge.InvokeResult result = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only an unanchored return field is refreshed from slot 0.
-                if ((retval_0.IsAnchored != true))
+                if ((returnValue.IsAnchored != true))
                 {
-                    retval_0.Value = (bool)args[0].Value;
+                    returnValue.Value = (bool)args[0].Value;
                 }
-                return (bool)(retval_0);
+                return (bool)(returnValue);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.FunctionEventArgs

@@ -438,12 +438,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(string InFacilityId, ref string IoCompanyName) {
                 // Plain values are wrapped so both overloads share one path. The ref string is
                 // only updated from the field after the call returns.
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInFacilityId1 = InFacilityId;
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoCompanyName2 = IoCompanyName;
-                this.Invoke(tmpInFacilityId1, ref tmpIoCompanyName2);
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInFacilityId = InFacilityId;
+                Microsoft.Dexterity.Bridge.Field<string> lIoCompanyName = IoCompanyName;
+                this.Invoke(lInFacilityId, ref lIoCompanyName);
                 // Assigning the field back converts it to a string. For an anchored field this is
                 // its own value, not the script's slot.
-                IoCompanyName = tmpIoCompanyName2;
+                IoCompanyName = lIoCompanyName;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -613,17 +613,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(string InVoucher, short InType, ref string OutFacilityId, ref string OutFacilityName, ref string OutAddressCode) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInVoucher3 = InVoucher;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> tmpInType4 = InType;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInVoucher = InVoucher;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lInType = InType;
                 // Out values are still passed in, because the Bridge slots are in/out. The script
                 // therefore sees the caller's starting strings.
-                Microsoft.Dexterity.Bridge.Field<string> tmpOutFacilityId5 = OutFacilityId;
-                Microsoft.Dexterity.Bridge.Field<string> tmpOutFacilityName6 = OutFacilityName;
-                Microsoft.Dexterity.Bridge.Field<string> tmpOutAddressCode7 = OutAddressCode;
-                this.Invoke(tmpInVoucher3, tmpInType4, ref tmpOutFacilityId5, ref tmpOutFacilityName6, ref tmpOutAddressCode7);
-                OutFacilityId = tmpOutFacilityId5;
-                OutFacilityName = tmpOutFacilityName6;
-                OutAddressCode = tmpOutAddressCode7;
+                Microsoft.Dexterity.Bridge.Field<string> lOutFacilityId = OutFacilityId;
+                Microsoft.Dexterity.Bridge.Field<string> lOutFacilityName = OutFacilityName;
+                Microsoft.Dexterity.Bridge.Field<string> lOutAddressCode = OutAddressCode;
+                this.Invoke(lInVoucher, lInType, ref lOutFacilityId, ref lOutFacilityName, ref lOutAddressCode);
+                OutFacilityId = lOutFacilityId;
+                OutFacilityName = lOutFacilityName;
+                OutAddressCode = lOutAddressCode;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -827,12 +827,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(PmPaymentWorkTable PmPaymentWork, string DocumentOrCheckNumber, string CheckbookId, ref bool Done) {
                 // The table is passed as it is. Only Done is copied back, since the table needs no
                 // copy step.
-                PmPaymentWorkTable tmpPmPaymentWork8 = PmPaymentWork;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpDocumentOrCheckNumber9 = DocumentOrCheckNumber;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpCheckbookId10 = CheckbookId;
-                Microsoft.Dexterity.Bridge.Field<bool> tmpDone11 = Done;
-                this.Invoke(tmpPmPaymentWork8, tmpDocumentOrCheckNumber9, tmpCheckbookId10, ref tmpDone11);
-                Done = tmpDone11;
+                PmPaymentWorkTable lPmPaymentWork = PmPaymentWork;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lDocumentOrCheckNumber = DocumentOrCheckNumber;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lCheckbookId = CheckbookId;
+                Microsoft.Dexterity.Bridge.Field<bool> lDone = Done;
+                this.Invoke(lPmPaymentWork, lDocumentOrCheckNumber, lCheckbookId, ref lDone);
+                Done = lDone;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1020,17 +1020,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(string InVoucher, short InType, ref string IoFacilityId, ref string IoFacilityName, ref string IoAddressCode) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInVoucher12 = InVoucher;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> tmpInType13 = InType;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInVoucher = InVoucher;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lInType = InType;
                 // The caller's current id, name and address code are sent in, and the script may
                 // keep or replace them.
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoFacilityId14 = IoFacilityId;
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoFacilityName15 = IoFacilityName;
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoAddressCode16 = IoAddressCode;
-                this.Invoke(tmpInVoucher12, tmpInType13, ref tmpIoFacilityId14, ref tmpIoFacilityName15, ref tmpIoAddressCode16);
-                IoFacilityId = tmpIoFacilityId14;
-                IoFacilityName = tmpIoFacilityName15;
-                IoAddressCode = tmpIoAddressCode16;
+                Microsoft.Dexterity.Bridge.Field<string> lIoFacilityId = IoFacilityId;
+                Microsoft.Dexterity.Bridge.Field<string> lIoFacilityName = IoFacilityName;
+                Microsoft.Dexterity.Bridge.Field<string> lIoAddressCode = IoAddressCode;
+                this.Invoke(lInVoucher, lInType, ref lIoFacilityId, ref lIoFacilityName, ref lIoAddressCode);
+                IoFacilityId = lIoFacilityId;
+                IoFacilityName = lIoFacilityName;
+                IoAddressCode = lIoAddressCode;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1229,11 +1229,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(string InBatchNum, string InBatchSource, ref string OutBatchEntity) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInBatchNum17 = InBatchNum;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInBatchSource18 = InBatchSource;
-                Microsoft.Dexterity.Bridge.Field<string> tmpOutBatchEntity19 = OutBatchEntity;
-                this.Invoke(tmpInBatchNum17, tmpInBatchSource18, ref tmpOutBatchEntity19);
-                OutBatchEntity = tmpOutBatchEntity19;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchNum = InBatchNum;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchSource = InBatchSource;
+                Microsoft.Dexterity.Bridge.Field<string> lOutBatchEntity = OutBatchEntity;
+                this.Invoke(lInBatchNum, lInBatchSource, ref lOutBatchEntity);
+                OutBatchEntity = lOutBatchEntity;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1398,9 +1398,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(ref string OutUserEntity) {
-                Microsoft.Dexterity.Bridge.Field<string> tmpOutUserEntity20 = OutUserEntity;
-                this.Invoke(ref tmpOutUserEntity20);
-                OutUserEntity = tmpOutUserEntity20;
+                Microsoft.Dexterity.Bridge.Field<string> lOutUserEntity = OutUserEntity;
+                this.Invoke(ref lOutUserEntity);
+                OutUserEntity = lOutUserEntity;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1548,13 +1548,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(string InCheckbookId, string InPaymentNumber, ref string IoKey1, ref string IoKey2) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInCheckbookId21 = InCheckbookId;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInPaymentNumber22 = InPaymentNumber;
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoKey123 = IoKey1;
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoKey224 = IoKey2;
-                this.Invoke(tmpInCheckbookId21, tmpInPaymentNumber22, ref tmpIoKey123, ref tmpIoKey224);
-                IoKey1 = tmpIoKey123;
-                IoKey2 = tmpIoKey224;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInCheckbookId = InCheckbookId;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInPaymentNumber = InPaymentNumber;
+                Microsoft.Dexterity.Bridge.Field<string> lIoKey1 = IoKey1;
+                Microsoft.Dexterity.Bridge.Field<string> lIoKey2 = IoKey2;
+                this.Invoke(lInCheckbookId, lInPaymentNumber, ref lIoKey1, ref lIoKey2);
+                IoKey1 = lIoKey1;
+                IoKey2 = lIoKey2;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1758,22 +1758,22 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(ref string IoFacilityId, ref string IoFacilityName, ref decimal IoSubTot, ref decimal IoSubTotNewAmt, ref decimal IoDiscTot, ref decimal IoDocTot) {
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoFacilityId25 = IoFacilityId;
-                Microsoft.Dexterity.Bridge.Field<string> tmpIoFacilityName26 = IoFacilityName;
+                Microsoft.Dexterity.Bridge.Field<string> lIoFacilityId = IoFacilityId;
+                Microsoft.Dexterity.Bridge.Field<string> lIoFacilityName = IoFacilityName;
                 // The plain-decimal overload follows the same rules. For example, a caller passing
                 // IoSubTot = 100.00 gets back whatever the script leaves in slot 2, or 100.00 if
                 // nothing changes it.
-                Microsoft.Dexterity.Bridge.Field<decimal> tmpIoSubTot27 = IoSubTot;
-                Microsoft.Dexterity.Bridge.Field<decimal> tmpIoSubTotNewAmt28 = IoSubTotNewAmt;
-                Microsoft.Dexterity.Bridge.Field<decimal> tmpIoDiscTot29 = IoDiscTot;
-                Microsoft.Dexterity.Bridge.Field<decimal> tmpIoDocTot30 = IoDocTot;
-                this.Invoke(ref tmpIoFacilityId25, ref tmpIoFacilityName26, ref tmpIoSubTot27, ref tmpIoSubTotNewAmt28, ref tmpIoDiscTot29, ref tmpIoDocTot30);
-                IoFacilityId = tmpIoFacilityId25;
-                IoFacilityName = tmpIoFacilityName26;
-                IoSubTot = tmpIoSubTot27;
-                IoSubTotNewAmt = tmpIoSubTotNewAmt28;
-                IoDiscTot = tmpIoDiscTot29;
-                IoDocTot = tmpIoDocTot30;
+                Microsoft.Dexterity.Bridge.Field<decimal> lIoSubTot = IoSubTot;
+                Microsoft.Dexterity.Bridge.Field<decimal> lIoSubTotNewAmt = IoSubTotNewAmt;
+                Microsoft.Dexterity.Bridge.Field<decimal> lIoDiscTot = IoDiscTot;
+                Microsoft.Dexterity.Bridge.Field<decimal> lIoDocTot = IoDocTot;
+                this.Invoke(ref lIoFacilityId, ref lIoFacilityName, ref lIoSubTot, ref lIoSubTotNewAmt, ref lIoDiscTot, ref lIoDocTot);
+                IoFacilityId = lIoFacilityId;
+                IoFacilityName = lIoFacilityName;
+                IoSubTot = lIoSubTot;
+                IoSubTotNewAmt = lIoSubTotNewAmt;
+                IoDiscTot = lIoDiscTot;
+                IoDocTot = lIoDocTot;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1998,13 +1998,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(string InBatchNumber, string InBatchSource, string InVendorId, string InPaymentNumber, ref string OutResult) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInBatchNumber31 = InBatchNumber;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInBatchSource32 = InBatchSource;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInVendorId33 = InVendorId;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInPaymentNumber34 = InPaymentNumber;
-                Microsoft.Dexterity.Bridge.Field<string> tmpOutResult35 = OutResult;
-                this.Invoke(tmpInBatchNumber31, tmpInBatchSource32, tmpInVendorId33, tmpInPaymentNumber34, ref tmpOutResult35);
-                OutResult = tmpOutResult35;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchNumber = InBatchNumber;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchSource = InBatchSource;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInVendorId = InVendorId;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInPaymentNumber = InPaymentNumber;
+                Microsoft.Dexterity.Bridge.Field<string> lOutResult = OutResult;
+                this.Invoke(lInBatchNumber, lInBatchSource, lInVendorId, lInPaymentNumber, ref lOutResult);
+                OutResult = lOutResult;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -3032,11 +3032,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the wrapped script.
             /// </summary>
             public void Invoke(string InBatchNum, string InBatchSource, ref short OutBatchMode) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInBatchNum36 = InBatchNum;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> tmpInBatchSource37 = InBatchSource;
-                Microsoft.Dexterity.Bridge.Field<short> tmpOutBatchMode38 = OutBatchMode;
-                this.Invoke(tmpInBatchNum36, tmpInBatchSource37, ref tmpOutBatchMode38);
-                OutBatchMode = tmpOutBatchMode38;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchNum = InBatchNum;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lInBatchSource = InBatchSource;
+                Microsoft.Dexterity.Bridge.Field<short> lOutBatchMode = OutBatchMode;
+                this.Invoke(lInBatchNum, lInBatchSource, ref lOutBatchMode);
+                OutBatchMode = lOutBatchMode;
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

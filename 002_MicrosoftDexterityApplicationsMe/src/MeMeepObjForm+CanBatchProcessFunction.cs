@@ -143,14 +143,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// A null CoId is passed as a null field, and ExceptionString always starts empty.
 			/// </summary>
 			public bool Invoke(string BatchNumber, [Optional] ref short? CoId, [Optional] out string ExceptionString) {
-				FieldReadOnly<string> local_FieldReadOnly = (FieldReadOnly<string>)BatchNumber;
-				Field<short> local_Field;
-				if (CoId != null) { local_Field = (Field<short>)(short)CoId; } else { local_Field = null; }
-				Field<string> local_Field_2 = (Field<string>)string.Empty;
-				bool retVal = Invoke(local_FieldReadOnly, ref local_Field, ref local_Field_2);
+				FieldReadOnly<string> lBatchNumber = (FieldReadOnly<string>)BatchNumber;
+				Field<short> lCoId;
+				if (CoId != null) { lCoId = (Field<short>)(short)CoId; } else { lCoId = null; }
+				Field<string> lExceptionString = (Field<string>)string.Empty;
+				bool retVal = Invoke(lBatchNumber, ref lCoId, ref lExceptionString);
 				// After the call CoId holds the returned value when the caller passed one.
-				if ((object)local_Field != null) { CoId = new short?((short)local_Field); }
-				ExceptionString = (string)local_Field_2;
+				if ((object)lCoId != null) { CoId = new short?((short)lCoId); }
+				ExceptionString = (string)lExceptionString;
 				return retVal;
 			}
 		}

@@ -109,10 +109,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// parameter.
 			/// </summary>
 			public void Invoke(ref string CheckNumberHold, string CheckbookId) {
-				Field<string> local_Field = (Field<string>)CheckNumberHold;
-				FieldReadOnly<string> local_FieldReadOnly = (FieldReadOnly<string>)CheckbookId;
-				Invoke(ref local_Field, local_FieldReadOnly);
-				CheckNumberHold = (string)local_Field;
+				Field<string> lCheckNumberHold = (Field<string>)CheckNumberHold;
+				FieldReadOnly<string> lCheckbookId = (FieldReadOnly<string>)CheckbookId;
+				Invoke(ref lCheckNumberHold, lCheckbookId);
+				CheckNumberHold = (string)lCheckNumberHold;
 			}
 		}
 	}

@@ -128,11 +128,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// Convenience overload for plain strings; the result is copied back into SDocNumber.
 			/// </summary>
 			public void Invoke(PmPaymentWorkTable PmPaymentWork, string BatchNumber, ref string SDocNumber) {
-				PmPaymentWorkTable local_PmPaymentWorkTable = (PmPaymentWorkTable)PmPaymentWork;
-				FieldReadOnly<string> local_FieldReadOnly = (FieldReadOnly<string>)BatchNumber;
-				Field<string> local_Field = (Field<string>)SDocNumber;
-				Invoke(local_PmPaymentWorkTable, local_FieldReadOnly, ref local_Field);
-				SDocNumber = (string)local_Field;
+				PmPaymentWorkTable lPmPaymentWork = (PmPaymentWorkTable)PmPaymentWork;
+				FieldReadOnly<string> lBatchNumber = (FieldReadOnly<string>)BatchNumber;
+				Field<string> lSDocNumber = (Field<string>)SDocNumber;
+				Invoke(lPmPaymentWork, lBatchNumber, ref lSDocNumber);
+				SDocNumber = (string)lSDocNumber;
 			}
 		}
 	}

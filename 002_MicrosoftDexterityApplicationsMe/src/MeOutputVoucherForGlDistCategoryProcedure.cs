@@ -211,17 +211,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 		/// Invokes the ME_Output_Voucher_For_GL_Dist_Category Dexterity procedure.
 		/// </summary>
 		public void Invoke(PmPaymentApplyWorkTable PmPaymentApplyWork, string ISessionId, ref string ICurrId, McCurrencySetpTable McCurrencySetp, bool Blank, bool Lookfortrxcheck) {
-			PmPaymentApplyWorkTable in1 = PmPaymentApplyWork;
-			FieldReadOnly<string> in2 = ((FieldReadOnly<string>)(ISessionId));
+			PmPaymentApplyWorkTable lPmPaymentApplyWork = PmPaymentApplyWork;
+			FieldReadOnly<string> lISessionId = ((FieldReadOnly<string>)(ISessionId));
 			// Wraps the plain string in a Field so the typed overload can return a value through
 			// it.
-			Field<string> in3 = ((Field<string>)(ICurrId));
-			McCurrencySetpTable in4 = McCurrencySetp;
-			FieldReadOnly<bool> in5 = ((FieldReadOnly<bool>)(Blank));
-			FieldReadOnly<bool> in6 = ((FieldReadOnly<bool>)(Lookfortrxcheck));
-			this.Invoke(in1, in2, ref in3, in4, in5, in6);
+			Field<string> lICurrId = ((Field<string>)(ICurrId));
+			McCurrencySetpTable lMcCurrencySetp = McCurrencySetp;
+			FieldReadOnly<bool> lBlank = ((FieldReadOnly<bool>)(Blank));
+			FieldReadOnly<bool> lLookfortrxcheck = ((FieldReadOnly<bool>)(Lookfortrxcheck));
+			this.Invoke(lPmPaymentApplyWork, lISessionId, ref lICurrId, lMcCurrencySetp, lBlank, lLookfortrxcheck);
 			// Copies the possibly changed currency id back to the caller's ref string.
-			ICurrId = ((string)(in3));
+			ICurrId = ((string)(lICurrId));
 		}
 		
 		/// <summary>

@@ -516,16 +516,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			public bool Invoke(FieldReadOnly<string> ICheckbookId, FieldReadOnly<short> ICalledFrom)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> _temp0 = false;
-				args[0] = PrimitiveToArgument((FieldReadOnly<bool>) _temp0);
+				Field<bool> returnValue = false;
+				args[0] = PrimitiveToArgument((FieldReadOnly<bool>) returnValue);
 				args[1] = PrimitiveToArgument(ICheckbookId);
 				args[2] = PrimitiveToArgument(ICalledFrom);
 				WrappedScript.Invoke(args, InvokeOptions.None);
-				if (!_temp0.IsAnchored)
+				if (!returnValue.IsAnchored)
 				{
-					_temp0.Value = (bool) args[0].Value;
+					returnValue.Value = (bool) args[0].Value;
 				}
-				return _temp0;
+				return returnValue;
 			}
 
 			public class InvokeEventArgs : FunctionEventArgs
