@@ -82,8 +82,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (this.userProperties == null) {
-                        Dictionary<string, string> v1 = new Dictionary<string, string>();
-                        this.userProperties = v1;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
 
                     return this.userProperties;
@@ -109,8 +109,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// handler type holds for any handler registered that way.
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler v1 = ((InvokeEventHandler) (handler));
-                v1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler = ((InvokeEventHandler) (handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -118,23 +118,23 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// one index higher than in the event arguments.
             /// </summary>
             public string Invoke(FieldReadOnly<string> InBatchNumber, FieldReadOnly<short> InType, [Optional]FieldReadOnly<string> OiPaymentNumber) {
-                Argument[] v1 = new Argument[4];
+                Argument[] args = new Argument[4];
                 // The return value starts as a null string and is filled from slot 0 after the
                 // script runs.
-                Field<string> v2 = ((string) (null));
-                v1[0] = this.PrimitiveToArgument(((FieldReadOnly<string>) (v2)));
-                v1[1] = this.PrimitiveToArgument(InBatchNumber);
-                v1[2] = this.PrimitiveToArgument(InType);
-                v1[3] = this.PrimitiveToArgument(OiPaymentNumber);
-                this.WrappedScript.Invoke(v1, InvokeOptions.None);
+                Field<string> RReturn = ((string) (null));
+                args[0] = this.PrimitiveToArgument(((FieldReadOnly<string>) (RReturn)));
+                args[1] = this.PrimitiveToArgument(InBatchNumber);
+                args[2] = this.PrimitiveToArgument(InType);
+                args[3] = this.PrimitiveToArgument(OiPaymentNumber);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // An anchored field is bound to a live field that the script writes directly, so
                 // the value is copied back only when the field is not anchored.
-                if (! ((FieldReadOnly<string>) (v2)).IsAnchored) {
-                    ((FieldReadWrite<string>) (v2)).Value = ((string) (v1[0].Value));
+                if (! ((FieldReadOnly<string>) (RReturn)).IsAnchored) {
+                    ((FieldReadWrite<string>) (RReturn)).Value = ((string) (args[0].Value));
                 }
 
-                return ((string) (v2));
+                return ((string) (RReturn));
             }
 
 
@@ -248,8 +248,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (this.userProperties == null) {
-                        Dictionary<string, string> v1 = new Dictionary<string, string>();
-                        this.userProperties = v1;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
 
                     return this.userProperties;
@@ -267,25 +267,25 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler v1 = ((InvokeEventHandler) (handler));
-                v1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler = ((InvokeEventHandler) (handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
             /// Slot 0 is the return value and slot 1 carries the table by reference.
             /// </summary>
             public string Invoke(MeThresholdApprovalHistTable MeThresholdApprovalHist) {
-                Argument[] v1 = new Argument[2];
-                Field<string> v2 = ((string) (null));
-                v1[0] = this.PrimitiveToArgument(((FieldReadOnly<string>) (v2)));
-                v1[1] = Table.ToArgument(MeThresholdApprovalHist);
-                this.WrappedScript.Invoke(v1, InvokeOptions.None);
+                Argument[] args = new Argument[2];
+                Field<string> RReturn = ((string) (null));
+                args[0] = this.PrimitiveToArgument(((FieldReadOnly<string>) (RReturn)));
+                args[1] = Table.ToArgument(MeThresholdApprovalHist);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (! ((FieldReadOnly<string>) (v2)).IsAnchored) {
-                    ((FieldReadWrite<string>) (v2)).Value = ((string) (v1[0].Value));
+                if (! ((FieldReadOnly<string>) (RReturn)).IsAnchored) {
+                    ((FieldReadWrite<string>) (RReturn)).Value = ((string) (args[0].Value));
                 }
 
-                return ((string) (v2));
+                return ((string) (RReturn));
             }
 
 
@@ -410,8 +410,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (this.userProperties == null) {
-                        Dictionary<string, string> v1 = new Dictionary<string, string>();
-                        this.userProperties = v1;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
 
                     return this.userProperties;
@@ -429,8 +429,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler v1 = ((InvokeEventHandler) (handler));
-                v1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler = ((InvokeEventHandler) (handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -438,25 +438,25 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// runs, before the return value in slot 0 is read.
             /// </summary>
             public bool Invoke(FieldReadOnly<string> InBatchNumber, FieldReadOnly<string> InBatchSource, [Optional]ref Field<bool> IoEftNumber) {
-                Argument[] v1 = new Argument[4];
-                Field<bool> v2 = false;
-                v1[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (v2)));
-                v1[1] = this.PrimitiveToArgument(InBatchNumber);
-                v1[2] = this.PrimitiveToArgument(InBatchSource);
-                v1[3] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (IoEftNumber)));
-                this.WrappedScript.Invoke(v1, InvokeOptions.None);
+                Argument[] args = new Argument[4];
+                Field<bool> RReturn = false;
+                args[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (RReturn)));
+                args[1] = this.PrimitiveToArgument(InBatchNumber);
+                args[2] = this.PrimitiveToArgument(InBatchSource);
+                args[3] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (IoEftNumber)));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // The ref field is updated only when it is not anchored, as an anchored field
                 // already receives the script's write.
                 if (((object) (IoEftNumber)) != null && ! ((FieldReadOnly<bool>) (IoEftNumber)).IsAnchored) {
-                    ((FieldReadWrite<bool>) (IoEftNumber)).Value = ((bool) (v1[3].Value));
+                    ((FieldReadWrite<bool>) (IoEftNumber)).Value = ((bool) (args[3].Value));
                 }
 
-                if (! ((FieldReadOnly<bool>) (v2)).IsAnchored) {
-                    ((FieldReadWrite<bool>) (v2)).Value = ((bool) (v1[0].Value));
+                if (! ((FieldReadOnly<bool>) (RReturn)).IsAnchored) {
+                    ((FieldReadWrite<bool>) (RReturn)).Value = ((bool) (args[0].Value));
                 }
 
-                return ((bool) (v2));
+                return ((bool) (RReturn));
             }
 
             /// <summary>
@@ -464,12 +464,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// field, and the field's value after the call is written back into the ref argument.
             /// </summary>
             public bool Invoke(string InBatchNumber, string InBatchSource, [Optional]ref Nullable<bool> IoEftNumber) {
-                FieldReadOnly<string> v2 = InBatchNumber;
-                FieldReadOnly<string> v3 = InBatchSource;
-                Field<bool> v1 = ((IoEftNumber == null) ? null : ((Field<bool>) (IoEftNumber.Value)));
-                bool v4 = this.Invoke(v2, v3, ref v1);
-                IoEftNumber = ((((object) (v1)) == null) ? null : ((Nullable<bool>) ((bool) (v1))));
-                return v4;
+                FieldReadOnly<string> lInBatchNumber = InBatchNumber;
+                FieldReadOnly<string> lInBatchSource = InBatchSource;
+                Field<bool> lIoEftNumber = ((IoEftNumber == null) ? null : ((Field<bool>) (IoEftNumber.Value)));
+                bool result = this.Invoke(lInBatchNumber, lInBatchSource, ref lIoEftNumber);
+                IoEftNumber = ((((object) (lIoEftNumber)) == null) ? null : ((Nullable<bool>) ((bool) (lIoEftNumber))));
+                return result;
             }
 
 
@@ -556,8 +556,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (this.userProperties == null) {
-                        Dictionary<string, string> v1 = new Dictionary<string, string>();
-                        this.userProperties = v1;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
 
                     return this.userProperties;
@@ -575,24 +575,24 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler v1 = ((InvokeEventHandler) (handler));
-                v1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler = ((InvokeEventHandler) (handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
             /// The only argument is the return slot.
             /// </summary>
             public bool Invoke() {
-                Argument[] v1 = new Argument[1];
-                Field<bool> v2 = false;
-                v1[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (v2)));
-                this.WrappedScript.Invoke(v1, InvokeOptions.None);
+                Argument[] args = new Argument[1];
+                Field<bool> RReturn = false;
+                args[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (RReturn)));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (! ((FieldReadOnly<bool>) (v2)).IsAnchored) {
-                    ((FieldReadWrite<bool>) (v2)).Value = ((bool) (v1[0].Value));
+                if (! ((FieldReadOnly<bool>) (RReturn)).IsAnchored) {
+                    ((FieldReadWrite<bool>) (RReturn)).Value = ((bool) (args[0].Value));
                 }
 
-                return ((bool) (v2));
+                return ((bool) (RReturn));
             }
 
 
@@ -720,8 +720,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (this.userProperties == null) {
-                        Dictionary<string, string> v1 = new Dictionary<string, string>();
-                        this.userProperties = v1;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
 
                     return this.userProperties;
@@ -739,8 +739,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler v1 = ((InvokeEventHandler) (handler));
-                v1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler = ((InvokeEventHandler) (handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -748,20 +748,20 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// index, user, then company.
             /// </summary>
             public bool Invoke(MeThresholdApprovalWorkTable MeThresholdApprovalWork, FieldReadOnly<short> InTaskIndex, [Optional]FieldReadOnly<string> OiUserId, [Optional]FieldReadOnly<short> OiCompanyId) {
-                Argument[] v1 = new Argument[5];
-                Field<bool> v2 = false;
-                v1[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (v2)));
-                v1[1] = Table.ToArgument(MeThresholdApprovalWork);
-                v1[2] = this.PrimitiveToArgument(InTaskIndex);
-                v1[3] = this.PrimitiveToArgument(OiUserId);
-                v1[4] = this.PrimitiveToArgument(OiCompanyId);
-                this.WrappedScript.Invoke(v1, InvokeOptions.None);
+                Argument[] args = new Argument[5];
+                Field<bool> RReturn = false;
+                args[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (RReturn)));
+                args[1] = Table.ToArgument(MeThresholdApprovalWork);
+                args[2] = this.PrimitiveToArgument(InTaskIndex);
+                args[3] = this.PrimitiveToArgument(OiUserId);
+                args[4] = this.PrimitiveToArgument(OiCompanyId);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (! ((FieldReadOnly<bool>) (v2)).IsAnchored) {
-                    ((FieldReadWrite<bool>) (v2)).Value = ((bool) (v1[0].Value));
+                if (! ((FieldReadOnly<bool>) (RReturn)).IsAnchored) {
+                    ((FieldReadWrite<bool>) (RReturn)).Value = ((bool) (args[0].Value));
                 }
 
-                return ((bool) (v2));
+                return ((bool) (RReturn));
             }
 
 
@@ -849,8 +849,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (this.userProperties == null) {
-                        Dictionary<string, string> v1 = new Dictionary<string, string>();
-                        this.userProperties = v1;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
 
                     return this.userProperties;
@@ -868,8 +868,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler v1 = ((InvokeEventHandler) (handler));
-                v1(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler = ((InvokeEventHandler) (handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -877,10 +877,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// any other length throws before the script is called.
             /// </summary>
             public bool Invoke(FieldReadOnly<string> InCandidateUserId, FieldArrayReadOnly<string> InPreviousApprovers, FieldArrayReadOnly<string> InPreviousApprovedFor) {
-                Argument[] v1 = new Argument[4];
-                Field<bool> v2 = false;
-                v1[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (v2)));
-                v1[1] = this.PrimitiveToArgument(InCandidateUserId);
+                Argument[] args = new Argument[4];
+                Field<bool> RReturn = false;
+                args[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>) (RReturn)));
+                args[1] = this.PrimitiveToArgument(InCandidateUserId);
                 // Checked before the script is called, so a wrong length throws ArgumentException
                 // and the script never runs.
                 if (InPreviousApprovers.Length != 2) {
@@ -889,7 +889,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                                         "2"})), "InPreviousApprovers");
                 }
                 
-                v1[2] = this.ArrayOfPrimitivesToArgument(InPreviousApprovers);
+                args[2] = this.ArrayOfPrimitivesToArgument(InPreviousApprovers);
                 // Same length rule as InPreviousApprovers: exactly 2 elements.
                 if (InPreviousApprovedFor.Length != 2) {
                     throw new ArgumentException((Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", new Object[] {
@@ -897,14 +897,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                                         "2"})), "InPreviousApprovedFor");
                 }
                 
-                v1[3] = this.ArrayOfPrimitivesToArgument(InPreviousApprovedFor);
-                this.WrappedScript.Invoke(v1, InvokeOptions.None);
+                args[3] = this.ArrayOfPrimitivesToArgument(InPreviousApprovedFor);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (! ((FieldReadOnly<bool>) (v2)).IsAnchored) {
-                    ((FieldReadWrite<bool>) (v2)).Value = ((bool) (v1[0].Value));
+                if (! ((FieldReadOnly<bool>) (RReturn)).IsAnchored) {
+                    ((FieldReadWrite<bool>) (RReturn)).Value = ((bool) (args[0].Value));
                 }
 
-                return ((bool) (v2));
+                return ((bool) (RReturn));
             }
 
 

@@ -243,19 +243,19 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             /// </summary>
             public bool Invoke(string InBatchNumber, string InBatchSource, string InVendorId, string InApplyVouccher, short InDocumentType, ref string IoPaymentNumber)
             {
-                var param1 = (Dex.FieldReadOnly<string>)InBatchNumber;
-                var param2 = (Dex.FieldReadOnly<string>)InBatchSource;
-                var param3 = (Dex.FieldReadOnly<string>)InVendorId;
-                var param4 = (Dex.FieldReadOnly<string>)InApplyVouccher;
-                var param5 = (Dex.FieldReadOnly<short>)InDocumentType;
-                var param6 = (Dex.Field<string>)IoPaymentNumber;
+                var lInBatchNumber = (Dex.FieldReadOnly<string>)InBatchNumber;
+                var lInBatchSource = (Dex.FieldReadOnly<string>)InBatchSource;
+                var lInVendorId = (Dex.FieldReadOnly<string>)InVendorId;
+                var lInApplyVouccher = (Dex.FieldReadOnly<string>)InApplyVouccher;
+                var lInDocumentType = (Dex.FieldReadOnly<short>)InDocumentType;
+                var lIoPaymentNumber = (Dex.Field<string>)IoPaymentNumber;
 
                 // The string overload wraps plain values in unanchored fields. The in-out value
                 // therefore always returns through the write-back in the field overload, and is
                 // then unwrapped back into the caller's string.
-                bool result = Invoke(param1, param2, param3, param4, param5, ref param6);
+                bool result = Invoke(lInBatchNumber, lInBatchSource, lInVendorId, lInApplyVouccher, lInDocumentType, ref lIoPaymentNumber);
 
-                IoPaymentNumber = (string)param6;
+                IoPaymentNumber = (string)lIoPaymentNumber;
                 return result;
             }
         }

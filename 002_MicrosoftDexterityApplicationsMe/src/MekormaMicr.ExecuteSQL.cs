@@ -106,16 +106,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         public void Invoke(ref string Sql, [System.Runtime.InteropServices.Optional()] ref System.Nullable<int> SqlConnection) {
             // Adapter for plain .NET values, wrapping them in fields so the field overload does
             // the work and its results are copied back.
-            Dexterity.Bridge.Field<string> tmp0 = ((Dexterity.Bridge.Field<string>)(Sql));
-            Field<int> tmp1;
-            System.Nullable<int> tmp2 = SqlConnection;
+            Dexterity.Bridge.Field<string> lSql = ((Dexterity.Bridge.Field<string>)(Sql));
+            Field<int> lSqlConnection;
+            System.Nullable<int> lSqlConnectionValue = SqlConnection;
             // A null Nullable becomes a null field, so the connection argument is left unsupplied.
-            tmp1 = (tmp2.HasValue ? ((Field<int>)(tmp2.GetValueOrDefault())) : null);
-            this.Invoke(ref tmp0, ref tmp1);
-            Sql = ((string)(tmp0));
-            // Converting a null tmp1 to int would fail here, so callers passing no connection may
+            lSqlConnection = (lSqlConnectionValue.HasValue ? ((Field<int>)(lSqlConnectionValue.GetValueOrDefault())) : null);
+            this.Invoke(ref lSql, ref lSqlConnection);
+            Sql = ((string)(lSql));
+            // Converting a null lSqlConnection to int would fail here, so callers passing no connection may
             // get an exception rather than null back.
-            SqlConnection = ((System.Nullable<int>)(((int)(tmp1))));
+            SqlConnection = ((System.Nullable<int>)(((int)(lSqlConnection))));
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -31,14 +31,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public void Invoke(String ICompDbName, ref Int16 IoError, ref Int32 IoConnection) {
 				// The plain values are cast to bridge fields so this overload can reuse the field
 				// form above. The database name is input only, so it is never written back.
-				Dex.FieldReadOnly<String> arg1 = (Dex.FieldReadOnly<String>)ICompDbName;
-				Dex.Field<Int16> arg2 = (Dex.Field<Int16>)IoError;
-				Dex.Field<Int32> arg3 = (Dex.Field<Int32>)IoConnection;
-				Invoke(arg1, ref arg2, ref arg3);
+				Dex.FieldReadOnly<String> lICompDbName = (Dex.FieldReadOnly<String>)ICompDbName;
+				Dex.Field<Int16> lIoError = (Dex.Field<Int16>)IoError;
+				Dex.Field<Int32> lIoConnection = (Dex.Field<Int32>)IoConnection;
+				Invoke(lICompDbName, ref lIoError, ref lIoConnection);
 				// Copy the results back so the caller's ref variables see what the procedure left
 				// in the fields.
-				IoError = (Int16)arg2;
-				IoConnection = (Int32)arg3;
+				IoError = (Int16)lIoError;
+				IoConnection = (Int32)lIoConnection;
 			}
 
 			// ===== Event Listeners ===== //
@@ -149,12 +149,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public void Invoke(String ICompDbName, ref Int16 IoError, ref Int32 IoConnection) {
 				// The casts let the plain-value overload reuse the field form; only the error and
 				// connection are written back.
-				Dex.FieldReadOnly<String> arg1 = (Dex.FieldReadOnly<String>)ICompDbName;
-				Dex.Field<Int16> arg2 = (Dex.Field<Int16>)IoError;
-				Dex.Field<Int32> arg3 = (Dex.Field<Int32>)IoConnection;
-				Invoke(arg1, ref arg2, ref arg3);
-				IoError = (Int16)arg2;
-				IoConnection = (Int32)arg3;
+				Dex.FieldReadOnly<String> lICompDbName = (Dex.FieldReadOnly<String>)ICompDbName;
+				Dex.Field<Int16> lIoError = (Dex.Field<Int16>)IoError;
+				Dex.Field<Int32> lIoConnection = (Dex.Field<Int32>)IoConnection;
+				Invoke(lICompDbName, ref lIoError, ref lIoConnection);
+				IoError = (Int16)lIoError;
+				IoConnection = (Int32)lIoConnection;
 			}
 
 			// ===== Event Listeners ===== //
@@ -243,12 +243,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <param name="IoConnection">Int32, managed form, default: anchored</param>
 			[CLSCompliant(false)]
 			public void Invoke(String ICompDbName, ref Int16 IoError, ref Int32 IoConnection) {
-				Dex.FieldReadOnly<String> arg1 = (Dex.FieldReadOnly<String>)ICompDbName;
-				Dex.Field<Int16> arg2 = (Dex.Field<Int16>)IoError;
-				Dex.Field<Int32> arg3 = (Dex.Field<Int32>)IoConnection;
-				Invoke(arg1, ref arg2, ref arg3);
-				IoError = (Int16)arg2;
-				IoConnection = (Int32)arg3;
+				Dex.FieldReadOnly<String> lICompDbName = (Dex.FieldReadOnly<String>)ICompDbName;
+				Dex.Field<Int16> lIoError = (Dex.Field<Int16>)IoError;
+				Dex.Field<Int32> lIoConnection = (Dex.Field<Int32>)IoConnection;
+				Invoke(lICompDbName, ref lIoError, ref lIoConnection);
+				IoError = (Int16)lIoError;
+				IoConnection = (Int32)lIoConnection;
 			}
 
 			// ===== Event Listeners ===== //
@@ -336,12 +336,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <param name="IoConnection">Int32, managed form, default: anchored</param>
 			[CLSCompliant(false)]
 			public void Invoke(String ICompDbName, ref Int16 IoError, ref Int32 IoConnection) {
-				Dex.FieldReadOnly<String> arg1 = (Dex.FieldReadOnly<String>)ICompDbName;
-				Dex.Field<Int16> arg2 = (Dex.Field<Int16>)IoError;
-				Dex.Field<Int32> arg3 = (Dex.Field<Int32>)IoConnection;
-				Invoke(arg1, ref arg2, ref arg3);
-				IoError = (Int16)arg2;
-				IoConnection = (Int32)arg3;
+				Dex.FieldReadOnly<String> lICompDbName = (Dex.FieldReadOnly<String>)ICompDbName;
+				Dex.Field<Int16> lIoError = (Dex.Field<Int16>)IoError;
+				Dex.Field<Int32> lIoConnection = (Dex.Field<Int32>)IoConnection;
+				Invoke(lICompDbName, ref lIoError, ref lIoConnection);
+				IoError = (Int16)lIoError;
+				IoConnection = (Int32)lIoConnection;
 			}
 
 			// ===== Event Listeners ===== //
@@ -429,12 +429,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// <param name="IoConnection">Int32, managed form, default: anchored</param>
 			[CLSCompliant(false)]
 			public void Invoke(String ICompDbName, ref Int16 IoError, ref Int32 IoConnection) {
-				Dex.FieldReadOnly<String> arg1 = (Dex.FieldReadOnly<String>)ICompDbName;
-				Dex.Field<Int16> arg2 = (Dex.Field<Int16>)IoError;
-				Dex.Field<Int32> arg3 = (Dex.Field<Int32>)IoConnection;
-				Invoke(arg1, ref arg2, ref arg3);
-				IoError = (Int16)arg2;
-				IoConnection = (Int32)arg3;
+				Dex.FieldReadOnly<String> lICompDbName = (Dex.FieldReadOnly<String>)ICompDbName;
+				Dex.Field<Int16> lIoError = (Dex.Field<Int16>)IoError;
+				Dex.Field<Int32> lIoConnection = (Dex.Field<Int32>)IoConnection;
+				Invoke(lICompDbName, ref lIoError, ref lIoConnection);
+				IoError = (Int16)lIoError;
+				IoConnection = (Int32)lIoConnection;
 			}
 
 			// ===== Event Listeners ===== //
@@ -524,12 +524,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public void Invoke(String ICompDbName, ref Int16 IoError, ref Int32 IoConnection) {
 				// The casts let the plain-value overload reuse the field form; only the error and
 				// connection are written back.
-				Dex.FieldReadOnly<String> arg1 = (Dex.FieldReadOnly<String>)ICompDbName;
-				Dex.Field<Int16> arg2 = (Dex.Field<Int16>)IoError;
-				Dex.Field<Int32> arg3 = (Dex.Field<Int32>)IoConnection;
-				Invoke(arg1, ref arg2, ref arg3);
-				IoError = (Int16)arg2;
-				IoConnection = (Int32)arg3;
+				Dex.FieldReadOnly<String> lICompDbName = (Dex.FieldReadOnly<String>)ICompDbName;
+				Dex.Field<Int16> lIoError = (Dex.Field<Int16>)IoError;
+				Dex.Field<Int32> lIoConnection = (Dex.Field<Int32>)IoConnection;
+				Invoke(lICompDbName, ref lIoError, ref lIoConnection);
+				IoError = (Int16)lIoError;
+				IoConnection = (Int32)lIoConnection;
 			}
 
 			// ===== Event Listeners ===== //

@@ -171,12 +171,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// field overload, and copies the possibly changed path back into the caller's string.
             /// </summary>
             public bool Invoke(ref string MainFilePath, short CalledBy) {
-                Microsoft.Dexterity.Bridge.Field<string> temp1 = ((Microsoft.Dexterity.Bridge.Field<string>)(MainFilePath));
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> temp2 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(CalledBy));
-                bool retval = this.Invoke(ref temp1, temp2);
+                Microsoft.Dexterity.Bridge.Field<string> lMainFilePath = ((Microsoft.Dexterity.Bridge.Field<string>)(MainFilePath));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lCalledBy = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(CalledBy));
+                bool retval = this.Invoke(ref lMainFilePath, lCalledBy);
                 // Without this copy-back, a path changed by the script would be lost to the
-                // caller, because temp1 is a separate field wrapper.
-                MainFilePath = ((string)(temp1));
+                // caller, because lMainFilePath is a separate field wrapper.
+                MainFilePath = ((string)(lMainFilePath));
                 return retval;
             }
             

@@ -183,13 +183,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // the function "SystemOption_01_MigrateStubLibrary". Both keys must match the
                     // dictionary names exactly, or the lookup does not return this script.
                     BaseNamedCollection<DictionaryForm> forms = root.Dictionary.Forms;
-                    BaseNamedCollection<DictionaryForm> backingColl0 = ((BaseNamedCollection<DictionaryForm>)(forms));
-                    string key0 = "MICR";
-                    DictionaryForm obj0 = backingColl0[key0];
-                    BaseNamedCollection<Script> backingColl1 = ((BaseNamedCollection<Script>)(obj0.Functions));
-                    string key1 = "SystemOption_01_MigrateStubLibrary";
-                    Script obj1 = backingColl1[key1];
-                    return obj1;
+                    BaseNamedCollection<DictionaryForm> formCollection = ((BaseNamedCollection<DictionaryForm>)(forms));
+                    string formName = "MICR";
+                    DictionaryForm form = formCollection[formName];
+                    BaseNamedCollection<Script> functions = ((BaseNamedCollection<Script>)(form.Functions));
+                    string functionName = "SystemOption_01_MigrateStubLibrary";
+                    Script script = functions[functionName];
+                    return script;
                 }
             }
 
@@ -322,9 +322,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 if ((ORes.IsAnchored == false))
                 {
                     Field<bool> ORespa = ((Field<bool>)(ORes));
-                    object obj16 = args[0].Value;
-                    bool obj17 = ((bool)(obj16));
-                    ORespa.Value = obj17;
+                    object resValue = args[0].Value;
+                    bool res = ((bool)(resValue));
+                    ORespa.Value = res;
                 }
                 // The implicit conversion from Field<bool> yields the value copied back above, or
                 // the script-written value when the field is anchored.
@@ -347,12 +347,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     // A null return value makes ChangeType to bool throw, so the event args cannot
                     // be built without a return value.
-                    object obj18 = returnValue.Value;
-                    bool obj19 = ((bool)(System.Convert.ChangeType(obj18, typeof(bool))));
-                    _RReturn = obj19;
-                    object obj20 = args[0].Value;
-                    string obj21 = ((string)(System.Convert.ChangeType(obj20, typeof(string))));
-                    _IDbName = obj21;
+                    object returnObject = returnValue.Value;
+                    bool rReturn = ((bool)(System.Convert.ChangeType(returnObject, typeof(bool))));
+                    _RReturn = rReturn;
+                    object dbNameObject = args[0].Value;
+                    string iDbName = ((string)(System.Convert.ChangeType(dbNameObject, typeof(string))));
+                    _IDbName = iDbName;
                 }
 
                 /// <summary>

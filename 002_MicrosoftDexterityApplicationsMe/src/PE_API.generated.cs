@@ -211,20 +211,20 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             /// <summary>Invokes the &apos;RestoreFile&apos; procedure.</summary>
             public void Invoke(string IUserId, ref string IoFileName, out short OError, ref bool IoSuccess, ref bool IoReplied) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> p0 = IUserId;
-                Microsoft.Dexterity.Bridge.Field<string> p1 = IoFileName;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIUserId = IUserId;
+                Microsoft.Dexterity.Bridge.Field<string> lIoFileName = IoFileName;
                 // OError is an out parameter, so it starts at 0 here; the procedure sees 0 in that
                 // slot whatever the caller last held.
-                Microsoft.Dexterity.Bridge.Field<short> p2 = ((short)(0));
-                Microsoft.Dexterity.Bridge.Field<bool> p3 = IoSuccess;
-                Microsoft.Dexterity.Bridge.Field<bool> p4 = IoReplied;
+                Microsoft.Dexterity.Bridge.Field<short> lOError = ((short)(0));
+                Microsoft.Dexterity.Bridge.Field<bool> lIoSuccess = IoSuccess;
+                Microsoft.Dexterity.Bridge.Field<bool> lIoReplied = IoReplied;
                 // These locals are plain fields, not anchored, so every result in slots 1 to 4 is
                 // written back into them and then copied to the caller's variables.
-                this.Invoke(p0, ref p1, ref p2, ref p3, ref p4);
-                IoFileName = (string)p1;
-                OError = (short)p2;
-                IoSuccess = (bool)p3;
-                IoReplied = (bool)p4;
+                this.Invoke(lIUserId, ref lIoFileName, ref lOError, ref lIoSuccess, ref lIoReplied);
+                IoFileName = (string)lIoFileName;
+                OError = (short)lOError;
+                IoSuccess = (bool)lIoSuccess;
+                IoReplied = (bool)lIoReplied;
             }
 
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -500,15 +500,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             /// <summary>Invokes the &apos;GetNextIndex&apos; procedure.</summary>
             public void Invoke(short IQueueId, string ICheckbookId, string IBatch, string IUserId, ref int IoIndexLong) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> p0 = IQueueId;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> p1 = ICheckbookId;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> p2 = IBatch;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> p3 = IUserId;
-                Microsoft.Dexterity.Bridge.Field<int> p4 = IoIndexLong;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lIQueueId = IQueueId;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lICheckbookId = ICheckbookId;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIBatch = IBatch;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIUserId = IUserId;
+                Microsoft.Dexterity.Bridge.Field<int> lIoIndexLong = IoIndexLong;
                 // The local is not anchored, so the index the procedure leaves in slot 4 always
                 // reaches the caller.
-                this.Invoke(p0, p1, p2, p3, ref p4);
-                IoIndexLong = (int)p4;
+                this.Invoke(lIQueueId, lICheckbookId, lIBatch, lIUserId, ref lIoIndexLong);
+                IoIndexLong = (int)lIoIndexLong;
             }
 
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -655,9 +655,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             /// <summary>Invokes the &apos;PreviewClose&apos; procedure.</summary>
             public void Invoke(ref bool IoReturn) {
-                Microsoft.Dexterity.Bridge.Field<bool> p0 = IoReturn;
-                this.Invoke(ref p0);
-                IoReturn = (bool)p0;
+                Microsoft.Dexterity.Bridge.Field<bool> lIoReturn = IoReturn;
+                this.Invoke(ref lIoReturn);
+                IoReturn = (bool)lIoReturn;
             }
 
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -780,16 +780,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             /// <summary>Invokes the &apos;ValidateStubFile&apos; procedure.</summary>
             public void Invoke(string IFilePath, short IType, string ICheckbookId, ref bool IoSuccess, ref bool IoReplied) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> p0 = IFilePath;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> p1 = IType;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> p2 = ICheckbookId;
-                Microsoft.Dexterity.Bridge.Field<bool> p3 = IoSuccess;
-                Microsoft.Dexterity.Bridge.Field<bool> p4 = IoReplied;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIFilePath = IFilePath;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lIType = IType;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lICheckbookId = ICheckbookId;
+                Microsoft.Dexterity.Bridge.Field<bool> lIoSuccess = IoSuccess;
+                Microsoft.Dexterity.Bridge.Field<bool> lIoReplied = IoReplied;
                 // Both flags are passed in with the caller's current values and replaced by the
                 // procedure's results.
-                this.Invoke(p0, p1, p2, ref p3, ref p4);
-                IoSuccess = (bool)p3;
-                IoReplied = (bool)p4;
+                this.Invoke(lIFilePath, lIType, lICheckbookId, ref lIoSuccess, ref lIoReplied);
+                IoSuccess = (bool)lIoSuccess;
+                IoReplied = (bool)lIoReplied;
             }
 
             public class InvokeEventArgs : ProcedureEventArgs {

@@ -480,22 +480,22 @@ namespace Microsoft.Dexterity.Applications {
                 /// afterwards.
                 /// </summary>
                 public bool Invoke(string InBatchNumber, string InBatchSource, ref string IoMessage, [System.Runtime.InteropServices.OptionalAttribute()] System.Nullable<bool> OiIncludeApproved, [System.Runtime.InteropServices.OptionalAttribute()] string OiDbPath) {
-                    Dict.FieldReadOnly<string> tmp0 = ((Dict.FieldReadOnly<string>)(InBatchNumber));
-                    Dict.FieldReadOnly<string> tmp1 = ((Dict.FieldReadOnly<string>)(InBatchSource));
-                    Dict.Field<string> tmp2 = ((Dict.Field<string>)(IoMessage));
+                    Dict.FieldReadOnly<string> lInBatchNumber = ((Dict.FieldReadOnly<string>)(InBatchNumber));
+                    Dict.FieldReadOnly<string> lInBatchSource = ((Dict.FieldReadOnly<string>)(InBatchSource));
+                    Dict.Field<string> lIoMessage = ((Dict.Field<string>)(IoMessage));
                     // A null OiIncludeApproved is passed on as a null field, so the script
                     // receives the parameter as omitted rather than as false.
-                    Dict.FieldReadOnly<bool> tmp3 = ((Dict.FieldReadOnly<bool>)null);
+                    Dict.FieldReadOnly<bool> lOiIncludeApproved = ((Dict.FieldReadOnly<bool>)null);
                     // Only a supplied value is wrapped. For example, true becomes a field holding
-                    // true, while null leaves tmp3 null.
+                    // true, while null leaves lOiIncludeApproved null.
                     if ((OiIncludeApproved != null)) {
-                        tmp3 = ((Dict.FieldReadOnly<bool>)(((bool)(OiIncludeApproved))));
+                        lOiIncludeApproved = ((Dict.FieldReadOnly<bool>)(((bool)(OiIncludeApproved))));
                     }
-                    Dict.FieldReadOnly<string> tmp4 = ((Dict.FieldReadOnly<string>)(OiDbPath));
-                    bool result = this.Invoke(tmp0, tmp1, ref tmp2, tmp3, tmp4);
+                    Dict.FieldReadOnly<string> lOiDbPath = ((Dict.FieldReadOnly<string>)(OiDbPath));
+                    bool result = this.Invoke(lInBatchNumber, lInBatchSource, ref lIoMessage, lOiIncludeApproved, lOiDbPath);
                     // The converted message field is copied back to the string reference, so
                     // changes made by the script or by a handler reach the caller.
-                    IoMessage = ((string)(tmp2));
+                    IoMessage = ((string)(lIoMessage));
                     return result;
                 }
                 public class InvokeEventArgs : Dict.FunctionEventArgs {

@@ -110,12 +110,12 @@ namespace Microsoft.Dexterity.Applications
 				/// <param name="IoReplied">The IoReplied.</param>
 				public void Invoke(System.String ISignatureId, ref System.Boolean IoSuccess, ref System.Boolean IoReplied)
 				{
-					FieldReadOnly<System.String> arg1 = ISignatureId;
-					Field<System.Boolean> arg2 = IoSuccess;
-					Field<System.Boolean> arg3 = IoReplied;
-					this.Invoke(arg1, ref arg2, ref arg3);
-					IoSuccess = arg2;
-					IoReplied = arg3;
+					FieldReadOnly<System.String> lISignatureId = ISignatureId;
+					Field<System.Boolean> lIoSuccess = IoSuccess;
+					Field<System.Boolean> lIoReplied = IoReplied;
+					this.Invoke(lISignatureId, ref lIoSuccess, ref lIoReplied);
+					IoSuccess = lIoSuccess;
+					IoReplied = lIoReplied;
 				}
 			}
 			/// <summary>
@@ -256,15 +256,15 @@ namespace Microsoft.Dexterity.Applications
 				/// <param name="IoReplied">The IoReplied.</param>
 				public void Invoke(System.String IFileName, System.Int16 ITypeId, ref System.Boolean RReturn, ref System.Boolean IoSuccess, ref System.Boolean IoReplied)
 				{
-					FieldReadOnly<System.String> arg1 = IFileName;
-					FieldReadOnly<System.Int16> arg2 = ITypeId;
-					Field<System.Boolean> arg3 = RReturn;
-					Field<System.Boolean> arg4 = IoSuccess;
-					Field<System.Boolean> arg5 = IoReplied;
-					this.Invoke(arg1, arg2, ref arg3, ref arg4, ref arg5);
-					RReturn = arg3;
-					IoSuccess = arg4;
-					IoReplied = arg5;
+					FieldReadOnly<System.String> lIFileName = IFileName;
+					FieldReadOnly<System.Int16> lITypeId = ITypeId;
+					Field<System.Boolean> lRReturn = RReturn;
+					Field<System.Boolean> lIoSuccess = IoSuccess;
+					Field<System.Boolean> lIoReplied = IoReplied;
+					this.Invoke(lIFileName, lITypeId, ref lRReturn, ref lIoSuccess, ref lIoReplied);
+					RReturn = lRReturn;
+					IoSuccess = lIoSuccess;
+					IoReplied = lIoReplied;
 				}
 				/// <summary>
 				/// Returns the wrapped procedure's script.
@@ -463,13 +463,13 @@ namespace Microsoft.Dexterity.Applications
 				/// <param name="IoReplied">The IoReplied.</param>
 				public void Invoke(System.String IStubName, System.Int16 IType, ref System.Boolean IoSuccess, ref System.Boolean IoReplied)
 				{
-					FieldReadOnly<System.String> arg1 = IStubName;
-					FieldReadOnly<System.Int16> arg2 = IType;
-					Field<System.Boolean> arg3 = IoSuccess;
-					Field<System.Boolean> arg4 = IoReplied;
-					this.Invoke(arg1, arg2, ref arg3, ref arg4);
-					IoSuccess = arg3;
-					IoReplied = arg4;
+					FieldReadOnly<System.String> lIStubName = IStubName;
+					FieldReadOnly<System.Int16> lIType = IType;
+					Field<System.Boolean> lIoSuccess = IoSuccess;
+					Field<System.Boolean> lIoReplied = IoReplied;
+					this.Invoke(lIStubName, lIType, ref lIoSuccess, ref lIoReplied);
+					IoSuccess = lIoSuccess;
+					IoReplied = lIoReplied;
 				}
 				/// <summary>
 				/// Returns the wrapped procedure's script.
@@ -663,13 +663,13 @@ namespace Microsoft.Dexterity.Applications
 				/// <param name="IoReplied">The IoReplied.</param>
 				public void Invoke(ref System.Boolean IoWindowAccess, ref System.Boolean IoSuccess, ref System.Boolean IoReplied)
 				{
-					Field<System.Boolean> arg1 = IoWindowAccess;
-					Field<System.Boolean> arg2 = IoSuccess;
-					Field<System.Boolean> arg3 = IoReplied;
-					this.Invoke(ref arg1, ref arg2, ref arg3);
-					IoWindowAccess = arg1;
-					IoSuccess = arg2;
-					IoReplied = arg3;
+					Field<System.Boolean> lIoWindowAccess = IoWindowAccess;
+					Field<System.Boolean> lIoSuccess = IoSuccess;
+					Field<System.Boolean> lIoReplied = IoReplied;
+					this.Invoke(ref lIoWindowAccess, ref lIoSuccess, ref lIoReplied);
+					IoWindowAccess = lIoWindowAccess;
+					IoSuccess = lIoSuccess;
+					IoReplied = lIoReplied;
 				}
 				/// <summary>
 				/// Returns the wrapped procedure's script.
@@ -863,13 +863,13 @@ namespace Microsoft.Dexterity.Applications
 				/// <param name="IoReplied">The IoReplied.</param>
 				public void Invoke(ref System.Boolean RReturn, ref System.Boolean IoSuccess, ref System.Boolean IoReplied)
 				{
-					Field<System.Boolean> arg1 = RReturn;
-					Field<System.Boolean> arg2 = IoSuccess;
-					Field<System.Boolean> arg3 = IoReplied;
-					this.Invoke(ref arg1, ref arg2, ref arg3);
-					RReturn = arg1;
-					IoSuccess = arg2;
-					IoReplied = arg3;
+					Field<System.Boolean> lRReturn = RReturn;
+					Field<System.Boolean> lIoSuccess = IoSuccess;
+					Field<System.Boolean> lIoReplied = IoReplied;
+					this.Invoke(ref lRReturn, ref lIoSuccess, ref lIoReplied);
+					RReturn = lRReturn;
+					IoSuccess = lIoSuccess;
+					IoReplied = lIoReplied;
 				}
 				/// <summary>
 				/// Returns the wrapped procedure's script.
