@@ -560,55 +560,55 @@ namespace Microsoft.Dexterity.Applications {
 
 				public void Invoke(ref String InoutPaymentNumber, ref Boolean InoutPaymentNumberUsed, ref Boolean InoutLAutoApply, Boolean[] InIncludeDocType, String InStartVoucherNumber, String InEndVoucherNumber, String InStartDocumentNumber, String InEndDocumentNumber, String InStartPaymentNumber, String InEndPaymentNumber, Int16 InPmTrxOpenKey, Int16 InDueDateCutoffType, Int16 InDiscountDateCutoffType, DateTime InDueDateCutoff, DateTime InDiscountDateCutoff, Boolean InTakeAllDiscounts, McDefStructureCompositeData InBatchDef, Int16 InApplyToCurrencyMatch, Int16 InApplyFromCurrencyMatch, Boolean InUseTempFile, DateTime InApplyDate, Int16 InListDocsOnRemittance, Int16 InSortDocsOnRemittanceBy, Boolean InPayOnlyMinimum, Int16 InOneCheckPer, ref Boolean InoutSuccessFlag, BatchHeadersTable BatchHeaders, PmSetpTable PmSetp, PmVendorMstrTable PmVendorMstr, PmMassVoucherTempTable PmMassVoucherTemp, Decimal InMinAmt, ref Decimal InoutAmtPaid, ref Decimal InoutAmtPaidOrig, Boolean InPrintPrevAppliedDocs, Boolean InUseDueDateCutoff, Boolean FUseRemitToAddresses, Boolean InExcludeExpiredDiscounts, Boolean VoucherCheckbook)
 				{
-					Field<String> p1 = InoutPaymentNumber;
-					Field<Boolean> p2 = InoutPaymentNumberUsed;
-					Field<Boolean> p3 = InoutLAutoApply;
-					FieldArrayReadOnly<Boolean> p4 = InIncludeDocType;
-					FieldReadOnly<String> p5 = InStartVoucherNumber;
-					FieldReadOnly<String> p6 = InEndVoucherNumber;
-					FieldReadOnly<String> p7 = InStartDocumentNumber;
-					FieldReadOnly<String> p8 = InEndDocumentNumber;
-					FieldReadOnly<String> p9 = InStartPaymentNumber;
-					FieldReadOnly<String> p10 = InEndPaymentNumber;
-					FieldReadOnly<Int16> p11 = InPmTrxOpenKey;
-					FieldReadOnly<Int16> p12 = InDueDateCutoffType;
-					FieldReadOnly<Int16> p13 = InDiscountDateCutoffType;
-					FieldReadOnly<DateTime> p14 = InDueDateCutoff;
-					FieldReadOnly<DateTime> p15 = InDiscountDateCutoff;
-					FieldReadOnly<Boolean> p16 = InTakeAllDiscounts;
+					Field<String> tmpInoutPaymentNumber = InoutPaymentNumber;
+					Field<Boolean> tmpInoutPaymentNumberUsed = InoutPaymentNumberUsed;
+					Field<Boolean> tmpInoutLAutoApply = InoutLAutoApply;
+					FieldArrayReadOnly<Boolean> tmpInIncludeDocType = InIncludeDocType;
+					FieldReadOnly<String> tmpInStartVoucherNumber = InStartVoucherNumber;
+					FieldReadOnly<String> tmpInEndVoucherNumber = InEndVoucherNumber;
+					FieldReadOnly<String> tmpInStartDocumentNumber = InStartDocumentNumber;
+					FieldReadOnly<String> tmpInEndDocumentNumber = InEndDocumentNumber;
+					FieldReadOnly<String> tmpInStartPaymentNumber = InStartPaymentNumber;
+					FieldReadOnly<String> tmpInEndPaymentNumber = InEndPaymentNumber;
+					FieldReadOnly<Int16> tmpInPmTrxOpenKey = InPmTrxOpenKey;
+					FieldReadOnly<Int16> tmpInDueDateCutoffType = InDueDateCutoffType;
+					FieldReadOnly<Int16> tmpInDiscountDateCutoffType = InDiscountDateCutoffType;
+					FieldReadOnly<DateTime> tmpInDueDateCutoff = InDueDateCutoff;
+					FieldReadOnly<DateTime> tmpInDiscountDateCutoff = InDiscountDateCutoff;
+					FieldReadOnly<Boolean> tmpInTakeAllDiscounts = InTakeAllDiscounts;
 					// Converts the composite data into its read-only view for the field overload.
-					McDefStructureCompositeReadOnly p17 = InBatchDef;
-					FieldReadOnly<Int16> p18 = InApplyToCurrencyMatch;
-					FieldReadOnly<Int16> p19 = InApplyFromCurrencyMatch;
-					FieldReadOnly<Boolean> p20 = InUseTempFile;
-					FieldReadOnly<DateTime> p21 = InApplyDate;
-					FieldReadOnly<Int16> p22 = InListDocsOnRemittance;
-					FieldReadOnly<Int16> p23 = InSortDocsOnRemittanceBy;
-					FieldReadOnly<Boolean> p24 = InPayOnlyMinimum;
-					FieldReadOnly<Int16> p25 = InOneCheckPer;
-					Field<Boolean> p26 = InoutSuccessFlag;
-					BatchHeadersTable p27 = BatchHeaders;
-					PmSetpTable p28 = PmSetp;
-					PmVendorMstrTable p29 = PmVendorMstr;
-					PmMassVoucherTempTable p30 = PmMassVoucherTemp;
-					FieldReadOnly<Decimal> p31 = InMinAmt;
-					Field<Decimal> p32 = InoutAmtPaid;
-					Field<Decimal> p33 = InoutAmtPaidOrig;
-					FieldReadOnly<Boolean> p34 = InPrintPrevAppliedDocs;
-					FieldReadOnly<Boolean> p35 = InUseDueDateCutoff;
-					FieldReadOnly<Boolean> p36 = FUseRemitToAddresses;
-					FieldReadOnly<Boolean> p37 = InExcludeExpiredDiscounts;
-					FieldReadOnly<Boolean> p38 = VoucherCheckbook;
+					McDefStructureCompositeReadOnly tmpInBatchDef = InBatchDef;
+					FieldReadOnly<Int16> tmpInApplyToCurrencyMatch = InApplyToCurrencyMatch;
+					FieldReadOnly<Int16> tmpInApplyFromCurrencyMatch = InApplyFromCurrencyMatch;
+					FieldReadOnly<Boolean> tmpInUseTempFile = InUseTempFile;
+					FieldReadOnly<DateTime> tmpInApplyDate = InApplyDate;
+					FieldReadOnly<Int16> tmpInListDocsOnRemittance = InListDocsOnRemittance;
+					FieldReadOnly<Int16> tmpInSortDocsOnRemittanceBy = InSortDocsOnRemittanceBy;
+					FieldReadOnly<Boolean> tmpInPayOnlyMinimum = InPayOnlyMinimum;
+					FieldReadOnly<Int16> tmpInOneCheckPer = InOneCheckPer;
+					Field<Boolean> tmpInoutSuccessFlag = InoutSuccessFlag;
+					BatchHeadersTable tmpBatchHeaders = BatchHeaders;
+					PmSetpTable tmpPmSetp = PmSetp;
+					PmVendorMstrTable tmpPmVendorMstr = PmVendorMstr;
+					PmMassVoucherTempTable tmpPmMassVoucherTemp = PmMassVoucherTemp;
+					FieldReadOnly<Decimal> tmpInMinAmt = InMinAmt;
+					Field<Decimal> tmpInoutAmtPaid = InoutAmtPaid;
+					Field<Decimal> tmpInoutAmtPaidOrig = InoutAmtPaidOrig;
+					FieldReadOnly<Boolean> tmpInPrintPrevAppliedDocs = InPrintPrevAppliedDocs;
+					FieldReadOnly<Boolean> tmpInUseDueDateCutoff = InUseDueDateCutoff;
+					FieldReadOnly<Boolean> tmpFUseRemitToAddresses = FUseRemitToAddresses;
+					FieldReadOnly<Boolean> tmpInExcludeExpiredDiscounts = InExcludeExpiredDiscounts;
+					FieldReadOnly<Boolean> tmpVoucherCheckbook = VoucherCheckbook;
 					// The plain-value overload wraps each value in a field, calls the field
 					// overload, then casts the six in/out fields back into the ref parameters. The
 					// scalar inputs pass through implicit conversions and are not read back.
-					Invoke(ref p1, ref p2, ref p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17, p18, p19, p20, p21, p22, p23, p24, p25, ref p26, p27, p28, p29, p30, p31, ref p32, ref p33, p34, p35, p36, p37, p38);
-					InoutPaymentNumber = (String)p1;
-					InoutPaymentNumberUsed = (Boolean)p2;
-					InoutLAutoApply = (Boolean)p3;
-					InoutSuccessFlag = (Boolean)p26;
-					InoutAmtPaid = (Decimal)p32;
-					InoutAmtPaidOrig = (Decimal)p33;
+					Invoke(ref tmpInoutPaymentNumber, ref tmpInoutPaymentNumberUsed, ref tmpInoutLAutoApply, tmpInIncludeDocType, tmpInStartVoucherNumber, tmpInEndVoucherNumber, tmpInStartDocumentNumber, tmpInEndDocumentNumber, tmpInStartPaymentNumber, tmpInEndPaymentNumber, tmpInPmTrxOpenKey, tmpInDueDateCutoffType, tmpInDiscountDateCutoffType, tmpInDueDateCutoff, tmpInDiscountDateCutoff, tmpInTakeAllDiscounts, tmpInBatchDef, tmpInApplyToCurrencyMatch, tmpInApplyFromCurrencyMatch, tmpInUseTempFile, tmpInApplyDate, tmpInListDocsOnRemittance, tmpInSortDocsOnRemittanceBy, tmpInPayOnlyMinimum, tmpInOneCheckPer, ref tmpInoutSuccessFlag, tmpBatchHeaders, tmpPmSetp, tmpPmVendorMstr, tmpPmMassVoucherTemp, tmpInMinAmt, ref tmpInoutAmtPaid, ref tmpInoutAmtPaidOrig, tmpInPrintPrevAppliedDocs, tmpInUseDueDateCutoff, tmpFUseRemitToAddresses, tmpInExcludeExpiredDiscounts, tmpVoucherCheckbook);
+					InoutPaymentNumber = (String)tmpInoutPaymentNumber;
+					InoutPaymentNumberUsed = (Boolean)tmpInoutPaymentNumberUsed;
+					InoutLAutoApply = (Boolean)tmpInoutLAutoApply;
+					InoutSuccessFlag = (Boolean)tmpInoutSuccessFlag;
+					InoutAmtPaid = (Decimal)tmpInoutAmtPaid;
+					InoutAmtPaidOrig = (Decimal)tmpInoutAmtPaidOrig;
 				}
 			}
 		}
