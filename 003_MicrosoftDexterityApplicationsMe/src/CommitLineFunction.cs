@@ -176,13 +176,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			Argument[] arguments = new Argument[2];
 			// The return slot is seeded with 0; if the script leaves it unset, 0 is what the
 			// caller gets back.
-			var param0 = (Field<short>)0;
-			arguments[0] = PrimitiveToArgument(param0);
+			var returnValue = (Field<short>)0;
+			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(SessionId);
 			WrappedScript.Invoke(arguments, 0);
 			// Reads the result only after the call and skips an anchored field.
-			if (!param0.IsAnchored) param0.Value = (short)arguments[0].Value;
-			return param0;
+			if (!returnValue.IsAnchored) returnValue.Value = (short)arguments[0].Value;
+			return returnValue;
 		}
 
 	}

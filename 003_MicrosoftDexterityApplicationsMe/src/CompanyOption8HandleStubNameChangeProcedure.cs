@@ -216,14 +216,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// </summary>
 		public void Invoke(String IDbName, out bool OSuccess, out bool OReply)
 		{
-			FieldReadOnly<string> param0 = IDbName;
+			FieldReadOnly<string> lIDbName = IDbName;
 			// Both outputs start false, so false is returned for any output the script leaves
 			// unset.
-			Field<bool> param1 = false;
-			Field<bool> param2 = false;
-			this.Invoke(param0, ref param1, ref param2);
-			OSuccess = param1;
-			OReply = param2;
+			Field<bool> lOSuccess = false;
+			Field<bool> lOReply = false;
+			this.Invoke(lIDbName, ref lOSuccess, ref lOReply);
+			OSuccess = lOSuccess;
+			OReply = lOReply;
 		}
 
 	}

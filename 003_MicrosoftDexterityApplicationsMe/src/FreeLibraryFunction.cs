@@ -175,13 +175,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			// function's signature.
 			Argument[] arguments = new Argument[2];
 			// Seeded with 0; if the script does not set the result, the caller gets 0.
-			var param0 = (Field<int>)0;
-			arguments[0] = PrimitiveToArgument(param0);
+			var returnValue = (Field<int>)0;
+			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(Libhandle);
 			WrappedScript.Invoke(arguments, 0);
 			// Copied back only when the field is not anchored.
-			if (!param0.IsAnchored) param0.Value = (int)arguments[0].Value;
-			return param0;
+			if (!returnValue.IsAnchored) returnValue.Value = (int)arguments[0].Value;
+			return returnValue;
 		}
 
 	}

@@ -57,8 +57,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		public Dictionary<string, string> UserProperties {
 			get {
 				if ((userProperties == null)) {
-					Dictionary<string, string> temp = new Dictionary<string, string>();
-					userProperties = temp;
+					Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+					userProperties = newUserProperties;
 				}
 				return userProperties;
 			}

@@ -166,21 +166,21 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			, System.Int16 HowPaid
 			)
 		{
-			FieldReadOnly<System.String> arg0 = SessionId;
-			FieldReadOnly<System.String> arg1 = CheckbookId;
-			FieldReadOnly<System.String> arg2 = EmpId;
-			FieldReadOnly<System.Decimal> arg3 = PaymentNum;
-			FieldReadOnly<System.String> arg4 = CheckNum;
+			FieldReadOnly<System.String> lSessionId = SessionId;
+			FieldReadOnly<System.String> lCheckbookId = CheckbookId;
+			FieldReadOnly<System.String> lEmpId = EmpId;
+			FieldReadOnly<System.Decimal> lPaymentNum = PaymentNum;
+			FieldReadOnly<System.String> lCheckNum = CheckNum;
 			// Wrapped values are not anchored, so the field overload copies the results back into
-			// arg5 and arg6.
-			Field<System.String> arg5 = Key1;
-			Field<System.String> arg6 = Key2;
-			FieldReadOnly<System.Int16> arg7 = HowPaid;
-			this.Invoke(arg0, arg1, arg2, arg3, arg4, ref arg5, ref arg6, arg7);
+			// lKey1 and lKey2.
+			Field<System.String> lKey1 = Key1;
+			Field<System.String> lKey2 = Key2;
+			FieldReadOnly<System.Int16> lHowPaid = HowPaid;
+			this.Invoke(lSessionId, lCheckbookId, lEmpId, lPaymentNum, lCheckNum, ref lKey1, ref lKey2, lHowPaid);
 			// The implicit conversion back to String carries the possibly rewritten keys out to
 			// the caller.
-			Key1 = arg5;
-			Key2 = arg6;
+			Key1 = lKey1;
+			Key2 = lKey2;
 		}
 	}
 }

@@ -186,14 +186,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			// each input sits one index later than in the event args.
 			Argument[] arguments = new Argument[3];
 			// The result starts false; a script that never sets it reports false.
-			var param0 = (Field<bool>)false;
-			arguments[0] = PrimitiveToArgument(param0);
+			var returnValue = (Field<bool>)false;
+			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(ProductId);
 			arguments[2] = PrimitiveToArgument(Funcname);
 			WrappedScript.Invoke(arguments, 0);
 			// The result is read back after the call unless the field is anchored.
-			if (!param0.IsAnchored) param0.Value = (bool)arguments[0].Value;
-			return param0;
+			if (!returnValue.IsAnchored) returnValue.Value = (bool)arguments[0].Value;
+			return returnValue;
 		}
 
 	}

@@ -174,13 +174,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 			Argument[] arguments = new Argument[2];
 			// Defaults to false, which is what the caller gets back if the script leaves the
 			// result unset.
-			var param0 = (Field<bool>)false;
-			arguments[0] = PrimitiveToArgument(param0);
+			var returnValue = (Field<bool>)false;
+			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(ProductId);
 			WrappedScript.Invoke(arguments, 0);
 			// Copied back only when the field is not anchored.
-			if (!param0.IsAnchored) param0.Value = (bool)arguments[0].Value;
-			return param0;
+			if (!returnValue.IsAnchored) returnValue.Value = (bool)arguments[0].Value;
+			return returnValue;
 		}
 
 	}

@@ -105,12 +105,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		/// unchanged the caller gets empty text.
 		/// </summary>
 		public void Invoke(decimal LAmount, out string LWords, out string LWordsAndNumbers) {
-			FieldReadOnly<decimal> a1 = LAmount;
-			Field<string> a2 = string.Empty;
-			Field<string> a3 = string.Empty;
-			Invoke(a1, ref a2, ref a3);
-			LWords = a2;
-			LWordsAndNumbers = a3;
+			FieldReadOnly<decimal> lLAmount = LAmount;
+			Field<string> lLWords = string.Empty;
+			Field<string> lLWordsAndNumbers = string.Empty;
+			Invoke(lLAmount, ref lLWords, ref lLWordsAndNumbers);
+			LWords = lLWords;
+			LWordsAndNumbers = lLWordsAndNumbers;
 		}
 	}
 }	

@@ -126,16 +126,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		/// value and comes back with whatever the procedure left in it.
 		/// </summary>
 		public void Invoke(string CheckbookId, ref bool Retval, string JobId, string StartingChq, string EndingChq, bool BTestCheck, bool BBlankCheck, System.Int16 IQueueId) {
-			FieldReadOnly<string> a1 = CheckbookId;
-			Field<bool> a2 = Retval;
-			FieldReadOnly<string> a3 = JobId;
-			FieldReadOnly<string> a4 = StartingChq;
-			FieldReadOnly<string> a5 = EndingChq;
-			FieldReadOnly<bool> a6 = BTestCheck;
-			FieldReadOnly<bool> a7 = BBlankCheck;
-			FieldReadOnly<System.Int16> a8 = IQueueId;
-			Invoke(a1, ref a2, a3, a4, a5, a6, a7, a8);
-			Retval = a2;
+			FieldReadOnly<string> lCheckbookId = CheckbookId;
+			Field<bool> lRetval = Retval;
+			FieldReadOnly<string> lJobId = JobId;
+			FieldReadOnly<string> lStartingChq = StartingChq;
+			FieldReadOnly<string> lEndingChq = EndingChq;
+			FieldReadOnly<bool> lBTestCheck = BTestCheck;
+			FieldReadOnly<bool> lBBlankCheck = BBlankCheck;
+			FieldReadOnly<System.Int16> lIQueueId = IQueueId;
+			Invoke(lCheckbookId, ref lRetval, lJobId, lStartingChq, lEndingChq, lBTestCheck, lBBlankCheck, lIQueueId);
+			Retval = lRetval;
 		}
 	}
 }	

@@ -107,13 +107,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
 		/// amount and zero status.
 		/// </summary>
 		public void Invoke(string LEmployee, string LJurisdiction, out decimal LTotalClaimAmount, out System.Int32 LStatus) {
-			FieldReadOnly<string> a1 = LEmployee;
-			FieldReadOnly<string> a2 = LJurisdiction;
-			Field<decimal> a3 = 0M;
-			Field<int> a4 = 0;
-			Invoke(a1, a2, ref a3, ref a4);
-			LTotalClaimAmount = a3;
-			LStatus = a4;
+			FieldReadOnly<string> lLEmployee = LEmployee;
+			FieldReadOnly<string> lLJurisdiction = LJurisdiction;
+			Field<decimal> lLTotalClaimAmount = 0M;
+			Field<int> lLStatus = 0;
+			Invoke(lLEmployee, lLJurisdiction, ref lLTotalClaimAmount, ref lLStatus);
+			LTotalClaimAmount = lLTotalClaimAmount;
+			LStatus = lLStatus;
 		}
 	}
 }	

@@ -110,17 +110,17 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             ref bool Sig1req,
             ref bool Sig2req)
         {
-            FieldReadOnly<string> p1 = (FieldReadOnly<string>) MeSignatureId;
-            Field<bool> p2 = (Field<bool>) Sig1req;
-            Field<bool> p3 = (Field<bool>) Sig2req;
+            FieldReadOnly<string> lMeSignatureId = (FieldReadOnly<string>) MeSignatureId;
+            Field<bool> lSig1req = (Field<bool>) Sig1req;
+            Field<bool> lSig2req = (Field<bool>) Sig2req;
             bool retVal = Invoke(
-                p1,
-                ref p2,
-                ref p3);
+                lMeSignatureId,
+                ref lSig1req,
+                ref lSig2req);
             // Without this copy-back the caller's bools would keep their input values, since only
             // the wrapper fields were updated.
-            Sig1req = p2;
-            Sig2req = p3;
+            Sig1req = lSig1req;
+            Sig2req = lSig2req;
             return retVal;
         }
 

@@ -143,10 +143,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// </summary>
 		public void Invoke(string ICompanyName, ref string IoErrorStr)
 		{
-			FieldReadOnly<string> p1 = ICompanyName;
-			 Field<string> p2 = IoErrorStr;
-			Invoke(p1, ref p2);
-			IoErrorStr = p2;
+			FieldReadOnly<string> lICompanyName = ICompanyName;
+			 Field<string> lIoErrorStr = IoErrorStr;
+			Invoke(lICompanyName, ref lIoErrorStr);
+			IoErrorStr = lIoErrorStr;
 		}
 		#endregion
 

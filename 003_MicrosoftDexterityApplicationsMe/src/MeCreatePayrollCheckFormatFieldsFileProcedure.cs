@@ -131,10 +131,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// </summary>
 		public void Invoke(ref string Filename, string CheckbookId)
 		{
-			 Field<string> p1 = Filename;
-			FieldReadOnly<string> p2 = CheckbookId;
-			Invoke(ref p1, p2);
-			Filename = p1;
+			 Field<string> lFilename = Filename;
+			FieldReadOnly<string> lCheckbookId = CheckbookId;
+			Invoke(ref lFilename, lCheckbookId);
+			Filename = lFilename;
 		}
 		#endregion
 

@@ -131,10 +131,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
 		/// </summary>
 		public void Invoke(string Normal, ref string Encrypted)
 		{
-			FieldReadOnly<string> p1 = Normal;
-			 Field<string> p2 = Encrypted;
-			Invoke(p1, ref p2);
-			Encrypted = p2;
+			FieldReadOnly<string> lNormal = Normal;
+			 Field<string> lEncrypted = Encrypted;
+			Invoke(lNormal, ref lEncrypted);
+			Encrypted = lEncrypted;
 		}
 		#endregion
 

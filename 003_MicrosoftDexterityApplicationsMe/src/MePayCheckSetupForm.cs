@@ -1314,8 +1314,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// the add accessors accept nothing but InvokeEventHandler.
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -1346,13 +1346,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="MeCfgStubsPayrollCheckbookSetup">Input/output parameter.</param>
             /// <param name="OutExisting">Output parameter.</param>
             public void Invoke(MePayCheckSetupTable MePayCheckSetup, MeCfgStubsPayrollCheckbookSetupTable MeCfgStubsPayrollCheckbookSetup, out bool OutExisting) {
-                MePayCheckSetupTable temp = MePayCheckSetup;
-                MeCfgStubsPayrollCheckbookSetupTable temp0 = MeCfgStubsPayrollCheckbookSetup;
+                MePayCheckSetupTable lMePayCheckSetup = MePayCheckSetup;
+                MeCfgStubsPayrollCheckbookSetupTable lMeCfgStubsPayrollCheckbookSetup = MeCfgStubsPayrollCheckbookSetup;
                 // The out flag starts as false, so false is the result if the script leaves it
                 // unchanged.
-                Microsoft.Dexterity.Bridge.Field<bool> temp1 = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                this.Invoke(temp, temp0, ref temp1);
-                OutExisting = ((bool)(temp1));
+                Microsoft.Dexterity.Bridge.Field<bool> lOutExisting = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                this.Invoke(lMePayCheckSetup, lMeCfgStubsPayrollCheckbookSetup, ref lOutExisting);
+                OutExisting = ((bool)(lOutExisting));
             }
             
             /// <summary>
@@ -1499,8 +1499,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -1531,13 +1531,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="IoSignatureId">Input/output parameter.</param>
             /// <param name="IDbName">Optional input parameter.</param>
             public void Invoke(string ICheckbookId, ref string IoSignatureId, [System.Runtime.InteropServices.OptionalAttribute()] string IDbName) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> temp = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(ICheckbookId));
-                Microsoft.Dexterity.Bridge.Field<string> temp0 = ((Microsoft.Dexterity.Bridge.Field<string>)(IoSignatureId));
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> temp1 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IDbName));
-                this.Invoke(temp, ref temp0, temp1);
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lICheckbookId = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(ICheckbookId));
+                Microsoft.Dexterity.Bridge.Field<string> lIoSignatureId = ((Microsoft.Dexterity.Bridge.Field<string>)(IoSignatureId));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIDbName = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IDbName));
+                this.Invoke(lICheckbookId, ref lIoSignatureId, lIDbName);
                 // The caller's string is replaced with whatever the script left in the in/out
                 // slot.
-                IoSignatureId = ((string)(temp0));
+                IoSignatureId = ((string)(lIoSignatureId));
             }
             
             /// <summary>
@@ -1679,8 +1679,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -1711,14 +1711,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="OStub">Output parameter.</param>
             /// <param name="OOverflow">Output parameter.</param>
             public void Invoke(string ICheckbookId, out string OStub, out string OOverflow) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> temp = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(ICheckbookId));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lICheckbookId = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(ICheckbookId));
                 // Both outputs start as empty strings, and that is what the caller gets if the
                 // script does not set them.
-                Microsoft.Dexterity.Bridge.Field<string> temp0 = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
-                Microsoft.Dexterity.Bridge.Field<string> temp1 = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
-                this.Invoke(temp, ref temp0, ref temp1);
-                OStub = ((string)(temp0));
-                OOverflow = ((string)(temp1));
+                Microsoft.Dexterity.Bridge.Field<string> lOStub = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
+                Microsoft.Dexterity.Bridge.Field<string> lOOverflow = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
+                this.Invoke(lICheckbookId, ref lOStub, ref lOOverflow);
+                OStub = ((string)(lOStub));
+                OOverflow = ((string)(lOOverflow));
             }
             
             /// <summary>
@@ -1864,8 +1864,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -1892,11 +1892,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="MeCfgStubsPayrollCheckbookSetup">Input/output parameter.</param>
             /// <param name="OutHandled">Output parameter.</param>
             public void Invoke(MePayCheckSetupTable MePayCheckSetup, MeCfgStubsPayrollCheckbookSetupTable MeCfgStubsPayrollCheckbookSetup, out bool OutHandled) {
-                MePayCheckSetupTable temp = MePayCheckSetup;
-                MeCfgStubsPayrollCheckbookSetupTable temp0 = MeCfgStubsPayrollCheckbookSetup;
-                Microsoft.Dexterity.Bridge.Field<bool> temp1 = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                this.Invoke(temp, temp0, ref temp1);
-                OutHandled = ((bool)(temp1));
+                MePayCheckSetupTable lMePayCheckSetup = MePayCheckSetup;
+                MeCfgStubsPayrollCheckbookSetupTable lMeCfgStubsPayrollCheckbookSetup = MeCfgStubsPayrollCheckbookSetup;
+                Microsoft.Dexterity.Bridge.Field<bool> lOutHandled = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                this.Invoke(lMePayCheckSetup, lMeCfgStubsPayrollCheckbookSetup, ref lOutHandled);
+                OutHandled = ((bool)(lOutHandled));
             }
             
             /// <summary>
@@ -2038,8 +2038,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -2163,8 +2163,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -2288,8 +2288,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -2401,8 +2401,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -2434,13 +2434,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="OutSaved">Output parameter.</param>
             /// <param name="ChangeRecAfterSave">Input parameter.</param>
             public void Invoke(MePayCheckSetupTable MePayCheckSetup, MeCfgStubsPayrollCheckbookSetupTable MeCfgStubsPayrollCheckbookSetup, out bool OutSaved, bool ChangeRecAfterSave) {
-                MePayCheckSetupTable temp = MePayCheckSetup;
-                MeCfgStubsPayrollCheckbookSetupTable temp0 = MeCfgStubsPayrollCheckbookSetup;
-                Microsoft.Dexterity.Bridge.Field<bool> temp1 = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                MePayCheckSetupTable lMePayCheckSetup = MePayCheckSetup;
+                MeCfgStubsPayrollCheckbookSetupTable lMeCfgStubsPayrollCheckbookSetup = MeCfgStubsPayrollCheckbookSetup;
+                Microsoft.Dexterity.Bridge.Field<bool> lOutSaved = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 // The plain bool is wrapped read-only because the script only reads it.
-                Microsoft.Dexterity.Bridge.FieldReadOnly<bool> temp2 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(ChangeRecAfterSave));
-                this.Invoke(temp, temp0, ref temp1, temp2);
-                OutSaved = ((bool)(temp1));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<bool> lChangeRecAfterSave = ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(ChangeRecAfterSave));
+                this.Invoke(lMePayCheckSetup, lMeCfgStubsPayrollCheckbookSetup, ref lOutSaved, lChangeRecAfterSave);
+                OutSaved = ((bool)(lOutSaved));
             }
             
             /// <summary>
@@ -2594,8 +2594,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -2733,8 +2733,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -2763,13 +2763,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="C">Input/output parameter.</param>
             /// <param name="Checkx">Input/output parameter.</param>
             public void Invoke(ref string C, ref short Checkx) {
-                Microsoft.Dexterity.Bridge.Field<string> temp = ((Microsoft.Dexterity.Bridge.Field<string>)(C));
-                Microsoft.Dexterity.Bridge.Field<short> temp0 = ((Microsoft.Dexterity.Bridge.Field<short>)(Checkx));
-                this.Invoke(ref temp, ref temp0);
+                Microsoft.Dexterity.Bridge.Field<string> lC = ((Microsoft.Dexterity.Bridge.Field<string>)(C));
+                Microsoft.Dexterity.Bridge.Field<short> lCheckx = ((Microsoft.Dexterity.Bridge.Field<short>)(Checkx));
+                this.Invoke(ref lC, ref lCheckx);
                 // The caller's variables are overwritten with the script's results, even if the
                 // script left them unchanged.
-                C = ((string)(temp));
-                Checkx = ((short)(temp0));
+                C = ((string)(lC));
+                Checkx = ((short)(lCheckx));
             }
             
             /// <summary>
@@ -2903,8 +2903,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -2926,9 +2926,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// </summary>
             /// <param name="TotalRecords">Input/output parameter.</param>
             public void Invoke(ref short TotalRecords) {
-                Microsoft.Dexterity.Bridge.Field<short> temp = ((Microsoft.Dexterity.Bridge.Field<short>)(TotalRecords));
-                this.Invoke(ref temp);
-                TotalRecords = ((short)(temp));
+                Microsoft.Dexterity.Bridge.Field<short> lTotalRecords = ((Microsoft.Dexterity.Bridge.Field<short>)(TotalRecords));
+                this.Invoke(ref lTotalRecords);
+                TotalRecords = ((short)(lTotalRecords));
             }
             
             /// <summary>
@@ -3046,8 +3046,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -3314,8 +3314,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -3328,14 +3328,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 // The return slot is seeded with false, so false is returned if the script does
                 // not set a result.
-                Microsoft.Dexterity.Bridge.Field<bool> temp = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = PrimitiveToArgument(temp);
+                Microsoft.Dexterity.Bridge.Field<bool> returnValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                args[0] = PrimitiveToArgument(returnValue);
                 args[1] = PrimitiveToArgument(StrCheckbook);
                 WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-                if ((temp.IsAnchored == false)) {
-                    temp.Value = ((bool)(args[0].Value));
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(args[0].Value));
                 }
-                return ((bool)(temp));
+                return ((bool)(returnValue));
             }
             
             /// <summary>
@@ -3467,8 +3467,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -3477,14 +3477,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="StrCheckbook">Input parameter.</param>
             public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> StrCheckbook) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<bool> temp = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = PrimitiveToArgument(temp);
+                Microsoft.Dexterity.Bridge.Field<bool> returnValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                args[0] = PrimitiveToArgument(returnValue);
                 args[1] = PrimitiveToArgument(StrCheckbook);
                 WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-                if ((temp.IsAnchored == false)) {
-                    temp.Value = ((bool)(args[0].Value));
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(args[0].Value));
                 }
-                return ((bool)(temp));
+                return ((bool)(returnValue));
             }
             
             /// <summary>
@@ -3614,8 +3614,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -3625,14 +3625,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InPath) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 // Slot 0 holds the result and the path goes in slot 1, as in the other functions.
-                Microsoft.Dexterity.Bridge.Field<bool> temp = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
-                args[0] = PrimitiveToArgument(temp);
+                Microsoft.Dexterity.Bridge.Field<bool> returnValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                args[0] = PrimitiveToArgument(returnValue);
                 args[1] = PrimitiveToArgument(InPath);
                 WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-                if ((temp.IsAnchored == false)) {
-                    temp.Value = ((bool)(args[0].Value));
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(args[0].Value));
                 }
-                return ((bool)(temp));
+                return ((bool)(returnValue));
             }
             
             /// <summary>
@@ -3762,8 +3762,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
-                InvokeEventHandler temp = ((InvokeEventHandler)(handler));
-                temp(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -3772,15 +3772,15 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             /// <param name="IFileName">Input parameter.</param>
             public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> IFileName) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<bool> temp = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
+                Microsoft.Dexterity.Bridge.Field<bool> returnValue = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 // Slot 0 is the result slot and the file name follows in slot 1.
-                args[0] = PrimitiveToArgument(temp);
+                args[0] = PrimitiveToArgument(returnValue);
                 args[1] = PrimitiveToArgument(IFileName);
                 WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-                if ((temp.IsAnchored == false)) {
-                    temp.Value = ((bool)(args[0].Value));
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(args[0].Value));
                 }
-                return ((bool)(temp));
+                return ((bool)(returnValue));
             }
             
             /// <summary>

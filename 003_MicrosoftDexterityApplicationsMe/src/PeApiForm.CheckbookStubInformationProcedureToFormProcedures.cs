@@ -339,16 +339,16 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             /// </summary>
             public void Invoke(string InCheckbookId, decimal InCheckAmount, Boolean InIsDd, [Optional]ref string[] OioSignatureFileName, [Optional]ref Boolean[] OioSignatureLine)
             {
-                FieldReadOnly<string> p0 = InCheckbookId;
-                FieldReadOnly<decimal> p1 = InCheckAmount;
-                FieldReadOnly<bool> p2 = InIsDd;
-                FieldArray<string> p3 = OioSignatureFileName;
-                FieldArray<bool> p4 = OioSignatureLine;
-                Invoke(p0, p1, p2, ref p3, ref p4);
+                FieldReadOnly<string> lInCheckbookId = InCheckbookId;
+                FieldReadOnly<decimal> lInCheckAmount = InCheckAmount;
+                FieldReadOnly<bool> lInIsDd = InIsDd;
+                FieldArray<string> lOioSignatureFileName = OioSignatureFileName;
+                FieldArray<bool> lOioSignatureLine = OioSignatureLine;
+                Invoke(lInCheckbookId, lInCheckAmount, lInIsDd, ref lOioSignatureFileName, ref lOioSignatureLine);
                 // Writes the wrapper contents back through the ref parameters, so the caller sees
                 // values the procedure changed.
-                OioSignatureFileName = p3;
-                OioSignatureLine = p4;
+                OioSignatureFileName = lOioSignatureFileName;
+                OioSignatureLine = lOioSignatureLine;
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -657,11 +657,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             /// </summary>
             public void Invoke(ref string Character, ref short CheckDigits)
             {
-                Field<string> p0 = Character;
-                Field<short> p1 = CheckDigits;
-                Invoke(ref p0, ref p1);
-                Character = (string)(p0);
-                CheckDigits = (short)(p1);
+                Field<string> lCharacter = Character;
+                Field<short> lCheckDigits = CheckDigits;
+                Invoke(ref lCharacter, ref lCheckDigits);
+                Character = (string)(lCharacter);
+                CheckDigits = (short)(lCheckDigits);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -822,10 +822,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
             /// </summary>
             public void Invoke(string InCheckbookId, ref short IoMaxLength)
             {
-                FieldReadOnly<string> p0 = InCheckbookId;
-                Field<short> p1 = IoMaxLength;
-                Invoke(p0, ref p1);
-                IoMaxLength = (short)(p1);
+                FieldReadOnly<string> lInCheckbookId = InCheckbookId;
+                Field<short> lIoMaxLength = IoMaxLength;
+                Invoke(lInCheckbookId, ref lIoMaxLength);
+                IoMaxLength = (short)(lIoMaxLength);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs

@@ -15,8 +15,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            {
               if (this.userProperties == null)
               {
-                 Dictionary<string, string> temp = new Dictionary<string, string>();
-                 this.userProperties = temp;
+                 Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                 this.userProperties = newUserProperties;
               }
               return this.userProperties;
            }
@@ -224,8 +224,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            {
               if (this.userProperties == null)
               {
-                 Dictionary<string, string> temp = new Dictionary<string, string>();
-                 this.userProperties = temp;
+                 Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                 this.userProperties = newUserProperties;
               }
               return this.userProperties;
            }
@@ -368,8 +368,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            {
               if (this.userProperties == null)
               {
-                 Dictionary<string, string> temp = new Dictionary<string, string>();
-                 this.userProperties = temp;
+                 Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                 this.userProperties = newUserProperties;
               }
               return this.userProperties;
            }
@@ -514,8 +514,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            {
               if (this.userProperties == null)
               {
-                 Dictionary<string, string> temp = new Dictionary<string, string>();
-                 this.userProperties = temp;
+                 Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                 this.userProperties = newUserProperties;
               }
               return this.userProperties;
            }
@@ -712,8 +712,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            {
               if (this.userProperties == null)
               {
-                 Dictionary<string, string> temp = new Dictionary<string, string>();
-                 this.userProperties = temp;
+                 Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                 this.userProperties = newUserProperties;
               }
               return this.userProperties;
            }
@@ -820,8 +820,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            {
               if (this.userProperties == null)
               {
-                 Dictionary<string, string> temp = new Dictionary<string, string>();
-                 this.userProperties = temp;
+                 Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                 this.userProperties = newUserProperties;
               }
               return this.userProperties;
            }
@@ -924,8 +924,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary
            {
               if (this.userProperties == null)
               {
-                 Dictionary<string, string> temp = new Dictionary<string, string>();
-                 this.userProperties = temp;
+                 Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+                 this.userProperties = newUserProperties;
               }
               return this.userProperties;
            }

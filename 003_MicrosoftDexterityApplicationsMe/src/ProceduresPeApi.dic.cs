@@ -177,8 +177,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = temp;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -283,8 +283,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = temp;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -388,8 +388,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrCprDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = temp;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
