@@ -98,23 +98,23 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // up by one: Major goes in slot 1 and ShortVersion in slot 5. The array must hold
                 // six entries even when the optional Prefix and ShortVersion are not supplied.
                 Argument[] functionArgs = new Argument[6];
-                // v1 starts as a null string, so null is the value that comes back if the script
+                // returnValue starts as a null string, so null is the value that comes back if the script
                 // leaves slot 0 unchanged.
-                Field<string> v1 = ((Field<string> )((string)(null)));
-                functionArgs[0] = PrimitiveToArgument<string>(v1);
+                Field<string> returnValue = ((Field<string> )((string)(null)));
+                functionArgs[0] = PrimitiveToArgument<string>(returnValue);
                 functionArgs[1] = PrimitiveToArgument<Int16>(IMajor);
                 functionArgs[2] = PrimitiveToArgument<Int16>(IMinor);
                 functionArgs[3] = PrimitiveToArgument<Int16>(IBuild);
                 functionArgs[4] = PrimitiveToArgument<string>(IPrefix);
                 functionArgs[5] = PrimitiveToArgument<bool>(IShortVersion);
                 WrappedScript.Invoke(functionArgs, 0);
-                // The script writes its result into slot 0. That value is copied into v1 only when
-                // v1 is not anchored; an anchored v1 is left as it is. The string is then returned
-                // through v1's conversion.
-                if ((v1.IsAnchored == false)) {
-                    v1.Value = ((string)(functionArgs[0].Value));
+                // The script writes its result into slot 0. That value is copied into returnValue only when
+                // returnValue is not anchored; an anchored returnValue is left as it is. The string is then returned
+                // through returnValue's conversion.
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((string)(functionArgs[0].Value));
                 }
-                return v1;
+                return returnValue;
             }
         }
         
@@ -263,18 +263,18 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // Three slots: the by-ref bool result in slot 0, then ObjectName in slot 1 and
                 // DbName in slot 2.
                 Argument[] functionArgs = new Argument[3];
-                // v1 starts as false, so false is returned if the script never sets slot 0.
-                Field<bool> v1 = ((Field<bool> )(false));
-                functionArgs[0] = PrimitiveToArgument<bool>(v1);
+                // returnValue starts as false, so false is returned if the script never sets slot 0.
+                Field<bool> returnValue = ((Field<bool> )(false));
+                functionArgs[0] = PrimitiveToArgument<bool>(returnValue);
                 functionArgs[1] = PrimitiveToArgument<string>(IObjectName);
                 functionArgs[2] = PrimitiveToArgument<string>(IDbName);
                 WrappedScript.Invoke(functionArgs, 0);
-                // Slot 0 is copied back only when v1 is not anchored. An anchored v1 keeps its own
+                // Slot 0 is copied back only when returnValue is not anchored. An anchored returnValue keeps its own
                 // value, and that value is what gets returned.
-                if ((v1.IsAnchored == false)) {
-                    v1.Value = ((bool)(functionArgs[0].Value));
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(functionArgs[0].Value));
                 }
-                return v1;
+                return returnValue;
             }
         }
         
@@ -433,19 +433,19 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // Optional arguments still take a slot, so the length stays five.
                 Argument[] functionArgs = new Argument[5];
                 // false is the result if the script never writes slot 0.
-                Field<bool> v1 = ((Field<bool> )(false));
-                functionArgs[0] = PrimitiveToArgument<bool>(v1);
+                Field<bool> returnValue = ((Field<bool> )(false));
+                functionArgs[0] = PrimitiveToArgument<bool>(returnValue);
                 functionArgs[1] = PrimitiveToArgument<Int16>(IProdId);
                 functionArgs[2] = PrimitiveToArgument<Int16>(IResId);
                 functionArgs[3] = PrimitiveToArgument<string>(IUserId);
                 functionArgs[4] = PrimitiveToArgument<bool>(ICheckPowerUser);
                 WrappedScript.Invoke(functionArgs, 0);
-                // An anchored v1 is returned unchanged. Otherwise v1 takes the bool the script
+                // An anchored returnValue is returned unchanged. Otherwise returnValue takes the bool the script
                 // left in slot 0.
-                if ((v1.IsAnchored == false)) {
-                    v1.Value = ((bool)(functionArgs[0].Value));
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(functionArgs[0].Value));
                 }
-                return v1;
+                return returnValue;
             }
         }
         
@@ -601,18 +601,18 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // ProdId, ResId, UserId and CheckPowerUser.
                 Argument[] functionArgs = new Argument[5];
                 // A script that leaves slot 0 alone yields false.
-                Field<bool> v1 = ((Field<bool> )(false));
-                functionArgs[0] = PrimitiveToArgument<bool>(v1);
+                Field<bool> returnValue = ((Field<bool> )(false));
+                functionArgs[0] = PrimitiveToArgument<bool>(returnValue);
                 functionArgs[1] = PrimitiveToArgument<Int16>(IProdId);
                 functionArgs[2] = PrimitiveToArgument<Int16>(IResId);
                 functionArgs[3] = PrimitiveToArgument<string>(IUserId);
                 functionArgs[4] = PrimitiveToArgument<bool>(ICheckPowerUser);
                 WrappedScript.Invoke(functionArgs, 0);
-                // Slot 0 is copied back only when v1 is not anchored.
-                if ((v1.IsAnchored == false)) {
-                    v1.Value = ((bool)(functionArgs[0].Value));
+                // Slot 0 is copied back only when returnValue is not anchored.
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(functionArgs[0].Value));
                 }
-                return v1;
+                return returnValue;
             }
         }
         
@@ -735,14 +735,14 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // The only slot is the by-ref result, because IsAdmin takes no other arguments.
                 Argument[] functionArgs = new Argument[1];
                 // false is returned if the script does not write slot 0.
-                Field<bool> v1 = ((Field<bool> )(false));
-                functionArgs[0] = PrimitiveToArgument<bool>(v1);
+                Field<bool> returnValue = ((Field<bool> )(false));
+                functionArgs[0] = PrimitiveToArgument<bool>(returnValue);
                 WrappedScript.Invoke(functionArgs, 0);
-                // An anchored v1 keeps its value; otherwise it takes slot 0 after the call.
-                if ((v1.IsAnchored == false)) {
-                    v1.Value = ((bool)(functionArgs[0].Value));
+                // An anchored returnValue keeps its value; otherwise it takes slot 0 after the call.
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(functionArgs[0].Value));
                 }
-                return v1;
+                return returnValue;
             }
         }
         
@@ -873,15 +873,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // Two slots: the result in slot 0 and ProdId in slot 1.
                 Argument[] functionArgs = new Argument[2];
                 // false comes back if the script leaves slot 0 untouched.
-                Field<bool> v1 = ((Field<bool> )(false));
-                functionArgs[0] = PrimitiveToArgument<bool>(v1);
+                Field<bool> returnValue = ((Field<bool> )(false));
+                functionArgs[0] = PrimitiveToArgument<bool>(returnValue);
                 functionArgs[1] = PrimitiveToArgument<Int16>(IProdId);
                 WrappedScript.Invoke(functionArgs, 0);
-                // Slot 0 is copied back only for an unanchored v1.
-                if ((v1.IsAnchored == false)) {
-                    v1.Value = ((bool)(functionArgs[0].Value));
+                // Slot 0 is copied back only for an unanchored returnValue.
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(functionArgs[0].Value));
                 }
-                return v1;
+                return returnValue;
             }
         }
         
@@ -985,15 +985,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 // Two slots: the result in slot 0 and Mode in slot 1.
                 Argument[] functionArgs = new Argument[2];
                 // The result stays false if the script does not write slot 0.
-                Field<bool> v1 = ((Field<bool> )(false));
-                functionArgs[0] = PrimitiveToArgument<bool>(v1);
+                Field<bool> returnValue = ((Field<bool> )(false));
+                functionArgs[0] = PrimitiveToArgument<bool>(returnValue);
                 functionArgs[1] = PrimitiveToArgument<string>(IMode);
                 WrappedScript.Invoke(functionArgs, 0);
-                // Slot 0 is copied back only when v1 is not anchored.
-                if ((v1.IsAnchored == false)) {
-                    v1.Value = ((bool)(functionArgs[0].Value));
+                // Slot 0 is copied back only when returnValue is not anchored.
+                if ((returnValue.IsAnchored == false)) {
+                    returnValue.Value = ((bool)(functionArgs[0].Value));
                 }
-                return v1;
+                return returnValue;
             }
         }
     }

@@ -137,8 +137,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
         get {
           if ((this.userProperties == null)) {
-            System.Collections.Generic.Dictionary<System.String, System.String> _local_0 = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            this.userProperties = _local_0;
+            System.Collections.Generic.Dictionary<System.String, System.String> newUserProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            this.userProperties = newUserProperties;
           }
           return this.userProperties;
         }
@@ -252,8 +252,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
         get {
           if ((this.userProperties == null)) {
-            System.Collections.Generic.Dictionary<System.String, System.String> _local_0 = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            this.userProperties = _local_0;
+            System.Collections.Generic.Dictionary<System.String, System.String> newUserProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            this.userProperties = newUserProperties;
           }
           return this.userProperties;
         }
@@ -355,8 +355,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
         get {
           if ((this.userProperties == null)) {
-            System.Collections.Generic.Dictionary<System.String, System.String> _local_0 = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            this.userProperties = _local_0;
+            System.Collections.Generic.Dictionary<System.String, System.String> newUserProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            this.userProperties = newUserProperties;
           }
           return this.userProperties;
         }
@@ -472,8 +472,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
         get {
           if ((this.userProperties == null)) {
-            System.Collections.Generic.Dictionary<System.String, System.String> _local_0 = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            this.userProperties = _local_0;
+            System.Collections.Generic.Dictionary<System.String, System.String> newUserProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            this.userProperties = newUserProperties;
           }
           return this.userProperties;
         }
@@ -582,8 +582,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
         get {
           if ((this.userProperties == null)) {
-            System.Collections.Generic.Dictionary<System.String, System.String> _local_0 = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            this.userProperties = _local_0;
+            System.Collections.Generic.Dictionary<System.String, System.String> newUserProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            this.userProperties = newUserProperties;
           }
           return this.userProperties;
         }
@@ -727,8 +727,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
         get {
           if ((this.userProperties == null)) {
-            System.Collections.Generic.Dictionary<System.String, System.String> _local_0 = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            this.userProperties = _local_0;
+            System.Collections.Generic.Dictionary<System.String, System.String> newUserProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            this.userProperties = newUserProperties;
           }
           return this.userProperties;
         }
@@ -782,18 +782,18 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                         System.String IFilter, 
                         [System.Runtime.InteropServices.OptionalAttribute()] 
                         ref System.Nullable<int> IoConnection) {
-        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> p1 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(IDbName));
-        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> p2 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(ITableName));
-        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> p3 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(IColumnName));
-        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> p4 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(IFilter));
+        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> lIDbName = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(IDbName));
+        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> lITableName = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(ITableName));
+        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> lIColumnName = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(IColumnName));
+        Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> lIFilter = ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(IFilter));
         // An empty Nullable becomes a null field, so the script sees the connection as not
         // supplied rather than zero.
-        Microsoft.Dexterity.Bridge.Field<System.Int32> p5 = (IoConnection.HasValue ? ((Microsoft.Dexterity.Bridge.Field<System.Int32>)(IoConnection.GetValueOrDefault())) : ((Microsoft.Dexterity.Bridge.Field<System.Int32>)(null)));
-        System.String _local_0 = this.Invoke(p1, p2, p3, p4, ref p5);
+        Microsoft.Dexterity.Bridge.Field<System.Int32> lIoConnection = (IoConnection.HasValue ? ((Microsoft.Dexterity.Bridge.Field<System.Int32>)(IoConnection.GetValueOrDefault())) : ((Microsoft.Dexterity.Bridge.Field<System.Int32>)(null)));
+        System.String returnValue = this.Invoke(lIDbName, lITableName, lIColumnName, lIFilter, ref lIoConnection);
         // Copies the script's connection value back so the caller's ref argument reflects what the
         // script set.
-        IoConnection = ((System.Nullable<System.Int32>)(p5));
-        return _local_0;
+        IoConnection = ((System.Nullable<System.Int32>)(lIoConnection));
+        return returnValue;
       }
     }
 
@@ -848,8 +848,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
       public System.Collections.Generic.Dictionary<System.String, System.String> UserProperties {
         get {
           if ((this.userProperties == null)) {
-            System.Collections.Generic.Dictionary<System.String, System.String> _local_0 = new System.Collections.Generic.Dictionary<System.String, System.String>();
-            this.userProperties = _local_0;
+            System.Collections.Generic.Dictionary<System.String, System.String> newUserProperties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+            this.userProperties = newUserProperties;
           }
           return this.userProperties;
         }

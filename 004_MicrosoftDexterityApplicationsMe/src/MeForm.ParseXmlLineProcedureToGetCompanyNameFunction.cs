@@ -336,9 +336,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if (userProperties == null) 
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
                         
-                        userProperties = temp;
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -586,9 +586,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if (userProperties == null) 
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
                         
-                        userProperties = temp;
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -800,9 +800,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if (userProperties == null) 
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
                         
-                        userProperties = temp;
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }
@@ -1008,9 +1008,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
                 {
                     if (userProperties == null) 
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
+                        Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
                         
-                        userProperties = temp;
+                        userProperties = newUserProperties;
                     }
                     return userProperties;
                 }

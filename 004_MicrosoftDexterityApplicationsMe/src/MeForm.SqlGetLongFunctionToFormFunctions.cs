@@ -31,16 +31,16 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// Allow access to the function through a signature using .NET built-in types instead of Dexterity types.
             /// </summary>
             public int Invoke(string IDbName, string ITableName, string IColumnName, string IFilter, [System.Runtime.InteropServices.Optional()] ref System.Nullable<int> IoConnection) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param1 = IDbName;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param2 = ITableName;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param3 = IColumnName;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param4 = IFilter;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIDbName = IDbName;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lITableName = ITableName;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIColumnName = IColumnName;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIFilter = IFilter;
                 Microsoft.Dexterity.Bridge.Field<int> param5;
                 System.Nullable<int> nullable5 = IoConnection;
                 // A missing connection is passed as a null field, so the optional parameter
                 // reaches the script as omitted rather than as zero.
                 param5 = (nullable5.HasValue) ? ((Microsoft.Dexterity.Bridge.Field<int>)(nullable5.GetValueOrDefault())) : null;
-                int retVal = this.Invoke(param1, param2, param3, param4, ref param5);
+                int retVal = this.Invoke(lIDbName, lITableName, lIColumnName, lIFilter, ref param5);
                 // The script may change the connection, so the value is copied back to the
                 // caller's nullable.
                 IoConnection = ((int)(param5));
@@ -261,15 +261,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// Allow access to the function through a signature using .NET built-in types instead of Dexterity types.
             /// </summary>
             public string Invoke(string IDbName, string ITableName, string IColumnName, string IFilter, [System.Runtime.InteropServices.Optional()] ref System.Nullable<int> IoConnection) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param1 = IDbName;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param2 = ITableName;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param3 = IColumnName;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> param4 = IFilter;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIDbName = IDbName;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lITableName = ITableName;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIColumnName = IColumnName;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIFilter = IFilter;
                 Microsoft.Dexterity.Bridge.Field<int> param5;
                 System.Nullable<int> nullable5 = IoConnection;
                 // A missing connection becomes a null field, so the script sees it as omitted.
                 param5 = (nullable5.HasValue) ? ((Microsoft.Dexterity.Bridge.Field<int>)(nullable5.GetValueOrDefault())) : null;
-                string retVal = this.Invoke(param1, param2, param3, param4, ref param5);
+                string retVal = this.Invoke(lIDbName, lITableName, lIColumnName, lIFilter, ref param5);
                 // The connection from after the call is handed back to the caller.
                 IoConnection = ((int)(param5));
                 return retVal;
@@ -460,13 +460,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// Allow access to the function through a signature using .NET built-in types instead of Dexterity types.
             /// </summary>
             public System.DateTime Invoke(int ISeconds, [System.Runtime.InteropServices.Optional()] ref string IoTimeStr) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<int> param1 = ISeconds;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<int> lISeconds = ISeconds;
                 // A null string is wrapped as it is. Unlike the connection wrappers, there is no
                 // nullable conversion here.
-                Microsoft.Dexterity.Bridge.Field<string> param2 = IoTimeStr;
-                System.DateTime retVal = this.Invoke(param1, ref param2);
+                Microsoft.Dexterity.Bridge.Field<string> lIoTimeStr = IoTimeStr;
+                System.DateTime retVal = this.Invoke(lISeconds, ref lIoTimeStr);
                 // The string from after the call is returned to the caller through ref.
-                IoTimeStr = param2;
+                IoTimeStr = lIoTimeStr;
                 return retVal;
             }
             

@@ -122,8 +122,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 					// The dictionary is created on first read, so callers never receive null and
 					// may add entries directly.
 					if (userProperties == null) {
-						Dictionary<string, string> temp = new Dictionary<string, string>();
-						userProperties = temp;
+						Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -249,8 +249,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						Dictionary<string, string> temp = new Dictionary<string, string>();
-						userProperties = temp;
+						Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -392,8 +392,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						Dictionary<string, string> temp = new Dictionary<string, string>();
-						userProperties = temp;
+						Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -512,8 +512,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						Dictionary<string, string> temp = new Dictionary<string, string>();
-						userProperties = temp;
+						Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -620,8 +620,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (userProperties == null) {
-						Dictionary<string, string> temp = new Dictionary<string, string>();
-						userProperties = temp;
+						Dictionary<string, string> newUserProperties = new Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}

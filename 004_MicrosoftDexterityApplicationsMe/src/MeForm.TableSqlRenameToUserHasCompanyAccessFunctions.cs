@@ -69,8 +69,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 Argument[] argumentArray1 = new Argument[4];
                 // Slot 0 carries the function's return value and starts at 0; the three inputs
                 // follow in slots 1 to 3, so args has one more entry than the parameters.
-                Field<int> local1 = (Field<int>) 0;
-                argumentArray1[0] = this.PrimitiveToArgument(local1);
+                Field<int> returnValue = (Field<int>) 0;
+                argumentArray1[0] = this.PrimitiveToArgument(returnValue);
                 argumentArray1[1] = this.PrimitiveToArgument(IDbName);
                 argumentArray1[2] = this.PrimitiveToArgument(IOldTableName);
                 argumentArray1[3] = this.PrimitiveToArgument(INewTableName);
@@ -78,10 +78,10 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 this.WrappedScript.Invoke(args);
                 // The return slot is args[0], so the script's result is copied back only when the
                 // field is not anchored; an anchored field is left as the script wrote it.
-                if (! ((FieldReadOnly<int>) local1).IsAnchored) {
-                    ((FieldReadWrite<int>) local1).Value = (int) args[0].Value;
+                if (! ((FieldReadOnly<int>) returnValue).IsAnchored) {
+                    ((FieldReadWrite<int>) returnValue).Value = (int) args[0].Value;
                 }
-                return (int) local1;
+                return (int) returnValue;
             }
             
             [CLSCompliant(false)]
@@ -219,8 +219,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public bool Invoke(FieldReadOnly<string> IText1, FieldReadOnly<string> IText2, [Optional] FieldReadOnly<bool> ICaseSensitive, [Optional] FieldReadOnly<string> ICharsToIgnore) {
                 Argument[] argumentArray1 = new Argument[5];
-                Field<bool> local1 = false;
-                argumentArray1[0] = this.PrimitiveToArgument(local1);
+                Field<bool> returnValue = false;
+                argumentArray1[0] = this.PrimitiveToArgument(returnValue);
                 argumentArray1[1] = this.PrimitiveToArgument(IText1);
                 argumentArray1[2] = this.PrimitiveToArgument(IText2);
                 argumentArray1[3] = this.PrimitiveToArgument(ICaseSensitive);
@@ -229,10 +229,10 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 this.WrappedScript.Invoke(args);
                 // Same copy-back rule as the other wrappers: an anchored result field keeps what
                 // the script wrote into it.
-                if (! ((FieldReadOnly<bool>) local1).IsAnchored) {
-                    ((FieldReadWrite<bool>) local1).Value = (bool) args[0].Value;
+                if (! ((FieldReadOnly<bool>) returnValue).IsAnchored) {
+                    ((FieldReadWrite<bool>) returnValue).Value = (bool) args[0].Value;
                 }
-                return (bool) local1;
+                return (bool) returnValue;
             }
             
             [CLSCompliant(false)]
@@ -366,15 +366,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<string> IText) {
                 Argument[] argumentArray1 = new Argument[2];
-                Field<string> local1 = (Field<string>) (string) null;
-                argumentArray1[0] = this.PrimitiveToArgument(local1);
+                Field<string> returnValue = (Field<string>) (string) null;
+                argumentArray1[0] = this.PrimitiveToArgument(returnValue);
                 argumentArray1[1] = this.PrimitiveToArgument(IText);
                 Argument[] args = argumentArray1;
                 this.WrappedScript.Invoke(args);
-                if (! ((FieldReadOnly<string>) local1).IsAnchored) {
-                    ((FieldReadWrite<string>) local1).Value = (string) args[0].Value;
+                if (! ((FieldReadOnly<string>) returnValue).IsAnchored) {
+                    ((FieldReadWrite<string>) returnValue).Value = (string) args[0].Value;
                 }
-                return (string) local1;
+                return (string) returnValue;
             }
             
             [CLSCompliant(false)]
@@ -482,17 +482,17 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<string> IBaseString, FieldReadOnly<string> ISearchString, FieldReadOnly<string> IReplaceString) {
                 Argument[] argumentArray1 = new Argument[4];
-                Field<string> local1 = (Field<string>) (string) null;
-                argumentArray1[0] = this.PrimitiveToArgument(local1);
+                Field<string> returnValue = (Field<string>) (string) null;
+                argumentArray1[0] = this.PrimitiveToArgument(returnValue);
                 argumentArray1[1] = this.PrimitiveToArgument(IBaseString);
                 argumentArray1[2] = this.PrimitiveToArgument(ISearchString);
                 argumentArray1[3] = this.PrimitiveToArgument(IReplaceString);
                 Argument[] args = argumentArray1;
                 this.WrappedScript.Invoke(args);
-                if (! ((FieldReadOnly<string>) local1).IsAnchored) {
-                    ((FieldReadWrite<string>) local1).Value = (string) args[0].Value;
+                if (! ((FieldReadOnly<string>) returnValue).IsAnchored) {
+                    ((FieldReadWrite<string>) returnValue).Value = (string) args[0].Value;
                 }
-                return (string) local1;
+                return (string) returnValue;
             }
             
             [CLSCompliant(false)]
@@ -612,17 +612,17 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<string> IText, FieldReadOnly<short> IStart, FieldReadOnly<short> ILength) {
                 Argument[] argumentArray1 = new Argument[4];
-                Field<string> local1 = (Field<string>) (string) null;
-                argumentArray1[0] = this.PrimitiveToArgument(local1);
+                Field<string> returnValue = (Field<string>) (string) null;
+                argumentArray1[0] = this.PrimitiveToArgument(returnValue);
                 argumentArray1[1] = this.PrimitiveToArgument(IText);
                 argumentArray1[2] = this.PrimitiveToArgument(IStart);
                 argumentArray1[3] = this.PrimitiveToArgument(ILength);
                 Argument[] args = argumentArray1;
                 this.WrappedScript.Invoke(args);
-                if (! ((FieldReadOnly<string>) local1).IsAnchored) {
-                    ((FieldReadWrite<string>) local1).Value = (string) args[0].Value;
+                if (! ((FieldReadOnly<string>) returnValue).IsAnchored) {
+                    ((FieldReadWrite<string>) returnValue).Value = (string) args[0].Value;
                 }
-                return (string) local1;
+                return (string) returnValue;
             }
             
             [CLSCompliant(false)]
@@ -745,15 +745,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<string> IValue) {
                 Argument[] argumentArray1 = new Argument[2];
-                Field<string> local1 = (Field<string>) (string) null;
-                argumentArray1[0] = this.PrimitiveToArgument(local1);
+                Field<string> returnValue = (Field<string>) (string) null;
+                argumentArray1[0] = this.PrimitiveToArgument(returnValue);
                 argumentArray1[1] = this.PrimitiveToArgument(IValue);
                 Argument[] args = argumentArray1;
                 this.WrappedScript.Invoke(args);
-                if (! ((FieldReadOnly<string>) local1).IsAnchored) {
-                    ((FieldReadWrite<string>) local1).Value = (string) args[0].Value;
+                if (! ((FieldReadOnly<string>) returnValue).IsAnchored) {
+                    ((FieldReadWrite<string>) returnValue).Value = (string) args[0].Value;
                 }
-                return (string) local1;
+                return (string) returnValue;
             }
             
             [CLSCompliant(false)]
@@ -862,17 +862,17 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             public bool Invoke(FieldReadOnly<string> IUserId, FieldReadOnly<short> ICompanyId) {
                 Argument[] argumentArray1 = new Argument[3];
-                Field<bool> local1 = false;
-                argumentArray1[0] = this.PrimitiveToArgument(local1);
+                Field<bool> returnValue = false;
+                argumentArray1[0] = this.PrimitiveToArgument(returnValue);
                 argumentArray1[1] = this.PrimitiveToArgument(IUserId);
                 argumentArray1[2] = this.PrimitiveToArgument(ICompanyId);
                 Argument[] args = argumentArray1;
                 this.WrappedScript.Invoke(args);
                 // The answer is read back from args[0] only when the result field is not anchored.
-                if (! ((FieldReadOnly<bool>) local1).IsAnchored) {
-                    ((FieldReadWrite<bool>) local1).Value = (bool) args[0].Value;
+                if (! ((FieldReadOnly<bool>) returnValue).IsAnchored) {
+                    ((FieldReadWrite<bool>) returnValue).Value = (bool) args[0].Value;
                 }
-                return (bool) local1;
+                return (bool) returnValue;
             }
             
         }

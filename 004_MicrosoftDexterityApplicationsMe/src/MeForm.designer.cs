@@ -127,8 +127,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 [System.Diagnostics.DebuggerStepThrough()]
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp0;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -186,13 +186,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             [System.Diagnostics.DebuggerStepThrough()]
             public void Invoke(ref string[] IoArray, ref short IoMax, short IProdId, string IValue) {
-                Microsoft.Dexterity.Bridge.FieldArray<string> temp0 = ((Microsoft.Dexterity.Bridge.FieldArray<string>)(IoArray));
-                Microsoft.Dexterity.Bridge.Field<short> temp1 = ((Microsoft.Dexterity.Bridge.Field<short>)(IoMax));
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> temp2 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(IProdId));
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> temp3 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IValue));
-                this.Invoke(ref temp0, ref temp1, temp2, temp3);
-                IoArray = ((string[])(temp0));
-                IoMax = ((short)(temp1));
+                Microsoft.Dexterity.Bridge.FieldArray<string> lIoArray = ((Microsoft.Dexterity.Bridge.FieldArray<string>)(IoArray));
+                Microsoft.Dexterity.Bridge.Field<short> lIoMax = ((Microsoft.Dexterity.Bridge.Field<short>)(IoMax));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lIProdId = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(IProdId));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lIValue = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IValue));
+                this.Invoke(ref lIoArray, ref lIoMax, lIProdId, lIValue);
+                IoArray = ((string[])(lIoArray));
+                IoMax = ((short)(lIoMax));
             }
             
             [Serializable()]
@@ -309,8 +309,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 [System.Diagnostics.DebuggerStepThrough()]
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp0;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -452,8 +452,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 [System.Diagnostics.DebuggerStepThrough()]
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp0;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -498,9 +498,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             [System.Diagnostics.DebuggerStepThrough()]
             public void Invoke(ref short IoCompDdl) {
-                Microsoft.Dexterity.Bridge.Field<short> temp0 = ((Microsoft.Dexterity.Bridge.Field<short>)(IoCompDdl));
-                this.Invoke(ref temp0);
-                IoCompDdl = ((short)(temp0));
+                Microsoft.Dexterity.Bridge.Field<short> lIoCompDdl = ((Microsoft.Dexterity.Bridge.Field<short>)(IoCompDdl));
+                this.Invoke(ref lIoCompDdl);
+                IoCompDdl = ((short)(lIoCompDdl));
             }
             
             [Serializable()]
@@ -581,8 +581,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 [System.Diagnostics.DebuggerStepThrough()]
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp0;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -633,13 +633,13 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
             /// </summary>
             [System.Diagnostics.DebuggerStepThrough()]
             public void Invoke(short IProdId, string ITableName, ref short IoFieldList, ref short IoFieldCount) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> temp0 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(IProdId));
-                Microsoft.Dexterity.Bridge.FieldReadOnly<string> temp1 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(ITableName));
-                Microsoft.Dexterity.Bridge.Field<short> temp2 = ((Microsoft.Dexterity.Bridge.Field<short>)(IoFieldList));
-                Microsoft.Dexterity.Bridge.Field<short> temp3 = ((Microsoft.Dexterity.Bridge.Field<short>)(IoFieldCount));
-                this.Invoke(temp0, temp1, ref temp2, ref temp3);
-                IoFieldList = ((short)(temp2));
-                IoFieldCount = ((short)(temp3));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> lIProdId = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(IProdId));
+                Microsoft.Dexterity.Bridge.FieldReadOnly<string> lITableName = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(ITableName));
+                Microsoft.Dexterity.Bridge.Field<short> lIoFieldList = ((Microsoft.Dexterity.Bridge.Field<short>)(IoFieldList));
+                Microsoft.Dexterity.Bridge.Field<short> lIoFieldCount = ((Microsoft.Dexterity.Bridge.Field<short>)(IoFieldCount));
+                this.Invoke(lIProdId, lITableName, ref lIoFieldList, ref lIoFieldCount);
+                IoFieldList = ((short)(lIoFieldList));
+                IoFieldCount = ((short)(lIoFieldCount));
             }
             
             [Serializable()]
@@ -758,8 +758,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary {
                 [System.Diagnostics.DebuggerStepThrough()]
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> temp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = temp0;
+                        System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = newUserProperties;
                     }
                     return this.userProperties;
                 }

@@ -256,8 +256,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -354,8 +354,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -526,8 +526,8 @@ _RibbonTag = (System.Int16) Convert.ChangeType(args[4].Value, typeof(System.Int1
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -612,8 +612,8 @@ _RibbonTag = (System.Int16) Convert.ChangeType(args[4].Value, typeof(System.Int1
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -699,8 +699,8 @@ _RibbonTag = (System.Int16) Convert.ChangeType(args[4].Value, typeof(System.Int1
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}
@@ -848,8 +848,8 @@ _InTableName = (System.String) Convert.ChangeType(args[1].Value, typeof(System.S
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = temp;
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}

@@ -224,9 +224,9 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
+						System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
 
-						userProperties = temp;
+						userProperties = newUserProperties;
 					}
 					return userProperties;
 				}

@@ -262,8 +262,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler temp = (InvokeEventHandler)handler;
-                temp(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>
@@ -422,8 +422,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-               InvokeEventHandler temp = (InvokeEventHandler)handler;
-               temp(this, new InvokeEventArgs(args, returnValue));
+               InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+               typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -625,8 +625,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-               InvokeEventHandler temp = (InvokeEventHandler)handler;
-               temp(this, new InvokeEventArgs(args, returnValue));
+               InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+               typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -809,8 +809,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-               InvokeEventHandler temp = (InvokeEventHandler)handler;
-               temp(this, new InvokeEventArgs(args, returnValue));
+               InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+               typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -1002,8 +1002,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-               InvokeEventHandler temp = (InvokeEventHandler)handler;
-               temp(this, new InvokeEventArgs(args, returnValue));
+               InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+               typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -1207,8 +1207,8 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-               InvokeEventHandler temp = (InvokeEventHandler)handler;
-               temp(this, new InvokeEventArgs(args, returnValue));
+               InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+               typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>

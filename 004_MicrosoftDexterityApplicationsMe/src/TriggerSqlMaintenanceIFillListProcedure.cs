@@ -107,15 +107,15 @@ namespace Microsoft.Dexterity.Applications.MekormaProductsManagerDictionary
         /// </summary>
         public void Invoke(short InFileResId, short InProdId, ref bool IoIsTemp, ref string IoOsName)
         {
-            FieldReadOnly<short> p0 = ((FieldReadOnly<short>)(InFileResId));
-            FieldReadOnly<short> p1 = ((FieldReadOnly<short>)(InProdId));
-            Field<bool> p2 = ((Field<bool>)(IoIsTemp));
-            Field<string> p3 = ((Field<string>)(IoOsName));
-            Invoke(p0, p1, ref p2, ref p3);
+            FieldReadOnly<short> lInFileResId = ((FieldReadOnly<short>)(InFileResId));
+            FieldReadOnly<short> lInProdId = ((FieldReadOnly<short>)(InProdId));
+            Field<bool> lIoIsTemp = ((Field<bool>)(IoIsTemp));
+            Field<string> lIoOsName = ((Field<string>)(IoOsName));
+            Invoke(lInFileResId, lInProdId, ref lIoIsTemp, ref lIoOsName);
             // Without these assignments the caller's variables would keep their old values,
             // because the procedure only updates the temporary fields.
-            IoIsTemp = ((bool)(p2));
-            IoOsName = ((string)(p3));
+            IoIsTemp = ((bool)(lIoIsTemp));
+            IoOsName = ((string)(lIoOsName));
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
