@@ -901,13 +901,13 @@ namespace Microsoft.Dexterity.Applications.MekormaVendorValidationDictionary
 
 			public void Invoke(Int16 ProductId, Int16 FormId, Int16 WindowId, Int16 WindowType, ref Int16 RibbonTag)
 			{
-				FieldReadOnly<Int16> p0 = ProductId;
-				FieldReadOnly<Int16> p1 = FormId;
-				FieldReadOnly<Int16> p2 = WindowId;
-				FieldReadOnly<Int16> p3 = WindowType;
-				Field<Int16> p4 = RibbonTag;
-				Invoke(p0, p1, p2, p3, ref p4);
-				RibbonTag = p4;
+				FieldReadOnly<Int16> lProductId = ProductId;
+				FieldReadOnly<Int16> lFormId = FormId;
+				FieldReadOnly<Int16> lWindowId = WindowId;
+				FieldReadOnly<Int16> lWindowType = WindowType;
+				Field<Int16> lRibbonTag = RibbonTag;
+				Invoke(lProductId, lFormId, lWindowId, lWindowType, ref lRibbonTag);
+				RibbonTag = lRibbonTag;
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs

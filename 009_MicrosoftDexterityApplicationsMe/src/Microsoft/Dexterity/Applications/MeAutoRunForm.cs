@@ -154,8 +154,8 @@ namespace Microsoft.Dexterity.Applications {
                   // The property dictionary is created on first read and kept with the shared
                   // singleton, so values stored in it are visible to every user of the procedure.
                   if (userProperties == null) {
-                     System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                                          userProperties = temp;
+                     System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                                          userProperties = newUserProperties;
                   }
                   return userProperties;
                }
@@ -296,8 +296,8 @@ namespace Microsoft.Dexterity.Applications {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                get {
                   if (userProperties == null) {
-                     System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                                          userProperties = temp;
+                     System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                                          userProperties = newUserProperties;
                   }
                   return userProperties;
                }
@@ -412,8 +412,8 @@ namespace Microsoft.Dexterity.Applications {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                get {
                   if (userProperties == null) {
-                     System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
-                                          userProperties = temp;
+                     System.Collections.Generic.Dictionary<string, string> newUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                                          userProperties = newUserProperties;
                   }
                   return userProperties;
                }
