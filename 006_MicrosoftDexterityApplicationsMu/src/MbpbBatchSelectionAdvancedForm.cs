@@ -42,8 +42,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                     // Created lazily, so the same dictionary is returned on every later call and
                     // entries persist for the life of the singleton.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -170,8 +170,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -285,8 +285,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -421,8 +421,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -555,8 +555,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -659,8 +659,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -757,8 +757,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -853,8 +853,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }
@@ -961,8 +961,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                     // The dictionary is created once and then returned on every call, so entries
                     // added by one caller are visible to others.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _tmp0;
+                        System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = localUserProperties;
                     }
                     return userProperties;
                 }

@@ -115,11 +115,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// result back after the call.
             /// </summary>
             public string Invoke(ChkbookStatusObjCompositeData InCbkObj, [System.Runtime.InteropServices.Optional()]ref string[] OioMessageArray) {
-                ChkbookStatusObjCompositeReadOnly param0 = InCbkObj;
-                FieldArray<string> param2 = OioMessageArray;
-                string result = this.Invoke(param0, ref param2);
+                ChkbookStatusObjCompositeReadOnly lInCbkObj = InCbkObj;
+                FieldArray<string> lOioMessageArray = OioMessageArray;
+                string result = this.Invoke(lInCbkObj, ref lOioMessageArray);
                 // Without this the caller's array would not show the script's changes.
-                OioMessageArray = ((string[])(param2));
+                OioMessageArray = ((string[])(lOioMessageArray));
                 return result;
             }
 

@@ -99,12 +99,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// copies the result back.
             /// </summary>
             public void Invoke(ref CurrIdStatusObjCompositeData IoCurrObj, bool InPresentWarning) {
-                CurrIdStatusObjComposite param0 = IoCurrObj;
-                FieldReadOnly<bool> param1 = InPresentWarning;
-                this.Invoke(ref param0, param1);
+                CurrIdStatusObjComposite lIoCurrObj = IoCurrObj;
+                FieldReadOnly<bool> lInPresentWarning = InPresentWarning;
+                this.Invoke(ref lIoCurrObj, lInPresentWarning);
                 // Without this copy-back the caller would not see the script's changes to the
                 // composite.
-                IoCurrObj = ((CurrIdStatusObjCompositeData)(param0));
+                IoCurrObj = ((CurrIdStatusObjCompositeData)(lIoCurrObj));
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

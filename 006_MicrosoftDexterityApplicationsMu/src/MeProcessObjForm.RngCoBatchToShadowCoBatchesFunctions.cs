@@ -497,15 +497,15 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public bool Invoke(string InterId, string BatchNumber, [System.Runtime.InteropServices.Optional] out string UserId) {
                 // The plain-string overload wraps its inputs as read-only fields and then uses the
                 // field-based overload, so both overloads share the same argument layout.
-                var p0 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InterId));
-                var p1 = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(BatchNumber));
+                var lInterId = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InterId));
+                var lBatchNumber = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(BatchNumber));
                 // The out value starts as an empty string, so a caller gets an empty user id, not
                 // null, when the script leaves the parameter unset.
-                var p2 = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
-                bool ret = this.Invoke(p0, p1, ref p2);
+                var lUserId = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
+                bool ret = this.Invoke(lInterId, lBatchNumber, ref lUserId);
                 // The value is copied out after the call, so the out parameter is assigned on
                 // every path that returns.
-                UserId = p2;
+                UserId = lUserId;
                 return (ret);
             }
 

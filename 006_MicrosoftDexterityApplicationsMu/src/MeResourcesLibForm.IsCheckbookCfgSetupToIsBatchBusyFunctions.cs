@@ -114,14 +114,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             public bool Invoke(string CheckbookId, [Optional] ref short? CompanyId)
             {
-                FieldReadOnly<string> fieldReadOnly = CheckbookId;
+                FieldReadOnly<string> lCheckbookId = CheckbookId;
                 // With a value, the nullable is wrapped in a field, for example 2 becomes a field
                 // holding 2. Without one, a null field is passed.
-                Field<short> field = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
-                bool result = Invoke(fieldReadOnly, ref field);
+                Field<short> lCompanyId = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
+                bool result = Invoke(lCheckbookId, ref lCompanyId);
                 // The field is converted back after the call so the caller sees any company ID the
                 // script wrote.
-                CompanyId = (short?)field;
+                CompanyId = (short?)lCompanyId;
                 return result;
             }
 
@@ -319,12 +319,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             public bool Invoke(string CheckbookId, [Optional] ref short? CompanyId)
             {
-                FieldReadOnly<string> fieldReadOnly = CheckbookId;
+                FieldReadOnly<string> lCheckbookId = CheckbookId;
                 // A null company ID is passed as a null field, which leaves the optional argument
                 // unset.
-                Field<short> field = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
-                bool result = Invoke(fieldReadOnly, ref field);
-                CompanyId = (short?)field;
+                Field<short> lCompanyId = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
+                bool result = Invoke(lCheckbookId, ref lCompanyId);
+                CompanyId = (short?)lCompanyId;
                 return result;
             }
 
@@ -501,9 +501,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 // A missing company ID becomes a null field, so the script's optional parameter
                 // stays unset.
-                Field<short> field = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
-                bool result = Invoke(ref field);
-                CompanyId = (short?)field;
+                Field<short> lCompanyId = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
+                bool result = Invoke(ref lCompanyId);
+                CompanyId = (short?)lCompanyId;
                 return result;
             }
 
@@ -841,18 +841,18 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             public bool Invoke(string BatchSource, string BatchNumber, [Optional] ref short? CompanyId, [Optional] out decimal? MaxCheckDollar)
             {
-                FieldReadOnly<string> fieldReadOnly = BatchSource;
-                FieldReadOnly<string> fieldReadOnly2 = BatchNumber;
+                FieldReadOnly<string> lBatchSource = BatchSource;
+                FieldReadOnly<string> lBatchNumber = BatchNumber;
                 // A company ID given as null is passed as a null field and stays optional.
-                Field<short> field = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
+                Field<short> lCompanyId = CompanyId.HasValue ? (Field<short>)CompanyId.GetValueOrDefault() : null;
                 // A field holding 0 is always passed for the maximum, so its value can come only
                 // from the script.
-                Field<decimal> field2 = 0m;
-                bool result = Invoke(fieldReadOnly, fieldReadOnly2, ref field, ref field2);
-                CompanyId = (short?)field;
+                Field<decimal> lMaxCheckDollar = 0m;
+                bool result = Invoke(lBatchSource, lBatchNumber, ref lCompanyId, ref lMaxCheckDollar);
+                CompanyId = (short?)lCompanyId;
                 // Gets whatever the script wrote into the maximum field, converted back to a
                 // nullable decimal.
-                MaxCheckDollar = (decimal?)field2;
+                MaxCheckDollar = (decimal?)lMaxCheckDollar;
                 return result;
             }
 

@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </returns>
             public bool Invoke(string BatchSource, string BatchNumber, [global::System.Runtime.InteropServices.OptionalAttribute()] ref System.Nullable<short> CompanyId) {
 
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> p0 = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)BatchSource ;
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> p1 = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)BatchNumber ;
-                global::Microsoft.Dexterity.Bridge.Field<short> p2 = (CompanyId.HasValue) ? ((global::Microsoft.Dexterity.Bridge.Field<short>)CompanyId.GetValueOrDefault()) : (null) ;
-                bool returnValue = Invoke(p0, p1, ref p2) ;
-                CompanyId = ((short)p2) ;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> lBatchSource = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)BatchSource ;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> lBatchNumber = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)BatchNumber ;
+                global::Microsoft.Dexterity.Bridge.Field<short> lCompanyId = (CompanyId.HasValue) ? ((global::Microsoft.Dexterity.Bridge.Field<short>)CompanyId.GetValueOrDefault()) : (null) ;
+                bool returnValue = Invoke(lBatchSource, lBatchNumber, ref lCompanyId) ;
+                CompanyId = ((short)lCompanyId) ;
                 return returnValue ;
             }
             
@@ -252,12 +252,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </returns>
             public string Invoke(string CcId, ref ChkbookStatusObjCompositeData CcObj, [global::System.Runtime.InteropServices.OptionalAttribute()] ref System.Nullable<short> CompanyId) {
 
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> p0 = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)CcId ;
-                ChkbookStatusObjComposite p1 = (ChkbookStatusObjComposite)CcObj ;
-                global::Microsoft.Dexterity.Bridge.Field<short> p2 = (CompanyId.HasValue) ? ((global::Microsoft.Dexterity.Bridge.Field<short>)CompanyId.GetValueOrDefault()) : (null) ;
-                string returnValue = Invoke(p0, ref p1, ref p2) ;
-                CcObj = (ChkbookStatusObjCompositeData)p1 ;
-                CompanyId = ((short)p2) ;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> lCcId = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)CcId ;
+                ChkbookStatusObjComposite lCcObj = (ChkbookStatusObjComposite)CcObj ;
+                global::Microsoft.Dexterity.Bridge.Field<short> lCompanyId = (CompanyId.HasValue) ? ((global::Microsoft.Dexterity.Bridge.Field<short>)CompanyId.GetValueOrDefault()) : (null) ;
+                string returnValue = Invoke(lCcId, ref lCcObj, ref lCompanyId) ;
+                CcObj = (ChkbookStatusObjCompositeData)lCcObj ;
+                CompanyId = ((short)lCompanyId) ;
                 return returnValue ;
             }
             
@@ -450,10 +450,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </returns>
             public short Invoke(string Checkbook, [global::System.Runtime.InteropServices.OptionalAttribute()] ref System.Nullable<short> CoId) {
 
-                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> p0 = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)Checkbook ;
-                global::Microsoft.Dexterity.Bridge.Field<short> p1 = (CoId.HasValue) ? ((global::Microsoft.Dexterity.Bridge.Field<short>)CoId.GetValueOrDefault()) : (null) ;
-                short returnValue = Invoke(p0, ref p1) ;
-                CoId = ((short)p1) ;
+                global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> lCheckbook = (global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)Checkbook ;
+                global::Microsoft.Dexterity.Bridge.Field<short> lCoId = (CoId.HasValue) ? ((global::Microsoft.Dexterity.Bridge.Field<short>)CoId.GetValueOrDefault()) : (null) ;
+                short returnValue = Invoke(lCheckbook, ref lCoId) ;
+                CoId = ((short)lCoId) ;
                 return returnValue ;
             }
             
