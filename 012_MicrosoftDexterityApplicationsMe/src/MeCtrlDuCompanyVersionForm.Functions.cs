@@ -86,8 +86,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = _tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}
@@ -166,55 +166,55 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// main Invoke.
 				Microsoft.Dexterity.Bridge.FieldReadOnly<short> _InICompanyId = InICompanyId;
 				Microsoft.Dexterity.Bridge.FieldReadOnly<short> _InIProductId = InIProductId;
-				Microsoft.Dexterity.Bridge.Field<short> _tmp0;
-				System.Nullable<short> _tmp1 = IMajor;
+				Microsoft.Dexterity.Bridge.Field<short> _IMajorField;
+				System.Nullable<short> _IMajorValue = IMajor;
 				// An argument with no value becomes a null field, which passes the optional
 				// parameter as not supplied.
-				if (_tmp1.HasValue)
+				if (_IMajorValue.HasValue)
 				{
-					_tmp0 = _tmp1.GetValueOrDefault();
+					_IMajorField = _IMajorValue.GetValueOrDefault();
 				}
 				else
 				{
-					_tmp0 = null;
+					_IMajorField = null;
 				}
-				Microsoft.Dexterity.Bridge.Field<short> _tmp2 = _tmp0;
-				Microsoft.Dexterity.Bridge.Field<short> _tmp3;
-				System.Nullable<short> _tmp4 = IMinor;
-				if (_tmp4.HasValue)
+				Microsoft.Dexterity.Bridge.Field<short> _IMajor = _IMajorField;
+				Microsoft.Dexterity.Bridge.Field<short> _IMinorField;
+				System.Nullable<short> _IMinorValue = IMinor;
+				if (_IMinorValue.HasValue)
 				{
-					_tmp3 = _tmp4.GetValueOrDefault();
+					_IMinorField = _IMinorValue.GetValueOrDefault();
 				}
 				else
 				{
-					_tmp3 = null;
+					_IMinorField = null;
 				}
-				Microsoft.Dexterity.Bridge.Field<short> _tmp5 = _tmp3;
-				Microsoft.Dexterity.Bridge.Field<short> _tmp6;
-				System.Nullable<short> _tmp7 = IBuild;
-				if (_tmp7.HasValue)
+				Microsoft.Dexterity.Bridge.Field<short> _IMinor = _IMinorField;
+				Microsoft.Dexterity.Bridge.Field<short> _IBuildField;
+				System.Nullable<short> _IBuildValue = IBuild;
+				if (_IBuildValue.HasValue)
 				{
-					_tmp6 = _tmp7.GetValueOrDefault();
+					_IBuildField = _IBuildValue.GetValueOrDefault();
 				}
 				else
 				{
-					_tmp6 = null;
+					_IBuildField = null;
 				}
-				Microsoft.Dexterity.Bridge.Field<short> _tmp8 = _tmp6;
-				string __retval = this.Invoke(_InICompanyId, _InIProductId, ref _tmp2, ref _tmp5, ref _tmp8);
+				Microsoft.Dexterity.Bridge.Field<short> _IBuild = _IBuildField;
+				string __retval = this.Invoke(_InICompanyId, _InIProductId, ref _IMajor, ref _IMinor, ref _IBuild);
 				// The cast assumes the script left a value in each supplied field; arguments
 				// passed as null stay null after the call.
-				if ((object)_tmp2 != null)
+				if ((object)_IMajor != null)
 				{
-					IMajor = (short)_tmp2;
+					IMajor = (short)_IMajor;
 				}
-				if ((object)_tmp5 != null)
+				if ((object)_IMinor != null)
 				{
-					IMinor = (short)_tmp5;
+					IMinor = (short)_IMinor;
 				}
-				if ((object)_tmp8 != null)
+				if ((object)_IBuild != null)
 				{
-					IBuild = (short)_tmp8;
+					IBuild = (short)_IBuild;
 				}
 				return __retval;
 			}
@@ -430,8 +430,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = _tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}
@@ -629,8 +629,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = _tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}

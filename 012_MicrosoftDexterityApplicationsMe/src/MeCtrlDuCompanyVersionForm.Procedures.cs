@@ -94,8 +94,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = _tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}
@@ -235,8 +235,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> _tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = _tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}

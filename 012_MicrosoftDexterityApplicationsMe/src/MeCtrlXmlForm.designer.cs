@@ -188,8 +188,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}
@@ -317,8 +317,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}

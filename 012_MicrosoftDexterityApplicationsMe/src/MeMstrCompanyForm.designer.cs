@@ -158,8 +158,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}
@@ -287,8 +287,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}
@@ -416,8 +416,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get {
 					if ((userProperties == null)) {
-						System.Collections.Generic.Dictionary<string, string> tmp0 = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = tmp0;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						userProperties = localUserProperties;
 					}
 					return userProperties;
 				}

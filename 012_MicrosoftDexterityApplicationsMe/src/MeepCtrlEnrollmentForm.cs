@@ -375,9 +375,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
                 internal InvokeEventArgs(Argument[] args) : base(args)
                 {
-                    var p1 = args[0];
+                    var argSVendorsTempTable = args[0];
                     // A null in this string slot converts to null rather than throwing.
-                    _SVendorsTempTable = (string) Convert.ChangeType(p1.Value, typeof(string));
+                    _SVendorsTempTable = (string) Convert.ChangeType(argSVendorsTempTable.Value, typeof(string));
                     ;
                 }
 
@@ -506,8 +506,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
                 internal InvokeEventArgs(Argument[] args) : base(args)
                 {
-                    var p1 = args[0];
-                    _SVendorsTempTable = (string) Convert.ChangeType(p1.Value, typeof(string));
+                    var argSVendorsTempTable = args[0];
+                    _SVendorsTempTable = (string) Convert.ChangeType(argSVendorsTempTable.Value, typeof(string));
                     ;
                 }
 
@@ -642,14 +642,14 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     // Each slot is converted to short. A value outside the short range, or a null,
                     // makes Convert.ChangeType throw.
-                    var p1 = args[0];
-                    _ProductId = (short) Convert.ChangeType(p1.Value, typeof(short));
-                    var p2 = args[1];
-                    _FormId = (short) Convert.ChangeType(p2.Value, typeof(short));
-                    var p3 = args[2];
-                    _WindowId = (short) Convert.ChangeType(p3.Value, typeof(short));
-                    var p4 = args[3];
-                    _AdditionalGroup = (short) Convert.ChangeType(p4.Value, typeof(short));
+                    var argProductId = args[0];
+                    _ProductId = (short) Convert.ChangeType(argProductId.Value, typeof(short));
+                    var argFormId = args[1];
+                    _FormId = (short) Convert.ChangeType(argFormId.Value, typeof(short));
+                    var argWindowId = args[2];
+                    _WindowId = (short) Convert.ChangeType(argWindowId.Value, typeof(short));
+                    var argAdditionalGroup = args[3];
+                    _AdditionalGroup = (short) Convert.ChangeType(argAdditionalGroup.Value, typeof(short));
                     ;
                 }
 
@@ -873,60 +873,60 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     // Convert.ChangeType throws when a value-type slot (bool, short or int) holds
                     // null or a value that cannot convert, and the exception surfaces inside the
                     // event dispatch.
-                    var p1 = args[0];
-                    _SVendorTemp = (string) Convert.ChangeType(p1.Value, typeof(string));
-                    var p2 = args[1];
-                    _InStartVendorId = (string) Convert.ChangeType(p2.Value, typeof(string));
-                    var p3 = args[2];
-                    _InEndVendorId = (string) Convert.ChangeType(p3.Value, typeof(string));
-                    var p4 = args[3];
-                    _InStartVendorName = (string) Convert.ChangeType(p4.Value, typeof(string));
-                    var p5 = args[4];
-                    _InEndVendorName = (string) Convert.ChangeType(p5.Value, typeof(string));
-                    var p6 = args[5];
-                    _InStartVendorClassId = (string) Convert.ChangeType(p6.Value, typeof(string));
-                    var p7 = args[6];
-                    _InEndVendorClassId = (string) Convert.ChangeType(p7.Value, typeof(string));
-                    var p8 = args[7];
-                    _InStartPaymentPriority = (string) Convert.ChangeType(p8.Value, typeof(string));
-                    var p9 = args[8];
-                    _InEndPaymentPriority = (string) Convert.ChangeType(p9.Value, typeof(string));
-                    var p10 = args[9];
-                    _InStartVoucherNumber = (string) Convert.ChangeType(p10.Value, typeof(string));
-                    var p11 = args[10];
-                    _InEndVoucherNumber = (string) Convert.ChangeType(p11.Value, typeof(string));
-                    var p12 = args[11];
-                    _InStartDocumentNumber = (string) Convert.ChangeType(p12.Value, typeof(string));
-                    var p13 = args[12];
-                    _InEndDocumentNumber = (string) Convert.ChangeType(p13.Value, typeof(string));
-                    var p14 = args[13];
-                    _InPrintPrevAppliedDocs = (bool) Convert.ChangeType(p14.Value, typeof(bool));
-                    var p15 = args[14];
-                    _InDueDateCutoffType = (short) Convert.ChangeType(p15.Value, typeof(short));
-                    var p16 = args[15];
-                    _InDiscDateCutoffType = (short) Convert.ChangeType(p16.Value, typeof(short));
-                    var p17 = args[16];
-                    _InDueDate = (string) Convert.ChangeType(p17.Value, typeof(string));
-                    var p18 = args[17];
-                    _InDiscDate = (string) Convert.ChangeType(p18.Value, typeof(string));
-                    var p19 = args[18];
-                    _InCheckbookId = (string) Convert.ChangeType(p19.Value, typeof(string));
-                    var p20 = args[19];
-                    _InEftFileFormat = (short) Convert.ChangeType(p20.Value, typeof(short));
-                    var p21 = args[20];
-                    _InBankTransfer = (bool) Convert.ChangeType(p21.Value, typeof(bool));
-                    var p22 = args[21];
-                    _InPmeftRegistered = (bool) Convert.ChangeType(p22.Value, typeof(bool));
-                    var p23 = args[22];
-                    _InUserDate = (string) Convert.ChangeType(p23.Value, typeof(string));
-                    var p24 = args[23];
-                    _InExcludeExpiredDiscounts = (bool) Convert.ChangeType(p24.Value, typeof(bool));
-                    var p25 = args[24];
-                    _InVendorWfEnabled = (bool) Convert.ChangeType(p25.Value, typeof(bool));
-                    var p26 = args[25];
+                    var argSVendorTemp = args[0];
+                    _SVendorTemp = (string) Convert.ChangeType(argSVendorTemp.Value, typeof(string));
+                    var argInStartVendorId = args[1];
+                    _InStartVendorId = (string) Convert.ChangeType(argInStartVendorId.Value, typeof(string));
+                    var argInEndVendorId = args[2];
+                    _InEndVendorId = (string) Convert.ChangeType(argInEndVendorId.Value, typeof(string));
+                    var argInStartVendorName = args[3];
+                    _InStartVendorName = (string) Convert.ChangeType(argInStartVendorName.Value, typeof(string));
+                    var argInEndVendorName = args[4];
+                    _InEndVendorName = (string) Convert.ChangeType(argInEndVendorName.Value, typeof(string));
+                    var argInStartVendorClassId = args[5];
+                    _InStartVendorClassId = (string) Convert.ChangeType(argInStartVendorClassId.Value, typeof(string));
+                    var argInEndVendorClassId = args[6];
+                    _InEndVendorClassId = (string) Convert.ChangeType(argInEndVendorClassId.Value, typeof(string));
+                    var argInStartPaymentPriority = args[7];
+                    _InStartPaymentPriority = (string) Convert.ChangeType(argInStartPaymentPriority.Value, typeof(string));
+                    var argInEndPaymentPriority = args[8];
+                    _InEndPaymentPriority = (string) Convert.ChangeType(argInEndPaymentPriority.Value, typeof(string));
+                    var argInStartVoucherNumber = args[9];
+                    _InStartVoucherNumber = (string) Convert.ChangeType(argInStartVoucherNumber.Value, typeof(string));
+                    var argInEndVoucherNumber = args[10];
+                    _InEndVoucherNumber = (string) Convert.ChangeType(argInEndVoucherNumber.Value, typeof(string));
+                    var argInStartDocumentNumber = args[11];
+                    _InStartDocumentNumber = (string) Convert.ChangeType(argInStartDocumentNumber.Value, typeof(string));
+                    var argInEndDocumentNumber = args[12];
+                    _InEndDocumentNumber = (string) Convert.ChangeType(argInEndDocumentNumber.Value, typeof(string));
+                    var argInPrintPrevAppliedDocs = args[13];
+                    _InPrintPrevAppliedDocs = (bool) Convert.ChangeType(argInPrintPrevAppliedDocs.Value, typeof(bool));
+                    var argInDueDateCutoffType = args[14];
+                    _InDueDateCutoffType = (short) Convert.ChangeType(argInDueDateCutoffType.Value, typeof(short));
+                    var argInDiscDateCutoffType = args[15];
+                    _InDiscDateCutoffType = (short) Convert.ChangeType(argInDiscDateCutoffType.Value, typeof(short));
+                    var argInDueDate = args[16];
+                    _InDueDate = (string) Convert.ChangeType(argInDueDate.Value, typeof(string));
+                    var argInDiscDate = args[17];
+                    _InDiscDate = (string) Convert.ChangeType(argInDiscDate.Value, typeof(string));
+                    var argInCheckbookId = args[18];
+                    _InCheckbookId = (string) Convert.ChangeType(argInCheckbookId.Value, typeof(string));
+                    var argInEftFileFormat = args[19];
+                    _InEftFileFormat = (short) Convert.ChangeType(argInEftFileFormat.Value, typeof(short));
+                    var argInBankTransfer = args[20];
+                    _InBankTransfer = (bool) Convert.ChangeType(argInBankTransfer.Value, typeof(bool));
+                    var argInPmeftRegistered = args[21];
+                    _InPmeftRegistered = (bool) Convert.ChangeType(argInPmeftRegistered.Value, typeof(bool));
+                    var argInUserDate = args[22];
+                    _InUserDate = (string) Convert.ChangeType(argInUserDate.Value, typeof(string));
+                    var argInExcludeExpiredDiscounts = args[23];
+                    _InExcludeExpiredDiscounts = (bool) Convert.ChangeType(argInExcludeExpiredDiscounts.Value, typeof(bool));
+                    var argInVendorWfEnabled = args[24];
+                    _InVendorWfEnabled = (bool) Convert.ChangeType(argInVendorWfEnabled.Value, typeof(bool));
+                    var argOSqlErrorState = args[25];
                     // Slot 25 holds the output parameter. A Before handler sees whatever the
                     // caller passed in, and an After handler sees the procedure's result.
-                    _OSqlErrorState = (int) Convert.ChangeType(p26.Value, typeof(int));
+                    _OSqlErrorState = (int) Convert.ChangeType(argOSqlErrorState.Value, typeof(int));
                     ;
                 }
 
@@ -1156,10 +1156,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
                 internal InvokeEventArgs(Argument[] args) : base(args)
                 {
-                    var p1 = args[0];
-                    _SVendorsTempTable = (string) Convert.ChangeType(p1.Value, typeof(string));
-                    var p2 = args[1];
-                    _SNonEftVendorsTempTable = (string) Convert.ChangeType(p2.Value, typeof(string));
+                    var argSVendorsTempTable = args[0];
+                    _SVendorsTempTable = (string) Convert.ChangeType(argSVendorsTempTable.Value, typeof(string));
+                    var argSNonEftVendorsTempTable = args[1];
+                    _SNonEftVendorsTempTable = (string) Convert.ChangeType(argSNonEftVendorsTempTable.Value, typeof(string));
                     ;
                 }
 
@@ -1292,10 +1292,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 
                 internal InvokeEventArgs(Argument[] args) : base(args)
                 {
-                    var p1 = args[0];
-                    _SVendorsTempTable = (string) Convert.ChangeType(p1.Value, typeof(string));
-                    var p2 = args[1];
-                    _SNonEftVendorsList = (string) Convert.ChangeType(p2.Value, typeof(string));
+                    var argSVendorsTempTable = args[0];
+                    _SVendorsTempTable = (string) Convert.ChangeType(argSVendorsTempTable.Value, typeof(string));
+                    var argSNonEftVendorsList = args[1];
+                    _SNonEftVendorsList = (string) Convert.ChangeType(argSNonEftVendorsList.Value, typeof(string));
                     ;
                 }
 

@@ -276,8 +276,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -306,8 +306,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -437,8 +437,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -458,8 +458,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -592,8 +592,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -613,8 +613,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke()
@@ -728,8 +728,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -749,8 +749,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, FieldReadOnly<string> DbName, FieldReadOnly<int> PmtFileRcdId, ref Field<string> Message)
@@ -790,14 +790,14 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             /// </summary>
             public bool Invoke(string ConnectionString, string DbName, int PmtFileRcdId, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(DbName));
-				FieldReadOnly<int> param2 = ((FieldReadOnly<int>)(PmtFileRcdId));
-				Field<string> param3 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, param2, ref param3);
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lDbName = ((FieldReadOnly<string>)(DbName));
+				FieldReadOnly<int> lPmtFileRcdId = ((FieldReadOnly<int>)(PmtFileRcdId));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lDbName, lPmtFileRcdId, ref lMessage);
 				// Without this copy back to the ref string, text written by the script would stay
-				// in param3 and the caller would never see it.
-				Message = param3;
+				// in lMessage and the caller would never see it.
+				Message = lMessage;
 				return result;
             }
             
@@ -964,8 +964,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -985,8 +985,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, FieldReadOnly<string> ExcelFileName, FieldReadOnly<string> InterCompanyId, ref Field<string> SMessage)
@@ -1018,12 +1018,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             /// </summary>
             public bool Invoke(string ConnectionString, string ExcelFileName, string InterCompanyId, ref string SMessage)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(ExcelFileName));
-				FieldReadOnly<string> param2 = ((FieldReadOnly<string>)(InterCompanyId));
-				Field<string> param3 = ((Field<string>)(SMessage));
-				bool result = this.Invoke(param0, param1, param2, ref param3);
-				SMessage = param3;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lExcelFileName = ((FieldReadOnly<string>)(ExcelFileName));
+				FieldReadOnly<string> lInterCompanyId = ((FieldReadOnly<string>)(InterCompanyId));
+				Field<string> lSMessage = ((Field<string>)(SMessage));
+				bool result = this.Invoke(lConnectionString, lExcelFileName, lInterCompanyId, ref lSMessage);
+				SMessage = lSMessage;
 				return result;
             }
             
@@ -1175,8 +1175,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -1196,8 +1196,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -1226,11 +1226,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(int SiteAccountNumber, string InterCompanyId, ref string SMessage)
             {
-                FieldReadOnly<int> param0 = ((FieldReadOnly<int>)(SiteAccountNumber));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(InterCompanyId));
-				Field<string> param2 = ((Field<string>)(SMessage));
-				bool result = this.Invoke(param0, param1, ref param2);
-				SMessage = param2;
+                FieldReadOnly<int> lSiteAccountNumber = ((FieldReadOnly<int>)(SiteAccountNumber));
+				FieldReadOnly<string> lInterCompanyId = ((FieldReadOnly<string>)(InterCompanyId));
+				Field<string> lSMessage = ((Field<string>)(SMessage));
+				bool result = this.Invoke(lSiteAccountNumber, lInterCompanyId, ref lSMessage);
+				SMessage = lSMessage;
 				return result;
             }
             
@@ -1375,8 +1375,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -1396,8 +1396,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, ref Field<string> Message)
@@ -1423,10 +1423,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				Field<string> param1 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, ref param1);
-				Message = param1;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -1554,8 +1554,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -1575,8 +1575,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, FieldReadOnly<string> ExcelFileName, ref Field<string> SMessage)
@@ -1603,11 +1603,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, string ExcelFileName, ref string SMessage)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(ExcelFileName));
-				Field<string> param2 = ((Field<string>)(SMessage));
-				bool result = this.Invoke(param0, param1, ref param2);
-				SMessage = param2;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lExcelFileName = ((FieldReadOnly<string>)(ExcelFileName));
+				Field<string> lSMessage = ((Field<string>)(SMessage));
+				bool result = this.Invoke(lConnectionString, lExcelFileName, ref lSMessage);
+				SMessage = lSMessage;
 				return result;
             }
             
@@ -1745,8 +1745,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -1766,8 +1766,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(ref Field<string> Message)
@@ -1791,9 +1791,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(ref string Message)
             {
-                Field<string> param0 = ((Field<string>)(Message));
-				bool result = this.Invoke(ref param0);
-				Message = param0;
+                Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -1912,8 +1912,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -1933,8 +1933,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, FieldReadOnly<string> InterCompanyId, ref Field<string> SMessage)
@@ -1961,11 +1961,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, string InterCompanyId, ref string SMessage)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(InterCompanyId));
-				Field<string> param2 = ((Field<string>)(SMessage));
-				bool result = this.Invoke(param0, param1, ref param2);
-				SMessage = param2;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lInterCompanyId = ((FieldReadOnly<string>)(InterCompanyId));
+				Field<string> lSMessage = ((Field<string>)(SMessage));
+				bool result = this.Invoke(lConnectionString, lInterCompanyId, ref lSMessage);
+				SMessage = lSMessage;
 				return result;
             }
             
@@ -2104,8 +2104,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -2125,8 +2125,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, FieldReadOnly<bool> ChangesOnly, ref Field<string> Message)
@@ -2153,11 +2153,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, bool ChangesOnly, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<bool> param1 = ((FieldReadOnly<bool>)(ChangesOnly));
-				Field<string> param2 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, ref param2);
-				Message = param2;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<bool> lChangesOnly = ((FieldReadOnly<bool>)(ChangesOnly));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lChangesOnly, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -2297,8 +2297,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -2318,8 +2318,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, FieldReadOnly<bool> ChangesOnly, ref Field<string> Message)
@@ -2346,11 +2346,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, bool ChangesOnly, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<bool> param1 = ((FieldReadOnly<bool>)(ChangesOnly));
-				Field<string> param2 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, ref param2);
-				Message = param2;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<bool> lChangesOnly = ((FieldReadOnly<bool>)(ChangesOnly));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lChangesOnly, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -2489,8 +2489,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -2510,8 +2510,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -2545,12 +2545,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             /// </summary>
             public bool Invoke(string ConnectionString, [Optional()] string DatabaseName, int PaymentRcdId, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(DatabaseName));
-				FieldReadOnly<int> param2 = ((FieldReadOnly<int>)(PaymentRcdId));
-				Field<string> param3 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, param2, ref param3);
-				Message = param3;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lDatabaseName = ((FieldReadOnly<string>)(DatabaseName));
+				FieldReadOnly<int> lPaymentRcdId = ((FieldReadOnly<int>)(PaymentRcdId));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lDatabaseName, lPaymentRcdId, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -2705,8 +2705,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -2726,8 +2726,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, ref Field<string> Message)
@@ -2753,10 +2753,10 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				Field<string> param1 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, ref param1);
-				Message = param1;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -2884,8 +2884,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -2905,8 +2905,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, [Optional()] FieldReadOnly<string> DatabaseName, ref Field<string> Message)
@@ -2936,11 +2936,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             /// </summary>
             public bool Invoke(string ConnectionString, [Optional()] string DatabaseName, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(DatabaseName));
-				Field<string> param2 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, ref param2);
-				Message = param2;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lDatabaseName = ((FieldReadOnly<string>)(DatabaseName));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lDatabaseName, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -3079,8 +3079,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -3100,8 +3100,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, [Optional()] FieldReadOnly<string> DatabaseName, ref Field<string> Message)
@@ -3128,11 +3128,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, [Optional()] string DatabaseName, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(DatabaseName));
-				Field<string> param2 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, ref param2);
-				Message = param2;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lDatabaseName = ((FieldReadOnly<string>)(DatabaseName));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lDatabaseName, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -3270,8 +3270,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -3291,8 +3291,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, [Optional()] FieldReadOnly<string> DatabaseName, ref Field<string> Message)
@@ -3319,11 +3319,11 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, [Optional()] string DatabaseName, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(DatabaseName));
-				Field<string> param2 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, ref param2);
-				Message = param2;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lDatabaseName = ((FieldReadOnly<string>)(DatabaseName));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lDatabaseName, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             
@@ -3462,8 +3462,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				{
 					if ((this.userProperties == null))
 					{
-						System.Collections.Generic.Dictionary<string, string> localVariable1 = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = localVariable1;
+						System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = localUserProperties;
 					}
 					return this.userProperties;
 				}
@@ -3483,8 +3483,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
-                InvokeEventHandler localVariable2 = ((InvokeEventHandler)(handler));
-				localVariable2(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             public bool Invoke(FieldReadOnly<string> ConnectionString, FieldReadOnly<string> InSDatabase, FieldReadOnly<int> FileRecordId, ref Field<string> Message)
@@ -3512,12 +3512,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
             
             public bool Invoke(string ConnectionString, string InSDatabase, int FileRecordId, ref string Message)
             {
-                FieldReadOnly<string> param0 = ((FieldReadOnly<string>)(ConnectionString));
-				FieldReadOnly<string> param1 = ((FieldReadOnly<string>)(InSDatabase));
-				FieldReadOnly<int> param2 = ((FieldReadOnly<int>)(FileRecordId));
-				Field<string> param3 = ((Field<string>)(Message));
-				bool result = this.Invoke(param0, param1, param2, ref param3);
-				Message = param3;
+                FieldReadOnly<string> lConnectionString = ((FieldReadOnly<string>)(ConnectionString));
+				FieldReadOnly<string> lInSDatabase = ((FieldReadOnly<string>)(InSDatabase));
+				FieldReadOnly<int> lFileRecordId = ((FieldReadOnly<int>)(FileRecordId));
+				Field<string> lMessage = ((Field<string>)(Message));
+				bool result = this.Invoke(lConnectionString, lInSDatabase, lFileRecordId, ref lMessage);
+				Message = lMessage;
 				return result;
             }
             

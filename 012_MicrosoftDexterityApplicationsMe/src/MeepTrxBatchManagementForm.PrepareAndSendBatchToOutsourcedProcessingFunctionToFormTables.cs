@@ -340,8 +340,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                     // Created on first read, so callers always get a dictionary and never null.
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> local1 = new Dictionary<string, string>();
-                        this.userProperties = local1;
+                        Dictionary<string, string> localUserProperties = new Dictionary<string, string>();
+                        this.userProperties = localUserProperties;
                     }
                     return this.userProperties;
                 }
@@ -535,8 +535,8 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
                 {
                     if (this.userProperties == null)
                     {
-                        Dictionary<string, string> local1 = new Dictionary<string, string>();
-                        this.userProperties = local1;
+                        Dictionary<string, string> localUserProperties = new Dictionary<string, string>();
+                        this.userProperties = localUserProperties;
                     }
                     return this.userProperties;
                 }

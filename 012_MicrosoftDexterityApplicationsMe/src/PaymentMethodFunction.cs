@@ -151,12 +151,12 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
                 // and converts back so the caller's ref value reflects whatever the script
                 // changed.
                 MeepRstrPaymentComposite MeTemp = ((MeepRstrPaymentComposite)(Me));
-                FieldReadOnly<short> local = ((FieldReadOnly<short>)(InIPaymentMethod));
-                FieldReadOnly<bool> local2;
+                FieldReadOnly<short> lInIPaymentMethod = ((FieldReadOnly<short>)(InIPaymentMethod));
+                FieldReadOnly<bool> lInBSet;
                 // A null Nullable stays null instead of becoming false, which keeps "not passed"
                 // distinct from "passed as false".
-                local2 = InBSet==null ? null : ((FieldReadOnly<bool>)(InBSet.GetValueOrDefault()));
-                bool returnValueTemp = this.Invoke(ref MeTemp, local, local2);
+                lInBSet = InBSet==null ? null : ((FieldReadOnly<bool>)(InBSet.GetValueOrDefault()));
+                bool returnValueTemp = this.Invoke(ref MeTemp, lInIPaymentMethod, lInBSet);
                 Me = ((MeepRstrPaymentCompositeData)(MeTemp));
                 return returnValueTemp;
             }
