@@ -114,29 +114,29 @@ namespace Me.Micr.Company
             switch (index)
             {
                 case 1:
-                    var a1 = MeAttachmentIds_1;
+                    var previousId1 = MeAttachmentIds_1;
                     MeAttachmentIds_1 = value;
-                    return a1;
+                    return previousId1;
                 case 2:
-                    var a2 = MeAttachmentIds_2;
+                    var previousId2 = MeAttachmentIds_2;
                     MeAttachmentIds_2 = value;
-                    return a2;
+                    return previousId2;
                 case 3:
-                    var a3 = MeAttachmentIds_3;
+                    var previousId3 = MeAttachmentIds_3;
                     MeAttachmentIds_3 = value;
-                    return a3;
+                    return previousId3;
                 case 4:
-                    var a4 = MeAttachmentIds_4;
+                    var previousId4 = MeAttachmentIds_4;
                     MeAttachmentIds_4 = value;
-                    return a4;
+                    return previousId4;
                 case 5:
-                    var a5 = MeAttachmentIds_5;
+                    var previousId5 = MeAttachmentIds_5;
                     MeAttachmentIds_5 = value;
-                    return a5;
+                    return previousId5;
                 case 6:
-                    var a6 = MeAttachmentIds_6;
+                    var previousId6 = MeAttachmentIds_6;
                     MeAttachmentIds_6 = value;
-                    return a6;
+                    return previousId6;
                 default:
                     throw new IndexOutOfRangeException();
             }
@@ -243,51 +243,51 @@ namespace Me.Micr.Company
         /// Builds a history row from a live audit row. A null source gives null, so the conversion
         /// can be applied to an optional result without a check.
         /// </summary>
-        public static implicit operator MeCheckAuditHist(MeCheckAudit meCheckAuditHist)
+        public static implicit operator MeCheckAuditHist(MeCheckAudit meCheckAudit)
         {
-            if (meCheckAuditHist == null)
+            if (meCheckAudit == null)
                 return null;
 
             // DexRowID is left unset so the history table's identity assigns it on insert.
             return new MeCheckAuditHist
             {
-                BatchDate = meCheckAuditHist.BatchDate,
-                BatchNumber = meCheckAuditHist.BatchNumber,
-                CheckAmount = meCheckAuditHist.CheckAmount,
-                CheckbookId = meCheckAuditHist.CheckbookId,
-                CheckCount = meCheckAuditHist.CheckCount,
-                CreatedDate = meCheckAuditHist.CreatedDate,
-                CreatedUserId = meCheckAuditHist.CreatedUserId,
-                CurrencyId = meCheckAuditHist.CurrencyId,
-                CurrencyIndex = meCheckAuditHist.CurrencyIndex,
-                DocumentNumber = meCheckAuditHist.DocumentNumber,
-                MeAttachmentIds_1 = meCheckAuditHist.MeAttachmentIds_1,
-                MeAttachmentIds_2 = meCheckAuditHist.MeAttachmentIds_2,
-                MeAttachmentIds_3 = meCheckAuditHist.MeAttachmentIds_3,
-                MeAttachmentIds_4 = meCheckAuditHist.MeAttachmentIds_4,
-                MeAttachmentIds_5 = meCheckAuditHist.MeAttachmentIds_5,
-                MeAttachmentIds_6 = meCheckAuditHist.MeAttachmentIds_6,
-                MeBatchCheckbookId = meCheckAuditHist.MeBatchCheckbookId,
-                MeCheckStbFile = meCheckAuditHist.MeCheckStbFile,
-                MeCheckStbVersion = meCheckAuditHist.MeCheckStbVersion,
-                MeCopyOverflowStbFile = meCheckAuditHist.MeCopyOverflowStbFile,
-                MeCopyOverflowStbVersion = meCheckAuditHist.MeCopyOverflowStbVersion,
-                MeCopyStbFile = meCheckAuditHist.MeCopyStbFile,
-                MeCopyStbVersion = meCheckAuditHist.MeCopyStbVersion,
-                MeOrigBatchNumber = meCheckAuditHist.MeOrigBatchNumber,
-                MeOverflowStbFile = meCheckAuditHist.MeOverflowStbFile,
-                MeOverflowStbVersion = meCheckAuditHist.MeOverflowStbVersion,
-                MePath = meCheckAuditHist.MePath,
-                MeRefundChecksOverflowStbFile = meCheckAuditHist.MeRefundChecksOverflowStbFile,
-                MeRefundChecksOverflowStbVersion = meCheckAuditHist.MeRefundChecksOverflowStbVersion,
-                MeRefundChecksStbFile = meCheckAuditHist.MeRefundChecksStbFile,
-                MeRefundChecksStbVersion = meCheckAuditHist.MeRefundChecksStbVersion,
-                MeUserId1 = meCheckAuditHist.MeUserId1,
-                MeUserId2 = meCheckAuditHist.MeUserId2,
-                PaymentNumber = meCheckAuditHist.PaymentNumber,
-                QueueId = meCheckAuditHist.QueueId,
-                Time = meCheckAuditHist.Time,
-                UserId = meCheckAuditHist.UserId
+                BatchDate = meCheckAudit.BatchDate,
+                BatchNumber = meCheckAudit.BatchNumber,
+                CheckAmount = meCheckAudit.CheckAmount,
+                CheckbookId = meCheckAudit.CheckbookId,
+                CheckCount = meCheckAudit.CheckCount,
+                CreatedDate = meCheckAudit.CreatedDate,
+                CreatedUserId = meCheckAudit.CreatedUserId,
+                CurrencyId = meCheckAudit.CurrencyId,
+                CurrencyIndex = meCheckAudit.CurrencyIndex,
+                DocumentNumber = meCheckAudit.DocumentNumber,
+                MeAttachmentIds_1 = meCheckAudit.MeAttachmentIds_1,
+                MeAttachmentIds_2 = meCheckAudit.MeAttachmentIds_2,
+                MeAttachmentIds_3 = meCheckAudit.MeAttachmentIds_3,
+                MeAttachmentIds_4 = meCheckAudit.MeAttachmentIds_4,
+                MeAttachmentIds_5 = meCheckAudit.MeAttachmentIds_5,
+                MeAttachmentIds_6 = meCheckAudit.MeAttachmentIds_6,
+                MeBatchCheckbookId = meCheckAudit.MeBatchCheckbookId,
+                MeCheckStbFile = meCheckAudit.MeCheckStbFile,
+                MeCheckStbVersion = meCheckAudit.MeCheckStbVersion,
+                MeCopyOverflowStbFile = meCheckAudit.MeCopyOverflowStbFile,
+                MeCopyOverflowStbVersion = meCheckAudit.MeCopyOverflowStbVersion,
+                MeCopyStbFile = meCheckAudit.MeCopyStbFile,
+                MeCopyStbVersion = meCheckAudit.MeCopyStbVersion,
+                MeOrigBatchNumber = meCheckAudit.MeOrigBatchNumber,
+                MeOverflowStbFile = meCheckAudit.MeOverflowStbFile,
+                MeOverflowStbVersion = meCheckAudit.MeOverflowStbVersion,
+                MePath = meCheckAudit.MePath,
+                MeRefundChecksOverflowStbFile = meCheckAudit.MeRefundChecksOverflowStbFile,
+                MeRefundChecksOverflowStbVersion = meCheckAudit.MeRefundChecksOverflowStbVersion,
+                MeRefundChecksStbFile = meCheckAudit.MeRefundChecksStbFile,
+                MeRefundChecksStbVersion = meCheckAudit.MeRefundChecksStbVersion,
+                MeUserId1 = meCheckAudit.MeUserId1,
+                MeUserId2 = meCheckAudit.MeUserId2,
+                PaymentNumber = meCheckAudit.PaymentNumber,
+                QueueId = meCheckAudit.QueueId,
+                Time = meCheckAudit.Time,
+                UserId = meCheckAudit.UserId
             };
         }
     }

@@ -90,30 +90,30 @@ namespace Me.Micr.Company
         /// throwing. IndexLong and DexRowID are not copied, so the live row gets its own values for
         /// them.
         /// </summary>
-        public static implicit operator MeCheckAuditHdr(MeCheckAuditHdrHist meCheckAuditHdr)
+        public static implicit operator MeCheckAuditHdr(MeCheckAuditHdrHist meCheckAuditHdrHist)
         {
-            if (meCheckAuditHdr == null)
+            if (meCheckAuditHdrHist == null)
             {
                 return null;
             }
 
             return new MeCheckAuditHdr()
             {
-                BatchNumber = meCheckAuditHdr.BatchNumber,
-                CheckAmount = meCheckAuditHdr.CheckAmount,
-                CheckbookId = meCheckAuditHdr.CheckbookId,
-                CheckId = meCheckAuditHdr.CheckId,
-                CheckNumber = meCheckAuditHdr.CheckNumber,
-                CurrencyId = meCheckAuditHdr.CurrencyId,
-                CurrencyIndex = meCheckAuditHdr.CurrencyIndex,
-                DocumentDate = meCheckAuditHdr.DocumentDate,
-                DocumentNumber = meCheckAuditHdr.DocumentNumber,
-                MeRefundCheck = meCheckAuditHdr.MeRefundCheck,
-                MeVoided = meCheckAuditHdr.MeVoided,
-                PaymentNumber = meCheckAuditHdr.PaymentNumber,
-                QueueId = meCheckAuditHdr.QueueId,
-                UserId = meCheckAuditHdr.UserId,
-                VendorId = meCheckAuditHdr.VendorId
+                BatchNumber = meCheckAuditHdrHist.BatchNumber,
+                CheckAmount = meCheckAuditHdrHist.CheckAmount,
+                CheckbookId = meCheckAuditHdrHist.CheckbookId,
+                CheckId = meCheckAuditHdrHist.CheckId,
+                CheckNumber = meCheckAuditHdrHist.CheckNumber,
+                CurrencyId = meCheckAuditHdrHist.CurrencyId,
+                CurrencyIndex = meCheckAuditHdrHist.CurrencyIndex,
+                DocumentDate = meCheckAuditHdrHist.DocumentDate,
+                DocumentNumber = meCheckAuditHdrHist.DocumentNumber,
+                MeRefundCheck = meCheckAuditHdrHist.MeRefundCheck,
+                MeVoided = meCheckAuditHdrHist.MeVoided,
+                PaymentNumber = meCheckAuditHdrHist.PaymentNumber,
+                QueueId = meCheckAuditHdrHist.QueueId,
+                UserId = meCheckAuditHdrHist.UserId,
+                VendorId = meCheckAuditHdrHist.VendorId
             };
         }
     }

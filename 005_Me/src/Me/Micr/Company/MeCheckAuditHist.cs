@@ -104,29 +104,29 @@ namespace Me.Micr.Company
             switch (index)
             {
                 case 1:
-                    string temp1 = MeAttachmentIds_1;
+                    string previousId1 = MeAttachmentIds_1;
                     MeAttachmentIds_1 = value;
-                    return temp1;
+                    return previousId1;
                 case 2:
-                    string temp2 = MeAttachmentIds_2;
+                    string previousId2 = MeAttachmentIds_2;
                     MeAttachmentIds_2 = value;
-                    return temp2;
+                    return previousId2;
                 case 3:
-                    string temp3 = MeAttachmentIds_3;
+                    string previousId3 = MeAttachmentIds_3;
                     MeAttachmentIds_3 = value;
-                    return temp3;
+                    return previousId3;
                 case 4:
-                    string temp4 = MeAttachmentIds_4;
+                    string previousId4 = MeAttachmentIds_4;
                     MeAttachmentIds_4 = value;
-                    return temp4;
+                    return previousId4;
                 case 5:
-                    string temp5 = MeAttachmentIds_5;
+                    string previousId5 = MeAttachmentIds_5;
                     MeAttachmentIds_5 = value;
-                    return temp5;
+                    return previousId5;
                 case 6:
-                    string temp6 = MeAttachmentIds_6;
+                    string previousId6 = MeAttachmentIds_6;
                     MeAttachmentIds_6 = value;
-                    return temp6;
+                    return previousId6;
                 default:
                     throw new IndexOutOfRangeException();
             }
