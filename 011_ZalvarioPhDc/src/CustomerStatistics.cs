@@ -40,7 +40,7 @@ namespace Zalvario.PhDc
                 CustomerCompanyId = 0,
                 ObjectId = "0",
                 ObjectType = nameof(CustomerStatistics),
-                ContentVersion = 2,
+                ContentVersion = GPAddIn.ContentVersion,
                 Content = JsonConvert.SerializeObject(customerStatistics)
             };
 
