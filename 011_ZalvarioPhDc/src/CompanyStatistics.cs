@@ -53,7 +53,7 @@ namespace Zalvario.PhDc
                 return;
             }
 
-            var w = new StatisticsWrapper()
+            var telemetryWrapper = new StatisticsWrapper()
             {
                 CustomerAccountNumber = gpConnector.SystemAccountNumber
                 ,
@@ -71,7 +71,7 @@ namespace Zalvario.PhDc
             };
 
             // The service receives a JSON array, so a single wrapper is enclosed in brackets.
-            string json = "[" + JsonConvert.SerializeObject(w) + "]";
+            string json = "[" + JsonConvert.SerializeObject(telemetryWrapper) + "]";
             if (gpConnector.UseSandbox)
             {
                 ErrorLogger.Log(json);
