@@ -35,7 +35,7 @@ namespace Zalvario.PhDc
         public GpConnector()
         {
             // Establish a connection to Dynamics GP
-            int status = Microsoft.Dexterity.GPConnection.Startup();
+            Microsoft.Dexterity.GPConnection.Startup();
             System.Threading.Interlocked.Increment(ref _instanceCount);
 
             // Create a new instance of Microsoft.Dexterity.GPConnection
