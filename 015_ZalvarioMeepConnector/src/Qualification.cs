@@ -116,52 +116,52 @@ namespace Zalvario.Meep.Connector
 
         private void AddSummaryLine(string dbName, int totalRow)
         {
-            ExcelWorksheet s = ExcelPackage.Workbook.Worksheets["Summary"];
+            ExcelWorksheet summarySheet = ExcelPackage.Workbook.Worksheets["Summary"];
             // The summary row follows from the sheet count after this company's sheet was added.
             // With Summary plus the first company the count is 2, so that company goes to row 3,
             // just under the headers on row 2. This is why AddCompany adds the sheet before
             // calling here.
             int row = ExcelPackage.Workbook.Worksheets.Count + 1;
-            s.Cells[row, 1].Value = dbName;
+            summarySheet.Cells[row, 1].Value = dbName;
             // B1 of each company sheet holds the company name written in
             // FillQualificationCompanyPage.
-            s.Cells[row, 2].Formula = $"{dbName}!B1";
-            s.Cells[row, 3].Formula = $"{dbName}!{ColYearlySpend}{totalRow}";
-            s.Cells[row, 4].Formula = $"{dbName}!{ColYearlyCount}{totalRow}";
-            s.Cells[row, 5].Formula = $"{dbName}!{ColEftSpend}{totalRow}";
-            s.Cells[row, 6].Formula = $"{dbName}!{ColEftCount}{totalRow}";
-            s.Cells[row, 7].Formula = $"{dbName}!{ColCcSpend}{totalRow}";
-            s.Cells[row, 8].Formula = $"{dbName}!{ColCcCount}{totalRow}";
+            summarySheet.Cells[row, 2].Formula = $"{dbName}!B1";
+            summarySheet.Cells[row, 3].Formula = $"{dbName}!{ColYearlySpend}{totalRow}";
+            summarySheet.Cells[row, 4].Formula = $"{dbName}!{ColYearlyCount}{totalRow}";
+            summarySheet.Cells[row, 5].Formula = $"{dbName}!{ColEftSpend}{totalRow}";
+            summarySheet.Cells[row, 6].Formula = $"{dbName}!{ColEftCount}{totalRow}";
+            summarySheet.Cells[row, 7].Formula = $"{dbName}!{ColCcSpend}{totalRow}";
+            summarySheet.Cells[row, 8].Formula = $"{dbName}!{ColCcCount}{totalRow}";
         }
 
         private void AddSummaryTotalLine()
         {
-            ExcelWorksheet s = ExcelPackage.Workbook.Worksheets["Summary"];
+            ExcelWorksheet summarySheet = ExcelPackage.Workbook.Worksheets["Summary"];
             // The last company line sits at count + 1, so count + 2 is the row right after it.
             // With three companies the count is 4, the companies fill rows 3 to 5, and the totals
             // go to row 6, summing rows 3 to row - 1.
             int row = ExcelPackage.Workbook.Worksheets.Count + 2;
-            s.Cells[row, 1].Value = "Total";
-            s.Cells[row, 3].Formula = $"Sum(C3:C{row - 1})";
-            s.Column(3).Style.Numberformat.Format = "$#,##0.00";
-            s.Column(3).Width = 15;
-            s.Cells[row, 4].Formula = $"Sum(D3:D{row - 1})";
-            s.Column(4).Style.Numberformat.Format = "#,##0";
-            s.Cells[row, 5].Formula = $"Sum(E3:E{row - 1})";
-            s.Column(5).Style.Numberformat.Format = "$#,##0.00";
-            s.Column(5).Width = 15;
-            s.Cells[row, 6].Formula = $"Sum(F3:F{row - 1})";
-            s.Column(6).Style.Numberformat.Format = "#,##0";
-            s.Cells[row, 7].Formula = $"Sum(G3:G{row - 1})";
-            s.Column(7).Style.Numberformat.Format = "$#,##0.00";
-            s.Column(7).Width = 15;
-            s.Cells[row, 8].Formula = $"Sum(H3:H{row - 1})";
-            s.Column(8).Style.Numberformat.Format = "#,##0";
-            s.Row(row).Style.Font.Bold = true;
-            s.Calculate();
-            s.Cells[s.Dimension.Address].AutoFitColumns();
+            summarySheet.Cells[row, 1].Value = "Total";
+            summarySheet.Cells[row, 3].Formula = $"Sum(C3:C{row - 1})";
+            summarySheet.Column(3).Style.Numberformat.Format = "$#,##0.00";
+            summarySheet.Column(3).Width = 15;
+            summarySheet.Cells[row, 4].Formula = $"Sum(D3:D{row - 1})";
+            summarySheet.Column(4).Style.Numberformat.Format = "#,##0";
+            summarySheet.Cells[row, 5].Formula = $"Sum(E3:E{row - 1})";
+            summarySheet.Column(5).Style.Numberformat.Format = "$#,##0.00";
+            summarySheet.Column(5).Width = 15;
+            summarySheet.Cells[row, 6].Formula = $"Sum(F3:F{row - 1})";
+            summarySheet.Column(6).Style.Numberformat.Format = "#,##0";
+            summarySheet.Cells[row, 7].Formula = $"Sum(G3:G{row - 1})";
+            summarySheet.Column(7).Style.Numberformat.Format = "$#,##0.00";
+            summarySheet.Column(7).Width = 15;
+            summarySheet.Cells[row, 8].Formula = $"Sum(H3:H{row - 1})";
+            summarySheet.Column(8).Style.Numberformat.Format = "#,##0";
+            summarySheet.Row(row).Style.Font.Bold = true;
+            summarySheet.Calculate();
+            summarySheet.Cells[summarySheet.Dimension.Address].AutoFitColumns();
             // AutoFitColumns replaces the width set earlier, so column C is set back to 15.
-            s.Column(3).Width = 15;
+            summarySheet.Column(3).Width = 15;
         }
 
         public bool Save(out string errorMessage)
