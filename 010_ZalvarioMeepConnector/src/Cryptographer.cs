@@ -46,14 +46,14 @@ namespace Zalvario.Meep.Connector
 		private string EncryptAES256(string input, byte[] key)
 		{
 			byte[] inputArray = UTF8Encoding.UTF8.GetBytes(input);
-			using (AesCryptoServiceProvider tdes = new AesCryptoServiceProvider())
+			using (AesCryptoServiceProvider aes = new AesCryptoServiceProvider())
 			{
-				tdes.KeySize = 256;
-				tdes.Key = key;
-				tdes.Mode = CipherMode.ECB;
-				ICryptoTransform cTransform = tdes.CreateEncryptor();
+				aes.KeySize = 256;
+				aes.Key = key;
+				aes.Mode = CipherMode.ECB;
+				ICryptoTransform cTransform = aes.CreateEncryptor();
 				byte[] resultArray = cTransform.TransformFinalBlock(inputArray, 0, inputArray.Length);
-				tdes.Clear();
+				aes.Clear();
 				return Convert.ToBase64String(resultArray, 0, resultArray.Length);
 			}
 		}
@@ -61,14 +61,14 @@ namespace Zalvario.Meep.Connector
 		private string DecryptAES256(string input, byte[] key)
 		{
 			byte[] inputArray = Convert.FromBase64String(input);
-			using (AesCryptoServiceProvider tdes = new AesCryptoServiceProvider())
+			using (AesCryptoServiceProvider aes = new AesCryptoServiceProvider())
 			{
-				tdes.KeySize = 256;
-				tdes.Key = key;
-				tdes.Mode = CipherMode.ECB;
-				ICryptoTransform cTransform = tdes.CreateDecryptor();
+				aes.KeySize = 256;
+				aes.Key = key;
+				aes.Mode = CipherMode.ECB;
+				ICryptoTransform cTransform = aes.CreateDecryptor();
 				byte[] resultArray = cTransform.TransformFinalBlock(inputArray, 0, inputArray.Length);
-				tdes.Clear();
+				aes.Clear();
 				return UTF8Encoding.UTF8.GetString(resultArray);
 			}
 		}
