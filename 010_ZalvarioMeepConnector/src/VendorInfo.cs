@@ -133,7 +133,7 @@ namespace Zalvario.Meep.Connector
                 {
                     while (reader.Read())
                     {
-                        var v = new VendorInfo()
+                        var vendorInfo = new VendorInfo()
                         {
                             VendorName = ((string)reader["VendorName"]).Trim(),
                             VendorCity = ((string)reader["City"]).Trim(),
@@ -159,7 +159,7 @@ namespace Zalvario.Meep.Connector
                             Last_Payment_Type = ((string) reader["LastPaymentType"]).Trim(),
                         };
 
-                        yield return v;
+                        yield return vendorInfo;
                     }
 
                     reader.Close();
