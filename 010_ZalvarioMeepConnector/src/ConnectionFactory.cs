@@ -13,7 +13,7 @@ namespace Zalvario.Meep.Connector
 		/// </summary>
 		private static void Initialize()
         {
-			int result = GPConnection.Startup();
+			GPConnection.Startup();
 			_gpConnObj = new GPConnection();
 			_gpConnObj.Init("Zalvario", "<GP_CONNECTION_KEY>");
 			_gpConnObj.LoginCompatibilityMode = false;
