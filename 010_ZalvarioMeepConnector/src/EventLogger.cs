@@ -12,7 +12,7 @@ namespace Zalvario.Meep.Connector
 		private const string ZalvarioEventLog = "Zalvario";
 		private const string CRLF = "\r\n";
 		/// <summary>
-		/// Starts at the most verbose level, so every Write call passes the filter at line 644.
+		/// Starts at the most verbose level, so every Write call passes the filter in Write.
 		/// </summary>
 		private static Verbosity CurrentLevel { get; set; } = Verbosity.VeryVerbose;
 
