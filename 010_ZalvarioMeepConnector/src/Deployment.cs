@@ -399,12 +399,12 @@ namespace Zalvario.Meep.Connector
 			string file = Path.Combine(path, fileName);
 			if (File.Exists(file))
 				result = File.ReadAllLines(file)                            // Read the files
-						.Select((x) => {                                        // For Each Line
-							var m = new Regex(@"^\s*([^=\;\s]*)\s*=\s*(.*)$").Matches(x);  // Match with Regex
-							return (0 == m.Count) ? null : new[] { m[0].Groups[1].Value, m[0].Groups[2].Value };  // Return array if a match is found, otherwise return NULL
+						.Select((line) => {                                     // For Each Line
+							var matches = new Regex(@"^\s*([^=\;\s]*)\s*=\s*(.*)$").Matches(line);  // Match with Regex
+							return (0 == matches.Count) ? null : new[] { matches[0].Groups[1].Value, matches[0].Groups[2].Value };  // Return array if a match is found, otherwise return NULL
 						})
-						.Where((x) => x != null)                                // Exclude any NULL entries (not found)
-						.ToDictionary((x) => x[0], (x) => x[1]);                // Build the Dictionary
+						.Where((pair) => pair != null)                          // Exclude any NULL entries (not found)
+						.ToDictionary((pair) => pair[0], (pair) => pair[1]);    // Build the Dictionary
 
 			return result;
 		}
