@@ -68,10 +68,10 @@ namespace Zalvario.PhDc
                (int)Microsoft.Dexterity.GPConnection.ReturnCodeFlags.SuccessfulLogin)
                 throw new Exception("Connection to Dynamics GP failed");
 
-            string accs = "select SiteAccountNumber from " + SystemDatabase + ".dbo.SY03500";
+            string siteAccountNumberSql = "select SiteAccountNumber from " + SystemDatabase + ".dbo.SY03500";
             using (SqlCommand command = SqlConx.CreateCommand())
             {
-                command.CommandText = accs;
+                command.CommandText = siteAccountNumberSql;
                 SystemAccountNumber = (int)command.ExecuteScalar();
             }
         }
