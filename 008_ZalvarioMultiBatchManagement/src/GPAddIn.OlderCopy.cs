@@ -60,15 +60,15 @@ namespace Zalvario.MultiBatchManagement
             // decided once, when the add-in is constructed.
             if (ReadSetting(CONFIG_TRACING).Item2.ToUpper() == "TRUE")
             {
-                var x = new StackTrace();
-                x.GetFrames();
+                var stackTrace = new StackTrace();
+                stackTrace.GetFrames();
 
                 // Frame 0 is this constructor, so the module is the add-in's own DLL.
-                MMM_TRACING_DLL_NAME = x.GetFrames()[0].GetMethod().Module.Name;
+                MMM_TRACING_DLL_NAME = stackTrace.GetFrames()[0].GetMethod().Module.Name;
                 MMM_TRACING_DLL_VERSION = typeof(GPAddIn).Assembly.GetName().Version.ToString();
 
                 // The log is written beside the DLL as its full path plus ".log".
-                textTraceListener = new TextWriterTraceListener(string.Format("{0}.log", x.GetFrames()[0].GetMethod().Module.FullyQualifiedName));
+                textTraceListener = new TextWriterTraceListener(string.Format("{0}.log", stackTrace.GetFrames()[0].GetMethod().Module.FullyQualifiedName));
                 Trace.Listeners.Add(textTraceListener);
             }
         }
@@ -274,20 +274,20 @@ namespace Zalvario.MultiBatchManagement
                     // The redirect key is searched in the lower-cased name, and everything from it
                     // onward is dropped. It is removed before the "-->" step, so any text after
                     // the key cannot affect the search.
-                    int rDex = makeKey.IndexOf(myRedirectKey);
-                    if (rDex >= 0)
+                    int cutIndex = makeKey.IndexOf(myRedirectKey);
+                    if (cutIndex >= 0)
                     {
-                        makeKey = makeKey.Substring(0, rDex).Trim();
+                        makeKey = makeKey.Substring(0, cutIndex).Trim();
                     }
                     
                     // Remove Portrait/Landscape identifier from the search string
                     string myPortrait = @"-->";
-                    rDex = makeKey.IndexOf(myPortrait);
-                    if (rDex >= 0)
+                    cutIndex = makeKey.IndexOf(myPortrait);
+                    if (cutIndex >= 0)
                     {
                         // Only the text after "-->" is kept. For example, "portrait --> hp laser"
                         // searches for "hp laser".
-                        makeKey = makeKey.Substring(rDex + myPortrait.Length).Trim();
+                        makeKey = makeKey.Substring(cutIndex + myPortrait.Length).Trim();
                     }
 
                     // Scan Installed Printers for Matches
@@ -301,10 +301,10 @@ namespace Zalvario.MultiBatchManagement
                     {
                         if (printer.ToLower().Contains(makeKey))
                         {
-                            int tester = printer.ToLower().IndexOf(makeKey);
-                            if (tester > highPosition)
+                            int matchPosition = printer.ToLower().IndexOf(makeKey);
+                            if (matchPosition > highPosition)
                             {
-                                highPosition = tester;
+                                highPosition = matchPosition;
 
                                 // Remove before Add because Add throws when the key already
                                 // exists.

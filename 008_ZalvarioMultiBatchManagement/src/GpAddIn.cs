@@ -153,7 +153,7 @@ Mekorma will not function properly until this has been resolved.";
                 // rather than the state at startup.
                 bool rtnIS_MMM_PROCESSING = (bool)MultiBatchApp.Globals.MppProcessing;
 
-                string falseBy = string.Empty;
+                string setBy = string.Empty;
                 try
                 {
                     // Simulate on via Config file setting ...
@@ -163,13 +163,13 @@ Mekorma will not function properly until this has been resolved.";
                     // value.
                     if (simulateProcessingMode == "TRUE")
                     {
-                        falseBy = "(Set TRUE by CONFIG)";
+                        setBy = "(Set TRUE by CONFIG)";
                         rtnIS_MMM_PROCESSING = true;
                     }
                 }
-                catch (Exception) { falseBy = "(Set FALSE by Exception)"; rtnIS_MMM_PROCESSING = false; }
+                catch (Exception) { setBy = "(Set FALSE by Exception)"; rtnIS_MMM_PROCESSING = false; }
 
-                Tools.ME_Trace($"Is_MMM_Processing == {rtnIS_MMM_PROCESSING.ToString()} {falseBy}");
+                Tools.ME_Trace($"Is_MMM_Processing == {rtnIS_MMM_PROCESSING.ToString()} {setBy}");
 
                 return rtnIS_MMM_PROCESSING;
             }
