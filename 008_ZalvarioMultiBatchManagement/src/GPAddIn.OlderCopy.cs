@@ -481,7 +481,7 @@ namespace Zalvario.MultiBatchManagement
                 // with no matching enum member throws here.
                 DialogResponse enumDialogResponse = (DialogResponse)Enum.Parse(typeof(DialogResponse), myDialogResponse, true);
 
-                Tools.ME_Trace(string.Format("Action: {0}\tMessage: '{1}'", myDialogResponse.ToString(), myDialogText));
+                Tools.ME_Trace(string.Format("Action: {0}\tMessage: '{1}'", myDialogResponse, myDialogText));
                 // Keys are stored in upper case so that Compare_BeforeModalDialog can match them
                 // against the upper-cased dialog text.
                 rc.Add(myDialogText.ToUpper(), enumDialogResponse);

@@ -480,7 +480,7 @@ Mekorma will not function properly until this has been resolved.";
                 string responseString = $"Button{node["DialogResponse"].InnerText}";
                 DialogResponse dialogResponse = (DialogResponse)System.Enum.Parse(typeof(DialogResponse), responseString, true);
 
-                Tools.ME_Trace($"Action: {responseString.ToString()}\tMessage: '{messageText}'");
+                Tools.ME_Trace($"Action: {responseString}\tMessage: '{messageText}'");
 
                 dicMessages.Add(messageText.ToUpper(), dialogResponse);
             }
