@@ -55,17 +55,17 @@ namespace MeepConnectorInterface
 
         private bool IsModuleChunkInstalled()
         {
-            string NOT_FOUND = string.Empty;
+            string dictionaryFileName = string.Empty;
             try
             {
-                // NOT_FOUND is set before touching the extension global so the catch block can
+                // dictionaryFileName is set before touching the extension global so the catch block can
                 // name the missing dictionary; it is cleared only if the access succeeds.
-                NOT_FOUND = "MEEP8209.dic";
+                dictionaryFileName = "MEEP8209.dic";
                 // Reading this global throws when the extension's dictionary is absent or a
                 // mismatched version, which is the actual installation test.
                 var installed = MekormaEnhancedEPayments.Globals.MeRegistered;
 
-                NOT_FOUND = string.Empty;
+                dictionaryFileName = string.Empty;
             }
             catch
             {
@@ -76,7 +76,7 @@ namespace MeepConnectorInterface
                 {
                     string message =
                         "\r\n" + ADDIN_NAME + " addin is installed, but the matching dictionary\r\n" +
-                        "    - " + NOT_FOUND + "\r\n" +
+                        "    - " + dictionaryFileName + "\r\n" +
                         "is missing or the wrong version.\r\n\r\n" +
                         "Zalvario will not function properly until this has been resolved.";
                     System.Windows.Forms.MessageBox.Show(message, ADDIN_NAME + " AddIn" + " - Version " + AddInVersion);
