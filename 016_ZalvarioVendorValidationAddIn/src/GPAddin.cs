@@ -207,8 +207,8 @@ namespace Zalvario.VendorValidation.AddIn
 
             AddVendor(vendor, ref account, ref locations, ref tinName, ref primaryAddress, tinNameBy, ref providerEnabled, ref providerCodes, systemCountryCode, Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.ValidationUserDefined1[0].Value);
 
-            int vendCount = 0;
-            int loc = 0;
+            int resultCount = 0;
+            int locationIndex = 0;
             
             index = index + 1;
             Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.TextField.Value = "================================================" + Environment.NewLine;
@@ -227,14 +227,14 @@ namespace Zalvario.VendorValidation.AddIn
                 Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.ProgressDescription.Value = "Processing Results";
                 Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.TextField.Value += string.Format("Validation Results: {0}", response.Count()) + Environment.NewLine;
                 Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.TextField.Value += "------------------------------------------------" + Environment.NewLine;
-                string s;
+                string resultLine;
                 foreach (var validationResult in response)
                 {
                     // The count numbers results from 1 within this run. It becomes the row's
                     // Count, so Count together with VendorId and IndexLong separates the rows.
-                    vendCount = vendCount + 1;
-                    s = string.Format("{0}) {1} with status'{2}' and message '{3}'", vendCount.ToString(), validationResult.ProviderCode, validationResult.ValidationResultType, validationResult.ValidationMessage);
-                    Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.TextField.Value += s + Environment.NewLine;
+                    resultCount = resultCount + 1;
+                    resultLine = string.Format("{0}) {1} with status'{2}' and message '{3}'", resultCount.ToString(), validationResult.ProviderCode, validationResult.ValidationResultType, validationResult.ValidationMessage);
+                    Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.TextField.Value += resultLine + Environment.NewLine;
 
                     // Release and Clear before each row make every result save as a new record and
                     // keep fields from the previous result out of it.
@@ -243,7 +243,7 @@ namespace Zalvario.VendorValidation.AddIn
 
                     Application.MekormaVendorValidation.Tables.MeValidationHist.VendorId.Value = validationResult.AccountID;
                     Application.MekormaVendorValidation.Tables.MeValidationHist.IndexLong.Value = index;
-                    Application.MekormaVendorValidation.Tables.MeValidationHist.Count.Value = vendCount;
+                    Application.MekormaVendorValidation.Tables.MeValidationHist.Count.Value = resultCount;
                     Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationCode.Value = validationResult.ProviderCode;
                     Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationName.Value = validationResult.ProviderName;
                     Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationResultType.Value = validationResult.ValidationResultType.ToString();
@@ -266,9 +266,9 @@ namespace Zalvario.VendorValidation.AddIn
                     // of range if there are more ADRVAL results than locations.
                     if (validationResult.ProviderCode == "ADRVAL")
                     {
-                        string tmpStr = locations[loc].LocationName + ": " + validationResult.ValidationMessage;
-                        Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationMessage.Value = tmpStr;
-                        loc = loc + 1;
+                        string locationMessage = locations[locationIndex].LocationName + ": " + validationResult.ValidationMessage;
+                        Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationMessage.Value = locationMessage;
+                        locationIndex = locationIndex + 1;
                     }
                     else
                     {
@@ -336,14 +336,14 @@ namespace Zalvario.VendorValidation.AddIn
         {
             if (RunningMassValidation == 0)
             {
-                string s;
-                s = "Validation Error: " + Environment.NewLine;
-                s += "-----------------" + Environment.NewLine;
-                s += "An unexpected error occurred. Please wait a few seconds and try again." + Environment.NewLine;
-                s += Environment.NewLine;
-                s += "Server Error: " + Environment.NewLine;
-                s += e.GetMessageRecursively();
-                Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.ValidationErrorDescription.Value = s;
+                string errorText;
+                errorText = "Validation Error: " + Environment.NewLine;
+                errorText += "-----------------" + Environment.NewLine;
+                errorText += "An unexpected error occurred. Please wait a few seconds and try again." + Environment.NewLine;
+                errorText += Environment.NewLine;
+                errorText += "Server Error: " + Environment.NewLine;
+                errorText += e.GetMessageRecursively();
+                Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.ValidationErrorDescription.Value = errorText;
                 Application.MekormaVendorValidation.Forms.MeVendorValidation.Main.ValidationErrorDescription.RunValidate();
             }
             else
@@ -460,11 +460,11 @@ namespace Zalvario.VendorValidation.AddIn
                 // Passing HandleMultiVendorError lets the client report errors through the
                 // callback and return what it has, rather than ending the run with an exception.
                 response = client.ValidateAPICall<ValidationResult>(accountList, Convert.ToInt16(validationId), rootUrl, 10, HandleMultiVendorError);
-                string s;
-                int vendCount2 = 0;
+                string resultLine;
+                int vendorResultCount = 0;
                 int index = 1;
                 string currentVendor = "";
-                int loc_x = 0;
+                int addressResultCount = 0;
 
                 // Count() enumerates the response. The response is enumerated again by the loop
                 // and by later calls to Count().
@@ -476,7 +476,7 @@ namespace Zalvario.VendorValidation.AddIn
                     // gets a second index and its count restarts.
                     if (currentVendor != validationResult.AccountID)
                     {
-                        vendCount2 = 1;
+                        vendorResultCount = 1;
                         currentVendor = validationResult.AccountID;
                         // Each vendor gets the next free history index from its own existing rows.
                         // For example, a vendor whose rows already use indexes 1 to 3 gets index 4
@@ -484,10 +484,10 @@ namespace Zalvario.VendorValidation.AddIn
                         index = GetNextIndex(currentVendor);
                     }
                     else
-                        vendCount2 = vendCount2 + 1;
+                        vendorResultCount = vendorResultCount + 1;
 
-                    s = string.Format("{0}) {1} with status '{2}' and message '{3}'",
-                        vendCount2.ToString(),
+                    resultLine = string.Format("{0}) {1} with status '{2}' and message '{3}'",
+                        vendorResultCount.ToString(),
                         validationResult.ProviderCode,
                         validationResult.ValidationResultType,
                         validationResult.ValidationMessage);
@@ -498,7 +498,7 @@ namespace Zalvario.VendorValidation.AddIn
                     Application.MekormaVendorValidation.Forms.MeMassValidation.Main.ProgressDescription.Value = "Updating Vendor: " + validationResult.AccountID;
                     Application.MekormaVendorValidation.Tables.MeValidationHist.VendorId.Value = validationResult.AccountID;
                     Application.MekormaVendorValidation.Tables.MeValidationHist.IndexLong.Value = index;
-                    Application.MekormaVendorValidation.Tables.MeValidationHist.Count.Value = vendCount2;
+                    Application.MekormaVendorValidation.Tables.MeValidationHist.Count.Value = vendorResultCount;
                     Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationCode.Value = validationResult.ProviderCode;
                     // Known provider codes get fixed display names. Any other code keeps the name
                     // the service returned.
@@ -517,15 +517,15 @@ namespace Zalvario.VendorValidation.AddIn
                     else
                         Application.MekormaVendorValidation.Tables.MeValidationHist.Status.Value = UNKNOWN;
 
-                    Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationMessage.Value = s;
+                    Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationMessage.Value = resultLine;
 
                     if (validationResult.ProviderCode == "ADRVAL")
                     {
                         // In mass mode an address result is labelled with the LocationID the
                         // service returns, not by position.
-                        string tmpStr = validationResult.LocationID + ": " + validationResult.ValidationMessage;
-                        Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationMessage.Value = tmpStr;
-                        loc_x = loc_x + 1;
+                        string locationMessage = validationResult.LocationID + ": " + validationResult.ValidationMessage;
+                        Application.MekormaVendorValidation.Tables.MeValidationHist.ValidationMessage.Value = locationMessage;
+                        addressResultCount = addressResultCount + 1;
                     }
                     else
                     {
