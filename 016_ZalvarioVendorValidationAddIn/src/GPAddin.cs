@@ -301,7 +301,7 @@ namespace Zalvario.VendorValidation.AddIn
 
                 MeVendorValidationForm.MainWindow form = Application.MekormaVendorValidation.Forms.MeVendorValidation.Main;
 
-                form.ErrorDescription.Value = "Error: " + err.Message.ToString();
+                form.ErrorDescription.Value = "Error: " + err.Message;
                 // RunValidate fires the field's change script, which shows the error in the
                 // product's own window.
                 form.ErrorDescription.RunValidate();
@@ -558,7 +558,7 @@ namespace Zalvario.VendorValidation.AddIn
             catch (Exception err)
             {
                 //update progress 
-                Application.MekormaVendorValidation.Forms.MeMassValidation.Main.ProgressDescription.Value = "Error: " + err.Message.ToString();
+                Application.MekormaVendorValidation.Forms.MeMassValidation.Main.ProgressDescription.Value = "Error: " + err.Message;
 
                 //closings
                 Application.MekormaVendorValidation.Tables.MeValidationSystemSetup.Close();
