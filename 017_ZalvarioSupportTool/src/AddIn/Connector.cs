@@ -15,7 +15,7 @@ namespace Zalvario.SupportTool.AddIn
         static Connector()
         {
             // File pattern for connector assemblies loaded from the add-in's own folder.
-            Assemblies = "Mekorma.Meep.Connector*.dll";
+            AssemblyPattern = "Mekorma.Meep.Connector*.dll";
 
             try
             {
@@ -23,7 +23,7 @@ namespace Zalvario.SupportTool.AddIn
             DiagnosticLog.Initialize();
 
                 string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-                var catalog = new DirectoryCatalog(path, Assemblies);
+                var catalog = new DirectoryCatalog(path, AssemblyPattern);
                 var container = new CompositionContainer(catalog);
             }
             catch (Exception ex)
@@ -41,7 +41,7 @@ namespace Zalvario.SupportTool.AddIn
                 }
             }
         }
-        private static string Assemblies;
+        private static string AssemblyPattern;
     }
 
     #endregion

@@ -9,7 +9,7 @@ namespace Zalvario.SupportTool.AddIn
         #region Identification
 
         private const string MekormaEventLog = "Mekorma";
-        private const string DocBridgeConnectorEventSource = "Mekorma Products Manager - Support Tool";
+        private const string SupportToolEventSource = "Mekorma Products Manager - Support Tool";
         public static readonly EventLog EventLog = new EventLog();
 
         #endregion
@@ -26,7 +26,7 @@ namespace Zalvario.SupportTool.AddIn
         public DiagnosticLog(Exception ex)
         {
             IncidentText = ex.Message;
-            XElement ele = ToXml(ex);
+            XElement exceptionXml = ToXml(ex);
         }
 
         /// <summary>
@@ -75,12 +75,12 @@ namespace Zalvario.SupportTool.AddIn
         public static void Initialize()
         {
             EventLog.Log = MekormaEventLog;
-            EventLog.Source = DocBridgeConnectorEventSource;
+            EventLog.Source = SupportToolEventSource;
             var admin = Utils.IsAdministrator;
 
-            if (admin && !EventLog.SourceExists(DocBridgeConnectorEventSource))
+            if (admin && !EventLog.SourceExists(SupportToolEventSource))
             {
-                EventLog.CreateEventSource(DocBridgeConnectorEventSource, MekormaEventLog);
+                EventLog.CreateEventSource(SupportToolEventSource, MekormaEventLog);
                 EventLog.WriteEntry("Event Source Created", EventLogEntryType.Information);
             }
         }

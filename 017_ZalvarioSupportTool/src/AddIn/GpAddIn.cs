@@ -124,18 +124,18 @@ namespace Zalvario.SupportTool.AddIn
             {
                 // Only Update triggers maintenance; the other table functions are left to the
                 // original script.
-                var param1 = (TableFunction)args.inParam1;
+                var tableFunction = (TableFunction)args.inParam1;
 
-                if (param1 == TableFunction.Update)
+                if (tableFunction == TableFunction.Update)
                     SqlMaintenance.InvokeSystem(GPConnector.Settings.SystemConnection);
             };
 
             MekormaProductsManager.Forms.MepInterface.Functions.HandleCompanyTables.InvokeAfterOriginal += (sender, args) =>
             {
                 var database = args.inOptionalParam2;
-                var param1 = (TableFunction)args.inParam1;
+                var tableFunction = (TableFunction)args.inParam1;
 
-                if (param1 == TableFunction.Update)
+                if (tableFunction == TableFunction.Update)
                     SqlMaintenance.InvokeCompany(GPConnector.Settings.CompanyConnection, database);
             };
         }

@@ -25,41 +25,41 @@ namespace Zalvario.SupportTool.CompanyDb
         {
             get
             {
-                List<string> STBUsedUnwatedList = new List<string>();
+                List<string> stubFilesUsed = new List<string>();
 
                 // A null dictionary yields an empty list instead of an exception.
                 if (CheckStubSettings != null)
                 {
                     foreach (var item in CheckStubSettings.Values)
                     {
-                        string temp = item.MECHECKCOPYSTB;
+                        string stubFile = item.MECHECKCOPYSTB;
                         // Skips null or empty names and names already collected, so a file shared
                         // by several entries or fields appears once; for example two entries both
                         // naming the same check stub give one item.
-                        if (!String.IsNullOrEmpty(temp) && !STBUsedUnwatedList.Contains(temp))
-                            STBUsedUnwatedList.Add(temp);
+                        if (!String.IsNullOrEmpty(stubFile) && !stubFilesUsed.Contains(stubFile))
+                            stubFilesUsed.Add(stubFile);
 
-                        temp = item.MEOVERFLOWCOPYSTB;
-                        if (!String.IsNullOrEmpty(temp) && !STBUsedUnwatedList.Contains(temp))
-                            STBUsedUnwatedList.Add(temp);
+                        stubFile = item.MEOVERFLOWCOPYSTB;
+                        if (!String.IsNullOrEmpty(stubFile) && !stubFilesUsed.Contains(stubFile))
+                            stubFilesUsed.Add(stubFile);
 
-                        temp = item.ME_Check_STB_FileNEW;
-                        if (!String.IsNullOrEmpty(temp) && !STBUsedUnwatedList.Contains(temp))
-                            STBUsedUnwatedList.Add(temp);
+                        stubFile = item.ME_Check_STB_FileNEW;
+                        if (!String.IsNullOrEmpty(stubFile) && !stubFilesUsed.Contains(stubFile))
+                            stubFilesUsed.Add(stubFile);
 
-                        temp = item.ME_Overflow_STB_FileNEW;
-                        if (!String.IsNullOrEmpty(temp) && !STBUsedUnwatedList.Contains(temp))
-                            STBUsedUnwatedList.Add(temp);
+                        stubFile = item.ME_Overflow_STB_FileNEW;
+                        if (!String.IsNullOrEmpty(stubFile) && !stubFilesUsed.Contains(stubFile))
+                            stubFilesUsed.Add(stubFile);
 
-                        temp = item.ME_Refund_Checks_STB_Fil;
-                        if (!String.IsNullOrEmpty(temp) && !STBUsedUnwatedList.Contains(temp))
-                            STBUsedUnwatedList.Add(temp);
+                        stubFile = item.ME_Refund_Checks_STB_Fil;
+                        if (!String.IsNullOrEmpty(stubFile) && !stubFilesUsed.Contains(stubFile))
+                            stubFilesUsed.Add(stubFile);
                     }
                 }
 
                 // Built anew on every read, so changes to CheckStubSettings show up at once and
                 // edits to the returned list are lost.
-                return STBUsedUnwatedList;
+                return stubFilesUsed;
             }
         }
     }

@@ -26,17 +26,17 @@ namespace Zalvario.SupportTool.Deployment
                 Initialize();
             var connection = new SqlConnection();
 
-            var sqlConnectionString = new SqlConnectionStringBuilder(connectionString);
+            var connectionStringBuilder = new SqlConnectionStringBuilder(connectionString);
 
             // Windows-authenticated strings are used as given; only SQL logins go through the
             // Dynamics GP login so the password is handled by GPConnection.
-            if (sqlConnectionString.IntegratedSecurity)
+            if (connectionStringBuilder.IntegratedSecurity)
                 connection.ConnectionString = connectionString;
             else
             {
                 connection.ConnectionString = connectionString;
                 _gpConnObj.LoginCompatibilityMode = true;
-                _gpConnObj.Connect(connection, sqlConnectionString.DataSource, sqlConnectionString.UserID, sqlConnectionString.Password);
+                _gpConnObj.Connect(connection, connectionStringBuilder.DataSource, connectionStringBuilder.UserID, connectionStringBuilder.Password);
                 
 
 

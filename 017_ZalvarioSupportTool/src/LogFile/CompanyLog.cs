@@ -146,25 +146,25 @@ namespace Zalvario.SupportTool.LogFile
                         foreach (ME_TableVersion_MSTR meTable in companyModel.ME_TableVersion_MSTR)
                             TableUpgradeHistory.TableVersion.Add(meTable.TablePhysicalName, meTable);
 
-                        foreach(ME_UpgradeHistory uh in companyModel.ME_UpgradeHistory.ToList())
+                        foreach(ME_UpgradeHistory upgradeHistory in companyModel.ME_UpgradeHistory.ToList())
                         {
                             // Date and time are stored in separate columns; this joins the date
                             // part of one with the time of the other, e.g. 2020-01-05 and
                             // 1900-01-01 14:30 give 2020-01-05 14:30.
-                            DateTime keysDateDime = uh.ME_UpgradeDate.Date + uh.ME_UpgradeTime.TimeOfDay;
-                            UpgradeHistoryViewModel uhVM = new UpgradeHistoryViewModel() { UpgradeHistory = uh };
-                            uhVM.TableUpgradeHistory = new Dictionary<string, ME_UpgradeTableHistory>();
+                            DateTime upgradeDateTime = upgradeHistory.ME_UpgradeDate.Date + upgradeHistory.ME_UpgradeTime.TimeOfDay;
+                            UpgradeHistoryViewModel upgradeHistoryView = new UpgradeHistoryViewModel() { UpgradeHistory = upgradeHistory };
+                            upgradeHistoryView.TableUpgradeHistory = new Dictionary<string, ME_UpgradeTableHistory>();
 
-                            foreach(ME_UpgradeTableHistory thv in companyModel.ME_UpgradeTableHistory.Where(x => x.ME_UpgradeId == uh.ME_UpgradeId))
+                            foreach(ME_UpgradeTableHistory tableHistory in companyModel.ME_UpgradeTableHistory.Where(x => x.ME_UpgradeId == upgradeHistory.ME_UpgradeId))
                             {
                                 // Keyed by product and sequence, e.g. "Product ID:3830 Seq:2"; a
                                 // repeat within one upgrade throws.
-                                uhVM.TableUpgradeHistory.Add("Product ID:" + thv.PRODID.ToString() + " Seq:" + thv.SEQNUMBR.ToString(), thv);
+                                upgradeHistoryView.TableUpgradeHistory.Add("Product ID:" + tableHistory.PRODID.ToString() + " Seq:" + tableHistory.SEQNUMBR.ToString(), tableHistory);
                             }
 
                             // Two upgrades logged at the same date and time collide here and
                             // throw, ending the load.
-                            TableUpgradeHistory.TableUpgradeHistory.Add(keysDateDime, uhVM);
+                            TableUpgradeHistory.TableUpgradeHistory.Add(upgradeDateTime, upgradeHistoryView);
                         }
                     }
                     catch (Exception ex) { }

@@ -99,7 +99,7 @@ namespace Zalvario.SupportTool.LogFile
             // NextDocumentName. If the folder is missing, it is created and opened in Explorer.
             // DocumentPath then becomes that folder plus the file name.
             var newPath = saveToFolder;
-            var file = new DirectoryInfo(this.DocumentPath);
+            var destinationFolder = new DirectoryInfo(this.DocumentPath);
             var fileName = Path.GetFileName(this.DocumentName);
             if (string.IsNullOrEmpty(fileName))
                 fileName = this.NextDocumentName;
@@ -158,8 +158,8 @@ namespace Zalvario.SupportTool.LogFile
 
                     // Decompress yields a separate JSON file path, which is deleted once its
                     // contents are copied.
-                    var newFile = Utils.Decompress(new FileInfo(filePath));
-                    var readDoc = JsonConvert.DeserializeObject<Document>(File.ReadAllText(newFile));
+                    var jsonFilePath = Utils.Decompress(new FileInfo(filePath));
+                    var readDoc = JsonConvert.DeserializeObject<Document>(File.ReadAllText(jsonFilePath));
 
                     this.Logger = readDoc.Logger;
                     this.LoggerEmail = readDoc.LoggerEmail;
@@ -171,7 +171,7 @@ namespace Zalvario.SupportTool.LogFile
                     this.CompanyInformation = readDoc.CompanyInformation;
                     this.Notes = readDoc.Notes;
                     this.AdditionalFiles = readDoc.AdditionalFiles;
-                    File.Delete(newFile);
+                    File.Delete(jsonFilePath);
                 }
                 catch (Exception)
                 {

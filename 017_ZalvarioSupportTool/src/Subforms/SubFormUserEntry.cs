@@ -90,7 +90,7 @@ namespace Zalvario.SupportTool.Subforms
         }
         private void textBoxCaseNumber_Leave(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool invalidCaseNumber = false;
             try
             {
                 // The text is parsed as an int and written back, which drops leading zeros: "0042"
@@ -100,12 +100,12 @@ namespace Zalvario.SupportTool.Subforms
             }
             catch (Exception)
             {
-                flag = true;
+                invalidCaseNumber = true;
                 this.textBoxCaseNumber.Text = "";
             }
             // Pads to six digits: "42" becomes "000042", and a cleared box becomes "000000".
             this.textBoxCaseNumber.Text = this.textBoxCaseNumber.Text.PadLeft(6, '0');
-            if (flag)
+            if (invalidCaseNumber)
                 MessageBox.Show(string.Format("Case number must be at most {0} digits, with no other characters", 6), "Zalvario Support Tool Error");
             // The reformatted text reaches the document only if updateUI is already set. Tabbing
             // through the box without typing changes only what is shown.
