@@ -40,9 +40,9 @@ namespace Zalvario.SupportTool.Deployment
                 
 
 
-                // Bit 0x0001 of ReturnCode signals success; any code without that bit set is
-                // treated as a failed login.
-                if ((_gpConnObj.ReturnCode & 0x0001) != 0x0001)
+                // The SuccessfulLogin bit of ReturnCode signals success; any code without that bit
+                // set is treated as a failed login.
+                if ((_gpConnObj.ReturnCode & (int)Microsoft.Dexterity.GPConnection.ReturnCodeFlags.SuccessfulLogin) != (int)Microsoft.Dexterity.GPConnection.ReturnCodeFlags.SuccessfulLogin)
                 {
                     throw new Exception("Connection to Dynamics GP failed");
                 }

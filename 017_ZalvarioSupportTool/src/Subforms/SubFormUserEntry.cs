@@ -104,9 +104,9 @@ namespace Zalvario.SupportTool.Subforms
                 this.textBoxCaseNumber.Text = "";
             }
             // Pads to six digits: "42" becomes "000042", and a cleared box becomes "000000".
-            this.textBoxCaseNumber.Text = this.textBoxCaseNumber.Text.PadLeft(6, '0');
+            this.textBoxCaseNumber.Text = this.textBoxCaseNumber.Text.PadLeft(LogFile.Document.CASE_NUMBER_LENGTH, '0');
             if (invalidCaseNumber)
-                MessageBox.Show(string.Format("Case number must be at most {0} digits, with no other characters", 6), "Zalvario Support Tool Error");
+                MessageBox.Show(string.Format("Case number must be at most {0} digits, with no other characters", LogFile.Document.CASE_NUMBER_LENGTH), "Zalvario Support Tool Error");
             // The reformatted text reaches the document only if updateUI is already set. Tabbing
             // through the box without typing changes only what is shown.
             this.StoreData();
