@@ -14,7 +14,7 @@ namespace Zalvario.SupportTool.Deployment
         /// </summary>
         private static void Initialize()
         {
-            var retval = Microsoft.Dexterity.GPConnection.Startup();
+            Microsoft.Dexterity.GPConnection.Startup();
             _gpConnObj = new Microsoft.Dexterity.GPConnection();
             _gpConnObj.Init("Mekorma", "<GPCONNNET_REGISTRATION_KEY>");
             _gpConnObj.LoginCompatibilityMode = false;

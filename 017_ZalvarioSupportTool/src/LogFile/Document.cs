@@ -69,7 +69,7 @@ namespace Zalvario.SupportTool.LogFile
 
         private static string PaddedCaseNo(string caseNo)
         {
-            return caseNo.ToString().PadLeft(CASE_NUMBER_LENGTH, '0').Substring(0, CASE_NUMBER_LENGTH).Trim();
+            return caseNo.PadLeft(CASE_NUMBER_LENGTH, '0').Substring(0, CASE_NUMBER_LENGTH).Trim();
         }
 
         public GPEnvironment GPEnvironment { get; set; }
