@@ -69,8 +69,8 @@ namespace Zalvario.SupportTool.AddIn
         }
 
         /// <summary>
-        /// CreateEventSource requires administrator rights; unlike EventLogger, a failure here is
-        /// not caught.
+        /// CreateEventSource requires administrator rights, so the source is created only for an
+        /// administrator; unlike EventLogger, a failure here is not caught.
         /// </summary>
         public static void Initialize()
         {
