@@ -73,8 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
         public void Invoke() {
             DTypes.Argument[] args = new DTypes.Argument[0];
-            // An empty argument array matches a procedure with no parameters; NoEvents stops this
-            // call from raising this wrapper's handlers.
+            // An empty argument array matches a procedure with no parameters.
             this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
         }
     }

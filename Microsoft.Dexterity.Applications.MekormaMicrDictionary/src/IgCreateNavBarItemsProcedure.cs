@@ -100,8 +100,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             args[1] = base.PrimitiveToArgument(ParentFormId);
             args[2] = base.PrimitiveToArgument(ParentCmdId);
             args[3] = base.PrimitiveToArgument(LoadMode);
-            // NoEvents keeps handlers on this wrapper from firing when .NET code calls the
-            // procedure itself.
             this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
         }
     }

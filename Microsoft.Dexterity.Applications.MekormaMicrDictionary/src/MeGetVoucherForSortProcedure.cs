@@ -88,8 +88,6 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             DTypes.Argument[] args = new DTypes.Argument[2];
             args[0] = Applications.MekormaMicrDictionary.MePmPaymentWorkTempTable.ToArgument(MePmPaymentWorkTemp);
             args[1] = base.PrimitiveToArgument(Key1);
-            // NoEvents runs the procedure without firing the Before and After handlers registered
-            // through this wrapper.
             this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
             // An anchored field is bound to a live window or table field, so its value is not
             // overwritten from the argument here.

@@ -74,8 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
         public void Invoke() {
             DTypes.Argument[] args = new DTypes.Argument[0];
-            // No arguments are passed; NoEvents prevents this wrapper's own handlers from firing
-            // on this call.
+            // No arguments are passed.
             this.WrappedScript.Invoke(args, DTypes.InvokeOptions.None);
         }
     }
