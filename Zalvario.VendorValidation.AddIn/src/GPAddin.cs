@@ -592,7 +592,7 @@ namespace Zalvario.VendorValidation.AddIn
             Application.MekormaVendorValidation.Tables.MeValidationDates.CreatedTime.Value = utime;
             Application.MekormaVendorValidation.Tables.MeValidationDates.Change();
 
-            TableError error = Application.MekormaVendorValidation.Tables.MeValidationDates.Get();
+            TableError error = Application.MekormaVendorValidation.Tables.MeValidationDates.Change();
             // RecordNotOnFile is accepted so the first summary for a run is created here. Other
             // errors skip the summary without failing the run.
             if ((error == TableError.NoError) || (error == TableError.RecordNotOnFile))
