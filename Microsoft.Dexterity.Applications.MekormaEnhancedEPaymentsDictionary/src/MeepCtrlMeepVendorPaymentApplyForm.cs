@@ -334,9 +334,9 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// without this step the caller would never see what the script changed in the
 				// argument array. Anchored fields are skipped.
 				WrappedScript.Invoke(args);
-				if (!ApplyAmount.IsAnchored)
+				if ((object)ApplyAmount != null && !ApplyAmount.IsAnchored)
 					ApplyAmount.Value = (decimal/*DexDecimal[7]*/)args[3].Value;
-				if (!DocumentType.IsAnchored)
+				if ((object)DocumentType != null && !DocumentType.IsAnchored)
 					DocumentType.Value = (short)args[2].Value;
 				if (!VoucherNumber.IsAnchored)
 					VoucherNumber.Value = (string/*DexString[35]*/)args[1].Value;
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
 				// Write every field back to the caller's ref variables after the call, including
 				// PaymentNumber, which is always supplied. If a nullable field is still null after
 				// the call, the caller gets null back.
-				Invoke(ref PaymentNumber_locvar, ref VoucherNumber_locvar, ref DocumentType_locvar, ref ApplyAmount_locvar); PaymentNumber = PaymentNumber_locvar; VoucherNumber = VoucherNumber_locvar; DocumentType = (short?)DocumentType_locvar; ApplyAmount = (decimal?)ApplyAmount_locvar;
+				Invoke(ref PaymentNumber_locvar, ref VoucherNumber_locvar, ref DocumentType_locvar, ref ApplyAmount_locvar); PaymentNumber = PaymentNumber_locvar; VoucherNumber = VoucherNumber_locvar; if ((object)DocumentType_locvar != null) DocumentType = (short)DocumentType_locvar; if ((object)ApplyAmount_locvar != null) ApplyAmount = (decimal)ApplyAmount_locvar;
 			}
 
 			/// <exclude/>

@@ -80,7 +80,13 @@ namespace Enterprise.Tests.P012
             Assert.True(forms.MeTrxPmPayment.Functions.IsVoided.Invoke("PMT0001", ref status));
             Assert.Equal("18.7.1", forms.MeCtrlDuCompanyVersion.Functions.GetBuildString.Invoke(1, 8209, ref major, ref minor, ref build));
             forms.MeepCommand.Procedures.AddCommandToMenu.Invoke(1, 0, 0, 0, 8209, 0, 0, "Payments", ref sequence, null);
-            Assert.Equal(new short?[] { null, null, null, null }, new[] { status, major, minor, build });
+            string payment = "PMT0001", voucher = "VCH0001";
+            short? documentType = null;
+            decimal? applyAmount = null;
+            forms.MeepCtrlMeepVendorPaymentApply.Procedures.ApplyNextMeepPaymentVoucher.Invoke(ref payment, ref voucher, ref documentType, ref applyAmount);
+            Assert.Equal(new short?[] { null, null, null, null, null }, new[] { status, major, minor, build, documentType });
+            Assert.Null(applyAmount);
         }
+
     }
 }
