@@ -172,17 +172,42 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         
         public bool IsEmpty {
             get {
-                // This reads the live field only. On an instance built from a struct or a
-                // component collection, _CompositeField is null and this throws a
-                // NullReferenceException instead of reporting false.
+                // On an instance built from a struct or a component collection, _CompositeField is
+                // null, so each member is read as its own field would be: empty at its default
+                // value, a string also when null as in a default struct.
+                if ((_CompositeField == null)) {
+                    return MeBatchNumberOp1.IsEmpty && string.IsNullOrEmpty(MeBatchNumber1.Value)
+                        && MeBatchNumberOp2.IsEmpty && string.IsNullOrEmpty(MeBatchNumber2.Value)
+                        && MeBatchSourceOp1.IsEmpty && string.IsNullOrEmpty(MeBatchSource1.Value)
+                        && MeBatchSourceOp2.IsEmpty && string.IsNullOrEmpty(MeBatchSource2.Value)
+                        && MeCurrentTrxAmountFrom.IsEmpty && MeCurrentTrxAmountTo.IsEmpty
+                        && MePaymentNumberOp1.IsEmpty && string.IsNullOrEmpty(MePaymentNumber1.Value)
+                        && MePaymentNumberOp2.IsEmpty && string.IsNullOrEmpty(MePaymentNumber2.Value)
+                        && MeVendorIdOp1.IsEmpty && string.IsNullOrEmpty(MeVendorID1.Value) && MeVendorIdOp2.IsEmpty
+                        && string.IsNullOrEmpty(MeVendorID2.Value) && MeVendorNameOp1.IsEmpty
+                        && string.IsNullOrEmpty(MeVendorName1.Value) && MeVendorNameOp2.IsEmpty
+                        && string.IsNullOrEmpty(MeVendorName2.Value) && MeVoidedState.IsEmpty
+                        && MeVoucherNumberOp1.IsEmpty && string.IsNullOrEmpty(MeVoucherNumber1.Value)
+                        && MeVoucherNumberOp2.IsEmpty && string.IsNullOrEmpty(MeVoucherNumber2.Value);
+                }
                 return _CompositeField.IsEmpty;
             }
         }
         
         public bool IsFilled {
             get {
-                // Like IsEmpty, this is valid only for an anchored instance and throws when the
-                // wrapper holds a detached struct.
+                // Like IsEmpty, a detached struct is read member by member.
+                if ((_CompositeField == null)) {
+                    return MeBatchNumberOp1.IsFilled && MeBatchNumber1.IsFilled && MeBatchNumberOp2.IsFilled
+                        && MeBatchNumber2.IsFilled && MeBatchSourceOp1.IsFilled && MeBatchSource1.IsFilled
+                        && MeBatchSourceOp2.IsFilled && MeBatchSource2.IsFilled && MeCurrentTrxAmountFrom.IsFilled
+                        && MeCurrentTrxAmountTo.IsFilled && MePaymentNumberOp1.IsFilled && MePaymentNumber1.IsFilled
+                        && MePaymentNumberOp2.IsFilled && MePaymentNumber2.IsFilled && MeVendorIdOp1.IsFilled
+                        && MeVendorID1.IsFilled && MeVendorIdOp2.IsFilled && MeVendorID2.IsFilled
+                        && MeVendorNameOp1.IsFilled && MeVendorName1.IsFilled && MeVendorNameOp2.IsFilled
+                        && MeVendorName2.IsFilled && MeVoidedState.IsFilled && MeVoucherNumberOp1.IsFilled
+                        && MeVoucherNumber1.IsFilled && MeVoucherNumberOp2.IsFilled && MeVoucherNumber2.IsFilled;
+                }
                 return _CompositeField.IsFilled;
             }
         }

@@ -204,16 +204,44 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         /// </summary>
         public bool IsEmpty
         {
-            // This goes straight to the referenced field without checking IsAnchored.
-            get { return _CompositeField.IsEmpty; }
+            // Detached, each member is read as its own field would be: empty at its default value,
+            // a string also when null as in a default struct.
+            get
+            {
+                if (!IsAnchored)
+                {
+                    return MeepBatchNumberOp1.IsEmpty && string.IsNullOrEmpty(MeepBatchNumber1.Value)
+                        && MeepBatchNumberOp2.IsEmpty && string.IsNullOrEmpty(MeepBatchNumber2.Value)
+                        && MeepBatchSourceOp1.IsEmpty && string.IsNullOrEmpty(MeepBatchSource1.Value)
+                        && MeepBatchSourceOp2.IsEmpty && string.IsNullOrEmpty(MeepBatchSource2.Value)
+                        && MeepCompanyIdFrom.IsEmpty && MeepCompanyIdTo.IsEmpty && MeepPaymentNumberOp1.IsEmpty
+                        && string.IsNullOrEmpty(MeepPaymentNumber1.Value) && MeepPaymentNumberOp2.IsEmpty
+                        && string.IsNullOrEmpty(MeepPaymentNumber2.Value) && MeepUserIdOp1.IsEmpty
+                        && string.IsNullOrEmpty(MeepUserID1.Value) && MeepUserIdOp2.IsEmpty
+                        && string.IsNullOrEmpty(MeepUserID2.Value);
+                }
+                return _CompositeField.IsEmpty;
+            }
         }
         /// <summary>
         /// Gets a value indicating whether the referenced field is filled.
         /// </summary>
         public bool IsFilled
         {
-            // This goes straight to the referenced field without checking IsAnchored.
-            get { return _CompositeField.IsFilled; }
+            // Detached, each member is read as its own field would be.
+            get
+            {
+                if (!IsAnchored)
+                {
+                    return MeepBatchNumberOp1.IsFilled && MeepBatchNumber1.IsFilled && MeepBatchNumberOp2.IsFilled
+                        && MeepBatchNumber2.IsFilled && MeepBatchSourceOp1.IsFilled && MeepBatchSource1.IsFilled
+                        && MeepBatchSourceOp2.IsFilled && MeepBatchSource2.IsFilled && MeepCompanyIdFrom.IsFilled
+                        && MeepCompanyIdTo.IsFilled && MeepPaymentNumberOp1.IsFilled && MeepPaymentNumber1.IsFilled
+                        && MeepPaymentNumberOp2.IsFilled && MeepPaymentNumber2.IsFilled && MeepUserIdOp1.IsFilled
+                        && MeepUserID1.IsFilled && MeepUserIdOp2.IsFilled && MeepUserID2.IsFilled;
+                }
+                return _CompositeField.IsFilled;
+            }
         }
         /// <summary>
         /// Gets the Microsoft.Dexterity.Bridge.MeepRstrPaymentProcessFlagCompositeReadWrite.MeepBatchNumberOp1 element's value from the referenced <see cref="CompositeField"/>

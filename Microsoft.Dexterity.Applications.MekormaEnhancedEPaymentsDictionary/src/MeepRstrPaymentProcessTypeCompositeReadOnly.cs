@@ -334,8 +334,16 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// </summary>
         public bool IsEmpty {
             get {
-                // This reads the wrapped composite field directly, so its result comes from that
-                // field, not from the struct.
+                // Anchored, this reads the wrapped composite field. Detached, it reads the struct:
+                // each member is empty as its own field would be, a string also when null (as in a
+                // default struct).
+                if (!(IsAnchored)) {
+                    return MeSelectionStates.IsEmpty && MeepBatchSourceOp1.IsEmpty
+                        && string.IsNullOrEmpty(MeepBatchSource1.Value) && MeepBatchSourceOp2.IsEmpty
+                        && string.IsNullOrEmpty(MeepBatchSource2.Value) && MeepPaymentProcessTypeSlctr.IsEmpty
+                        && MeepPaymentNumberOp1.IsEmpty && string.IsNullOrEmpty(MeepPaymentNumber1.Value)
+                        && MeepPaymentNumberOp2.IsEmpty && string.IsNullOrEmpty(MeepPaymentNumber2.Value);
+                }
                 return _CompositeField.IsEmpty;
             }
         }
@@ -345,7 +353,14 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         /// </summary>
         public bool IsFilled {
             get {
-                // Like IsEmpty, this reads the wrapped composite field rather than the struct.
+                // Like IsEmpty, this reads the wrapped composite field, or detached, the struct.
+                if (!(IsAnchored)) {
+                    return MeSelectionStates.IsFilled && MeepBatchSourceOp1.IsFilled && MeepBatchSource1.IsFilled
+                        && MeepBatchSourceOp2.IsFilled && MeepBatchSource2.IsFilled
+                        && MeepPaymentProcessTypeSlctr.IsFilled && MeepPaymentNumberOp1.IsFilled
+                        && MeepPaymentNumber1.IsFilled && MeepPaymentNumberOp2.IsFilled
+                        && MeepPaymentNumber2.IsFilled;
+                }
                 return _CompositeField.IsFilled;
             }
         }

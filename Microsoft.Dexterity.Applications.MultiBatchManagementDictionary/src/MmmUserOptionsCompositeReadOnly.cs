@@ -131,12 +131,33 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public bool IsEmpty {
             get {
+                // Unanchored, each member is read as its own field would be: empty at its default
+                // value, a string also when null as in a default struct.
+                if ((this.IsAnchored == false)) {
+                    return string.IsNullOrEmpty(UserId.Value) && MmmBuildBatchRg.IsEmpty
+                        && MppBatchPrintEditList.IsEmpty && MppBatchRequestApproval.IsEmpty
+                        && PrintToPrinter.IsEmpty && PrintToFile.IsEmpty && ExportFileType.IsEmpty
+                        && string.IsNullOrEmpty(FileExportName.Value) && MmmEmailReport.IsEmpty
+                        && string.IsNullOrEmpty(EmailAddress.Value) && MppPrintEft.IsEmpty && MppSendEft.IsEmpty
+                        && MppPostEftAfterPrint.IsEmpty && MmmGenerateEftAfterPosting.IsEmpty
+                        && MppSafePayIntegration.IsEmpty && SortChecksBy.IsEmpty && WdcShowGpWindows.IsEmpty
+                        && WdcShowProgressWindow.IsEmpty;
+                }
                 return this._CompositeField.IsEmpty;
             }
         }
         
         public bool IsFilled {
             get {
+                if ((this.IsAnchored == false)) {
+                    return UserId.IsFilled && MmmBuildBatchRg.IsFilled && MppBatchPrintEditList.IsFilled
+                        && MppBatchRequestApproval.IsFilled && PrintToPrinter.IsFilled && PrintToFile.IsFilled
+                        && ExportFileType.IsFilled && FileExportName.IsFilled && MmmEmailReport.IsFilled
+                        && EmailAddress.IsFilled && MppPrintEft.IsFilled && MppSendEft.IsFilled
+                        && MppPostEftAfterPrint.IsFilled && MmmGenerateEftAfterPosting.IsFilled
+                        && MppSafePayIntegration.IsFilled && SortChecksBy.IsFilled && WdcShowGpWindows.IsFilled
+                        && WdcShowProgressWindow.IsFilled;
+                }
                 return this._CompositeField.IsFilled;
             }
         }

@@ -81,5 +81,14 @@ namespace Enterprise.Tests.P006
                 paymentName.InvokeAfterOriginal -= named;
             }
         }
+
+        [Fact]
+        public void UserOptionsHeldAsValuesSayWhetherTheyAreEmpty()
+        {
+            MmmUserOptionsCompositeReadOnly cleared = new MmmUserOptionsCompositeData();
+            MmmUserOptionsCompositeReadOnly printing = new MmmUserOptionsCompositeData { UserId = "sa", PrintToPrinter = true };
+
+            Assert.Equal(new[] { true, false, false, false }, new[] { cleared.IsEmpty, cleared.IsFilled, printing.IsEmpty, printing.IsFilled });
+        }
     }
 }

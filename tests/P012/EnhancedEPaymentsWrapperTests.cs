@@ -88,5 +88,14 @@ namespace Enterprise.Tests.P012
             Assert.Null(applyAmount);
         }
 
+        [Fact]
+        public void CompositesHeldAsValuesSayWhetherTheyAreEmptyOrFilled()
+        {
+            MeepRstrPaymentProcessTypeCompositeReadOnly cleared = new MeepRstrPaymentProcessTypeCompositeData();
+            MeepRstrPaymentProcessTypeCompositeReadOnly typed = new MeepRstrPaymentProcessTypeCompositeData { MeepBatchSource1 = "PM_Trxent" };
+            MeRstrPmPaymentCompositeReadOnly restriction = new MeRstrPmPaymentCompositeData();
+
+            Assert.Equal(new[] { true, false, false, false, true }, new[] { cleared.IsEmpty, cleared.IsFilled, typed.IsEmpty, typed.IsFilled, restriction.IsEmpty });
+        }
     }
 }
