@@ -81,6 +81,7 @@ namespace Enterprise.Tests.P017
                     Type(Box(form, "textBoxCaseNumber"), "16749");
                     Type(Box(form, "textBoxEmailAddress"), "help@example.com");
                     Type(Box(form, "textBoxGPUserID"), "sa");
+                    form.document.Notes["1"] = new UserNote("sa", "Checks print blank");
                     form.SaveDocument(folder);
                 }
                 string saved = Directory.GetFiles(folder).Single();
@@ -93,6 +94,7 @@ namespace Enterprise.Tests.P017
                     Assert.Equal("016749", Box(form, "textBoxCaseNumber").Text);
                     Assert.Equal("help@example.com", Box(form, "textBoxEmailAddress").Text);
                     Assert.Equal("sa", Box(form, "textBoxGPUserID").Text);
+                    Assert.Equal("Checks print blank", form.document.Notes["1"].Note);
                 }
                 Assert.Equal(new[] { saved }, Directory.GetFiles(folder));
             }

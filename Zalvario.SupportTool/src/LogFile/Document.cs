@@ -81,9 +81,8 @@ namespace Zalvario.SupportTool.LogFile
         public string NextDocumentName => $"Zalvario_Support_{this.CaseNumber}_{this.CreatedDateTime}.json";
 
         /// <summary>
-        /// Excluded from JSON, so notes are not written into the saved file.
+        /// User notes, written into the saved file with the rest of the document.
         /// </summary>
-        [JsonIgnore()]
         public Dictionary<string, UserNote> Notes { get; set; }
         public Dictionary<string, DynFile> AdditionalFiles { get; set; }
 
