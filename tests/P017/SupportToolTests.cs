@@ -1,5 +1,8 @@
 using System;
 using System.Configuration;
+using System.Data.Entity;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Infrastructure;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -181,6 +184,19 @@ insert into ME_UpgradeTableHistory (ME_UpgradeId, PRODID, SEQNUMBR) values ('6F9
                 {
                     form.Close();
                 }
+            }
+        }
+
+        /// <summary>Approval users that differ only in e-mail or task type are told apart by their key.</summary>
+        [Fact]
+        public void TheApprovalUsersKeyHoldsTheEmailAndTaskType()
+        {
+            var type = typeof(GpAddIn).Assembly.GetType("Zalvario.SupportTool.SystemDb.SystemModel");
+            using (var model = (DbContext)Activator.CreateInstance(type, "Data Source=127.0.0.1," + sql.Server.Port + ";Initial Catalog=DYNAMICS;User ID=sa;Password=access"))
+            {
+                var users = ((IObjectContextAdapter)model).ObjectContext.MetadataWorkspace.GetItems<EntityType>(DataSpace.CSpace).Single(e => e.Name == "ME_PowerApprovalUsers");
+                Assert.Contains("Email_Type", users.KeyMembers.Select(k => k.Name));
+                Assert.Contains("TASKTYPE", users.KeyMembers.Select(k => k.Name));
             }
         }
 

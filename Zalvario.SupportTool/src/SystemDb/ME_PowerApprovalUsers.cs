@@ -27,19 +27,15 @@ namespace Zalvario.SupportTool.SystemDb
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int Group_ID { get; set; }
 
-        /// <summary>
-        /// These key parts are internal, so Newtonsoft.Json skips them by default; a user row
-        /// rebuilt from JSON gets 0 for both and will not match its stored key.
-        /// </summary>
         [Key]
         [Column(Order = 3)]
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
-        internal short Email_Type { get; set; }
+        public short Email_Type { get; set; }
 
         [Key]
         [Column(Order = 4)]
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
-        internal short TASKTYPE { get; set; }
+        public short TASKTYPE { get; set; }
 
         [Key]
         [Column(Order = 5)]
