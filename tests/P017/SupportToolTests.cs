@@ -12,6 +12,7 @@ using Enterprise.Tests.SqlServer;
 using Xunit;
 using Zalvario.SupportTool;
 using Zalvario.SupportTool.AddIn;
+using Zalvario.SupportTool.CompanyDb;
 using Zalvario.SupportTool.LogFile;
 
 namespace Enterprise.Tests.P017
@@ -179,6 +180,37 @@ insert into ME_UpgradeTableHistory (ME_UpgradeId, PRODID, SEQNUMBR) values ('6F9
                     Assert.Contains("USA-US-C", log.VendorClassSettings.Keys.Select(k => k.Trim()));
                     var upgrade = log.TableUpgradeHistory.TableUpgradeHistory[new DateTime(2024, 3, 1, 14, 30, 0)];
                     Assert.Equal("Product ID:7156 Seq:2", upgrade.TableUpgradeHistory.Keys.Single());
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void ACompanyWithoutExtendedSecurityStillLogsItsSignatureSetup()
+        {
+            lock (gate)
+            {
+                sql.Exec("DYNAMICS", @"delete from SY01500; delete from SY60100;
+insert into SY01500 (CMPANYID, CMPNYNAM, INTERID) values (1, 'Fabrikam, Inc.', 'TWO');
+insert into SY60100 (USERID, CMPANYID) values ('sa', 1)");
+                // No ME27657 row, and a user approved twice for the same checkbook.
+                sql.Exec("TWO", @"delete from ME27657; delete from ME240450; delete from ME240451; delete from ME240453;
+insert into ME240450 (USERID) values ('sa             ');
+insert into ME240451 (USERID, CHEKBKID) values ('sa             ', 'FIRSTBANK000001');
+insert into ME240451 (USERID, CHEKBKID) values ('sa             ', 'FIRSTBANK000001');
+insert into ME240453 (CHEKBKID) values ('FIRSTBANK000001')");
+                CallSupportTool(Host());
+                MainForm form = MainForm.instance;
+                try
+                {
+                    ((ListView)form.Controls.Find("ListView_EntryCompanies", true).Single()).Items[0].Checked = true;
+                    CompanySecurityModel security = form.document.CompanyInformation.Values.Single().SecuritySettings["(unknown)"];
+                    Assert.Equal("sa", security.LegacySecurity.UserSignatureSetup.Keys.Single().Trim());
+                    Assert.Equal("FIRSTBANK000001", security.LegacySecurity.UserSignatureApprovedCheckbook.Values.Single().Keys.Single());
+                    Assert.Equal("FIRSTBANK000001", security.LegacySecurity.CheckbookSignatureSetup.Keys.Single());
                 }
                 finally
                 {

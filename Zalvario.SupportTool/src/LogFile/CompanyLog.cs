@@ -54,10 +54,11 @@ namespace Zalvario.SupportTool.LogFile
                     securityModel.LegacySecurity = new CompanyLegacySecurity();
                     try
                     {
-                        // If the table is empty this is null and the next line throws, which the
-                        // catch swallows, leaving the key as "(unknown)".
+                        // If the table is empty this is null and the key stays "(unknown)"; the
+                        // signature setup below is still read.
                         securityModel.SecuritySettings = companyModel.ME_ExtendedSecurity.FirstOrDefault();
-                        securityKey = ((SecurityModel)securityModel.SecuritySettings.SETSECURITY).ToString();
+                        if (securityModel.SecuritySettings != null)
+                            securityKey = ((SecurityModel)securityModel.SecuritySettings.SETSECURITY).ToString();
 
                         foreach (ME240450 me240450 in companyModel.ME_UserSignatureSetup.ToList())
                             securityModel.LegacySecurity.UserSignatureSetup.Add(me240450.USERID, me240450);
@@ -67,9 +68,8 @@ namespace Zalvario.SupportTool.LogFile
                             // A user can have several approved checkbooks, so entries are grouped
                             // per user and created on first sight.
                             if (!securityModel.LegacySecurity.UserSignatureApprovedCheckbook.ContainsKey(me240451.USERID)) securityModel.LegacySecurity.UserSignatureApprovedCheckbook[me240451.USERID] = new Dictionary<string, ME240451>();
-                            // A repeated user and checkbook pair throws, which ends the whole
-                            // security load at that point with partial data kept.
-                            securityModel.LegacySecurity.UserSignatureApprovedCheckbook[me240451.USERID].Add(me240451.CHEKBKID, me240451);
+                            // A repeated user and checkbook pair keeps one entry.
+                            securityModel.LegacySecurity.UserSignatureApprovedCheckbook[me240451.USERID][me240451.CHEKBKID] = me240451;
                         }
                             
 
