@@ -338,12 +338,14 @@ create table if not exists ME_PowerApprovalUsers (
   USERID char(15) not null default '',
   CMPANYID smallint not null default 0,
   Group_ID integer not null default 0,
+  Email_Type smallint not null default 0,
+  TASKTYPE smallint not null default 0,
   APRVLUSERID char(15) not null default '',
   ENDDATE timestamp(3) not null default '1900-01-01',
   Status smallint not null default 0,
   DEX_ROW_ID integer not null default 0,
   TXTFIELD text not null default '',
-  primary key (USERID, CMPANYID, Group_ID, APRVLUSERID, ENDDATE, Status, DEX_ROW_ID, TXTFIELD)
+  primary key (USERID, CMPANYID, Group_ID, Email_Type, TASKTYPE, APRVLUSERID, ENDDATE, Status, DEX_ROW_ID, TXTFIELD)
 );
 
 create table if not exists ME_PowerApproval_Notify (
