@@ -1,8 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
-using System.Data.Entity;
-using System.Data.Entity.Core.Metadata.Edm;
-using System.Data.Entity.Infrastructure;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,6 +12,7 @@ using Zalvario.SupportTool;
 using Zalvario.SupportTool.AddIn;
 using Zalvario.SupportTool.CompanyDb;
 using Zalvario.SupportTool.LogFile;
+using Zalvario.SupportTool.SystemDb;
 
 namespace Enterprise.Tests.P017
 {
@@ -219,16 +218,17 @@ insert into ME240453 (CHEKBKID) values ('FIRSTBANK000001')");
             }
         }
 
-        /// <summary>Approval users that differ only in e-mail or task type are told apart by their key.</summary>
+        /// <summary>Approval users that differ only in e-mail or task type load as rows of their own.</summary>
         [Fact]
-        public void TheApprovalUsersKeyHoldsTheEmailAndTaskType()
+        public void ApprovalUsersThatDifferOnlyInEmailOrTaskTypeLoadApart()
         {
+            sql.Exec("DYNAMICS", @"delete from ME_PowerApprovalUsers;
+insert into ME_PowerApprovalUsers (USERID, Email_Type, TASKTYPE, APRVLUSERID) values ('sa', 1, 2, 'manager'), ('sa', 3, 4, 'manager')");
             var type = typeof(GpAddIn).Assembly.GetType("Zalvario.SupportTool.SystemDb.SystemModel");
-            using (var model = (DbContext)Activator.CreateInstance(type, "Data Source=127.0.0.1," + sql.Server.Port + ";Initial Catalog=DYNAMICS;User ID=sa;Password=access"))
+            using (var model = (IDisposable)Activator.CreateInstance(type, "Data Source=127.0.0.1," + sql.Server.Port + ";Initial Catalog=DYNAMICS;User ID=sa;Password=access"))
             {
-                var users = ((IObjectContextAdapter)model).ObjectContext.MetadataWorkspace.GetItems<EntityType>(DataSpace.CSpace).Single(e => e.Name == "ME_PowerApprovalUsers");
-                Assert.Contains("Email_Type", users.KeyMembers.Select(k => k.Name));
-                Assert.Contains("TASKTYPE", users.KeyMembers.Select(k => k.Name));
+                var users = (IEnumerable<ME_PowerApprovalUsers>)type.GetProperty("ME_PowerApprovalUsers").GetValue(model);
+                Assert.Equal(new[] { "1/2", "3/4" }, users.Select(u => u.Email_Type + "/" + u.TASKTYPE).OrderBy(k => k));
             }
         }
 
