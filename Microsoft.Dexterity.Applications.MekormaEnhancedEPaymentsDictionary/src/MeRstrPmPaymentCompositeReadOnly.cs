@@ -173,22 +173,21 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         public bool IsEmpty {
             get {
                 // On an instance built from a struct or a component collection, _CompositeField is
-                // null, so each member is read as its own field would be: empty at its default
-                // value, a string also when null as in a default struct.
+                // null, so each member is read as its own field would be.
                 if ((_CompositeField == null)) {
-                    return MeBatchNumberOp1.IsEmpty && string.IsNullOrEmpty(MeBatchNumber1.Value)
-                        && MeBatchNumberOp2.IsEmpty && string.IsNullOrEmpty(MeBatchNumber2.Value)
-                        && MeBatchSourceOp1.IsEmpty && string.IsNullOrEmpty(MeBatchSource1.Value)
-                        && MeBatchSourceOp2.IsEmpty && string.IsNullOrEmpty(MeBatchSource2.Value)
+                    return MeBatchNumberOp1.IsEmpty && MeBatchNumber1.IsEmpty
+                        && MeBatchNumberOp2.IsEmpty && MeBatchNumber2.IsEmpty
+                        && MeBatchSourceOp1.IsEmpty && MeBatchSource1.IsEmpty
+                        && MeBatchSourceOp2.IsEmpty && MeBatchSource2.IsEmpty
                         && MeCurrentTrxAmountFrom.IsEmpty && MeCurrentTrxAmountTo.IsEmpty
-                        && MePaymentNumberOp1.IsEmpty && string.IsNullOrEmpty(MePaymentNumber1.Value)
-                        && MePaymentNumberOp2.IsEmpty && string.IsNullOrEmpty(MePaymentNumber2.Value)
-                        && MeVendorIdOp1.IsEmpty && string.IsNullOrEmpty(MeVendorID1.Value) && MeVendorIdOp2.IsEmpty
-                        && string.IsNullOrEmpty(MeVendorID2.Value) && MeVendorNameOp1.IsEmpty
-                        && string.IsNullOrEmpty(MeVendorName1.Value) && MeVendorNameOp2.IsEmpty
-                        && string.IsNullOrEmpty(MeVendorName2.Value) && MeVoidedState.IsEmpty
-                        && MeVoucherNumberOp1.IsEmpty && string.IsNullOrEmpty(MeVoucherNumber1.Value)
-                        && MeVoucherNumberOp2.IsEmpty && string.IsNullOrEmpty(MeVoucherNumber2.Value);
+                        && MePaymentNumberOp1.IsEmpty && MePaymentNumber1.IsEmpty
+                        && MePaymentNumberOp2.IsEmpty && MePaymentNumber2.IsEmpty
+                        && MeVendorIdOp1.IsEmpty && MeVendorID1.IsEmpty && MeVendorIdOp2.IsEmpty
+                        && MeVendorID2.IsEmpty && MeVendorNameOp1.IsEmpty
+                        && MeVendorName1.IsEmpty && MeVendorNameOp2.IsEmpty
+                        && MeVendorName2.IsEmpty && MeVoidedState.IsEmpty
+                        && MeVoucherNumberOp1.IsEmpty && MeVoucherNumber1.IsEmpty
+                        && MeVoucherNumberOp2.IsEmpty && MeVoucherNumber2.IsEmpty;
                 }
                 return _CompositeField.IsEmpty;
             }

@@ -204,21 +204,20 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary
         /// </summary>
         public bool IsEmpty
         {
-            // Detached, each member is read as its own field would be: empty at its default value,
-            // a string also when null as in a default struct.
+            // Detached, each member is read as its own field would be.
             get
             {
                 if (!IsAnchored)
                 {
-                    return MeepBatchNumberOp1.IsEmpty && string.IsNullOrEmpty(MeepBatchNumber1.Value)
-                        && MeepBatchNumberOp2.IsEmpty && string.IsNullOrEmpty(MeepBatchNumber2.Value)
-                        && MeepBatchSourceOp1.IsEmpty && string.IsNullOrEmpty(MeepBatchSource1.Value)
-                        && MeepBatchSourceOp2.IsEmpty && string.IsNullOrEmpty(MeepBatchSource2.Value)
+                    return MeepBatchNumberOp1.IsEmpty && MeepBatchNumber1.IsEmpty
+                        && MeepBatchNumberOp2.IsEmpty && MeepBatchNumber2.IsEmpty
+                        && MeepBatchSourceOp1.IsEmpty && MeepBatchSource1.IsEmpty
+                        && MeepBatchSourceOp2.IsEmpty && MeepBatchSource2.IsEmpty
                         && MeepCompanyIdFrom.IsEmpty && MeepCompanyIdTo.IsEmpty && MeepPaymentNumberOp1.IsEmpty
-                        && string.IsNullOrEmpty(MeepPaymentNumber1.Value) && MeepPaymentNumberOp2.IsEmpty
-                        && string.IsNullOrEmpty(MeepPaymentNumber2.Value) && MeepUserIdOp1.IsEmpty
-                        && string.IsNullOrEmpty(MeepUserID1.Value) && MeepUserIdOp2.IsEmpty
-                        && string.IsNullOrEmpty(MeepUserID2.Value);
+                        && MeepPaymentNumber1.IsEmpty && MeepPaymentNumberOp2.IsEmpty
+                        && MeepPaymentNumber2.IsEmpty && MeepUserIdOp1.IsEmpty
+                        && MeepUserID1.IsEmpty && MeepUserIdOp2.IsEmpty
+                        && MeepUserID2.IsEmpty;
                 }
                 return _CompositeField.IsEmpty;
             }

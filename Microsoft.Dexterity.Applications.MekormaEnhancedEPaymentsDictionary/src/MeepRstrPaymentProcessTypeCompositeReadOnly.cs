@@ -335,14 +335,13 @@ namespace Microsoft.Dexterity.Applications.MekormaEnhancedEPaymentsDictionary {
         public bool IsEmpty {
             get {
                 // Anchored, this reads the wrapped composite field. Detached, it reads the struct:
-                // each member is empty as its own field would be, a string also when null (as in a
-                // default struct).
+                // each member is empty as its own field would be.
                 if (!(IsAnchored)) {
                     return MeSelectionStates.IsEmpty && MeepBatchSourceOp1.IsEmpty
-                        && string.IsNullOrEmpty(MeepBatchSource1.Value) && MeepBatchSourceOp2.IsEmpty
-                        && string.IsNullOrEmpty(MeepBatchSource2.Value) && MeepPaymentProcessTypeSlctr.IsEmpty
-                        && MeepPaymentNumberOp1.IsEmpty && string.IsNullOrEmpty(MeepPaymentNumber1.Value)
-                        && MeepPaymentNumberOp2.IsEmpty && string.IsNullOrEmpty(MeepPaymentNumber2.Value);
+                        && MeepBatchSource1.IsEmpty && MeepBatchSourceOp2.IsEmpty
+                        && MeepBatchSource2.IsEmpty && MeepPaymentProcessTypeSlctr.IsEmpty
+                        && MeepPaymentNumberOp1.IsEmpty && MeepPaymentNumber1.IsEmpty
+                        && MeepPaymentNumberOp2.IsEmpty && MeepPaymentNumber2.IsEmpty;
                 }
                 return _CompositeField.IsEmpty;
             }

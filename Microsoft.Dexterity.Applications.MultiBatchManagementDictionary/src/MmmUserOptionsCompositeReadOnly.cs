@@ -131,14 +131,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         
         public bool IsEmpty {
             get {
-                // Unanchored, each member is read as its own field would be: empty at its default
-                // value, a string also when null as in a default struct.
+                // Unanchored, each member is read as its own field would be.
                 if ((this.IsAnchored == false)) {
-                    return string.IsNullOrEmpty(UserId.Value) && MmmBuildBatchRg.IsEmpty
+                    return UserId.IsEmpty && MmmBuildBatchRg.IsEmpty
                         && MppBatchPrintEditList.IsEmpty && MppBatchRequestApproval.IsEmpty
                         && PrintToPrinter.IsEmpty && PrintToFile.IsEmpty && ExportFileType.IsEmpty
-                        && string.IsNullOrEmpty(FileExportName.Value) && MmmEmailReport.IsEmpty
-                        && string.IsNullOrEmpty(EmailAddress.Value) && MppPrintEft.IsEmpty && MppSendEft.IsEmpty
+                        && FileExportName.IsEmpty && MmmEmailReport.IsEmpty
+                        && EmailAddress.IsEmpty && MppPrintEft.IsEmpty && MppSendEft.IsEmpty
                         && MppPostEftAfterPrint.IsEmpty && MmmGenerateEftAfterPosting.IsEmpty
                         && MppSafePayIntegration.IsEmpty && SortChecksBy.IsEmpty && WdcShowGpWindows.IsEmpty
                         && WdcShowProgressWindow.IsEmpty;

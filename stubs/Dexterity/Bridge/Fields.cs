@@ -53,7 +53,8 @@ namespace Microsoft.Dexterity.Bridge
         public bool IsVisible { get; private set; } = true;
         public bool IsLocked { get; private set; }
 
-        public virtual bool IsEmpty { get { return ValueEquals(DefaultValue); } }
+        // A string field that holds null (a field made from a default struct's member) is empty too.
+        public virtual bool IsEmpty { get { return ValueEquals(DefaultValue) || (ValueType == typeof(string) && GetObject() == null); } }
         public virtual bool IsFilled { get { return ValueEquals(MaxValue); } }
 
         public void Enable() { IsEnabled = true; }
